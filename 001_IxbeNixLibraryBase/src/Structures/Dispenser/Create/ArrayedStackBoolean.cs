@@ -1,0 +1,24 @@
+using IxbeNix.Runtime.Types;
+using IxbeNix.Library.Base.Structures.List.Create;
+
+namespace IxbeNix.Library.Base.Structures.Dispenser.Create {
+    /// <summary>
+    /// Factory for the arrayed boolean stack. Each helper calls either MakeFilled or Make with one
+    /// integer.
+    /// </summary>
+    public class ArrayedStackBoolean {
+        public static IxbeNix.Library.Base.Structures.Dispenser.ArrayedStackBoolean MakeFilled(int a, RT_GENERIC_TYPE b) {
+            var c = new Impl.ArrayedStackBoolean(b);
+            c.MakeFilled(a);
+            return c;
+        }
+        /// <summary>
+        /// The integer is passed unchanged to Make on the new instance.
+        /// </summary>
+        public static IxbeNix.Library.Base.Structures.Dispenser.ArrayedStackBoolean Make(int a, RT_GENERIC_TYPE b) {
+            var c = new Impl.ArrayedStackBoolean(b);
+            c.Make(a);
+            return c;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using IxbeNix.Library.Base.kernel;
+using IxbeNix.Library.Base.kernel.@string;
+using IxbeNix.ComplianceChecker.Engine.entities.Impl;
+
+namespace IxbeNix.ComplianceChecker.Engine.entities.Create {
+    public class EC_CHECKED_TYPE {
+        /// <summary>
+        /// The CLR type goes to make on the Impl subclass, which is returned typed as the base.
+        /// </summary>
+        public static IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_TYPE make(Type type) {
+            IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_TYPE result = new IxbeNix.ComplianceChecker.Engine.entities.Impl.EC_CHECKED_TYPE();
+            result.make(type);
+            return result;
+        }
+    }
+}

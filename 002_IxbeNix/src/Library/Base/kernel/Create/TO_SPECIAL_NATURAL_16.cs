@@ -1,0 +1,36 @@
+using IxbeNix.Runtime.Types;
+
+using IxbeNix.Library.Base.kernel;
+using IxbeNix.Library.Base.kernel.Impl;
+
+namespace IxbeNix.Library.Base.kernel.Create
+{
+	/// <summary>
+	/// Factory for the natural-16 special type; construction with the generic type always precedes
+	/// the creation routine.
+	/// </summary>
+	public class TO_SPECIAL_NATURAL_16
+
+	{
+		public static IxbeNix.Library.Base.kernel.TO_SPECIAL_NATURAL_16 make_empty_area (int a_capacity, RT_GENERIC_TYPE the_generic_type)
+		{
+			IxbeNix.Library.Base.kernel.TO_SPECIAL_NATURAL_16 result = new IxbeNix.Library.Base.kernel.Impl.TO_SPECIAL_NATURAL_16 (the_generic_type);
+
+			result.make_empty_area (a_capacity);
+
+			return result;
+		}
+
+		/// <summary>
+		/// The fill item is a ushort, matching the unsigned 16-bit element type.
+		/// </summary>
+		public static IxbeNix.Library.Base.kernel.TO_SPECIAL_NATURAL_16 make_filled_area (ushort an_item, int a_capacity, RT_GENERIC_TYPE the_generic_type)
+		{
+			IxbeNix.Library.Base.kernel.TO_SPECIAL_NATURAL_16 result = new IxbeNix.Library.Base.kernel.Impl.TO_SPECIAL_NATURAL_16 (the_generic_type);
+
+			result.make_filled_area (an_item,a_capacity);
+
+			return result;
+		}
+	}
+} // namespace

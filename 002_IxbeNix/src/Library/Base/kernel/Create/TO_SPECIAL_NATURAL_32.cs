@@ -1,0 +1,36 @@
+using IxbeNix.Runtime.Types;
+
+using IxbeNix.Library.Base.kernel;
+using IxbeNix.Library.Base.kernel.Impl;
+
+namespace IxbeNix.Library.Base.kernel.Create
+{
+	/// <summary>
+	/// Factory for the natural-32 special type; generic type at construction, then exactly one
+	/// creation routine.
+	/// </summary>
+	public class TO_SPECIAL_NATURAL_32
+
+	{
+		public static IxbeNix.Library.Base.kernel.TO_SPECIAL_NATURAL_32 make_empty_area (int a_capacity, RT_GENERIC_TYPE the_generic_type)
+		{
+			IxbeNix.Library.Base.kernel.TO_SPECIAL_NATURAL_32 result = new IxbeNix.Library.Base.kernel.Impl.TO_SPECIAL_NATURAL_32 (the_generic_type);
+
+			result.make_empty_area (a_capacity);
+
+			return result;
+		}
+
+		/// <summary>
+		/// The fill item is a uint, matching the unsigned 32-bit element type.
+		/// </summary>
+		public static IxbeNix.Library.Base.kernel.TO_SPECIAL_NATURAL_32 make_filled_area (uint an_item, int a_capacity, RT_GENERIC_TYPE the_generic_type)
+		{
+			IxbeNix.Library.Base.kernel.TO_SPECIAL_NATURAL_32 result = new IxbeNix.Library.Base.kernel.Impl.TO_SPECIAL_NATURAL_32 (the_generic_type);
+
+			result.make_filled_area (an_item,a_capacity);
+
+			return result;
+		}
+	}
+} // namespace

@@ -1,0 +1,58 @@
+namespace IxbeNix.Library.Base.kernel.dotnet {
+
+	/// <summary>
+	/// Runtime type object for ComMemberType passed by reference, the enum from
+	/// System.Runtime.InteropServices.
+	/// </summary>
+	public interface TYPE_COM_MEMBER_TYPE_BYREF : HASHABLE, PART_COMPARABLE, IxbeNix.Library.Base.support.DEBUG_OUTPUT, TYPE_REFERENCE
+	{
+		/// <summary>
+		/// Returns a ref to the enum, so writing through the result changes the referenced storage
+		/// and no copy is made.
+		/// </summary>
+		ref System.Runtime.InteropServices.ComMemberType adapt([System.Runtime.InteropServices.In] ref System.Runtime.InteropServices.ComMemberType g);
+		TYPE_COM_MEMBER_TYPE_BYREF any_default();
+		IxbeNix.Library.Base.kernel.@string.STRING_8 as_lower();
+		IxbeNix.Library.Base.kernel.@string.STRING_8 as_upper();
+		ref System.Runtime.InteropServices.ComMemberType attempt([System.Runtime.InteropServices.In] object obj);
+		ref System.Runtime.InteropServices.ComMemberType attempted([System.Runtime.InteropServices.In] object obj);
+		/// <summary>
+		/// Returned as a ref, so a caller that writes through it changes the storage it points at.
+		/// </summary>
+		ref System.Runtime.InteropServices.ComMemberType @default();
+		ref System.Runtime.InteropServices.ComMemberType default_detachable_value();
+		new int generic_parameter_count();
+		TYPE_REFERENCE generic_parameter_type([System.Runtime.InteropServices.In] int i);
+		bool has_default();
+		new IxbeNix.Library.Base.support.dotnet.DOTNET_REFLECTOR @internal();
+		new IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_8 internal_name();
+		new IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 internal_name_32();
+		bool is_attached();
+		bool is_case_insensitive_equal([System.Runtime.InteropServices.In] IxbeNix.Library.Base.kernel.@string.STRING_8 other);
+		/// <summary>
+		/// Parameter is the by-reference COM member type, so non-ref type objects cannot be
+		/// compared here.
+		/// </summary>
+		bool is_conforming_to([System.Runtime.InteropServices.In] TYPE_COM_MEMBER_TYPE_BYREF other);
+		bool is_deferred();
+		bool is_expanded();
+		bool is_strictly_conforming_to([System.Runtime.InteropServices.In] TYPE_COM_MEMBER_TYPE_BYREF other);
+		new IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_8 name();
+		new IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 name_32();
+		IxbeNix.Library.Base.kernel.@string.STRING_8 plus([System.Runtime.InteropServices.In] IxbeNix.Library.Base.kernel.@string.STRING_8 other);
+		IxbeNix.Library.Base.kernel.@string.STRING_8 runtime_name();
+		IxbeNix.Library.Base.kernel.@string.STRING_32 runtime_name_32();
+		bool same_string([System.Runtime.InteropServices.In] IxbeNix.Library.Base.kernel.@string.STRING_8 other);
+		new System.Type to_cil();
+		new IxbeNix.Library.Base.kernel.@string.STRING_32 to_string_32();
+		new IxbeNix.Library.Base.kernel.@string.STRING_8 to_string_8();
+		new int type_id();
+
+		/// <summary>
+		/// Hidden from COM so this runtime hook is not exposed through interop.
+		/// </summary>
+		[System.Runtime.InteropServices.ComVisible(false)]
+		IxbeNix.Runtime.Types.RT_TYPE __n97c8cdf94ef615bb64a90d30();
+	}
+
+}

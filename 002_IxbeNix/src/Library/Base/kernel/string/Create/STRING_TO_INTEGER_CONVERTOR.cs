@@ -1,0 +1,17 @@
+using System.Reflection.Emit;
+
+namespace IxbeNix.Library.Base.kernel.@string.Create
+{
+	/// <summary>
+	/// Factory for the string-to-integer convertor, initialised by make.
+	/// </summary>
+	public class STRING_TO_INTEGER_CONVERTOR
+	{
+		public static kernel.@string.STRING_TO_INTEGER_CONVERTOR make()
+		{
+			kernel.@string.Impl.STRING_TO_INTEGER_CONVERTOR Result = new kernel.@string.Impl.STRING_TO_INTEGER_CONVERTOR();
+			((kernel.@string.STRING_TO_INTEGER_CONVERTOR)Result).make();
+			return Result;
+		}
+	}
+}

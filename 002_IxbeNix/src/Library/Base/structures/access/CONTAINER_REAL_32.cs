@@ -1,0 +1,17 @@
+using System.Runtime.InteropServices;
+
+namespace IxbeNix.Library.Base.structures.access
+{
+	/// <summary>
+	/// Element-typed container; it also extends the reference variant, so an implementation must
+	/// satisfy both contracts.
+	/// </summary>
+	public interface CONTAINER_REAL_32 : kernel.ITERABLE_REAL_32, CONTAINER_REFERENCE
+	{
+		/// <summary>
+		/// Takes an iterable of the same element type, not the reference iterable the base contract
+		/// accepts.
+		/// </summary>
+		int estimated_count_of([In] kernel.ITERABLE_REAL_32 other);
+	}
+}

@@ -1,0 +1,280 @@
+namespace IxbeNix.Library.Base.structures.access.Impl {
+    using System;
+    using System.Runtime.InteropServices;
+    using IxbeNix.Runtime;
+    using IxbeNix.Runtime.CA;
+    using IxbeNix.Runtime.Types;
+    /// <summary>
+    /// Abstract indexable container of 32-bit characters (stored as uint) keyed by int. Typed
+    /// operations pass to shared static routines; untyped members unwrap CHARACTER_32 boxes and
+    /// forward to the typed ones.
+    /// </summary>
+    [Serializable]
+    [TORDADOR_NAME_ATTRIBUTE("INDEXABLE", new Type[] {typeof(uint), typeof(int)})]
+    [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.INDEXABLE_CHARACTER_32_INTEGER_32))]
+    [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+    public abstract class INDEXABLE_CHARACTER_32_INTEGER_32 : IxbeNix.Library.Base.structures.access.TABLE_CHARACTER_32_INTEGER_32, IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_CHARACTER_32, IxbeNix.Library.Base.structures.access.INDEXABLE_CHARACTER_32_INTEGER_32 {
+        // Backing field for object_comparison. It is public and set directly by
+        // _set_object_comparison, so the comparison routines do not guard writes to it.
+        [TORDADOR_NAME_ATTRIBUTE("object_comparison")]
+        public bool kvc;
+        // Runtime generic type given at construction and returned by ____type. The constructor
+        // does not check it for null.
+        protected RT_GENERIC_TYPE kvd;
+        // Reports the item type as UInt32, the storage type of CHARACTER_32 values, so runtime
+        // type checks agree with the uint parameters below.
+        [ComVisible(false)]
+        public virtual RT_TYPE __nb0c0c1aaa0ad1beac014f3b1() {
+            return new RT_BASIC_TYPE() { type = typeof(System.UInt32).TypeHandle };
+        }
+        // The next three descriptors all report Int32, which matches the int index type named in
+        // the class attribute.
+        [ComVisible(false)]
+        public virtual RT_TYPE __nf4405fbbb74e4686b684d678() {
+            return new RT_BASIC_TYPE() { type = typeof(System.Int32).TypeHandle };
+        }
+        [ComVisible(false)]
+        public virtual RT_TYPE __nb9a3c4365fef680908df888b() {
+            return new RT_BASIC_TYPE() { type = typeof(System.Int32).TypeHandle };
+        }
+        [ComVisible(false)]
+        public virtual RT_TYPE __n854d1cb77515290ec367c058() {
+            return new RT_BASIC_TYPE() { type = typeof(System.Int32).TypeHandle };
+        }
+        // Insertion is passed to the table routine rather than to the collection routine, so the
+        // table's placement rules apply.
+        public override void bag_put([In] uint v) {
+            TABLE_CHARACTER_32_INTEGER_32.hzh(this, v);
+        }
+        public virtual bool is_inserted([In] uint v) {
+            return COLLECTION_CHARACTER_32.huc(this, v);
+        }
+        public virtual void fill([In] IxbeNix.Library.Base.structures.access.CONTAINER_CHARACTER_32 other) {
+            COLLECTION_CHARACTER_32.hud(this, other);
+        }
+        public virtual void prune_all([In] uint v) {
+            COLLECTION_CHARACTER_32.hue(this, v);
+        }
+        public virtual int estimated_count_of([In] IxbeNix.Library.Base.kernel.ITERABLE_CHARACTER_32 other) {
+            return CONTAINER_CHARACTER_32.gzz(this, other);
+        }
+        public override bool empty() {
+            return CONTAINER_CHARACTER_32.haa(this);
+        }
+        // Reads the field directly. A subclass that overrides this should keep
+        // _set_object_comparison in step with it.
+        public override bool object_comparison() {
+            return this.kvc;
+        }
+        public override void _set_object_comparison(bool a) {
+            this.kvc = a;
+        }
+        public override bool changeable_comparison_criterion() {
+            return CONTAINER_CHARACTER_32.hab(this);
+        }
+        public override void compare_objects() {
+            CONTAINER_CHARACTER_32.hac(this);
+        }
+        public override void compare_references() {
+            CONTAINER_CHARACTER_32.had(this);
+        }
+        // The shared routine returns a general cursor. The cast assumes that routine always
+        // produces a CHARACTER_32 cursor for this container, and it throws InvalidCastException if
+        // not.
+        public virtual IxbeNix.Library.Base.kernel.ITERATION_CURSOR_CHARACTER_32 new_cursor() {
+            return (IxbeNix.Library.Base.kernel.ITERATION_CURSOR_CHARACTER_32) ((object) READABLE_INDEXABLE_CHARACTER_32.jss(this));
+        }
+        public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 generator() {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.hl(this);
+        }
+        public virtual IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type() {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.hm(this);
+        }
+        public virtual bool conforms_to([In] object other) {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.hn(this, other);
+        }
+        public virtual bool same_type([In] object other) {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.ho(this, other);
+        }
+        public virtual bool is_equal([In] object other) {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, other);
+        }
+        public virtual bool standard_is_equal([In] object other) {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, other);
+        }
+        public virtual bool equal([In] object a, [In] object b) {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, a, b);
+        }
+        public virtual bool standard_equal([In] object a, [In] object b) {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, a, b);
+        }
+        public virtual bool is_deep_equal([In] object other) {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, other);
+        }
+        public virtual bool deep_equal([In] object a, [In] object b) {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.hv(this, a, b);
+        }
+        public virtual object twin() {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.hw(this);
+        }
+        public virtual void copy([In] object other) {
+            IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, other);
+        }
+        public virtual void standard_copy([In] object other) {
+            IxbeNix.Library.Base.kernel.Impl.ANY.hy(this, other);
+        }
+        public virtual object clone([In] object other) {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.hz(this, other);
+        }
+        public virtual object standard_clone([In] object other) {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.ia(this, other);
+        }
+        // Makes a shallow field-by-field copy. The copy shares kvd and any referenced storage with
+        // the original, and kvc is copied by value.
+        public virtual object standard_twin() {
+            return ((IxbeNix.Library.Base.structures.access.INDEXABLE_CHARACTER_32_INTEGER_32) (this.MemberwiseClone()));
+        }
+        public virtual object deep_twin() {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.ib(this);
+        }
+        public virtual object deep_clone([In] object other) {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.ic(this, other);
+        }
+        public virtual void deep_copy([In] object other) {
+            IxbeNix.Library.Base.kernel.Impl.ANY.ie(this, other);
+        }
+        public virtual void internal_correct_mismatch() {
+            IxbeNix.Library.Base.kernel.Impl.ANY.ig(this);
+        }
+        public virtual IxbeNix.Library.Base.kernel.STD_FILES io() {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.ih(this);
+        }
+        public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 @out() {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.ii(this);
+        }
+        public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out() {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.ij(this);
+        }
+        public virtual void print([In] object o) {
+            IxbeNix.Library.Base.kernel.Impl.ANY.ik(this, o);
+        }
+        public virtual IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment() {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.il(this);
+        }
+        public virtual void default_create() {
+            IxbeNix.Library.Base.kernel.Impl.ANY.im(this);
+        }
+        public virtual void default_rescue() {
+            IxbeNix.Library.Base.kernel.Impl.ANY.ip(this);
+        }
+        public virtual void do_nothing() {
+            IxbeNix.Library.Base.kernel.Impl.ANY.iq(this);
+        }
+        public virtual object @default() {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.ir(this);
+        }
+        public virtual System.IntPtr default_pointer() {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.it(this);
+        }
+        public virtual object as_attached() {
+            return IxbeNix.Library.Base.kernel.Impl.ANY.iu(this);
+        }
+        // The index set comes from the readable-indexable routine, so valid indices follow that
+        // routine's bounds rather than the table's.
+        public override IxbeNix.Library.Base.kernel.INTEGER_INTERVAL index_set() {
+            return READABLE_INDEXABLE_CHARACTER_32.jsr(this);
+        }
+        // Bridges the untyped iterable to the typed cursor. The cast back is a reference
+        // conversion, so no cursor state is copied.
+        public virtual IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE __new_cursor2714() {
+            return (IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE) ((object) this.new_cursor());
+        }
+        IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE IxbeNix.Library.Base.kernel.ITERABLE_REFERENCE.new_cursor() {
+            return this.__new_cursor2714();
+        }
+        // The untyped argument must really be a CHARACTER_32 iterable. Any other object throws
+        // InvalidCastException here before counting starts.
+        public virtual int __estimated_count_of2715([In] IxbeNix.Library.Base.kernel.ITERABLE_REFERENCE other) {
+            return this.estimated_count_of(((IxbeNix.Library.Base.kernel.ITERABLE_CHARACTER_32) ((object) other)));
+        }
+        int IxbeNix.Library.Base.structures.access.CONTAINER_REFERENCE.estimated_count_of(IxbeNix.Library.Base.kernel.ITERABLE_REFERENCE other) {
+            return this.__estimated_count_of2715(other);
+        }
+        // Unboxes a CHARACTER_32 wrapper to its uint code. A null argument or a wrapper of another
+        // type throws at the cast, before any lookup happens.
+        public virtual bool __is_inserted2716([In] object v) {
+            return this.is_inserted(((IxbeNix.Library.Base.kernel.CHARACTER_32) (v)).cz);
+        }
+        bool IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE.is_inserted(object v) {
+            return this.__is_inserted2716(v);
+        }
+        // The untyped put goes to the typed bag_put, so both entry points share one insertion
+        // path.
+        public virtual void put([In] object v) {
+            this.bag_put(((IxbeNix.Library.Base.kernel.CHARACTER_32) (v)).cz);
+        }
+        public virtual void __fill2718([In] IxbeNix.Library.Base.structures.access.CONTAINER_REFERENCE other) {
+            this.fill(((IxbeNix.Library.Base.structures.access.CONTAINER_CHARACTER_32) ((object) other)));
+        }
+        void IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE.fill(IxbeNix.Library.Base.structures.access.CONTAINER_REFERENCE other) {
+            this.__fill2718(other);
+        }
+        public virtual void __prune_all2719([In] object v) {
+            this.prune_all(((IxbeNix.Library.Base.kernel.CHARACTER_32) (v)).cz);
+        }
+        void IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE.prune_all(object v) {
+            this.__prune_all2719(v);
+        }
+        // Both untyped bag_put overrides unwrap the value the same way. Each one satisfies a
+        // different inherited slot, so neither can be removed without breaking that slot.
+        public override void __bag_put2720([In] object v) {
+            this.bag_put(((IxbeNix.Library.Base.kernel.CHARACTER_32) (v)).cz);
+        }
+        public override void __bag_put2721([In] object v) {
+            this.bag_put(((IxbeNix.Library.Base.kernel.CHARACTER_32) (v)).cz);
+        }
+        // Returns a fixed name string and does not reflect the dynamic class.
+        public string ____class_name() {
+            return "System.Int32";
+        }
+        public RT_GENERIC_TYPE ____type() {
+            return this.kvd;
+        }
+        public object ____standard_twin() {
+            return ((IxbeNix.Library.Base.structures.access.INDEXABLE_CHARACTER_32_INTEGER_32) (this.MemberwiseClone()));
+        }
+        public void ____copy(object a) {
+            ((IxbeNix.Library.Base.kernel.ANY) (this)).copy(a);
+        }
+        public bool ____is_equal(object a) {
+            return ((IxbeNix.Library.Base.kernel.ANY) (this)).is_equal(a);
+        }
+        // A value that is not of this interface type returns false without calling is_equal.
+        // Otherwise equality goes to the library's is_equal, which a subclass may redefine.
+        // GetHashCode is not overridden alongside this.
+        public override bool Equals(object a) {
+            INDEXABLE_CHARACTER_32_INTEGER_32 current = this;
+            IxbeNix.Library.Base.structures.access.INDEXABLE_CHARACTER_32_INTEGER_32 other = (a as IxbeNix.Library.Base.structures.access.INDEXABLE_CHARACTER_32_INTEGER_32);
+            return ((a is IxbeNix.Library.Base.structures.access.INDEXABLE_CHARACTER_32_INTEGER_32) && (((IxbeNix.Library.Base.kernel.ANY) (current)).is_equal(other)));
+        }
+        // Text comes from the library's out routine, converted to a .NET string.
+        public override string ToString() {
+            return ((IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL) (((IxbeNix.Library.Base.kernel.ANY) (this)).@out())).to_cil();
+        }
+        public virtual void _invariant() {
+            kve(this);
+        }
+        // Checks the table rules first, then the readable-indexable rules. The guard skips both
+        // checks when the runtime reports that invariants are already being checked for this type,
+        // which prevents re-entrant recursion when a check calls back into features.
+        public static void kve(IxbeNix.Library.Base.structures.access.INDEXABLE_CHARACTER_32_INTEGER_32 a) {
+            if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.structures.access.INDEXABLE_CHARACTER_32_INTEGER_32).TypeHandle)) {
+                TABLE_CHARACTER_32_INTEGER_32.hzi(a);
+                READABLE_INDEXABLE_CHARACTER_32.jst(a);
+            }
+        }
+        public INDEXABLE_CHARACTER_32_INTEGER_32(RT_GENERIC_TYPE a) {
+            this.kvd = a;
+        }
+    }
+}

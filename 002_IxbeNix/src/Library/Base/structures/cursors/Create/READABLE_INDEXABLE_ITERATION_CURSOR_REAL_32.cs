@@ -1,0 +1,18 @@
+namespace IxbeNix.Library.Base.structures.cursors.Create
+{
+	using System.Runtime.CompilerServices;
+
+	/// <summary>
+	/// The generic type b goes to the constructor and the structure a goes to make afterwards, so
+	/// the type is known before make runs.
+	/// </summary>
+	public class READABLE_INDEXABLE_ITERATION_CURSOR_REAL_32
+	{
+		public static IxbeNix.Library.Base.structures.cursors.READABLE_INDEXABLE_ITERATION_CURSOR_REAL_32 make(global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REAL_32 a, global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE b)
+		{
+			IxbeNix.Library.Base.structures.cursors.Impl.READABLE_INDEXABLE_ITERATION_CURSOR_REAL_32 result = new IxbeNix.Library.Base.structures.cursors.Impl.READABLE_INDEXABLE_ITERATION_CURSOR_REAL_32(b);
+			((IxbeNix.Library.Base.structures.cursors.READABLE_INDEXABLE_ITERATION_CURSOR_REAL_32)result).make(a);
+			return result;
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace IxbeNix.Library.Base.structures.list.Create {
+	public class LINKABLE_INTEGER_32 {
+		public static IxbeNix.Library.Base.structures.list.LINKABLE_INTEGER_32 put(int a_item, IxbeNix.Runtime.Types.RT_GENERIC_TYPE a1) {
+			IxbeNix.Library.Base.structures.list.Impl.LINKABLE_INTEGER_32 temp = new IxbeNix.Library.Base.structures.list.Impl.LINKABLE_INTEGER_32 (a1);
+			((IxbeNix.Library.Base.structures.list.CELL_INTEGER_32) temp).put (a_item);
+			return temp;
+		}
+	}
+}

@@ -1,0 +1,17 @@
+namespace IxbeNix.Library.Base.kernel.Create
+{
+    /// <summary>
+    /// Factory for INTEGER_8_REF; callers get the interface type, never the Impl class.
+    /// </summary>
+    public class INTEGER_8_REF
+    {
+        public static IxbeNix.Library.Base.kernel.INTEGER_8_REF default_create()
+        {
+            var Result = new IxbeNix.Library.Base.kernel.Impl.INTEGER_8_REF();
+            // The constructor alone does not initialise; default_create must run before the object
+            // is handed out.
+            Result.default_create();
+            return Result;
+        }
+    }
+}

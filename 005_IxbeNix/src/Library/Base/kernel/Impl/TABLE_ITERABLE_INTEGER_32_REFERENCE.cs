@@ -1,0 +1,269 @@
+using System;
+using System.Runtime.InteropServices;
+
+using IxbeNix.Library.Base.kernel;
+using IxbeNix.Library.Base.kernel.@string;
+using IxbeNix.Library.Base.kernel.dotnet;
+using IxbeNix.Library.Base.support.dotnet;
+using IxbeNix.Runtime;
+using IxbeNix.Runtime.CA;
+using IxbeNix.Runtime.Types;
+
+namespace IxbeNix.Library.Base.kernel.Impl
+{
+	/// <summary>
+	/// Abstract base for a table iterable with an int first parameter and a reference second
+	/// parameter. It builds on the integer iterable base.
+	/// </summary>
+	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+	[TORDADOR_NAME_ATTRIBUTE("TABLE_ITERABLE", new Type[] {typeof(int), typeof(IxbeNix.Library.Base.kernel.ANY)})]
+	[Serializable]
+	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.kernel.TABLE_ITERABLE_INTEGER_32_REFERENCE))]
+	public abstract class TABLE_ITERABLE_INTEGER_32_REFERENCE : IxbeNix.Library.Base.kernel.ITERABLE_INTEGER_32, IxbeNix.Library.Base.kernel.TABLE_ITERABLE_INTEGER_32_REFERENCE
+	{
+		[ComVisible(false)]
+		public virtual RT_TYPE __nb0c0c1aaa0ad1beac014f3b1 ()
+		{
+			// The first generic parameter is fixed to int, so it is reported as a basic type.
+			return new RT_BASIC_TYPE () { type = (typeof(int)).TypeHandle };
+		}
+		
+		[ComVisible(false)]
+		public virtual RT_TYPE __n98d5e75f72ad0cdee163b391 ()
+		{
+			// The reference parameter is still reported as formal position 2, even though position
+			// 1 is a basic type.
+			return new RT_FORMAL_TYPE () { position = (2) };
+		}
+		
+		protected RT_GENERIC_TYPE ebe;
+		
+		public virtual STRING_8 generator ()
+		{
+			return ANY.ha(this);
+		}
+		
+		public virtual TYPE_REFERENCE generating_type ()
+		{
+			return ANY.hb(this);
+		}
+		
+		public virtual bool conforms_to ([In] object other)
+		{
+			return ANY.hc(this, other);
+		}
+		
+		public virtual bool same_type ([In] object other)
+		{
+			return ANY.hd(this, other);
+		}
+		
+		public virtual bool is_equal ([In] object other)
+		{
+			return ANY.he(this, other);
+		}
+		
+		public virtual bool standard_is_equal ([In] object other)
+		{
+			return ANY.hf(this, other);
+		}
+		
+		public virtual bool equal ([In] object a, [In] object b)
+		{
+			return ANY.hg(this, a, b);
+		}
+		
+		public virtual bool standard_equal ([In] object a, [In] object b)
+		{
+			return ANY.hh(this, a, b);
+		}
+		
+		public virtual bool is_deep_equal ([In] object other)
+		{
+			return ANY.hi(this, other);
+		}
+		
+		public virtual bool deep_equal ([In] object a, [In] object b)
+		{
+			return ANY.hj(this, a, b);
+		}
+		
+		public virtual object twin ()
+		{
+			return ANY.hk(this);
+		}
+		
+		public virtual void copy ([In] object other)
+		{
+			ANY.hl(this, other);
+		}
+		
+		public virtual void standard_copy ([In] object other)
+		{
+			ANY.hm(this, other);
+		}
+		
+		public virtual object clone ([In] object other)
+		{
+			return ANY.hn(this, other);
+		}
+		
+		public virtual object standard_clone ([In] object other)
+		{
+			return ANY.ho(this, other);
+		}
+		
+		public virtual object standard_twin ()
+		{
+			return (IxbeNix.Library.Base.kernel.TABLE_ITERABLE_INTEGER_32_REFERENCE)this.MemberwiseClone();
+		}
+		
+		public virtual object deep_twin ()
+		{
+			return ANY.hp(this);
+		}
+		
+		public virtual object deep_clone ([In] object other)
+		{
+			return ANY.hq(this, other);
+		}
+		
+		public virtual void deep_copy ([In] object other)
+		{
+			ANY.hr(this, other);
+		}
+		
+		public virtual void internal_correct_mismatch ()
+		{
+			ANY.hs(this);
+		}
+		
+		public virtual IxbeNix.Library.Base.kernel.STD_FILES io ()
+		{
+			return ANY.ht(this);
+		}
+		
+		public virtual STRING_8 @out ()
+		{
+			return ANY.hu(this);
+		}
+		
+		public virtual STRING_8 tagged_out ()
+		{
+			return ANY.hv(this);
+		}
+		
+		public virtual void print ([In] object o)
+		{
+			ANY.hw(this, o);
+		}
+		
+		public virtual OPERATING_ENVIRONMENT operating_environment ()
+		{
+			return ANY.hx(this);
+		}
+		
+		public virtual void default_create ()
+		{
+			ANY.hy(this);
+		}
+		
+		public virtual void default_rescue ()
+		{
+			ANY.hz(this);
+		}
+		
+		public virtual void do_nothing ()
+		{
+			ANY.ia(this);
+		}
+		
+		public virtual object @default ()
+		{
+			return ANY.ib(this);
+		}
+		
+		public virtual IntPtr default_pointer ()
+		{
+			return ANY.ic(this);
+		}
+		
+		public virtual object as_attached ()
+		{
+			return ANY.ie(this);
+		}
+		
+		public string ____class_name ()
+		{
+			// This returns the reference root name for this variant. Code that keys on it expects
+			// this exact string.
+			return "IxbeNix.Library.Base.kernel.ANY";
+		}
+		
+		public RT_GENERIC_TYPE ____type ()
+		{
+			return this.ebe;
+		}
+		
+		public object ____standard_twin ()
+		{
+			// This is a shallow copy. Fields, including the stored generic type, are shared with
+			// the original rather than duplicated.
+			return (IxbeNix.Library.Base.kernel.TABLE_ITERABLE_INTEGER_32_REFERENCE)this.MemberwiseClone();
+		}
+		
+		public void ____copy (object a)
+		{
+			 ((IxbeNix.Library.Base.kernel.ANY)this).copy (a);
+		}
+		
+		public bool ____is_equal (object a)
+		{
+			return ((IxbeNix.Library.Base.kernel.ANY)this).is_equal (a);
+		}
+		
+		public override bool Equals (object a)
+		{
+			TABLE_ITERABLE_INTEGER_32_REFERENCE current_ = this;
+			// A mismatched argument becomes null. The type test below sends that case to false
+			// before is_equal is reached.
+			IxbeNix.Library.Base.kernel.TABLE_ITERABLE_INTEGER_32_REFERENCE other_ = a as IxbeNix.Library.Base.kernel.TABLE_ITERABLE_INTEGER_32_REFERENCE;
+			bool ret;
+			if (a is IxbeNix.Library.Base.kernel.TABLE_ITERABLE_INTEGER_32_REFERENCE) {
+				// Equals follows is_equal, keeping .NET equality in line with the language's own
+				// comparison.
+				ret = ((IxbeNix.Library.Base.kernel.ANY)current_).is_equal (other_);
+			}
+			else {
+				ret = false;
+			}
+			return ret;
+		}
+		
+		public override string ToString ()
+		{
+			// The runtime string produced by out is converted into a .NET string.
+			return ((READABLE_STRING_GENERAL)((IxbeNix.Library.Base.kernel.ANY)this).@out ()).to_cil ();
+		}
+		
+		public virtual void _invariant ()
+		{
+			ebf(this);
+		}
+		
+		public static void ebf(IxbeNix.Library.Base.kernel.TABLE_ITERABLE_INTEGER_32_REFERENCE __Current)
+		{
+			 // The inherited check goes through the integer iterable invariant. It runs only when
+			 // this type is not already flagged as checked.
+			 if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.kernel.TABLE_ITERABLE_INTEGER_32_REFERENCE).TypeHandle)) {
+				ITERABLE_INTEGER_32.dyp (__Current);
+			}
+		}
+		
+		// The runtime generic type passed in is stored as-is and handed back by ____type.
+		public TABLE_ITERABLE_INTEGER_32_REFERENCE (RT_GENERIC_TYPE typeinfo)
+		{
+			this.ebe = typeinfo;
+		}
+	}
+}

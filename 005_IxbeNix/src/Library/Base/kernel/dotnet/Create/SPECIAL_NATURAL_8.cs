@@ -1,0 +1,35 @@
+using IxbeNix.Runtime.Types;
+
+namespace IxbeNix.Library.Base.kernel.dotnet.Create
+{
+	/// <summary>
+	/// Factories for 8-bit natural arrays backed by byte, each building the implementation with its
+	/// generic type and then one creation routine.
+	/// </summary>
+	public class SPECIAL_NATURAL_8
+	{
+		public static IxbeNix.Library.Base.kernel.dotnet.SPECIAL_NATURAL_8 make_empty(int n, RT_GENERIC_TYPE a_type)
+		{
+			var result = new Impl.SPECIAL_NATURAL_8(a_type);
+			result.make_empty(n);
+			return result;
+		}
+		
+		/// <summary>
+		/// Argument order is value, then count, as the creation routine expects.
+		/// </summary>
+		public static IxbeNix.Library.Base.kernel.dotnet.SPECIAL_NATURAL_8 make_filled(byte v, int n, RT_GENERIC_TYPE a_type)
+		{
+			var result = new Impl.SPECIAL_NATURAL_8(a_type);
+			result.make_filled(v, n);
+			return result;
+		}
+		
+		public static IxbeNix.Library.Base.kernel.dotnet.SPECIAL_NATURAL_8 make_from_native_array(byte[] an_array, RT_GENERIC_TYPE a_type)
+		{
+			var result = new Impl.SPECIAL_NATURAL_8(a_type);
+			result.make_from_native_array(an_array);
+			return result;
+		}
+	}
+}

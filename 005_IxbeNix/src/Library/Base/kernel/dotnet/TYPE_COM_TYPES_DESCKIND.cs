@@ -1,0 +1,63 @@
+namespace IxbeNix.Library.Base.kernel.dotnet 
+{
+	using System;
+	using System.Reflection.Emit;
+	using System.Resources;
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+	using IxbeNix.Library.Base.kernel;
+	using IxbeNix.Library.Base.kernel.@string;
+	using IxbeNix.Library.Base.support;
+	using IxbeNix.Library.Base.support.dotnet;
+	using IxbeNix.Runtime.Base;
+	using IxbeNix.Runtime.Base.Externals;
+	using IxbeNix.Runtime.Types;
+
+	/// <summary>
+	/// Descriptor for System.Runtime.InteropServices.ComTypes.DESCKIND. It is kept apart from
+	/// TYPE_DESCKIND because the two enums are different types with the same simple name.
+	/// </summary>
+	public interface TYPE_COM_TYPES_DESCKIND : HASHABLE, PART_COMPARABLE, DEBUG_OUTPUT, TYPE_REFERENCE {
+		/// <summary>
+		/// Only the ComTypes enum is accepted. Passing the InteropServices DESCKIND requires an
+		/// explicit cast.
+		/// </summary>
+		ref System.Runtime.InteropServices.ComTypes.DESCKIND adapt([In] ref System.Runtime.InteropServices.ComTypes.DESCKIND g);
+		TYPE_COM_TYPES_DESCKIND any_default();
+		IxbeNix.Library.Base.kernel.@string.STRING_8 as_lower();
+		IxbeNix.Library.Base.kernel.@string.STRING_8 as_upper();
+		ref System.Runtime.InteropServices.ComTypes.DESCKIND attempt([In] object obj);
+		ref System.Runtime.InteropServices.ComTypes.DESCKIND attempted([In] object obj);
+		/// <summary>
+		/// This result is a reference into stored state, and writes through it persist.
+		/// </summary>
+		ref System.Runtime.InteropServices.ComTypes.DESCKIND @default();
+		ref System.Runtime.InteropServices.ComTypes.DESCKIND default_detachable_value();
+		int generic_parameter_count();
+		TYPE_REFERENCE generic_parameter_type([In] int i);
+		bool has_default();
+		DOTNET_REFLECTOR @internal();
+		IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_8 internal_name();
+		IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 internal_name_32();
+		bool is_attached();
+		bool is_case_insensitive_equal([In] IxbeNix.Library.Base.kernel.@string.STRING_8 other);
+		/// <summary>
+		/// Conformance is only defined against other TYPE_COM_TYPES_DESCKIND descriptors.
+		/// </summary>
+		bool is_conforming_to([In] TYPE_COM_TYPES_DESCKIND other);
+		bool is_deferred();
+		bool is_expanded();
+		bool is_strictly_conforming_to([In] TYPE_COM_TYPES_DESCKIND other);
+		IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_8 name();
+		IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 name_32();
+		IxbeNix.Library.Base.kernel.@string.STRING_8 plus([In] IxbeNix.Library.Base.kernel.@string.STRING_8 other);
+		IxbeNix.Library.Base.kernel.@string.STRING_8 runtime_name();
+		IxbeNix.Library.Base.kernel.@string.STRING_32 runtime_name_32();
+		bool same_string([In] IxbeNix.Library.Base.kernel.@string.STRING_8 other);
+		Type to_cil();
+		IxbeNix.Library.Base.kernel.@string.STRING_32 to_string_32();
+		IxbeNix.Library.Base.kernel.@string.STRING_8 to_string_8();
+		int type_id();
+		[System.Runtime.InteropServices.ComVisible(false)] RT_TYPE runtime_type_info();
+	}
+}

@@ -1,0 +1,65 @@
+namespace IxbeNix.Library.Base.kernel.dotnet 
+{
+	using System;
+	using System.Reflection.Emit;
+	using System.Resources;
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+	using IxbeNix.Library.Base.kernel;
+	using IxbeNix.Library.Base.kernel.@string;
+	using IxbeNix.Library.Base.support;
+	using IxbeNix.Library.Base.support.dotnet;
+	using IxbeNix.Runtime.Base;
+	using IxbeNix.Runtime.Base.Externals;
+	using IxbeNix.Runtime.Types;
+
+	/// <summary>
+	/// Descriptor for the struct System.Runtime.InteropServices.DISPPARAMS. By-ref members avoid
+	/// copying the struct, but callers share its fields.
+	/// </summary>
+	public interface TYPE_DISPPARAMS : HASHABLE, PART_COMPARABLE, DEBUG_OUTPUT, TYPE_REFERENCE {
+		/// <summary>
+		/// Mutating a field through the returned reference changes the referenced struct itself,
+		/// not a copy.
+		/// </summary>
+		ref System.Runtime.InteropServices.DISPPARAMS adapt([In] ref System.Runtime.InteropServices.DISPPARAMS g);
+		TYPE_DISPPARAMS any_default();
+		IxbeNix.Library.Base.kernel.@string.STRING_8 as_lower();
+		IxbeNix.Library.Base.kernel.@string.STRING_8 as_upper();
+		ref System.Runtime.InteropServices.DISPPARAMS attempt([In] object obj);
+		ref System.Runtime.InteropServices.DISPPARAMS attempted([In] object obj);
+		/// <summary>
+		/// The default struct is handed out by reference, so field writes through it affect all
+		/// later users.
+		/// </summary>
+		ref System.Runtime.InteropServices.DISPPARAMS @default();
+		ref System.Runtime.InteropServices.DISPPARAMS default_detachable_value();
+		int generic_parameter_count();
+		TYPE_REFERENCE generic_parameter_type([In] int i);
+		bool has_default();
+		DOTNET_REFLECTOR @internal();
+		IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_8 internal_name();
+		IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 internal_name_32();
+		bool is_attached();
+		bool is_case_insensitive_equal([In] IxbeNix.Library.Base.kernel.@string.STRING_8 other);
+		/// <summary>
+		/// The parameter type restricts this check to TYPE_DISPPARAMS, separate from the
+		/// ComTypes.DISPPARAMS descriptor.
+		/// </summary>
+		bool is_conforming_to([In] TYPE_DISPPARAMS other);
+		bool is_deferred();
+		bool is_expanded();
+		bool is_strictly_conforming_to([In] TYPE_DISPPARAMS other);
+		IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_8 name();
+		IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 name_32();
+		IxbeNix.Library.Base.kernel.@string.STRING_8 plus([In] IxbeNix.Library.Base.kernel.@string.STRING_8 other);
+		IxbeNix.Library.Base.kernel.@string.STRING_8 runtime_name();
+		IxbeNix.Library.Base.kernel.@string.STRING_32 runtime_name_32();
+		bool same_string([In] IxbeNix.Library.Base.kernel.@string.STRING_8 other);
+		Type to_cil();
+		IxbeNix.Library.Base.kernel.@string.STRING_32 to_string_32();
+		IxbeNix.Library.Base.kernel.@string.STRING_8 to_string_8();
+		int type_id();
+		[System.Runtime.InteropServices.ComVisible(false)] RT_TYPE runtime_type_info();
+	}
+}

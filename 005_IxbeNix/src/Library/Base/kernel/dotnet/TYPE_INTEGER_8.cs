@@ -1,0 +1,64 @@
+using IxbeNix.Library.Base.kernel.@string;
+using IxbeNix.Library.Base.support.dotnet;
+using IxbeNix.Runtime.Attributes;
+using IxbeNix.Runtime.Helpers;
+using IxbeNix.Runtime.Types;
+using System;
+using System.Runtime.InteropServices;
+
+
+namespace IxbeNix.Library.Base.kernel.dotnet
+{
+	/// <summary>
+	/// Descriptor for the 8-bit signed integer, with a range of -128 to 127. Note that it is sbyte,
+	/// not byte.
+	/// </summary>
+	public interface TYPE_INTEGER_8 : HASHABLE, PART_COMPARABLE, IxbeNix.Library.Base.support.DEBUG_OUTPUT, TYPE_REFERENCE
+	{
+		/// <summary>
+		/// Passed by value. Values above 127 are not representable.
+		/// </summary>
+		sbyte adapt([In] sbyte g);
+		TYPE_INTEGER_8 any_default();
+		STRING_8 as_lower();
+		STRING_8 as_upper();
+		/// <summary>
+		/// An sbyte result cannot be null, so failure cannot be a null return.
+		/// </summary>
+		sbyte attempt([In] object obj);
+		sbyte attempted([In] object obj);
+		sbyte @default();
+		sbyte default_detachable_value();
+		int generic_parameter_count();
+		TYPE_REFERENCE generic_parameter_type([In] int i);
+		bool has_default();
+		DOTNET_REFLECTOR @internal();
+		IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_8 internal_name();
+		IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 internal_name_32();
+		bool is_attached();
+		bool is_case_insensitive_equal([In] IxbeNix.Library.Base.kernel.@string.STRING_8 other);
+		/// <summary>
+		/// Only accepts another TYPE_INTEGER_8 descriptor.
+		/// </summary>
+		bool is_conforming_to([In] TYPE_INTEGER_8 other);
+		bool is_deferred();
+		bool is_expanded();
+		bool is_strictly_conforming_to([In] TYPE_INTEGER_8 other);
+		IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_8 name();
+		IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 name_32();
+		STRING_8 plus([In] IxbeNix.Library.Base.kernel.@string.STRING_8 other);
+		STRING_8 runtime_name();
+		STRING_32 runtime_name_32();
+		bool same_string([In] IxbeNix.Library.Base.kernel.@string.STRING_8 other);
+		Type to_cil();
+		STRING_32 to_string_32();
+		STRING_8 to_string_8();
+		int type_id();
+
+		/// <summary>
+		/// Hidden from COM clients.
+		/// </summary>
+		[ComVisible(false)]
+		RT_TYPE __n97c8cdf94ef615bb64a90d30();
+	}
+}

@@ -1,0 +1,168 @@
+using IxbeNix.Library.Base.kernel;
+using IxbeNix.Library.Base.kernel.dotnet;
+using IxbeNix.Library.Base.support.dotnet;
+using IxbeNix.Library.Base.structures.access;
+using IxbeNix.Library.Base.kernel.@string;
+namespace IxbeNix.Library.Base.structures.access.Impl {
+ [IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+ [IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("INDEXABLE", new System.Type[]{typeof(uint), typeof(int)})]
+ [IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.INDEXABLE_NATURAL_32_INTEGER_32))]
+ [global::System.Serializable]public abstract class INDEXABLE_NATURAL_32_INTEGER_32 : TABLE_NATURAL_32_INTEGER_32, IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_NATURAL_32, IxbeNix.Library.Base.structures.access.INDEXABLE_NATURAL_32_INTEGER_32 {
+[global::System.Runtime.InteropServices.ComVisible(false)] public virtual IxbeNix.Runtime.Types.RT_TYPE __nb0c0c1aaa0ad1beac014f3b1 () {return new IxbeNix.Runtime.Types.RT_BASIC_TYPE{type = typeof(uint).TypeHandle};}
+[global::System.Runtime.InteropServices.ComVisible(false)] public virtual IxbeNix.Runtime.Types.RT_TYPE __nf4405fbbb74e4686b684d678 () {return new IxbeNix.Runtime.Types.RT_BASIC_TYPE{type = typeof(int).TypeHandle};}
+[global::System.Runtime.InteropServices.ComVisible(false)] public virtual IxbeNix.Runtime.Types.RT_TYPE __nb9a3c4365fef680908df888b () {return new IxbeNix.Runtime.Types.RT_BASIC_TYPE{type = typeof(int).TypeHandle};}
+[global::System.Runtime.InteropServices.ComVisible(false)] public virtual IxbeNix.Runtime.Types.RT_TYPE __na3eba1f4925605b91cfe8bc3 () {return new IxbeNix.Runtime.Types.RT_BASIC_TYPE{type = typeof(int).TypeHandle};}
+ [IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")] public bool kbw
+;public override void bag_put ([System.Runtime.InteropServices.In()]uint v) {TABLE_NATURAL_32_INTEGER_32.hqo(this, v)
+;}
+public virtual bool is_inserted ([System.Runtime.InteropServices.In()]uint v) {return COLLECTION_NATURAL_32.hll(this, v)
+;}
+public virtual void fill ([System.Runtime.InteropServices.In()]CONTAINER_NATURAL_32 other) {COLLECTION_NATURAL_32.hlm(this, other)
+;}
+public virtual void prune_all ([System.Runtime.InteropServices.In()]uint v) {COLLECTION_NATURAL_32.hln(this, v)
+;}
+public override bool empty () {return CONTAINER_NATURAL_32.ger(this)
+;}
+public override bool object_comparison () {return this.kbw
+;}
+ public override void _set_object_comparison (
+bool a) {this.kbw = a;}
+
+public override bool changeable_comparison_criterion () {return CONTAINER_NATURAL_32.ges(this)
+;}
+public override void compare_objects () {CONTAINER_NATURAL_32.geu(this)
+;}
+public override void compare_references () {CONTAINER_NATURAL_32.gev(this)
+;}
+ public virtual int estimated_count_of ([System.Runtime.InteropServices.In()]ITERABLE_NATURAL_32 other) {return CONTAINER_NATURAL_32.gew(this, other)
+;}
+public virtual ITERATION_CURSOR_NATURAL_32 new_cursor () {return (ITERATION_CURSOR_NATURAL_32)(object)READABLE_INDEXABLE_NATURAL_32.ivi(this)
+;}
+public virtual STRING_8 generator () {return IxbeNix.Library.Base.kernel.Impl.ANY.ha(this)
+;}
+public virtual TYPE_REFERENCE generating_type () {return IxbeNix.Library.Base.kernel.Impl.ANY.hb(this)
+;}
+public virtual bool conforms_to ([System.Runtime.InteropServices.In()]object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.hc(this, other)
+;}
+public virtual bool same_type ([System.Runtime.InteropServices.In()]object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.hd(this, other)
+;}
+public virtual bool is_equal ([System.Runtime.InteropServices.In()]object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.he(this, other)
+;}
+public virtual bool standard_is_equal ([System.Runtime.InteropServices.In()]object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.hf(this, other)
+;}
+public virtual bool equal ([System.Runtime.InteropServices.In()]object a, [System.Runtime.InteropServices.In()]object b) {return IxbeNix.Library.Base.kernel.Impl.ANY.hg(this, a, b)
+;}
+public virtual bool standard_equal ([System.Runtime.InteropServices.In()]object a, [System.Runtime.InteropServices.In()]object b) {return IxbeNix.Library.Base.kernel.Impl.ANY.hh(this, a, b)
+;}
+public virtual bool is_deep_equal ([System.Runtime.InteropServices.In()]object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.hi(this, other)
+;}
+public virtual bool deep_equal ([System.Runtime.InteropServices.In()]object a, [System.Runtime.InteropServices.In()]object b) {return IxbeNix.Library.Base.kernel.Impl.ANY.hj(this, a, b)
+;}
+public virtual object twin () {return IxbeNix.Library.Base.kernel.Impl.ANY.hk(this)
+;}
+public virtual void copy ([System.Runtime.InteropServices.In()]object other) {IxbeNix.Library.Base.kernel.Impl.ANY.hl(this, other)
+;}
+public virtual void standard_copy ([System.Runtime.InteropServices.In()]object other) {IxbeNix.Library.Base.kernel.Impl.ANY.hm(this, other)
+;}
+public virtual object clone ([System.Runtime.InteropServices.In()]object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.hn(this, other)
+;}
+public virtual object standard_clone ([System.Runtime.InteropServices.In()]object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.ho(this, other)
+;}
+// The shallow copy shares kbx and copies kbw by value.
+public virtual object standard_twin () {return (IxbeNix.Library.Base.structures.access.INDEXABLE_NATURAL_32_INTEGER_32)MemberwiseClone()
+;}
+public virtual object deep_twin () {return IxbeNix.Library.Base.kernel.Impl.ANY.hp(this)
+;}
+public virtual object deep_clone ([System.Runtime.InteropServices.In()]object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, other)
+;}
+public virtual void deep_copy ([System.Runtime.InteropServices.In()]object other) {IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, other)
+;}
+public virtual void internal_correct_mismatch () {IxbeNix.Library.Base.kernel.Impl.ANY.hs(this)
+;}
+public virtual STD_FILES io () {return IxbeNix.Library.Base.kernel.Impl.ANY.ht(this)
+;}
+public virtual STRING_8 @out () {return IxbeNix.Library.Base.kernel.Impl.ANY.hu(this)
+;}
+public virtual STRING_8 tagged_out () {return IxbeNix.Library.Base.kernel.Impl.ANY.hv(this)
+;}
+public virtual void print ([System.Runtime.InteropServices.In()]object o) {IxbeNix.Library.Base.kernel.Impl.ANY.hw(this, o)
+;}
+public virtual OPERATING_ENVIRONMENT operating_environment () {return IxbeNix.Library.Base.kernel.Impl.ANY.hx(this)
+;}
+public virtual void default_create () {IxbeNix.Library.Base.kernel.Impl.ANY.hy(this)
+;}
+public virtual void default_rescue () {IxbeNix.Library.Base.kernel.Impl.ANY.hz(this)
+;}
+public virtual void do_nothing () {IxbeNix.Library.Base.kernel.Impl.ANY.ia(this)
+;}
+public virtual object @default () {return IxbeNix.Library.Base.kernel.Impl.ANY.ib(this)
+;}
+public virtual System.IntPtr default_pointer () {return IxbeNix.Library.Base.kernel.Impl.ANY.ic(this)
+;}
+public virtual object as_attached () {return IxbeNix.Library.Base.kernel.Impl.ANY.ie(this)
+;}
+public override INTEGER_INTERVAL index_set () {return READABLE_INDEXABLE_NATURAL_32.ivh(this)
+;}
+public virtual ITERATION_CURSOR_REFERENCE __new_cursor2813 () {return (ITERATION_CURSOR_REFERENCE)(object)new_cursor()
+;}
+ITERATION_CURSOR_REFERENCE IxbeNix.Library.Base.kernel.ITERABLE_REFERENCE.new_cursor () {return this.__new_cursor2813()
+;}
+ // The cast to ITERABLE_NATURAL_32 throws when given an iterable of a different element type.
+ public virtual int __estimated_count_of2814 ([System.Runtime.InteropServices.In()]ITERABLE_REFERENCE other) {return estimated_count_of((ITERABLE_NATURAL_32)(object)other)
+;}
+int IxbeNix.Library.Base.structures.access.CONTAINER_REFERENCE.estimated_count_of (IxbeNix.Library.Base.kernel.ITERABLE_REFERENCE other) {return this.__estimated_count_of2814(other)
+;}
+ // Boxed arguments are unboxed through NATURAL_32 and its dd field is passed on. Any other boxed
+ // type throws InvalidCastException.
+ public virtual bool __is_inserted2815 ([System.Runtime.InteropServices.In()]object v) {return is_inserted(((NATURAL_32)v).dd)
+;}
+bool IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE.is_inserted (object v) {return this.__is_inserted2815(v)
+;}
+// put and both numbered bag_put overrides funnel into the typed bag_put, which keeps every
+// insertion path identical.
+public virtual void put ([System.Runtime.InteropServices.In()]object v) {bag_put(((NATURAL_32)v).dd)
+;}
+public virtual void __fill2817 ([System.Runtime.InteropServices.In()]CONTAINER_REFERENCE other) {fill((CONTAINER_NATURAL_32)(object)other)
+;}
+void IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE.fill (IxbeNix.Library.Base.structures.access.CONTAINER_REFERENCE other) {this.__fill2817(other)
+;}
+public virtual void __prune_all2818 ([System.Runtime.InteropServices.In()]object v) {prune_all(((NATURAL_32)v).dd)
+;}
+void COLLECTION_REFERENCE.prune_all (object v) {this.__prune_all2818(v)
+;}
+ public override void __bag_put2819 ([System.Runtime.InteropServices.In()]object v) {bag_put(((NATURAL_32)v).dd)
+;}
+public override void __bag_put2820 ([System.Runtime.InteropServices.In()]object v) {bag_put(((NATURAL_32)v).dd)
+;}
+// This returns the same fixed text as the 16-bit variant.
+public string ____class_name () {return "System.Int32"
+;}
+public IxbeNix.Runtime.Types.RT_GENERIC_TYPE ____type () {return this.kbx
+;}
+public object ____standard_twin () {return (IxbeNix.Library.Base.structures.access.INDEXABLE_NATURAL_32_INTEGER_32)MemberwiseClone()
+;}
+public void ____copy (object a) {((ANY)this).copy(a)
+;}
+public bool ____is_equal (object a) {return ((ANY)this).is_equal(a)
+;}
+// Equals returns false for null or for a non-matching type before is_equal is ever called.
+public override bool Equals (object a) {return (a is IxbeNix.Library.Base.structures.access.INDEXABLE_NATURAL_32_INTEGER_32) && ((ANY)this).is_equal((IxbeNix.Library.Base.structures.access.INDEXABLE_NATURAL_32_INTEGER_32)a)
+;}
+// ToString mirrors @out, converted into a CLI string.
+public override string ToString () {return ((READABLE_STRING_GENERAL)((ANY)this).@out()).to_cil()
+;}
+ public virtual void _invariant () {kby(this)
+;}
+// The table invariant, then the readable-indexable invariant, run only when
+// is_invariant_checked_for returns false for this type. Keep the same condition and order as the
+// 16-bit variant.
+public static void kby (IxbeNix.Library.Base.structures.access.INDEXABLE_NATURAL_32_INTEGER_32 a) {if(!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.structures.access.INDEXABLE_NATURAL_32_INTEGER_32).TypeHandle)) {TABLE_NATURAL_32_INTEGER_32.hqp(a)
+;READABLE_INDEXABLE_NATURAL_32.ivj(a)
+;}
+}
+protected IxbeNix.Runtime.Types.RT_GENERIC_TYPE kbx
+;
+// Stores the generic type descriptor that ____type returns.
+public INDEXABLE_NATURAL_32_INTEGER_32 (IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) {this.kbx = a;}
+}
+}

@@ -1,0 +1,16 @@
+using IxbeNix.Runtime.Types;
+
+namespace IxbeNix.Library.Base.structures.access
+{
+	/// <summary>
+	/// Pointer elements with integer keys. This is the table base of INDEXABLE_POINTER_INTEGER_32.
+	/// </summary>
+	public interface TABLE_POINTER_INTEGER_32 : BAG_POINTER, TABLE_REFERENCE_REFERENCE, TABLE_REFERENCE_INTEGER_32
+	{
+		/// <summary>
+		/// Hidden from COM. This declaration hides the inherited member of the same name.
+		/// </summary>
+		[System.Runtime.InteropServices.ComVisible(false)]
+		RT_TYPE table_generic_type();
+	}
+}

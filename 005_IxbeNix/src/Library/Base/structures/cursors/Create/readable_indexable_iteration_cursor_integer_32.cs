@@ -1,0 +1,13 @@
+namespace IxbeNix.Library.Base.structures.cursors.Create {
+    /// <summary>
+    /// Integer-32 cursor; the generic type goes to the constructor, and make binds the cursor to
+    /// its source.
+    /// </summary>
+    public class READABLE_INDEXABLE_ITERATION_CURSOR_INTEGER_32 {
+        public static IxbeNix.Library.Base.structures.cursors.READABLE_INDEXABLE_ITERATION_CURSOR_INTEGER_32 make(IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_INTEGER_32 a, IxbeNix.Runtime.Types.RT_GENERIC_TYPE b) {
+            IxbeNix.Library.Base.structures.cursors.Impl.READABLE_INDEXABLE_ITERATION_CURSOR_INTEGER_32 c = new IxbeNix.Library.Base.structures.cursors.Impl.READABLE_INDEXABLE_ITERATION_CURSOR_INTEGER_32(b);
+            ((IxbeNix.Library.Base.structures.cursors.READABLE_INDEXABLE_ITERATION_CURSOR_INTEGER_32)c).make(a);
+            return c;
+        }
+    }
+}

@@ -1,0 +1,353 @@
+namespace IxbeNix.Library.Base.structures.cursors.Impl
+{
+	/// <summary>
+	/// Abstract cursor over an indexable container of boolean values. The container and index come
+	/// from INDEXABLE_ITERATION_CURSOR_BOOLEAN, and the common object services go to the shared ANY
+	/// helpers.
+	/// </summary>
+	[global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("TYPED_INDEXABLE_ITERATION_CURSOR", new global::System.Type[] { typeof(bool), typeof(global::IxbeNix.Library.Base.kernel.ANY) })]
+	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE))]
+	[global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+	[global::System.Serializable]
+	public abstract class TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE : global::IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_BOOLEAN
+		, global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE
+	{
+
+		#region Constructors
+
+
+		// The descriptor stored in edv is what ____type later returns, so subclasses must supply
+		// their actual generic type.
+		public TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE typ)
+		{
+			this.edv = typ;
+			
+		}
+
+		#endregion
+
+		#region Access
+
+		// Returns the boolean at the current target index, without moving the cursor.
+		public virtual bool item()
+		{
+			return (bool)edw((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this);
+		}
+
+		// Type descriptor for the boolean item type. Every call returns a new instance.
+		[global::System.Runtime.InteropServices.ComVisible(false)]
+		public virtual global::IxbeNix.Runtime.Types.RT_TYPE __n85a8d01353cf540d72ae367d()		{
+			global::IxbeNix.Runtime.Types.RT_BASIC_TYPE __attr = new global::IxbeNix.Runtime.Types.RT_BASIC_TYPE();
+			__attr.type = typeof(bool).TypeHandle;
+			return __attr;
+		}
+
+		// Returns the same boolean basic type as the method above, again as a new object on each
+		// call.
+		[global::System.Runtime.InteropServices.ComVisible(false)]
+		public virtual global::IxbeNix.Runtime.Types.RT_TYPE __nb0c0c1aaa0ad1beac014f3b1()		{
+			global::IxbeNix.Runtime.Types.RT_BASIC_TYPE __attr = new global::IxbeNix.Runtime.Types.RT_BASIC_TYPE();
+			__attr.type = typeof(bool).TypeHandle;
+			return __attr;
+		}
+
+		// Formal descriptor that points at generic parameter position 2 instead of a concrete
+		// type.
+		[global::System.Runtime.InteropServices.ComVisible(false)]
+		public virtual global::IxbeNix.Runtime.Types.RT_TYPE __nd4e59e037f17991b0dda3c6a()		{
+			global::IxbeNix.Runtime.Types.RT_FORMAL_TYPE __attr = new global::IxbeNix.Runtime.Types.RT_FORMAL_TYPE();
+			__attr.position = (short)(2);
+			return __attr;
+		}
+
+		// Basic type descriptor for a 32-bit int, not the boolean item type.
+		[global::System.Runtime.InteropServices.ComVisible(false)]
+		public virtual global::IxbeNix.Runtime.Types.RT_TYPE __n0fce135ce7ea69fdb8488376()		{
+			global::IxbeNix.Runtime.Types.RT_BASIC_TYPE __attr = new global::IxbeNix.Runtime.Types.RT_BASIC_TYPE();
+			__attr.type = typeof(int).TypeHandle;
+			return __attr;
+		}
+
+		#endregion
+		#region Evaluation
+
+		#endregion
+		#region ANY features
+
+		#region Access
+		// The ANY members from here onward forward to the shared static helpers, which own their
+		// behaviour.
+		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 generator()
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ha((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this);
+		}
+
+		public virtual global::IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type()
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hb((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this);
+		}
+		#endregion
+		#region Status report
+		// The interface cast only selects the helper overload, and it always succeeds for this
+		// class.
+		public virtual bool conforms_to([global::System.Runtime.InteropServices.In] object other)
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hc((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this, other);
+		}
+
+		public virtual bool same_type([global::System.Runtime.InteropServices.In] object other)
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hd((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this, other);
+		}
+		#endregion
+		#region Comparison
+		public virtual bool is_equal([global::System.Runtime.InteropServices.In] object other)
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.he((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this, other);
+		}
+
+		public virtual bool standard_is_equal([global::System.Runtime.InteropServices.In] object other)
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hf((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this, other);
+		}
+
+		public virtual bool equal([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b)
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hg((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this, a, b);
+		}
+
+		public virtual bool standard_equal([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b)
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hh((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this, a, b);
+		}
+
+		public virtual bool is_deep_equal([global::System.Runtime.InteropServices.In] object other)
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hi((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this, other);
+		}
+
+		public virtual bool deep_equal([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b)
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hj((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this, a, b);
+		}
+		#endregion
+		#region Duplication
+		public virtual object twin()
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hk((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this);
+		}
+
+		public virtual void copy([global::System.Runtime.InteropServices.In] object other)
+		{
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.hl((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this, other);
+		}
+
+		public virtual void standard_copy([global::System.Runtime.InteropServices.In] object other)
+		{
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.hm((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this, other);
+		}
+
+		public virtual object clone([global::System.Runtime.InteropServices.In] object other)
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hn((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this, other);
+		}
+
+		public virtual object standard_clone([global::System.Runtime.InteropServices.In] object other)
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ho((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this, other);
+		}
+
+		// Shallow copy: the clone shares edv and the target container with this cursor.
+		public virtual object standard_twin()
+		{
+			return (global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)MemberwiseClone();
+		}
+
+		// How deep this copy goes is decided by the shared helper, not by MemberwiseClone.
+		public virtual object deep_twin()
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hp((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this);
+		}
+
+		public virtual object deep_clone([global::System.Runtime.InteropServices.In] object other)
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hq((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this, other);
+		}
+
+		public virtual void deep_copy([global::System.Runtime.InteropServices.In] object other)
+		{
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.hr((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this, other);
+		}
+		#endregion
+		#region Basic operations
+		public virtual void internal_correct_mismatch()
+		{
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.hs((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this);
+		}
+		#endregion
+		#region Platform
+		#endregion
+		#region Built-in
+		#endregion
+		#region Conversion
+		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 @out()
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hu((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this);
+		}
+
+		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out()
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hv((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this);
+		}
+
+		public virtual void print([global::System.Runtime.InteropServices.In] object o)
+		{
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.hw((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this, o);
+		}
+		#endregion
+		#region Input and output
+		public virtual global::IxbeNix.Library.Base.kernel.STD_FILES io()
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ht((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this);
+		}
+		#endregion
+		#region Execution environment
+		public virtual global::IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment()
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hx((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this);
+		}
+		#endregion
+		#region Initialization
+
+		public virtual void default_create()
+		{
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.hy((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this);
+		}
+		#endregion
+		#region Default values
+		public virtual object @default()
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ib((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this);
+		}
+
+		public virtual global::System.IntPtr default_pointer()
+		{
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ic((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this);
+		}
+
+		#endregion
+		#region Miscellaneous
+
+		public virtual void default_rescue()
+		{
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.hz((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this);
+		}
+
+		public virtual void do_nothing()
+		{
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.ia((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this);
+		}
+
+
+		#endregion
+		#endregion
+	    // Passes this cursor to the shared helper, which produces the result.
+	    public virtual object as_attached()
+	    {
+	      return global::IxbeNix.Library.Base.kernel.Impl.ANY.ie((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this);
+		}
+
+		#region Element change
+		#endregion
+		#region Removal
+		#endregion
+		#region Resizing
+		#endregion
+		#region Transformation
+		#endregion
+
+		#region Measurement
+		#endregion
+		#region Implementation
+		// Casts target() to READABLE_INDEXABLE_BOOLEAN and reads it at target_index(). A target
+		// without that interface raises InvalidCastException. Bounds on the index are whatever the
+		// container's item enforces.
+		public static bool edw([global::System.Runtime.InteropServices.In] global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE Current)
+		{
+			// Casting through object allows the conversion regardless of the static type of
+			// target().
+			bool Result = ((global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_BOOLEAN)(object)Current.target()).item(((global::IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_BOOLEAN)Current).target_index());
+			return Result;
+		}
+		#endregion
+		public string ____class_name()
+		{
+			return "IxbeNix.Library.Base.kernel.ANY";
+		}
+
+		// Returns the constructor's descriptor, which is null if null was passed in.
+		public global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE ____type()
+		{
+			return this.edv;
+		}
+
+		// Same shallow copy as standard_twin.
+		public object ____standard_twin()
+		{
+			return (global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)this.MemberwiseClone();
+
+		}
+
+		public void ____copy(object a)
+		{
+			((global::IxbeNix.Library.Base.kernel.ANY)this).copy(a);
+		}
+
+		public bool ____is_equal(object a)
+		{
+			return ((global::IxbeNix.Library.Base.kernel.ANY)this).is_equal(a);
+		}
+
+		// Null or an object that does not implement the cursor interface yields false. Any other
+		// object is compared by is_equal, so both equality paths match.
+		public override bool Equals(object a)
+		{
+			TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE l_b;
+
+			l_b = this;
+			if (a is global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)
+			{
+				return ((global::IxbeNix.Library.Base.kernel.ANY)l_b).is_equal((global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE)a);
+			}
+			return false;
+
+		}
+
+		// Built from @out through to_cil, so overriding @out changes ToString too.
+		public override string ToString()
+		{
+			return ((global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL)((global::IxbeNix.Library.Base.kernel.ANY)this).@out()).to_cil();
+		}
+
+		/// <summary>Class invariant</summary>
+		public virtual void _invariant()
+		{
+			// No clauses are added here. edx only runs the inherited cursor invariant.
+			edx(this);
+		}
+
+		/// <summary>Class invariant</summary>
+		public static void edx(global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE C)
+		{
+			// The inherited invariant is checked only when the runtime says this type is not
+			// already under check. This avoids running the check a second time while it is already
+			// in progress.
+			if (!global::IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE).TypeHandle))
+			{
+				global::IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_BOOLEAN.ech((global::IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_BOOLEAN)C);
+			}
+		}
+		// Assigned once, in the constructor. Memberwise copies share this reference.
+		protected global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE edv;
+	}
+}

@@ -1,0 +1,24 @@
+using IxbeNix.Library.Base.kernel;
+using IxbeNix.Runtime.Attributes.Routine;
+using IxbeNix.Runtime.Attributes.Type;
+using IxbeNix.Runtime.UtilityConversions;
+using K = IxbeNix.Library.Base.kernel.KERNEL_EXTERNALS;
+
+namespace IxbeNix.MetadataConsumer.Create {
+    /// <summary>
+    /// Factory for the CONSUMED_OBJECT_TO_JSON interface, initialised through its make procedure.
+    /// </summary>
+    public class CONSUMED_OBJECT_TO_JSON {
+
+		#region Constructors
+
+		public static IxbeNix.MetadataConsumer.CONSUMED_OBJECT_TO_JSON make () {
+			IxbeNix.MetadataConsumer.Impl.CONSUMED_OBJECT_TO_JSON result = new IxbeNix.MetadataConsumer.Impl.CONSUMED_OBJECT_TO_JSON();
+			((IxbeNix.MetadataConsumer.CONSUMED_OBJECT_TO_JSON)result).make();
+			return result;
+		}
+
+
+		#endregion
+    }
+}

@@ -1,0 +1,25 @@
+using IxbeNix.Library.Base.kernel;
+using IxbeNix.Runtime.Attributes.Routine;
+using IxbeNix.Runtime.Attributes.Type;
+using IxbeNix.Runtime.UtilityConversions;
+using K = IxbeNix.Library.Base.kernel.KERNEL_EXTERNALS;
+
+namespace IxbeNix.MetadataConsumer.Create {
+    /// <summary>
+    /// Factory for FORM_NOTIFIER; this factory builds the class directly rather than through an
+    /// Impl class.
+    /// </summary>
+    public class FORM_NOTIFIER {
+
+		#region Constructors
+
+		public static IxbeNix.MetadataConsumer.FORM_NOTIFIER make () {
+			IxbeNix.MetadataConsumer.FORM_NOTIFIER result = new IxbeNix.MetadataConsumer.FORM_NOTIFIER();
+			((IxbeNix.MetadataConsumer.FORM_NOTIFIER)result).make();
+			return result;
+		}
+
+
+		#endregion
+    }
+}

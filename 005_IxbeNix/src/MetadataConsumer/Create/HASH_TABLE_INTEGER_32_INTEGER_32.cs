@@ -1,0 +1,20 @@
+using IxbeNix.Runtime;
+using IxbeNix.Library.Base.kernel;
+using IxbeNix.Runtime.Types;
+
+namespace IxbeNix.MetadataConsumer.Create
+{
+	public class HASH_TABLE_INTEGER_32_INTEGER_32
+	{
+		public static IxbeNix.MetadataConsumer.HASH_TABLE_INTEGER_32_INTEGER_32 make (int arg1 , RT_GENERIC_TYPE type)
+		{
+			IxbeNix.MetadataConsumer.Impl.HASH_TABLE_INTEGER_32_INTEGER_32 Result = new IxbeNix.MetadataConsumer.Impl.HASH_TABLE_INTEGER_32_INTEGER_32();
+			// The type is assigned ahead of make so the table is created with its concrete key and
+			// item types.
+			Result.____set_type(type);
+			Result.make(arg1);
+			return Result;
+		}
+
+	}
+}

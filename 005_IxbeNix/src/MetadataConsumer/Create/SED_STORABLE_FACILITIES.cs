@@ -1,0 +1,23 @@
+#pragma warning disable 1591
+#pragma warning disable 162
+#pragma warning disable 219
+#pragma warning disable 1522
+#pragma warning disable 164
+#pragma warning disable 168
+
+namespace IxbeNix.MetadataConsumer.Create
+{
+	/// <summary>
+	/// Factory for SED_STORABLE_FACILITIES, initialized through the default_create inherited from
+	/// ANY.
+	/// </summary>
+	public class SED_STORABLE_FACILITIES
+	{
+		public static IxbeNix.MetadataConsumer.SED_STORABLE_FACILITIES default_create ()
+		{
+			IxbeNix.MetadataConsumer.Impl.SED_STORABLE_FACILITIES Result = new IxbeNix.MetadataConsumer.Impl.SED_STORABLE_FACILITIES();
+			((IxbeNix.MetadataConsumer.ANY)Result).default_create();
+			return Result;
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using IxbeNix.Library.Base.kernel;
+using IxbeNix.Runtime.Attributes.Routine;
+using IxbeNix.Runtime.Attributes.Type;
+using IxbeNix.Runtime.UtilityConversions;
+using K = IxbeNix.Library.Base.kernel.KERNEL_EXTERNALS;
+
+namespace IxbeNix.MetadataConsumer.Create {
+    /// <summary>
+    /// Factory for TORDADOR_SERIALIZATION, created through the default_create inherited from ANY.
+    /// </summary>
+    public class TORDADOR_SERIALIZATION {
+
+		#region Constructors
+
+		public static IxbeNix.MetadataConsumer.TORDADOR_SERIALIZATION default_create () {
+			IxbeNix.MetadataConsumer.Impl.TORDADOR_SERIALIZATION result = new IxbeNix.MetadataConsumer.Impl.TORDADOR_SERIALIZATION();
+			((IxbeNix.Library.Base.kernel.ANY)result).default_create();
+			return result;
+		}
+
+
+		#endregion
+    }
+}

@@ -1,0 +1,20 @@
+using IxbeNix.Runtime;
+using IxbeNix.Library.Base.kernel;
+using IxbeNix.Runtime.Types;
+
+namespace IxbeNix.MetadataConsumer.Create
+{
+	public class TO_SPECIAL_NATURAL_64
+	{
+		public static IxbeNix.MetadataConsumer.TO_SPECIAL_NATURAL_64 make_area (int arg1 , RT_GENERIC_TYPE type)
+		{
+			IxbeNix.MetadataConsumer.Impl.TO_SPECIAL_NATURAL_64 Result = new IxbeNix.MetadataConsumer.Impl.TO_SPECIAL_NATURAL_64();
+			// Type before make_area: the area size arg1 is allocated for the element type just
+			// assigned.
+			Result.____set_type(type);
+			Result.make_area(arg1);
+			return Result;
+		}
+
+	}
+}

@@ -1,0 +1,229 @@
+using IxbeNix.Runtime.CA;
+using IxbeNix.Runtime.Types;
+using System;
+using System.Runtime.InteropServices;
+
+namespace IxbeNix.MetadataConsumer.Impl {
+	[Serializable]
+	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.BOX_NATURAL_8))]
+	[TORDADOR_NAME_ATTRIBUTE("BOX", new Type[] {typeof(byte)})]
+	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+	public abstract class BOX_NATURAL_8 : IxbeNix.MetadataConsumer.CONTAINER_NATURAL_8, IxbeNix.MetadataConsumer.BOX_NATURAL_8 {
+		// The attribute maps this field to object_comparison; the accessor and
+		// _set_object_comparison read and write it directly.
+		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]
+		public bool cuu;
+		protected RT_GENERIC_TYPE cuv;
+
+		[ComVisible(false)]
+		public virtual RT_TYPE __n45667eba9e65e8f9caa783b8() {
+			// Each call returns a fresh descriptor holding the byte type handle, so no instance is
+			// shared.
+			RT_BASIC_TYPE basic_type = new RT_BASIC_TYPE();
+			basic_type.type = typeof(byte).TypeHandle;
+			return basic_type;
+		}
+
+		public virtual bool empty() {
+			return CONTAINER_NATURAL_8.ciu(this);
+		}
+
+		public virtual bool object_comparison() {
+			return cuu;
+		}
+
+		public virtual void _set_object_comparison(bool value) {
+			cuu = value;
+		}
+
+		public virtual bool changeable_comparison_criterion() {
+			return CONTAINER_NATURAL_8.civ(this);
+		}
+
+		public virtual void compare_objects() {
+			CONTAINER_NATURAL_8.ciw(this);
+		}
+
+		public virtual void compare_references() {
+			CONTAINER_NATURAL_8.cix(this);
+		}
+
+		public virtual IxbeNix.MetadataConsumer.STRING_8 generator() {
+			return ANY.bj(this);
+		}
+
+		public virtual IxbeNix.MetadataConsumer.STRING_8 generating_type() {
+			return ANY.bk(this);
+		}
+
+		public virtual bool conforms_to([In] object other) {
+			return ANY.bl(this, other);
+		}
+
+		public virtual bool same_type([In] object other) {
+			return ANY.bm(this, other);
+		}
+
+		public virtual bool is_equal([In] object other) {
+			return ANY.bn(this, other);
+		}
+
+		public virtual bool standard_is_equal([In] object other) {
+			return ANY.bo(this, other);
+		}
+
+		public virtual bool equal([In] object some, [In] object other) {
+			return ANY.bp(this, some, other);
+		}
+
+		public virtual bool standard_equal([In] object some, [In] object other) {
+			return ANY.bq(this, some, other);
+		}
+
+		public virtual bool deep_equal([In] object some, [In] object other) {
+			return ANY.br(this, some, other);
+		}
+
+		public virtual object twin() {
+			return ANY.bs(this);
+		}
+
+		public virtual void copy([In] object other) {
+			ANY.bt(this, other);
+		}
+
+		public virtual void standard_copy([In] object other) {
+			ANY.bu(this, other);
+		}
+
+		public virtual object clone([In] object other) {
+			return ANY.bv(this, other);
+		}
+
+		public virtual object standard_clone([In] object other) {
+			return ANY.bw(this, other);
+		}
+
+		public virtual object standard_twin() {
+			return base.MemberwiseClone();
+		}
+
+		public virtual object deep_twin() {
+			return ANY.bx(this);
+		}
+
+		public virtual object deep_clone([In] object other) {
+			return ANY.bz(this, other);
+		}
+
+		public virtual void deep_copy([In] object other) {
+			ANY.ca(this, other);
+		}
+
+		public virtual void internal_correct_mismatch() {
+			ANY.cb(this);
+		}
+
+		public virtual IxbeNix.MetadataConsumer.STD_FILES io() {
+			return ANY.cc(this);
+		}
+
+		public virtual IxbeNix.MetadataConsumer.STRING_8 @out() {
+			return ANY.cd(this);
+		}
+
+		public virtual IxbeNix.MetadataConsumer.STRING_8 tagged_out() {
+			return ANY.ce(this);
+		}
+
+		public virtual void print([In] object some) {
+			ANY.cf(this, some);
+		}
+
+		public virtual IxbeNix.MetadataConsumer.OPERATING_ENVIRONMENT operating_environment() {
+			return ANY.cg(this);
+		}
+
+		public virtual void default_create() {
+			ANY.ch(this);
+		}
+
+		public virtual void default_rescue() {
+			ANY.ci(this);
+		}
+
+		public virtual void do_nothing() {
+			ANY.cj(this);
+		}
+
+		public virtual object @default() {
+			return ANY.ck(this);
+		}
+
+		public virtual IntPtr default_pointer() {
+			return ANY.cm(this);
+		}
+
+		// The same platform name is reported for every subclass, not the subclass's own type.
+		public string ____class_name() {
+			return "System.Byte";
+		}
+
+		// The reference is kept as given; ____type returns it unchanged and is null until this is
+		// called.
+		public void ____set_type(RT_GENERIC_TYPE type) {
+			cuv = type;
+		}
+
+		public RT_GENERIC_TYPE ____type() {
+			return cuv;
+		}
+
+		// MemberwiseClone copies fields shallowly: the clone shares the reference in cuv and takes
+		// cuu as it is.
+		public object ____standard_twin() {
+			return base.MemberwiseClone();
+		}
+
+		public void ____copy(object other) {
+			copy(other);
+		}
+
+		public bool ____is_equal(object other) {
+			return is_equal(other);
+		}
+
+		// A null or any object that is not a byte box gives false without calling is_equal, so
+		// is_equal never receives null here.
+		public override bool Equals(object obj) {
+			BOX_NATURAL_8 box_natural_8_v1 = this;
+			IxbeNix.MetadataConsumer.BOX_NATURAL_8 box_natural_8_v2 = obj as IxbeNix.MetadataConsumer.BOX_NATURAL_8;
+			bool result;
+			if (obj is IxbeNix.MetadataConsumer.BOX_NATURAL_8) {
+				// Equality follows is_equal, so overriding is_equal in a subclass also changes
+				// Equals.
+				result = box_natural_8_v1.is_equal(box_natural_8_v2);
+			} else {
+				result = false;
+			}
+			return result;
+		}
+
+		// The text is produced by @out and then to_cil, so overriding @out also changes ToString.
+		public override string ToString() {
+			return @out().to_cil();
+		}
+
+		public virtual void _invariant() {
+			cuw(this);
+		}
+
+		// The container invariant runs only when is_invariant_checked_for returns false for the
+		// BOX_NATURAL_8 interface type handle.
+		public static void cuw(IxbeNix.MetadataConsumer.BOX_NATURAL_8 box_natural_8) {
+			if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.MetadataConsumer.BOX_NATURAL_8).TypeHandle)) {
+				CONTAINER_NATURAL_8.ciy(box_natural_8);
+			}
+		}
+	}
+}

@@ -1,0 +1,328 @@
+namespace IxbeNix.MetadataConsumer.Impl {
+
+	using IxbeNix.Runtime.Types;
+	using IxbeNix.Runtime.CA;
+	using IxbeNix.Runtime;
+
+	using System.Runtime.InteropServices;
+
+	using System.Windows.Forms;
+
+	using System;
+
+	[Serializable()]
+	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof (IxbeNix.MetadataConsumer.TYPE_NATURAL_16))]
+	[TORDADOR_NAME_ATTRIBUTE(@"TYPE",new Type[] {typeof (ushort)})]
+	public partial class TYPE_NATURAL_16 : IxbeNix.MetadataConsumer.ANY, IxbeNix.MetadataConsumer.TYPE_NATURAL_16  {
+
+		#region Attributes
+
+
+
+		#endregion
+
+
+		#region Routines
+
+
+		#region Implementation
+
+		// Generic type record stored by ____set_type; null until then.
+		protected IxbeNix.Runtime.Types.RT_GENERIC_TYPE rq;
+
+		[ComVisible(false)]
+		public virtual IxbeNix.Runtime.Types.RT_TYPE __n97c8cdf94ef615bb64a90d30()
+		{
+			// The parameter is a basic type bound to System.UInt16, so it needs no per-instance
+			// resolution.
+			return new IxbeNix.Runtime.Types.RT_BASIC_TYPE() { type=typeof(ushort).TypeHandle };
+		}
+
+		public virtual System.Type to_cil() {
+			
+			return rr (this);
+		}
+
+		public virtual ushort adapt([In] ushort g) {
+			// A ushort is copied on return, so no explicit twin is needed as for boxed values.
+			return rs (this, g);
+		}
+
+		public virtual ushort attempt([In] System.Object obj) {
+			// ru lives in another part of this partial class.
+			return ru (this, obj);
+		}
+
+		public virtual ushort default_value() {
+			return rv (this);
+		}
+
+		public virtual IxbeNix.MetadataConsumer.STRING_8 generator() {
+
+			return ANY.bj (this);
+
+		}
+
+		public virtual IxbeNix.MetadataConsumer.STRING_8 generating_type() {
+
+			return ANY.bk (this);
+
+		}
+
+		public virtual bool conforms_to([In] System.Object other) {
+
+			return ANY.bl (this, other);
+
+		}
+
+		public virtual bool same_type([In] System.Object other) {
+
+			return ANY.bm (this, other);
+
+		}
+
+		public virtual bool is_equal([In] System.Object other) {
+			// Throws InvalidCastException for a non-null argument of another type; Equals tests
+			// the type first.
+			return rw (this, (IxbeNix.MetadataConsumer.TYPE_NATURAL_16) other);
+		}
+
+		public virtual bool standard_is_equal([In] System.Object other) {
+
+			return ANY.bo (this, other);
+
+		}
+
+		public virtual bool equal([In] System.Object some, [In] System.Object other) {
+
+			return ANY.bp (this, some, other);
+
+		}
+
+		public virtual bool standard_equal([In] System.Object some, [In] System.Object other) {
+
+			return ANY.bq (this, some, other);
+
+		}
+
+		public virtual bool deep_equal([In] System.Object some, [In] System.Object other) {
+
+			return ANY.br (this, some, other);
+
+		}
+
+		public virtual System.Object twin() {
+
+			return ANY.bs (this);
+
+		}
+
+		public virtual void copy([In] System.Object other) {
+
+			ANY.bt (this, other);
+
+		}
+
+		public virtual void standard_copy([In] System.Object other) {
+
+			ANY.bu (this, other);
+
+		}
+
+		public virtual System.Object clone([In] System.Object other) {
+
+			return ANY.bv (this, other);
+
+		}
+
+		public virtual System.Object standard_clone([In] System.Object other) {
+
+			return ANY.bw (this, other);
+
+		}
+
+		public virtual System.Object standard_twin() {
+
+			return base.MemberwiseClone ();
+
+		}
+
+		public virtual System.Object deep_twin() {
+
+			return ANY.bx (this);
+
+		}
+
+		public virtual System.Object deep_clone([In] System.Object other) {
+
+			return ANY.bz (this, other);
+
+		}
+
+		public virtual void deep_copy([In] System.Object other) {
+
+			ANY.ca (this, other);
+
+		}
+
+		public virtual void internal_correct_mismatch() {
+
+			ANY.cb (this);
+
+		}
+
+		public virtual IxbeNix.MetadataConsumer.STD_FILES io() {
+
+			return ANY.cc (this);
+
+		}
+
+		public virtual IxbeNix.MetadataConsumer.STRING_8 @out() {
+
+			return ANY.cd (this);
+
+		}
+
+		public virtual IxbeNix.MetadataConsumer.STRING_8 tagged_out() {
+
+			return ANY.ce (this);
+
+		}
+
+		public virtual void print([In] System.Object some) {
+
+			ANY.cf (this, some);
+
+		}
+
+		public virtual IxbeNix.MetadataConsumer.OPERATING_ENVIRONMENT operating_environment() {
+
+			return ANY.cg (this);
+
+		}
+
+		public virtual void default_create() {
+
+			ANY.ch (this);
+
+		}
+
+		public virtual void default_rescue() {
+
+			ANY.ci (this);
+
+		}
+
+		public virtual void do_nothing() {
+
+			ANY.cj (this);
+
+		}
+
+		public virtual System.Object @default() {
+
+			return ANY.ck (this);
+
+		}
+
+		public virtual System.IntPtr default_pointer() {
+
+			return ANY.cm (this);
+
+		}
+
+		public static System.Type rr([In] IxbeNix.MetadataConsumer.TYPE_NATURAL_16 Current) {
+
+			// Resolves the first actual generic parameter, then the runtime interface type for it.
+			System.Type Result = PELRIVIK_RUNTIME.interface_type(PELRIVIK_RUNTIME.type_of_generic (Current, 1).dotnet_type());
+
+			return Result;
+		}
+
+		public static ushort rs([In] IxbeNix.MetadataConsumer.TYPE_NATURAL_16 Current, [In] ushort g) {
+
+			ushort Result = g;
+
+			return Result;
+		}
+
+		public static ushort rv([In] IxbeNix.MetadataConsumer.TYPE_NATURAL_16 Current) {
+
+			// The default is always 0.
+			ushort result = default (ushort);
+
+			return result;
+		}
+
+		public static bool rw([In] IxbeNix.MetadataConsumer.TYPE_NATURAL_16 Current, [In] IxbeNix.MetadataConsumer.TYPE_NATURAL_16 other) {
+
+			// Equality depends only on the first actual generic parameter of each descriptor.
+			bool Result = PELRIVIK_RUNTIME.type_of_generic (Current, 1).Equals(PELRIVIK_RUNTIME.type_of_generic (other, 1));
+
+			return Result;
+		}
+
+		#endregion
+
+
+		#endregion
+
+
+		#region Implementation
+
+		#region Implementation of ANY
+
+		public string ____class_name() {
+			// Returns the .NET name of the described type, System.UInt16.
+			return @"System.UInt16";
+		}
+
+		public void ____set_type(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) {
+			rq = a;
+		}
+
+		public IxbeNix.Runtime.Types.RT_GENERIC_TYPE ____type() {
+			return rq;
+		}
+
+		public System.Object ____standard_twin() {
+			return base.MemberwiseClone ();
+		}
+
+		public void ____copy(System.Object a) {
+			copy (a);
+		}
+
+		public bool ____is_equal(System.Object a) {
+			return is_equal (a);
+		}
+
+		public override bool Equals(System.Object a) {
+			TYPE_NATURAL_16 l_tmp = this;
+			IxbeNix.MetadataConsumer.TYPE_NATURAL_16 casted_a = a as IxbeNix.MetadataConsumer.TYPE_NATURAL_16;
+			// Null or another type returns false before is_equal's cast.
+			return (a is IxbeNix.MetadataConsumer.TYPE_NATURAL_16)? l_tmp.is_equal(casted_a):false;
+		}
+
+		public override string ToString() {
+			return @out ().to_cil ();
+		}
+
+		/// Routine ANY._invariant from ANY version 5.7.1418.0
+		public virtual void _invariant() {
+			rx (this);
+		}
+
+		/// Routine ANY._invariant from ANY version 5.7.1418.0
+		public static void rx (IxbeNix.MetadataConsumer.TYPE_NATURAL_16 Current) {
+			// The invariant check is skipped while the runtime is already checking this type, so
+			// it cannot recurse.
+			if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.MetadataConsumer.TYPE_NATURAL_16).TypeHandle))
+				ANY.cn(Current);
+		}
+		#endregion
+		#endregion
+
+	}
+}
