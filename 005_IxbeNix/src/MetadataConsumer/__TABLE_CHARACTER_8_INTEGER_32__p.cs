@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using IxbeNix.Runtime;
-using IxbeNix.Runtime.Attributes;
 using IxbeNix.Runtime.CA;
 using IxbeNix.Runtime.Types;
 namespace IxbeNix.MetadataConsumer

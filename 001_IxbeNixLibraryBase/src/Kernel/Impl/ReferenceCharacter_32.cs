@@ -1,6 +1,5 @@
 using System;
 using IxbeNix.Runtime.CA;
-using IxbeNix.Runtime.Attributes;
 using IxbeNix.Runtime.Enums;
 #pragma warning disable 1591
 namespace IxbeNix.Library.Base.Kernel.Impl {

@@ -1,4 +1,3 @@
-using IxbeNix.Runtime.Attributes;
 
 #pragma warning disable 1591
 #pragma warning disable 162

@@ -1,8 +1,6 @@
 namespace IxbeNix.MetadataConsumer.Create {
 using System;
 using System.Diagnostics;
-using IxbeNix.Runtime.Attributes;
-using IxbeNix.Runtime.Base;
 using IxbeNix.Runtime.Types;
 using IxbeNix.Runtime;
 using Class = IxbeNix.MetadataConsumer.Impl.AR_SUBSCRIPTION;

@@ -1,7 +1,5 @@
 namespace IxbeNix.MetadataConsumer.Create {
 using System.Diagnostics;
-using IxbeNix.Runtime.Attributes;
-using IxbeNix.Runtime.Base;
 using IxbeNix.Runtime.Types;
 using IxbeNix.Runtime;
 using Class = IxbeNix.MetadataConsumer.Impl.SED_OBJECTS_TABLE;

@@ -1,7 +1,4 @@
 using IxbeNix.Library.Base.kernel;
-using IxbeNix.Runtime.Attributes.Routine;
-using IxbeNix.Runtime.Attributes.Type;
-using IxbeNix.Runtime.UtilityConversions;
 using K = IxbeNix.Library.Base.kernel.KERNEL_EXTERNALS;
 
 namespace IxbeNix.MetadataConsumer.Create {

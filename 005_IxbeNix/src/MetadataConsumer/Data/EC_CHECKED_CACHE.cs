@@ -1,8 +1,6 @@
 namespace IxbeNix.MetadataConsumer.Data {
 using System;
 using System.Collections;
-using IxbeNix.Runtime.Attributes;
-using IxbeNix.Runtime.Base;
 using IxbeNix.Runtime.Types;
 using IxbeNix.Runtime;
 using Class = IxbeNix.MetadataConsumer.Impl.@EC_CHECKED_CACHE;

@@ -1,7 +1,5 @@
 namespace IxbeNix.MetadataConsumer.Data {
 using System;
-using IxbeNix.Runtime.Attributes;
-using IxbeNix.Runtime.Base;
 using IxbeNix.Runtime.Types;
 using IxbeNix.Runtime;
 using Class = IxbeNix.MetadataConsumer.Impl.@EC_CHECKED_ENTITY;

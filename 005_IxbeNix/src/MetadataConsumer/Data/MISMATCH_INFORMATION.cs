@@ -11,7 +11,6 @@ namespace IxbeNix.MetadataConsumer.Data
 	using System.CodeDom.Compiler;
 	using RT = IxbeNix.Runtime;
 	using EXCEP = IxbeNix.Library.Base.Kernel.Exceptions;
-	using XS = IxbeNix.Runtime.XACE.ASSEMBLY;
 	using POINTER = IxbeNix.Library.Base.Common.IoUtilityProcedures;
 	using P_INTEGER_32 = IxbeNix.Library.Base.Common.IoUtilityProcedures.P_INTEGER_32;
 	using P_INTEGER_64 = IxbeNix.Library.Base.Common.IoUtilityProcedures.P_INTEGER_64;

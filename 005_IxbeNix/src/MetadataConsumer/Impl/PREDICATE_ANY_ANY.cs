@@ -5,11 +5,9 @@ namespace IxbeNix.MetadataConsumer.Impl
     using System.Runtime.InteropServices;
     using System.Reflection;
     using IxbeNix.Runtime;
-    using IxbeNix.Runtime.Attributes;
     using IxbeNix.Runtime.CA;
     using IxbeNix.Runtime.Types;
     
-    using v = IxbeNix.Runtime.Values;
     
 
     /// <summary>

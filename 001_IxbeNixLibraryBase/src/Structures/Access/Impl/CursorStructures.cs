@@ -4,9 +4,6 @@ using System.Runtime.InteropServices;
 using IxbeNix.Runtime;
 using IxbeNix.Runtime.CA;
 using IxbeNix.Runtime.Types;
-using IxbeNix.Runtime.Service;
-using IxbeNix.Runtime.Attributes;
-using IxbeNix.Runtime.JIT;
 using ecf = IxbeNix.Library.Base.Structures.Access.Impl;
 
 namespace IxbeNix.Library.Base.Structures.Access.Impl {

@@ -1,9 +1,6 @@
 namespace IxbeNix.Library.Base.Support.Dotnet.Create
 {
-using IxbeNix.Runtime.ExternalUtils;
-using IxbeNix.Runtime.Implementation;
 using IxbeNix.Runtime.Types;
-using IxbeNix.Runtime.Values;
 using eiffellist = System.Collections.Generic.List<object>;
 
 #if DOTNET4

@@ -1,10 +1,7 @@
 namespace IxbeNix.Library.Base.Serialization.Traversing.Dotnet.Create
 {
 using System;
-using IxbeNix.Runtime.ExternalUtils;
-using IxbeNix.Runtime.Implementation;
 using IxbeNix.Runtime.Types;
-using IxbeNix.Runtime.Values;
 using eiffellist = System.Collections.Generic.List<object>;
 
 #if DOTNET4

@@ -3,7 +3,6 @@ using System.Reflection.Emit;
 using System.Runtime.InteropServices;
 using IxbeNix.Runtime.CA;
 using IxbeNix.Runtime.Enums;
-using IxbeNix.Runtime.Exceptions;
 using IxbeNix.Runtime.Types;
 
 namespace IxbeNix.Library.Base.kernel.Impl{

@@ -9,8 +9,6 @@ namespace IxbeNix.Library.Base.kernel.dotnet
 	using IxbeNix.Library.Base.kernel.@string;
 	using IxbeNix.Library.Base.support;
 	using IxbeNix.Library.Base.support.dotnet;
-	using IxbeNix.Runtime.Base;
-	using IxbeNix.Runtime.Base.Externals;
 	using IxbeNix.Runtime.Types;
 
 	/// <summary>

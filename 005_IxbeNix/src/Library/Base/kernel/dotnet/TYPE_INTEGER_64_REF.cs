@@ -1,7 +1,5 @@
 using IxbeNix.Library.Base.kernel.@string;
 using IxbeNix.Library.Base.support.dotnet;
-using IxbeNix.Runtime.Attributes;
-using IxbeNix.Runtime.Helpers;
 using IxbeNix.Runtime.Types;
 using System;
 using System.Runtime.InteropServices;

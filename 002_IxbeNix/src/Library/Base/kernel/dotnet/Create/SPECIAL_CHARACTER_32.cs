@@ -1,5 +1,4 @@
 using System;
-using IxbeNix.Runtime.Helpers;
 using IxbeNix.Runtime.Types;
 using IxbeNix.Library.Base.kernel.dotnet.Impl;
 using IxbeNix.Library.Base.kernel.dotnet;

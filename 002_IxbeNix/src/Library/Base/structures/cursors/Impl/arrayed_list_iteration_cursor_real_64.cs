@@ -13,8 +13,6 @@ using IxbeNix.Library.Base.structures.table;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Library.Base.support.dotnet;
 using IxbeNix.Runtime.CA;
-using IxbeNix.Runtime.Console;
-using IxbeNix.Runtime.Console.Controls;
 using IxbeNix.Runtime.Types;
 using System;
 using System.Diagnostics.CodeAnalysis;

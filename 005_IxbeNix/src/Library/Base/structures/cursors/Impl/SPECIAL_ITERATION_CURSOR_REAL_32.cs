@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using IxbeNix.Runtime;
-using IxbeNix.Runtime.Attributes;
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Base.kernel.dotnet;
 using IxbeNix.Library.Base.kernel.file;

@@ -12,8 +12,6 @@ using IxbeNix.Library.Base.structures.access;
 using IxbeNix.Library.Base.structures.storage;
 using IxbeNix.Runtime;
 using IxbeNix.Runtime.CA;
-using IxbeNix.Runtime.Eifnet;
-using IxbeNix.Runtime.PELRIVIK_EXTENSIONS;
 using IxbeNix.Runtime.Types;
 namespace IxbeNix.Library.Base.structures.storage.Impl
 {

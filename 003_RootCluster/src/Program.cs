@@ -1,0 +1,7 @@
+namespace RootCluster {
+	public static class Program {
+		public static void Main() {
+			RootCluster.Create.Application.Make();
+		}
+	}
+}
