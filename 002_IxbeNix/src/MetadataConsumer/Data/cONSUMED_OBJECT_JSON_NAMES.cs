@@ -1,4 +1,4 @@
-using EJSON.Library;
+using EJSON.Library.json.json_kernel;
 namespace IxbeNix.MetadataConsumer.Data {
 	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Auto, CharSet = global::System.Runtime.InteropServices.CharSet.Auto)]
 	public sealed class CONSUMED_OBJECT_JSON_NAMES

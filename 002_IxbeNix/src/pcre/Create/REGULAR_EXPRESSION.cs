@@ -1,4 +1,3 @@
-using pcre.Impl;
 using IxbeNix.Library.Base.kernel;
 
 namespace pcre.Create {

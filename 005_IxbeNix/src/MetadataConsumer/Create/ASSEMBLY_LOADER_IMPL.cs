@@ -1,10 +1,8 @@
 using IxbeNix.Library.Base.serialization;
 using IxbeNix.Library.Base.structures.list;
 using IxbeNix.Runtime.Types;
-using IxbeNix.Library.Base.structures.list_utilities;
 using IxbeNix.Library.Base.kernel;
 
-using IxbeNix.Library.Base.serialization.support;
 using IxbeNix.Library.Base.serialization.traversing;
 using IxbeNix.Library.Base.serialization.utilities;
 using IxbeNix.Library.Base.support;

@@ -5,7 +5,6 @@ using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Base.kernel.@string;
 using IxbeNix.Library.Base.serialization.utilities;
 using IxbeNix.Library.Base.structures.list;
-using IxbeNix.Library.Base.structures.list_utilities;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 using IxbeNix.Framework.Environment.@interface;

@@ -8,8 +8,6 @@ using IxbeNix.Runtime.Types;
 
 using IxbeNix.Library.Base.serialization.errors;
 using IxbeNix.Library.Base.serialization.traversing;
-using IxbeNix.Library.Base.serialization.support;
-using IxbeNix.Library.Base.structures.list_utilities;
 
 namespace IxbeNix.MetadataConsumer.Create
 {

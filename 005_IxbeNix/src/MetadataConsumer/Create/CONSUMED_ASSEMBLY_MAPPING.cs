@@ -1,14 +1,11 @@
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Base.kernel.@string;
-using IxbeNix.Library.Base.kernel.typ;
 using IxbeNix.Library.Base.serialization.traversing;
 using IxbeNix.Library.Base.serialization.utilities;
 using IxbeNix.Library.Base.structures.list;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 
-using IxbeNix.Library.Base.serialization.support;
-using IxbeNix.Library.Base.structures.list_utilities;
 
 namespace IxbeNix.MetadataConsumer.Create
 {

@@ -6,8 +6,6 @@ using IxbeNix.Library.Base.structures.list;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 
-using IxbeNix.Library.Base.serialization.support;
-using IxbeNix.Library.Base.structures.list_utilities;
 
 namespace IxbeNix.MetadataConsumer.Create
 {

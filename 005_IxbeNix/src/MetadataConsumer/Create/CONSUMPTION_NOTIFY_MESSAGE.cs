@@ -10,11 +10,11 @@ namespace IxbeNix.MetadataConsumer.Create {
 
 		#region Constructors
 
-		public static IxbeNix.MetadataConsumer.CONSUMPTION_NOTIFY_MESSAGE make (IxbeNix.MetadataConsumer.components.CONSUMED_ASSEMBLY a_assembly, IxbeNix.Library.Base.kernel.@string.READABLE_STRING_32 a_referenceName, IxbeNix.Library.Base.kernel.@string.READABLE_STRING_32 a_tordadorLibrary, IxbeNix.Library.Base.kernel.PATH a_folderPath) {
+		public static IxbeNix.MetadataConsumer.CONSUMPTION_NOTIFY_MESSAGE make (IxbeNix.MetadataConsumer.CONSUMED_ASSEMBLY a_assembly, IxbeNix.Library.Base.kernel.@string.READABLE_STRING_32 a_referenceName, IxbeNix.Library.Base.kernel.@string.READABLE_STRING_32 a_tordadorLibrary, IxbeNix.Library.Base.kernel.PATH a_folderPath) {
 			// This factory builds the class directly, not an Impl class, and calls make without an
 			// interface cast.
 			IxbeNix.MetadataConsumer.CONSUMPTION_NOTIFY_MESSAGE result = new IxbeNix.MetadataConsumer.CONSUMPTION_NOTIFY_MESSAGE();
-			result.make((IxbeNix.MetadataConsumer.components.CONSUMED_ASSEMBLY)a_assembly,(IxbeNix.Library.Base.kernel.@string.READABLE_STRING_32)a_referenceName,(IxbeNix.Library.Base.kernel.@string.READABLE_STRING_32)a_tordadorLibrary,(IxbeNix.Library.Base.kernel.PATH)a_folderPath);
+			result.make((IxbeNix.MetadataConsumer.CONSUMED_ASSEMBLY)a_assembly,(IxbeNix.Library.Base.kernel.@string.READABLE_STRING_32)a_referenceName,(IxbeNix.Library.Base.kernel.@string.READABLE_STRING_32)a_tordadorLibrary,(IxbeNix.Library.Base.kernel.PATH)a_folderPath);
 			return result;
 		}
 

@@ -3,11 +3,9 @@ using IxbeNix.Library.Base.serialization.traversing.dotnet;
 using IxbeNix.Library.Base.serialization.traversing;
 using IxbeNix.Library.Base.serialization.utilities;
 using IxbeNix.Library.Base.structures.list;
-using IxbeNix.Library.Base.structures.list_utilities;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 
-using IxbeNix.Library.Base.serialization.support;
 
 namespace IxbeNix.MetadataConsumer.Create
 {

@@ -3,7 +3,6 @@ using System;
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Base.kernel.@string;
 using IxbeNix.Library.Base.serialization.utilities;
-using IxbeNix.Library.Base.structures.list_utilities;
 using IxbeNix.Library.Base.structures.list;
 using IxbeNix.Framework.Environment.@interface;
 using IxbeNix.Library.Wel.consts;

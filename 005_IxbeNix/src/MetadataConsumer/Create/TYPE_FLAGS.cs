@@ -3,7 +3,6 @@ using IxbeNix.Library.Base.kernel.@string;
 using IxbeNix.Library.Base.serialization.traversing;
 using IxbeNix.Library.Base.serialization.utilities;
 using IxbeNix.Library.Base.structures.list;
-using IxbeNix.Library.Base.structures.list_utilities;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 

@@ -10,16 +10,6 @@ namespace IxbeNix.MetadataConsumer.Data
 	using System.Runtime.CompilerServices;
 	using System.CodeDom.Compiler;
 	using RT = IxbeNix.Runtime;
-	using EXCEP = IxbeNix.Library.Base.Kernel.Exceptions;
-	using POINTER = IxbeNix.Library.Base.Common.IoUtilityProcedures;
-	using P_INTEGER_32 = IxbeNix.Library.Base.Common.IoUtilityProcedures.P_INTEGER_32;
-	using P_INTEGER_64 = IxbeNix.Library.Base.Common.IoUtilityProcedures.P_INTEGER_64;
-	using P_BOOLEAN = IxbeNix.Library.Base.Common.IoUtilityProcedures.P_BOOLEAN;
-	using P_CHARACTER_8 = IxbeNix.Library.Base.Common.IoUtilityProcedures.P_CHARACTER_8;
-	using P_CHARACTER_32 = IxbeNix.Library.Base.Common.IoUtilityProcedures.P_CHARACTER_32;
-	using P_REAL_32 = IxbeNix.Library.Base.Common.IoUtilityProcedures.P_REAL_32;
-	using P_REAL_64 = IxbeNix.Library.Base.Common.IoUtilityProcedures.P_REAL_64;
-	using P_POINTER = IxbeNix.Library.Base.Common.IoUtilityProcedures.P_POINTER;
 	
 	/// <summary>
 	/// Same per-thread triple pattern, for the table of exception names.

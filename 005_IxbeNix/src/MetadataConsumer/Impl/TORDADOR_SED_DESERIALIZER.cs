@@ -1,12 +1,9 @@
 #pragma warning disable 142
-using IxbeNix.Library.Base.serialization.errors.Impl;
 namespace IxbeNix.MetadataConsumer.Impl {
 #region Namespace Using
 using IxbeNix.Library.Base.kernel.@string.Impl;
 #pragma warning restore
 
-using IxbeNix.Library.Base.serialization.utilities.Impl;
-using IxbeNix.Library.Base.serialization.errors.Impl;
 using IxbeNix.Library.Base.serialization.utilities;
 using IxbeNix.Library.Base.serialization.reader_writer;
 using IxbeNix.Library.Base.kernel.dotnet;
@@ -18,7 +15,6 @@ using IxbeNix.Library.Base.kernel.Impl;
 using IxbeNix.Library.Base.structures.list;
 using IxbeNix.Helpers.logger;
 using IxbeNix.Library.Base.structures.list.Impl;
-using IxbeNix.Helpers.logger.Impl;
 #endregion
 
 	using System;

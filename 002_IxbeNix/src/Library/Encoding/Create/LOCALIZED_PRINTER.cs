@@ -1,4 +1,3 @@
-using IxbeNix.Library.Encoding.Impl;
 using IxbeNix.Library.Base.kernel;
 
 namespace IxbeNix.Library.Encoding.Create {

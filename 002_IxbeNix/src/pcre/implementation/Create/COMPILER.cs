@@ -1,4 +1,3 @@
-using pcre.implementation.Impl;
 using IxbeNix.Library.Base.kernel;
 using pcre;
 

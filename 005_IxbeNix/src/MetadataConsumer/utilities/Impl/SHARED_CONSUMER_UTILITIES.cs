@@ -4,13 +4,13 @@ using IxbeNix.Runtime.CA;
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Base.kernel.@string;
 using IxbeNix.Library.Base.kernel.dotnet;
-namespace IxbeNix.MetadataConsumer.utilities.Impl {
+namespace IxbeNix.MetadataConsumer.Impl {
 		/// <summary>
 		/// Concrete, so it can be created directly to reach format_path; the rest is the standard
 		/// object behaviour forwarded to the base library.
 		/// </summary>
-		[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.utilities.SHARED_CONSUMER_UTILITIES)), TORDADOR_NAME_ATTRIBUTE("SHARED_CONSUMER_UTILITIES")]
-	public class SHARED_CONSUMER_UTILITIES : ANY, IxbeNix.MetadataConsumer.utilities.SHARED_CONSUMER_UTILITIES 
+		[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES)), TORDADOR_NAME_ATTRIBUTE("SHARED_CONSUMER_UTILITIES")]
+	public class SHARED_CONSUMER_UTILITIES : ANY, IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES 
 	{
 		/// <summary>
 		/// Runtime type descriptor for generic instances; null unless set elsewhere.
@@ -62,7 +62,7 @@ namespace IxbeNix.MetadataConsumer.utilities.Impl {
 		/// <summary>
 		/// Shallow copy; shared references, no constructor call.
 		/// </summary>
-		public virtual object standard_twin () {return (IxbeNix.MetadataConsumer.utilities.SHARED_CONSUMER_UTILITIES)MemberwiseClone();}
+		public virtual object standard_twin () {return (IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES)MemberwiseClone();}
 
 		public virtual object deep_twin () {return IxbeNix.Library.Base.kernel.Impl.ANY.hq(this);}
 
@@ -102,7 +102,7 @@ namespace IxbeNix.MetadataConsumer.utilities.Impl {
 		/// null, since it is dereferenced at once and a null gives a NullReferenceException rather
 		/// than a null result.
 		/// </summary>
-		public static PATH format_path_implementation ([In] IxbeNix.MetadataConsumer.utilities.SHARED_CONSUMER_UTILITIES Current, [In] PATH a_path)
+		public static PATH format_path_implementation ([In] IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES Current, [In] PATH a_path)
 		{
 			PATH Result = default(PATH);
 
@@ -125,7 +125,7 @@ namespace IxbeNix.MetadataConsumer.utilities.Impl {
 		/// Non-virtual shallow copy for runtime use, independent of standard_twin overrides.
 		/// </summary>
 		public object ____standard_twin() {
-			return (IxbeNix.MetadataConsumer.utilities.SHARED_CONSUMER_UTILITIES)MemberwiseClone();
+			return (IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES)MemberwiseClone();
 		}
 
 		public IxbeNix.Runtime.Types.RT_GENERIC_TYPE ____type() {
@@ -149,7 +149,7 @@ namespace IxbeNix.MetadataConsumer.utilities.Impl {
 		/// </summary>
 		public override bool Equals(object a) {
 			SHARED_CONSUMER_UTILITIES current = this;
-			return ((a is  IxbeNix.MetadataConsumer.utilities.SHARED_CONSUMER_UTILITIES) && current.is_equal((IxbeNix.MetadataConsumer.utilities.SHARED_CONSUMER_UTILITIES)a));
+			return ((a is  IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES) && current.is_equal((IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES)a));
 		}
 
 		public override string ToString() {
@@ -163,14 +163,14 @@ namespace IxbeNix.MetadataConsumer.utilities.Impl {
 		/// Delegates to the static check with itself cast to the interface.
 		/// </summary>
 		public virtual void _invariant() {
-			SHARED_CONSUMER_UTILITIES._invariant((IxbeNix.MetadataConsumer.utilities.SHARED_CONSUMER_UTILITIES) this);
+			SHARED_CONSUMER_UTILITIES._invariant((IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES) this);
 		}
 
 		/// <summary>
 		/// The invariant body runs depending on the runtime's flag for this interface type.
 		/// </summary>
-		public static void _invariant(IxbeNix.MetadataConsumer.utilities.SHARED_CONSUMER_UTILITIES _Current) {
-			if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof (IxbeNix.MetadataConsumer.utilities.SHARED_CONSUMER_UTILITIES).TypeHandle))
+		public static void _invariant(IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES _Current) {
+			if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof (IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES).TypeHandle))
 			{
 				IxbeNix.Library.Base.kernel.Impl.ANY.ih(_Current);
 			}

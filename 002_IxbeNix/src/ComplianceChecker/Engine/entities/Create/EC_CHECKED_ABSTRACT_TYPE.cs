@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Base.kernel.exceptions;
 using IxbeNix.Library.Base.kernel.@string;
-using IxbeNix.ComplianceChecker.Engine.entities.Impl;
 
 namespace IxbeNix.ComplianceChecker.Engine.entities.Create {
     public class EC_CHECKED_ABSTRACT_TYPE {

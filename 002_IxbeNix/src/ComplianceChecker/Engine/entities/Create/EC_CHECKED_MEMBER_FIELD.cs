@@ -2,7 +2,6 @@ using System.Reflection;
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Base.kernel.exceptions;
 using IxbeNix.Library.Base.kernel.@string;
-using IxbeNix.ComplianceChecker.Engine.entities.Impl;
 
 namespace IxbeNix.ComplianceChecker.Engine.entities.Create {
     public class EC_CHECKED_MEMBER_FIELD {

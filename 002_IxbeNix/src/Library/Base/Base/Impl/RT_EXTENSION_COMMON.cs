@@ -1,4 +1,4 @@
-namespace IxbeNix.Library.Base.Base.Impl {
+namespace IxbeNix.Library.Base.debug_implementation.Impl {
 	using Aliased = global::IxbeNix.Library.Base.kernel.ANY;
 
 	/// <summary>
@@ -7,9 +7,9 @@ namespace IxbeNix.Library.Base.Base.Impl {
 	/// </summary>
 	[global::System.Serializable()]
 	[global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.Base.RT_EXTENSION_COMMON))]
+	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.debug_implementation.RT_EXTENSION_COMMON))]
 	[global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("RT_EXTENSION_COMMON")]
-	public abstract class RT_EXTENSION_COMMON: Aliased, global::IxbeNix.Library.Base.Base.RT_EXTENSION_COMMON {
+	public abstract class RT_EXTENSION_COMMON: Aliased, global::IxbeNix.Library.Base.debug_implementation.RT_EXTENSION_COMMON {
 		protected global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE generic_type;
 
 
@@ -87,7 +87,7 @@ namespace IxbeNix.Library.Base.Base.Impl {
 				}
 
 				public virtual object standard_twin() {
-					return ((global::IxbeNix.Library.Base.Base.RT_EXTENSION_COMMON) MemberwiseClone());
+					return ((global::IxbeNix.Library.Base.debug_implementation.RT_EXTENSION_COMMON) MemberwiseClone());
 				}
 
 				public virtual object deep_twin() {
@@ -149,10 +149,10 @@ namespace IxbeNix.Library.Base.Base.Impl {
 					return global::IxbeNix.Library.Base.kernel.Impl.ANY.iu(this);
 				}
 
-				public static void dtrace_indent_impl ([global::System.Runtime.InteropServices.InAttribute] global::IxbeNix.Library.Base.Base.RT_EXTENSION_COMMON Current, [global::System.Runtime.InteropServices.InAttribute] int n) {
+				public static void dtrace_indent_impl ([global::System.Runtime.InteropServices.InAttribute] global::IxbeNix.Library.Base.debug_implementation.RT_EXTENSION_COMMON Current, [global::System.Runtime.InteropServices.InAttribute] int n) {
 					// A null Current raises the runtime's void-target exception before any output
 					// is written; the local copy A_1 is what the rest of the method uses.
-					global::IxbeNix.Library.Base.Base.RT_EXTENSION_COMMON A_1 = Current;if (Current == null) global::IxbeNix.Runtime.PELRIVIK_RUNTIME.generate_call_on_void_target_exception();
+					global::IxbeNix.Library.Base.debug_implementation.RT_EXTENSION_COMMON A_1 = Current;if (Current == null) global::IxbeNix.Runtime.PELRIVIK_RUNTIME.generate_call_on_void_target_exception();
 					// The error stream comes from io() on Current when it is an ANY, otherwise
 					// from a fresh ANY instance; the cast to PLAIN_TEXT_FILE assumes the error
 					// stream is a plain text file.
@@ -169,8 +169,8 @@ namespace IxbeNix.Library.Base.Base.Impl {
 				/// Writes m to the error stream exactly as given; no newline or indentation is
 				/// added, so callers pair it with dtrace_indent and supply their own line breaks.
 				/// </summary>
-				public static void dtrace_impl ([global::System.Runtime.InteropServices.InAttribute] global::IxbeNix.Library.Base.Base.RT_EXTENSION_COMMON Current, [global::System.Runtime.InteropServices.InAttribute] global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_32 m) {
-					global::IxbeNix.Library.Base.Base.RT_EXTENSION_COMMON A_1 = Current;if (Current == null) global::IxbeNix.Runtime.PELRIVIK_RUNTIME.generate_call_on_void_target_exception();
+				public static void dtrace_impl ([global::System.Runtime.InteropServices.InAttribute] global::IxbeNix.Library.Base.debug_implementation.RT_EXTENSION_COMMON Current, [global::System.Runtime.InteropServices.InAttribute] global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_32 m) {
+					global::IxbeNix.Library.Base.debug_implementation.RT_EXTENSION_COMMON A_1 = Current;if (Current == null) global::IxbeNix.Runtime.PELRIVIK_RUNTIME.generate_call_on_void_target_exception();
 					((global::IxbeNix.Library.Base.kernel.dotnet.PLAIN_TEXT_FILE) (object) ((global::IxbeNix.Library.Base.kernel.STD_FILES) (object) ((object) A_1 is global::IxbeNix.Library.Base.kernel.ANY ? (A_1) : new global::IxbeNix.Library.Base.kernel.Impl.ANY()).io()).error()).put_string_32(m);
 				}
 
@@ -189,7 +189,7 @@ namespace IxbeNix.Library.Base.Base.Impl {
 	/// non-virtual it ignores overrides of standard_twin.
 	/// </summary>
 	public new object ____standard_twin () {
-		return ((global::IxbeNix.Library.Base.Base.RT_EXTENSION_COMMON) MemberwiseClone());
+		return ((global::IxbeNix.Library.Base.debug_implementation.RT_EXTENSION_COMMON) MemberwiseClone());
 	}
 
 	public new void ____copy (object a)	{
@@ -205,10 +205,10 @@ namespace IxbeNix.Library.Base.Base.Impl {
 	/// decided by the virtual is_equal.
 	/// </summary>
 	public override bool Equals (object a) {
-		global::IxbeNix.Library.Base.Base.RT_EXTENSION_COMMON cur = this;
-		global::IxbeNix.Library.Base.Base.RT_EXTENSION_COMMON oth = a as global::IxbeNix.Library.Base.Base.RT_EXTENSION_COMMON;
+		global::IxbeNix.Library.Base.debug_implementation.RT_EXTENSION_COMMON cur = this;
+		global::IxbeNix.Library.Base.debug_implementation.RT_EXTENSION_COMMON oth = a as global::IxbeNix.Library.Base.debug_implementation.RT_EXTENSION_COMMON;
 		bool res;
-		if (a is global::IxbeNix.Library.Base.Base.RT_EXTENSION_COMMON) {
+		if (a is global::IxbeNix.Library.Base.debug_implementation.RT_EXTENSION_COMMON) {
 			res = ((global::IxbeNix.Library.Base.kernel.ANY) cur).is_equal(oth);
 		} 
 		else {
@@ -226,10 +226,10 @@ namespace IxbeNix.Library.Base.Base.Impl {
 
 		/* Invariants */
 
-		public static void RT_EXTENSION_COMMON_invariant ( global::IxbeNix.Library.Base.Base.RT_EXTENSION_COMMON Current ) {
+		public static void RT_EXTENSION_COMMON_invariant ( global::IxbeNix.Library.Base.debug_implementation.RT_EXTENSION_COMMON Current ) {
 			// The base check runs only when the runtime reports false for this type's handle; the
 			// negation decides when invariants are evaluated.
-			if (!global::IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for (typeof (global::IxbeNix.Library.Base.Base.RT_EXTENSION_COMMON).TypeHandle)) {
+			if (!global::IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for (typeof (global::IxbeNix.Library.Base.debug_implementation.RT_EXTENSION_COMMON).TypeHandle)) {
 				global::IxbeNix.Library.Base.kernel.Impl.ANY.iv(Current);
 			}
 		}

@@ -12,6 +12,6 @@ namespace IxbeNix.Library.Base.structures.access
 		/// Hidden from COM, like every runtime type accessor in this family.
 		/// </summary>
 		[ComVisible(false)]
-		RT_TYPE __n854d1cb77515290ec367c058();
+		RT_TYPE __na3eba1f4925605b91cfe8bc3();
 	}
 }

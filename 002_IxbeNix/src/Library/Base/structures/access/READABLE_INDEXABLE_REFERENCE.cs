@@ -13,6 +13,6 @@ namespace IxbeNix.Library.Base.structures.access
 		/// serves them all.
 		/// </summary>
 		[ComVisible(false)]
-		RT_TYPE __n854d1cb77515290ec367c058();
+		RT_TYPE __na3eba1f4925605b91cfe8bc3();
 	}
 }

@@ -1,6 +1,6 @@
 using System.Reflection.Emit;
 
-namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
+namespace IxbeNix.MetadataConsumer.Create
 {
 	/// <summary>
 	/// Factory for a formal generic type, keyed by name, type id, parent name and position.

@@ -1,24 +1,16 @@
 using System;
 using IxbeNix.Runtime.Types;
 using IxbeNix.Library.Base.kernel.dotnet;
-using IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl;
-using IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer;
+using IxbeNix.MetadataConsumer.Impl;
+using IxbeNix.MetadataConsumer;
 using IxbeNix.Library.Base.structures.dispenser;
 using IxbeNix.Library.Base.kernel.dotnet.Impl;
 using IxbeNix.Library.Base.kernel.exceptions;
-using IxbeNix.Library.Base.kernel.exceptions.Impl;
 using IxbeNix.Library.Base.structures.list;
 using IxbeNix.Library.Base.structures.list.Impl;
 using IxbeNix.Library.Base.kernel;
-using IxbeNix.Library.Base.kernel.interval;
-using IxbeNix.Library.Base.kernel.interval.Impl;
-using IxbeNix.Library.Base.kernel.cursor;
-using IxbeNix.Library.Base.kernel.cursor.Impl;
-using IxbeNix.Library.Base.kernel.@string.encodings.utf;
-using IxbeNix.Library.Base.kernel.@string.encodings.utf.conversions;
 using IxbeNix.Library.Base.kernel.@string;
-using IxbeNix.Library.Base.kernel.@string.encodings.wide_character;
-namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
+namespace IxbeNix.MetadataConsumer.Create
 {
     /// <summary>
     /// Static creator for the forwarded-type record. The only route it offers is construction
@@ -31,12 +23,12 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
         /// Builds the record, then runs make with n, f and k in that order. Both n and f are
         /// STRING_8, so exchanging them would still compile.
         /// </summary>
-        public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMED_FORWARDED_TYPE make(global::IxbeNix.Library.Base.kernel.@string.STRING_8 n, global::IxbeNix.Library.Base.kernel.@string.STRING_8 f, System.Int32 k)
+        public static global::IxbeNix.MetadataConsumer.CONSUMED_FORWARDED_TYPE make(global::IxbeNix.Library.Base.kernel.@string.STRING_8 n, global::IxbeNix.Library.Base.kernel.@string.STRING_8 f, System.Int32 k)
         {
             // The constructor takes no arguments, so every field value comes from the make call on
             // the next line.
-            global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.CONSUMED_FORWARDED_TYPE Result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.CONSUMED_FORWARDED_TYPE();
-            ((global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMED_FORWARDED_TYPE)Result).make(n, f, k);
+            global::IxbeNix.MetadataConsumer.Impl.CONSUMED_FORWARDED_TYPE Result = new global::IxbeNix.MetadataConsumer.Impl.CONSUMED_FORWARDED_TYPE();
+            ((global::IxbeNix.MetadataConsumer.CONSUMED_FORWARDED_TYPE)Result).make(n, f, k);
             // Returned only after make has finished. If make throws, nothing is returned.
             return Result;
         }

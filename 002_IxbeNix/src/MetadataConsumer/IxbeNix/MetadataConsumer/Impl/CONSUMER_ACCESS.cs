@@ -6,7 +6,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
+namespace IxbeNix.MetadataConsumer.Impl {
 	/// <summary>
 	/// Each routine below hands the call to the shared base library with this object as the first
 	/// argument; a subclass changes behaviour by overriding the virtual routine, not by editing the
@@ -14,9 +14,9 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 	/// </summary>
 	[global::System.Serializable]
 	[global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS))]
+	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS))]
 	[global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("CONSUMER_ACCESS")]
-	public abstract class CONSUMER_ACCESS : global::IxbeNix.Library.Base.kernel.ANY, global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS {
+	public abstract class CONSUMER_ACCESS : global::IxbeNix.Library.Base.kernel.ANY, global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS {
 
 		#region Access
 
@@ -105,7 +105,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		public virtual object standard_twin() {
 			// MemberwiseClone makes a shallow copy: the new object shares every reference field
 			// with this one, including generic_type.
-			return (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS) MemberwiseClone();
+			return (global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS) MemberwiseClone();
 		}
 
 		public virtual object deep_twin() {
@@ -225,7 +225,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		/// standard_twin does not change it.
 		/// </summary>
 		public object ____standard_twin() {
-			return (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS) this.MemberwiseClone();
+			return (global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS) this.MemberwiseClone();
 		}
 
 		/// <summary>
@@ -252,11 +252,11 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		/// </summary>
 		public override bool Equals(object a) {
 			CONSUMER_ACCESS current = this;
-			global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS other = a as global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS;
+			global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS other = a as global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS;
 			// The type test runs before is_equal, so an object of another type, or null, gives
 			// false without calling is_equal; is_equal is reached only with a non-null other of
 			// this interface type.
-			return (a is global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS) && ((global::IxbeNix.Library.Base.kernel.ANY)current).is_equal(other);
+			return (a is global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS) && ((global::IxbeNix.Library.Base.kernel.ANY)current).is_equal(other);
 		}
 
 		public override string ToString() {
@@ -271,11 +271,11 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 			bje(this);
 		}
 
-		public static void bje(global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS a) {
+		public static void bje(global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS a) {
 			// The invariant of the shared base class is checked only when the runtime reports that
 			// invariant checking for this interface type is not already under way, so a check does
 			// not re-enter itself through the base routine.
-			if (!global::IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS).TypeHandle)) {
+			if (!global::IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS).TypeHandle)) {
 				global::IxbeNix.Library.Base.kernel.Impl.ANY.iv(a);
 			}
 		}

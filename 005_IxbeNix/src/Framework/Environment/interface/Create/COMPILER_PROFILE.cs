@@ -7,7 +7,6 @@ using IxbeNix.Library.Wel.support;
 using IxbeNix.Framework.Environment.tools;
 using IxbeNix.Library.Base.serialization.utilities;
 
-using IxbeNix.Library.Base.serialization.support;
 using IxbeNix.Library.Base.serialization.traversing;
 using IxbeNix.Runtime.Types;
 

@@ -7,9 +7,7 @@ using IxbeNix.Library.Wel.support;
 using IxbeNix.Framework.Environment.tools;
 using IxbeNix.Library.Base.serialization.utilities;
 
-using IxbeNix.Library.Base.serialization.support;
 using IxbeNix.Library.Base.serialization.traversing;
-using IxbeNix.Library.Base.sets.hash_set;
 using IxbeNix.Runtime.Types;
 
 namespace IxbeNix.Framework.Environment.@interface.Create

@@ -7,7 +7,6 @@ using IxbeNix.Library.Wel.support;
 using IxbeNix.Framework.Environment.tools;
 using IxbeNix.Library.Base.serialization.utilities;
 using IxbeNix.Library.Base.structures.list;
-using IxbeNix.Library.Base.structures.list_utilities;
 using IxbeNix.Runtime.Types;
 
 namespace IxbeNix.Framework.Environment.@interface.Create

@@ -6,8 +6,6 @@ using IxbeNix.Runtime.CA;
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Base.kernel.dotnet;
 using IxbeNix.Library.Base.support.dotnet;
-using IxbeNix.Library.Base.support.iteration;
-using IxbeNix.Library.Base.kernel.attachment;
 using IxbeNix.Library.Base.kernel.@string;
 namespace IxbeNix.Framework.Environment.@interface.Impl {
 	/// <summary>

@@ -1,6 +1,5 @@
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Base.structures.list;
-using IxbeNix.Library.Base.structures.list_utilities;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 using IxbeNix.Library.Base.Encoding.Implementation.Windows;

@@ -1,7 +1,6 @@
 using IxbeNix.Library.Base.Encoding;
 using IxbeNix.Library.Base.kernel.@string;
 using IxbeNix.Library.Base.structures.list;
-using IxbeNix.Library.Base.structures.list_utilities;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 

@@ -4,7 +4,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.kernel.CHARACTER_PROPERTY))]
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("CHARACTER_PROPERTY")]
-	public class CHARACTER_PROPERTY : IxbeNix.Library.Base.kernel.ANY, IxbeNix.Library.Base.kernel.CHARACTER_PROPERTY
+	public partial class CHARACTER_PROPERTY : IxbeNix.Library.Base.kernel.ANY, IxbeNix.Library.Base.kernel.CHARACTER_PROPERTY
 	{
 		/// <summary>
 		/// Returns the shared table built on the first call; every later call gets the same

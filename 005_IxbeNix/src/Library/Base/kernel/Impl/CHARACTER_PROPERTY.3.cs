@@ -1,7 +1,6 @@
 using System;
 using IxbeNix.Library.Base.kernel;
 namespace IxbeNix.Library.Base.kernel.Impl {
-[global::System.Serializable, global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.kernel.CHARACTER_PROPERTY)), global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false), global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("CHARACTER_PROPERTY")]
 public partial class CHARACTER_PROPERTY : global::IxbeNix.Library.Base.kernel.ANY, global::IxbeNix.Library.Base.kernel.CHARACTER_PROPERTY {
 /// <summary>
 /// Returns the cached byte table, building it on the first call only. Later calls return the same
@@ -144,23 +143,5 @@ throw ((global::System.Exception)global::IxbeNix.Library.Base.kernel.Data.CHARAC
 // receives this same shared object.
 return global::IxbeNix.Library.Base.kernel.Data.CHARACTER_PROPERTY.property_table_21_result;
 }
-}
-}
-namespace IxbeNix.Library.Base.kernel.Data {
-internal static partial class CHARACTER_PROPERTY {
-/// <summary>
-/// These three fields hold the one-time build state, shared by all instances and all callers. While
-/// the flag is false, the other two fields are unused.
-/// </summary>
-static internal bool property_table_21_done = false;
-/// <summary>
-/// This field holds the thrown object as object, because it may hold a value unwrapped from a
-/// RuntimeWrappedException. It is non-null only after a failed build.
-/// </summary>
-static internal object property_table_21_exception = null;
-/// <summary>
-/// This field stays at its default until a build succeeds.
-/// </summary>
-static internal global::IxbeNix.Library.Base.kernel.dotnet.SPECIAL_NATURAL_8 property_table_21_result = default(global::IxbeNix.Library.Base.kernel.dotnet.SPECIAL_NATURAL_8);
 }
 }

@@ -52,7 +52,7 @@ public abstract class DYNAMIC_TABLE_REAL_64_INTEGER_32 : TABLE_REAL_64_INTEGER_3
 
 	public override void bag_put([In] double v)
 	{
-		IxbeNix.Library.Base.structures.access.Impl.TABLE_REAL_64_INTEGER_32.bag_put_TABLE_REAL_64_INTEGER_32(this, v);
+		IxbeNix.Library.Base.structures.access.Impl.TABLE_REAL_64_INTEGER_32.hra(this, v);
 	}
 
 
@@ -412,7 +412,7 @@ public abstract class DYNAMIC_TABLE_REAL_64_INTEGER_32 : TABLE_REAL_64_INTEGER_3
 		// The ancestor table invariant runs only when is_invariant_checked_for returns false for
 		// this interface type, so a true result skips the check here.
 		if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_REAL_64_INTEGER_32).TypeHandle)){
-			IxbeNix.Library.Base.structures.access.Impl.TABLE_REAL_64_INTEGER_32._invariant_TABLE_REAL_64_INTEGER_32(Current);
+			IxbeNix.Library.Base.structures.access.Impl.TABLE_REAL_64_INTEGER_32.hrb(Current);
 		}
 	}
 

@@ -1,4 +1,3 @@
-using IxbeNix.Library.Base.support.Impl;
 namespace IxbeNix.Library.Base.support.Create
 {
 	/// <summary>

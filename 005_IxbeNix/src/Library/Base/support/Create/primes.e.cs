@@ -1,6 +1,5 @@
 using IxbeNix.Runtime.Types;
 using IxbeNix.Library.Base.support;
-using IxbeNix.Library.Base.support.Impl;
 
 namespace IxbeNix.Library.Base.support.Create
 {

@@ -1,5 +1,4 @@
 using IxbeNix.Library.Base.structures.list;
-using IxbeNix.Library.Base.structures.list_utilities;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 

@@ -4,9 +4,7 @@ using IxbeNix.Library.Base.kernel.@string;
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Wel.structs;
 using IxbeNix.Library.Base.structures.list;
-using IxbeNix.Library.Base.structures.list_utilities;
 
-using IxbeNix.Library.Base.serialization.support;
 using IxbeNix.Library.Base.serialization.traversing;
 using IxbeNix.Library.Base.serialization.utilities;
 using IxbeNix.Library.Base.support;

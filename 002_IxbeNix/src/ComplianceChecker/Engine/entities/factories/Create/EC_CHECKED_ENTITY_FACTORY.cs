@@ -1,4 +1,3 @@
-using IxbeNix.ComplianceChecker.Engine.entities.factories.Impl;
 using IxbeNix.Library.Base.kernel;
 
 namespace IxbeNix.ComplianceChecker.Engine.entities.factories.Create {

@@ -1,4 +1,3 @@
-using IxbeNix.Library.Base.serialization.utilities.Impl;
 using IxbeNix.Library.Base.kernel;
 
 namespace IxbeNix.Library.Base.serialization.utilities.Create {

@@ -57,7 +57,7 @@ public abstract class INDEXABLE_CHARACTER_8_INTEGER_32:IxbeNix.Library.Base.stru
 
 
 	[ComVisible(false)]
-	public virtual IxbeNix.Runtime.Types.RT_TYPE __n854d1cb77515290ec367c058()
+	public virtual IxbeNix.Runtime.Types.RT_TYPE __na3eba1f4925605b91cfe8bc3()
 	{
 		return new RT_BASIC_TYPE() { type = typeof(int).TypeHandle };
 	}

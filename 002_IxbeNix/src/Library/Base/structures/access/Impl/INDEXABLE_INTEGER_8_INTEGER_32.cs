@@ -47,7 +47,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 			return temp1_;
 		}
 		[ComVisible(false)]
-		public virtual RT_TYPE __n854d1cb77515290ec367c058()
+		public virtual RT_TYPE __na3eba1f4925605b91cfe8bc3()
 		{
 			RT_BASIC_TYPE temp1_ = new RT_BASIC_TYPE();
 			temp1_.type = typeof(int).TypeHandle;

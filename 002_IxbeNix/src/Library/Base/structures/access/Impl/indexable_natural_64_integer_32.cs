@@ -38,7 +38,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
             return new RT_BASIC_TYPE() { type = typeof(System.Int32).TypeHandle };
         }
         [ComVisible(false)]
-        public virtual RT_TYPE __n854d1cb77515290ec367c058() {
+        public virtual RT_TYPE __na3eba1f4925605b91cfe8bc3() {
             return new RT_BASIC_TYPE() { type = typeof(System.Int32).TypeHandle };
         }
         // Insertion is passed to the table routine, so the table's placement rules apply.

@@ -1,10 +1,6 @@
 using IxbeNix.Library.Base.kernel;
-using IxbeNix.Library.Base.kernel.commands;
 using IxbeNix.Library.Base.kernel.dotnet;
-using IxbeNix.Library.Base.kernel.@exception;
 using IxbeNix.Library.Base.kernel.exceptions;
-using IxbeNix.Library.Base.kernel.io;
-using IxbeNix.Library.Base.kernel.io.commands;
 using IxbeNix.Library.Base.kernel.@string;
 using IxbeNix.Library.Base.structures.access;
 using IxbeNix.Library.Base.structures.cursors;

@@ -1,9 +1,7 @@
 using IxbeNix.Library.Base.structures.list;
-using IxbeNix.Library.Base.structures.list_utilities;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 
-using IxbeNix.Library.Base.serialization.support;
 using IxbeNix.Library.Base.serialization.traversing;
 using IxbeNix.Library.Base.serialization.utilities;
 

@@ -4,7 +4,6 @@ using IxbeNix.Library.Base.serialization.utilities;
 using IxbeNix.Library.Base.serialization.traversing.dotnet;
 using IxbeNix.Library.Base.serialization.serializers;
 using IxbeNix.Library.Base.structures.list;
-using IxbeNix.Library.Base.structures.list_utilities;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 using IxbeNix.Library.Base.serialization.traversing;

@@ -1,4 +1,3 @@
-using IxbeNix.Library.Base.serialization.serializers.Impl;
 using IxbeNix.Library.Base.serialization.reader_writer;
 namespace IxbeNix.Library.Base.serialization.serializers.Create
 {

@@ -4,8 +4,6 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	using global::System.Runtime.InteropServices;
 	using global::IxbeNix.Library.Base.kernel;
 	using global::IxbeNix.Library.Base.kernel.dotnet;
-	using global::IxbeNix.Library.Base.kernel.event_chain;
-	using global::IxbeNix.Library.Base.kernel.events;
 	using global::IxbeNix.Library.Base.kernel.@string;
 	using global::IxbeNix.Library.Base.support.dotnet;
 	using global::IxbeNix.Runtime;

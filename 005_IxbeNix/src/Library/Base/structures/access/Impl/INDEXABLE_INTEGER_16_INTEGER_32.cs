@@ -46,7 +46,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// subclasses change every put path below.
 		public override void bag_put([global::System.Runtime.InteropServices.In]global::System.Int16 v)
 		{
-			global::IxbeNix.Library.Base.structures.access.TABLE_INTEGER_16_INTEGER_32.hrm((global::IxbeNix.Library.Base.structures.access.TABLE_INTEGER_16_INTEGER_32)this, v);
+			global::IxbeNix.Library.Base.structures.access.Impl.TABLE_INTEGER_16_INTEGER_32.hrm((global::IxbeNix.Library.Base.structures.access.TABLE_INTEGER_16_INTEGER_32)this, v);
 		}
 
 		public virtual global::System.Boolean is_inserted([global::System.Runtime.InteropServices.In]global::System.Int16 v)
@@ -105,7 +105,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// cursor interface; a cursor of another kind would throw InvalidCastException.
 		public virtual global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_INTEGER_16 new_cursor()
 		{
-			return (global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_INTEGER_16)(global::System.Object)global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_INTEGER_16.iwg(this);
+			return (global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_INTEGER_16)(global::System.Object)global::IxbeNix.Library.Base.structures.access.Impl.READABLE_INDEXABLE_INTEGER_16.iwg(this);
 		}
 
 		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 generator()
@@ -267,7 +267,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 
 		public override global::IxbeNix.Library.Base.kernel.INTEGER_INTERVAL index_set()
 		{
-			return global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_INTEGER_16.iwf(this);
+			return global::IxbeNix.Library.Base.structures.access.Impl.READABLE_INDEXABLE_INTEGER_16.iwf(this);
 		}
 
 		// The reference-typed interface members are routed to the typed overloads, so both views
@@ -408,8 +408,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 			{
 				// The inherited table invariant is checked before the readable-indexable one; both
 				// run against the same instance.
-				global::IxbeNix.Library.Base.structures.access.TABLE_INTEGER_16_INTEGER_32.hrn((global::IxbeNix.Library.Base.structures.access.TABLE_INTEGER_16_INTEGER_32)a);
-				global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_INTEGER_16.iwh(a);
+				global::IxbeNix.Library.Base.structures.access.Impl.TABLE_INTEGER_16_INTEGER_32.hrn((global::IxbeNix.Library.Base.structures.access.TABLE_INTEGER_16_INTEGER_32)a);
+				global::IxbeNix.Library.Base.structures.access.Impl.READABLE_INDEXABLE_INTEGER_16.iwh(a);
 			}
 		}
 		

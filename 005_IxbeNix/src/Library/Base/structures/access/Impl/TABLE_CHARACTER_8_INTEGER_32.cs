@@ -1,6 +1,5 @@
 using IxbeNix.Library.Base.structures.access;
 using IxbeNix.Library.Base.kernel;
-using IxbeNix.Library.Base.kernel.formatters;
 using IxbeNix.Library.Base.kernel.@string;
 using IxbeNix.Library.Base.support;
 using System;
@@ -10,7 +9,6 @@ using System.Runtime.InteropServices;
 using IxbeNix.Runtime;
 using IxbeNix.Library.Base.kernel.dotnet;
 using IxbeNix.Library.Base.support.dotnet;
-using IxbeNix.Library.Base.kernel.math;
 using CHARACTER_8__ = System.Char;
 using INTEGER_32__ = System.Int32;
 namespace IxbeNix.Library.Base.structures.access.Impl {

@@ -1,5 +1,4 @@
 using IxbeNix.Library.Base.kernel;
-using IxbeNix.Library.Base.kernel.formatters;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 using System.Runtime.InteropServices;
@@ -11,7 +10,6 @@ using IxbeNix.Library.Base.support.dotnet;
 using INTEGER_32__ = System.Int32;
 using IxbeNix.Library.Base.structures.access;
 using IxbeNix.Library.Base.structures.access.Impl;
-using IxbeNix.Library.Base.kernel.math;
 using System;
 namespace IxbeNix.Library.Base.structures.access.Impl {
 /// <summary>

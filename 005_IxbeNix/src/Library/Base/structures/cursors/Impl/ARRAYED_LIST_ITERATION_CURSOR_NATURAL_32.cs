@@ -84,7 +84,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 			return r_type;
 		}
 		[global::System.Runtime.InteropServices.ComVisible(false)]
-		public virtual global::IxbeNix.Runtime.Types.RT_TYPE __n4fe2fea7c5d5b30a8b96794f()
+		public virtual global::IxbeNix.Runtime.Types.RT_TYPE __n697bfd34be401d9f6bcb6a3b()
 		{
 			RT_GENERIC_TYPE r_type = new RT_GENERIC_TYPE();
 			r_type.generics = new RT_TYPE[] {new RT_BASIC_TYPE() { type = typeof (uint).TypeHandle }};

@@ -5,13 +5,11 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 	using IxbeNix.Library.Base.kernel;
 	using IxbeNix.Library.Base.kernel.dotnet;
 	using IxbeNix.Library.Base.kernel.Impl;
-	using IxbeNix.Library.Base.kernel.exceptions.dotnet;
 	using IxbeNix.Library.Base.kernel.@string;
 	using IxbeNix.Library.Base.structures.access;
 	using IxbeNix.Library.Base.structures.cursors;
 	using IxbeNix.Library.Base.structures.cursors.Impl;
 	using IxbeNix.Library.Base.support.dotnet;
-	using IxbeNix.Library.Base.support.exceptions.dotnet;
 	using IxbeNix.Runtime;
 	using IxbeNix.Runtime.CA;
 	using IxbeNix.Runtime.Types;

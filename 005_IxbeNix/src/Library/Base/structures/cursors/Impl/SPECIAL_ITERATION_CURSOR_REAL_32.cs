@@ -3,22 +3,10 @@ using System.Runtime.InteropServices;
 using IxbeNix.Runtime;
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Base.kernel.dotnet;
-using IxbeNix.Library.Base.kernel.file;
 using IxbeNix.Library.Base.kernel.@string;
 using IxbeNix.Library.Base.structures.cursors;
 using IxbeNix.Library.Base.structures.access;
-using IxbeNix.Library.Base.structures.segments;
 using IxbeNix.Library.Base.support.dotnet;
-using IxbeNix.Library.Base.support.adapters;
-using IxbeNix.Library.Base.support.shared;
-using IxbeNix.Library.Base.text;
-using IxbeNix.Library.Base.text.regular;
-using IxbeNix.Library.Base.storage.basic;
-using IxbeNix.Library.Base.storage.common;
-using IxbeNix.Library.Base.storage.independent;
-using IxbeNix.Library.Base.storage.stored;
-using IxbeNix.Library.Base.storage.structures;
-using IxbeNix.Library.Base.persistency.serialization;
 
 namespace IxbeNix.Library.Base.structures.cursors.Impl
 {

@@ -1,4 +1,3 @@
-using IxbeNix.Library.Base.structures.dispenser.Impl;
 using IxbeNix.Runtime.Types;
 namespace IxbeNix.Library.Base.structures.dispenser.Create
 {

@@ -1,9 +1,7 @@
-using IxbeNix.Library.Base.structures.list_utilities;
 using IxbeNix.Library.Base.structures.list;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Runtime.Types;
-using IxbeNix.Library.Base.kernel.typ;
 
 namespace IxbeNix.Library.Base.structures.list.Create
 {

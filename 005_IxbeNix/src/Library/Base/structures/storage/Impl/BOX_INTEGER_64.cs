@@ -4,7 +4,6 @@ using System.Resources;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using IxbeNix.Library.Base.kernel;
-using IxbeNix.Library.Base.kernel.@event;
 using IxbeNix.Library.Base.kernel.@string;
 using IxbeNix.Library.Base.kernel.dotnet;
 using IxbeNix.Library.Base.support.dotnet;

@@ -9,7 +9,6 @@ namespace IxbeNix.Library.Base.structures.storage.Impl {
 	using IxbeNix.Library.Base.support;
 	using IxbeNix.Library.Base.kernel.dotnet;
 	using IxbeNix.Library.Base.kernel.@string;
-	using IxbeNix.Library.Base.kernel.@internal;
 	using IxbeNix.Library.Base.structures.access.Impl;
 	using IxbeNix.Library.Base.structures.access;
 	using IxbeNix.Library.Base.kernel.exceptions;

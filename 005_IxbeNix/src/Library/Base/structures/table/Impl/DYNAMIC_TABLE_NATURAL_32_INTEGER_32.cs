@@ -1,6 +1,5 @@
 using System;
 using IxbeNix.Library.Base.kernel;
-using IxbeNix.Library.Base.kernel.@internal;
 using IxbeNix.Library.Base.kernel.@string;
 using IxbeNix.Library.Base.kernel.dotnet;
 using IxbeNix.Library.Base.structures.access;

@@ -7,9 +7,7 @@ using IxbeNix.Library.Base.support;
 using IxbeNix.Library.Base.support.dotnet;
 using IxbeNix.Runtime.Types;
 
-using IxbeNix.Library.Base.serialization.support;
 using IxbeNix.Library.Base.serialization.utilities;
-using IxbeNix.Library.Base.structures.list_utilities;
 
 namespace IxbeNix.Library.Base.support.dotnet.Create
 {

@@ -7,9 +7,7 @@ using IxbeNix.Library.Base.structures.list;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 
-using IxbeNix.Library.Base.serialization.support;
 using IxbeNix.Library.Base.serialization.traversing.dotnet;
-using IxbeNix.Library.Base.structures.list_utilities;
 
 namespace IxbeNix.Library.Base.support.dotnet.Create
 {

@@ -1,12 +1,7 @@
 namespace IxbeNix.Library.Base.support.dotnet.Impl
 {
-    [System.SerializableAttribute()]
-    [IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("DOTNET_REFLECTOR")]
-    [IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-    [IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.support.dotnet.DOTNET_REFLECTOR))]
-    public class DOTNET_REFLECTOR : REFLECTOR_HELPER, REFLECTOR_CONSTANTS, IxbeNix.Library.Base.refactoring.REFACTORING_HELPER, IxbeNix.Library.Base.support.dotnet.DOTNET_REFLECTOR
+    public partial class DOTNET_REFLECTOR : REFLECTOR_HELPER, REFLECTOR_CONSTANTS, IxbeNix.Library.Base.refactoring.REFACTORING_HELPER, IxbeNix.Library.Base.support.dotnet.DOTNET_REFLECTOR
     {
-        protected IxbeNix.Runtime.Types.RT_GENERIC_TYPE col;
 		
         /// <summary>
         /// Returns the shared abstract-type table, building it once per process from the first

@@ -1,4 +1,3 @@
-using IxbeNix.Library.Base.Encoding.Implementation.Windows.Impl;
 using IxbeNix.Library.Base.kernel;
 
 namespace IxbeNix.Library.Base.Encoding.Implementation.Windows.Create {

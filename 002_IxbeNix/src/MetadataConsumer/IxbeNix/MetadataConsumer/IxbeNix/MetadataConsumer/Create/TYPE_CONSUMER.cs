@@ -1,16 +1,16 @@
 using System;
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Base.kernel.@string;
-using IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer;
+using IxbeNix.MetadataConsumer;
 
-namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create {
+namespace IxbeNix.MetadataConsumer.Create {
     public class TYPE_CONSUMER {
         /// <summary>
         /// The CLR type and the name go to make unchanged, and the concrete class itself is
         /// constructed.
         /// </summary>
-        public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TYPE_CONSUMER make(Type type, STRING_8 name) {
-            global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TYPE_CONSUMER result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TYPE_CONSUMER();
+        public static global::IxbeNix.MetadataConsumer.TYPE_CONSUMER make(Type type, STRING_8 name) {
+            global::IxbeNix.MetadataConsumer.TYPE_CONSUMER result = new global::IxbeNix.MetadataConsumer.TYPE_CONSUMER();
             result.make(type, name);
             return result;
         }

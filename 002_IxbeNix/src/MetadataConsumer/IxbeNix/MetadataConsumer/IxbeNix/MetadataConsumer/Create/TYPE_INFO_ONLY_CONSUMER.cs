@@ -1,16 +1,16 @@
 using System;
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Base.kernel.@string;
-using IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer;
+using IxbeNix.MetadataConsumer;
 
-namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create {
+namespace IxbeNix.MetadataConsumer.Create {
     public class TYPE_INFO_ONLY_CONSUMER {
         /// <summary>
         /// Same shape as the TYPE_CONSUMER factory. The type and the name go unchanged to make on
         /// the concrete class.
         /// </summary>
-        public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TYPE_INFO_ONLY_CONSUMER make(Type type, STRING_8 name) {
-            global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TYPE_INFO_ONLY_CONSUMER result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TYPE_INFO_ONLY_CONSUMER();
+        public static global::IxbeNix.MetadataConsumer.TYPE_INFO_ONLY_CONSUMER make(Type type, STRING_8 name) {
+            global::IxbeNix.MetadataConsumer.TYPE_INFO_ONLY_CONSUMER result = new global::IxbeNix.MetadataConsumer.TYPE_INFO_ONLY_CONSUMER();
             result.make(type, name);
             return result;
         }

@@ -3,9 +3,9 @@ using System.Runtime.InteropServices;
 using IxbeNix.Runtime.CA;
 using PELRIVIK_RUNTIME_TYPE = IxbeNix.Runtime.PELRIVIK_RUNTIME;
 
-namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
-	[Serializable, TORDADOR_NAME_ATTRIBUTE ("FIELD_CONSUMER_HELPER"), RT_INTERFACE_TYPE_ATTRIBUTE (typeof (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER)), TORDADOR_CONSUMABLE_ATTRIBUTE (false) ]
-	public abstract class FIELD_CONSUMER_HELPER : global::IxbeNix.Library.Base.kernel.ANY, global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER {
+namespace IxbeNix.MetadataConsumer.Impl {
+	[Serializable, TORDADOR_NAME_ATTRIBUTE ("FIELD_CONSUMER_HELPER"), RT_INTERFACE_TYPE_ATTRIBUTE (typeof (global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER)), TORDADOR_CONSUMABLE_ATTRIBUTE (false) ]
+	public abstract class FIELD_CONSUMER_HELPER : global::IxbeNix.Library.Base.kernel.ANY, global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER {
 
 		/// <summary>
 		/// Returned unchanged by ____type; nothing in this class assigns it, so it keeps whatever
@@ -184,7 +184,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataCons
 		/// the field must be a literal or carry a default value, otherwise reflection throws before
 		/// the null check runs.
 		/// </summary>
-		public static object field_value ([In] global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER Current, [In] System.Reflection.FieldInfo a_fi) {
+		public static object field_value ([In] global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER Current, [In] System.Reflection.FieldInfo a_fi) {
 			object LUC = a_fi.GetRawConstantValue ();
 			// A null raw value means no usable constant was recorded, and the runtime error is
 			// raised instead of handing null back to the caller.
@@ -225,11 +225,11 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataCons
 			// LUC is cast to ANY in the return so that is_equal is dispatched through the ANY base
 			// type.
 			FIELD_CONSUMER_HELPER LUC = this;
-			global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER LA = LUA as global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER;
+			global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER LA = LUA as global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER;
 			// Equality needs LUA to implement the FIELD_CONSUMER_HELPER interface; null or any
 			// other type gives false without calling is_equal, and otherwise the result comes from
 			// the is_equal of ANY.
-			return LUA is global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER && ((global::IxbeNix.Library.Base.kernel.ANY) LUC).is_equal (LA);
+			return LUA is global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER && ((global::IxbeNix.Library.Base.kernel.ANY) LUC).is_equal (LA);
 		}
 
 		public override string ToString () { return @out ().to_cil (); }
@@ -243,7 +243,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataCons
 		/// The base invariant of ANY is checked only while is_invariant_checked_for reports false
 		/// for this type's handle.
 		/// </summary>
-		public static void _invariant (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER LDA) { if (!PELRIVIK_RUNTIME_TYPE.is_invariant_checked_for(typeof (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER).TypeHandle)) {
+		public static void _invariant (global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER LDA) { if (!PELRIVIK_RUNTIME_TYPE.is_invariant_checked_for(typeof (global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER).TypeHandle)) {
 			global::IxbeNix.Library.Base.kernel.Impl.ANY._invariant (LDA);
 		}}
 

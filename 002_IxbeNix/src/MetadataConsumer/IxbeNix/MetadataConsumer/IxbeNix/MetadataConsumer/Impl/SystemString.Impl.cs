@@ -1,11 +1,11 @@
-namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
+namespace IxbeNix.MetadataConsumer.Impl {
 /// <summary>
 /// Implementation class for the TORDADOR_SERIALIZER interface named in the attribute list; it is
 /// abstract, so only subclasses are created, and every standard feature forwards to the shared ANY
 /// implementation helpers.
 /// </summary>
-[global::System.Serializable, global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE (false), global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE (typeof (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER)), global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE ("TORDADOR_SERIALIZER")]
-public abstract class TORDADOR_SERIALIZER : global::IxbeNix.Library.Base.kernel.ANY, global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER {
+[global::System.Serializable, global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE (false), global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE (typeof (global::IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER)), global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE ("TORDADOR_SERIALIZER")]
+public abstract class TORDADOR_SERIALIZER : global::IxbeNix.Library.Base.kernel.ANY, global::IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER {
 #region
 /// <summary>
 /// Runtime generic type descriptor returned by ____type; nothing in this class assigns it, so it
@@ -92,7 +92,7 @@ public virtual object standard_twin ()
 {
 // MemberwiseClone gives a shallow copy: reference fields, clz included, are shared between the
 // original and the twin, not duplicated.
-return (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER) this.MemberwiseClone ();
+return (global::IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER) this.MemberwiseClone ();
 }
 
 public virtual object deep_twin ()
@@ -193,7 +193,7 @@ return this.clz;
 /// </summary>
 public object ____standard_twin ()
 {
-return (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER) this.MemberwiseClone ();
+return (global::IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER) this.MemberwiseClone ();
 }
 
 /// <summary>
@@ -219,9 +219,9 @@ return ((global::IxbeNix.Library.Base.kernel.ANY) this).is_equal (a);
 /// </summary>
 public override bool Equals (object a)
 {
-global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.TORDADOR_SERIALIZER Current = this;
-global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER other = a as global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER;
-return a is global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER ? ((global::IxbeNix.Library.Base.kernel.ANY) Current).is_equal (other) : false;
+global::IxbeNix.MetadataConsumer.Impl.TORDADOR_SERIALIZER Current = this;
+global::IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER other = a as global::IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER;
+return a is global::IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER ? ((global::IxbeNix.Library.Base.kernel.ANY) Current).is_equal (other) : false;
 }
 
 /// <summary>
@@ -239,16 +239,16 @@ return ((global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL) ((
 /// </summary>
 public virtual void _invariant ()
 {
-global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.TORDADOR_SERIALIZER.cma (this);
+global::IxbeNix.MetadataConsumer.Impl.TORDADOR_SERIALIZER.cma (this);
 }
 
 /// <summary>
 /// The check runs only when the runtime reports that the invariant for this type is not already
 /// being checked, which keeps the check from recursing into itself.
 /// </summary>
-public static void cma ([global::System.Runtime.InteropServices.InAttribute] global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER Current)
+public static void cma ([global::System.Runtime.InteropServices.InAttribute] global::IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER Current)
 {
-if (!global::IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for (typeof (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER).TypeHandle)) {
+if (!global::IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for (typeof (global::IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER).TypeHandle)) {
 global::IxbeNix.Library.Base.kernel.Impl.ANY.iv (Current);
 }
 
@@ -263,13 +263,13 @@ public TORDADOR_SERIALIZER ()
 }
 }
 }
-namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
+namespace IxbeNix.MetadataConsumer.Impl {
 /// <summary>
 /// Implementation class for the TORDADOR_DESERIALIZER interface; it is abstract and mirrors
 /// TORDADOR_SERIALIZER feature for feature, with cmb and cmc in place of clz and cma.
 /// </summary>
-[global::System.Serializable, global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE (false), global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE (typeof (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER)), global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE ("TORDADOR_DESERIALIZER")]
-public abstract class TORDADOR_DESERIALIZER : global::IxbeNix.Library.Base.kernel.ANY, global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER {
+[global::System.Serializable, global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE (false), global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE (typeof (global::IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER)), global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE ("TORDADOR_DESERIALIZER")]
+public abstract class TORDADOR_DESERIALIZER : global::IxbeNix.Library.Base.kernel.ANY, global::IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER {
 #region
 /// <summary>
 /// Runtime generic type descriptor returned by ____type; left null unless assigned outside this
@@ -355,7 +355,7 @@ return global::IxbeNix.Library.Base.kernel.Impl.ANY.ia (this, (object) other);
 public virtual object standard_twin ()
 {
 // Shallow copy: the clone shares cmb and every other reference field with the original.
-return (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER) this.MemberwiseClone ();
+return (global::IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER) this.MemberwiseClone ();
 }
 
 public virtual object deep_twin ()
@@ -448,7 +448,7 @@ return this.cmb;
 
 public object ____standard_twin ()
 {
-return (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER) this.MemberwiseClone ();
+return (global::IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER) this.MemberwiseClone ();
 }
 
 public void ____copy (object a)
@@ -467,9 +467,9 @@ return ((global::IxbeNix.Library.Base.kernel.ANY) this).is_equal (a);
 /// </summary>
 public override bool Equals (object a)
 {
-global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.TORDADOR_DESERIALIZER Current = this;
-global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER other = a as global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER;
-return a is global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER ? ((global::IxbeNix.Library.Base.kernel.ANY) Current).is_equal (other) : false;
+global::IxbeNix.MetadataConsumer.Impl.TORDADOR_DESERIALIZER Current = this;
+global::IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER other = a as global::IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER;
+return a is global::IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER ? ((global::IxbeNix.Library.Base.kernel.ANY) Current).is_equal (other) : false;
 }
 
 public override string ToString ()
@@ -479,16 +479,16 @@ return ((global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL) ((
 
 public virtual void _invariant ()
 {
-global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.TORDADOR_DESERIALIZER.cmc (this);
+global::IxbeNix.MetadataConsumer.Impl.TORDADOR_DESERIALIZER.cmc (this);
 }
 
 /// <summary>
 /// Skips the check when the runtime reports that the invariant for this type is already being
 /// checked, which prevents recursion.
 /// </summary>
-public static void cmc ([global::System.Runtime.InteropServices.InAttribute] global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER Current)
+public static void cmc ([global::System.Runtime.InteropServices.InAttribute] global::IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER Current)
 {
-if (!global::IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for (typeof (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER).TypeHandle)) {
+if (!global::IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for (typeof (global::IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER).TypeHandle)) {
 global::IxbeNix.Library.Base.kernel.Impl.ANY.iv (Current);
 }
 

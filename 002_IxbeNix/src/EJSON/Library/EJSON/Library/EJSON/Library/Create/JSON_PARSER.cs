@@ -1,10 +1,9 @@
 using IxbeNix.Library.Base.kernel.@string;
-using EJSON.Library.EJSON.Library.EJSON.Library.Impl;
 using IxbeNix.Library.Base.kernel;
 using EJSON;
-using EJSON.Library.EJSON.Library;
+using EJSON.Library.json;
 
-namespace EJSON.Library.EJSON.Library.EJSON.Library.Create {
+namespace EJSON.Library.json.json_parser.Create {
     /// <summary>
     /// Factory with three creation paths. Every path builds the Impl parser and runs exactly one
     /// creation routine on it.
@@ -13,8 +12,8 @@ namespace EJSON.Library.EJSON.Library.EJSON.Library.Create {
         /// <summary>
         /// Runs make with no text, so the parser is returned without any input.
         /// </summary>
-        public static global::EJSON.Library.EJSON.Library.EJSON.Library.JSON_PARSER make() {
-            global::EJSON.Library.EJSON.Library.EJSON.Library.JSON_PARSER result = new global::EJSON.Library.EJSON.Library.EJSON.Library.Impl.JSON_PARSER();
+        public static global::EJSON.Library.json.json_parser.JSON_PARSER make() {
+            global::EJSON.Library.json.json_parser.JSON_PARSER result = new global::EJSON.Library.json.json_parser.Impl.JSON_PARSER();
             result.make();
             return result;
         }
@@ -22,8 +21,8 @@ namespace EJSON.Library.EJSON.Library.EJSON.Library.Create {
         /// The text goes to make_with_string, which is a different routine from make_parser in the
         /// method below.
         /// </summary>
-        public static global::EJSON.Library.EJSON.Library.EJSON.Library.JSON_PARSER make_with_string(READABLE_STRING_8 text) {
-            global::EJSON.Library.EJSON.Library.EJSON.Library.JSON_PARSER result = new global::EJSON.Library.EJSON.Library.EJSON.Library.Impl.JSON_PARSER();
+        public static global::EJSON.Library.json.json_parser.JSON_PARSER make_with_string(READABLE_STRING_8 text) {
+            global::EJSON.Library.json.json_parser.JSON_PARSER result = new global::EJSON.Library.json.json_parser.Impl.JSON_PARSER();
             result.make_with_string(text);
             return result;
         }
@@ -31,8 +30,8 @@ namespace EJSON.Library.EJSON.Library.EJSON.Library.Create {
         /// The text goes to make_parser, not to make_with_string, so the two factories are not
         /// interchangeable.
         /// </summary>
-        public static global::EJSON.Library.EJSON.Library.EJSON.Library.JSON_PARSER make_parser(READABLE_STRING_8 text) {
-            global::EJSON.Library.EJSON.Library.EJSON.Library.JSON_PARSER result = new global::EJSON.Library.EJSON.Library.EJSON.Library.Impl.JSON_PARSER();
+        public static global::EJSON.Library.json.json_parser.JSON_PARSER make_parser(READABLE_STRING_8 text) {
+            global::EJSON.Library.json.json_parser.JSON_PARSER result = new global::EJSON.Library.json.json_parser.Impl.JSON_PARSER();
             result.make_parser(text);
             return result;
         }
