@@ -13,7 +13,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </summary>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override bool IsEmpty() => IxbeNix.Library.Base.Structures.Storage.Impl.FiniteCharacter_8.dau(this);
+	public virtual bool IsEmpty() => IxbeNix.Library.Base.Structures.Storage.Impl.FiniteCharacter_8.dau(this);
 
 	/// <summary>
 	/// Does current string contain a character whose code is `c'?
@@ -719,7 +719,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </returns>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override IxbeNix.Library.Base.Kernel.IntegerInterval IndexSet() => kkj(this);
+	public virtual IxbeNix.Library.Base.Kernel.IntegerInterval IndexSet() => kkj(this);
 
 
 	/// <summary>
@@ -730,7 +730,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </param>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void BagPut([System.Runtime.InteropServices.In] char v) => IxbeNix.Library.Base.Structures.Access.Impl.TableCharacter_8Integer_32.crm(this,v);
+	public virtual void BagPut([System.Runtime.InteropServices.In] char v) => IxbeNix.Library.Base.Structures.Access.Impl.TableCharacter_8Integer_32.crm(this,v);
 
 
 	/// <summary>
@@ -744,7 +744,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </returns>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override char Item([System.Runtime.InteropServices.In] int k) => kkk(this,k);
+	public virtual char Item([System.Runtime.InteropServices.In] int k) => kkk(this,k);
 
 
 	/// <summary>
@@ -758,7 +758,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </returns>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override char __n778b7234f8972f78cb1c2d4b([System.Runtime.InteropServices.In] int k) => kkl(this,k);
+	public virtual char __n778b7234f8972f78cb1c2d4b([System.Runtime.InteropServices.In] int k) => kkl(this,k);
 
 
 	/// <summary>
@@ -772,7 +772,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </param>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void Put([System.Runtime.InteropServices.In] char v, [System.Runtime.InteropServices.In] int k) => kkm(this,v,k);
+	public virtual void Put([System.Runtime.InteropServices.In] char v, [System.Runtime.InteropServices.In] int k) => kkm(this,v,k);
 
 
 	/// <summary>
@@ -799,7 +799,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </returns>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override bool Extendible() => kko(this);
+	public virtual bool Extendible() => kko(this);
 
 
 	/// <summary>
@@ -810,7 +810,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </returns>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override bool Prunable() => kkp(this);
+	public virtual bool Prunable() => kkp(this);
 
 
 	/// <summary>
@@ -880,7 +880,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </summary>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void WipeOut() => kkt(this);
+	public virtual void WipeOut() => kkt(this);
 
 
 	/// <summary>
@@ -905,7 +905,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </returns>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override bool Empty() => IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_8.cbp(this);
+	public virtual bool Empty() => IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_8.cbp(this);
 	#endregion
 
 	#region Status setting: Access_v2061
@@ -917,7 +917,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// <returns>
 	/// Result: BOOLEAN
 	/// </returns>
-	public override bool ObjectComparison() => kfa;
+	public virtual bool ObjectComparison() => kfa;
 
 	/// <summary>
 	/// Set whether tests for equality within current container are based on
@@ -927,7 +927,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// a: BOOLEAN
 	/// </param>
 	[System.CLSCompliant(false)]
-	public override void _set_ObjectComparison(bool a) => kfa = a;
+	public virtual void _set_ObjectComparison(bool a) => kfa = a;
 
 
 	/// <summary>
@@ -938,7 +938,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </returns>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override bool ChangeableComparisonCriterion() => kkv(this);
+	public virtual bool ChangeableComparisonCriterion() => kkv(this);
 
 
 	/// <summary>
@@ -948,7 +948,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </summary>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void CompareObjects() => IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_8.cbr(this);
+	public virtual void CompareObjects() => IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_8.cbr(this);
 
 
 	/// <summary>
@@ -958,7 +958,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </summary>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void CompareReferences() => IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_8.cbs(this);
+	public virtual void CompareReferences() => IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_8.cbs(this);
 	#endregion
 
 	#region Conversion: Access_v2061
@@ -984,7 +984,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </returns>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override int GrowthPercentage() => IxbeNix.Library.Base.Structures.Storage.Impl.ResizableCharacter_8.fbr(this);
+	public virtual int GrowthPercentage() => IxbeNix.Library.Base.Structures.Storage.Impl.ResizableCharacter_8.fbr(this);
 
 
 	/// <summary>
@@ -995,7 +995,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </returns>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override int MinimalIncrease() => IxbeNix.Library.Base.Structures.Storage.Impl.ResizableCharacter_8.fbs(this);
+	public virtual int MinimalIncrease() => IxbeNix.Library.Base.Structures.Storage.Impl.ResizableCharacter_8.fbs(this);
 
 
 	/// <summary>
@@ -1006,7 +1006,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </returns>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override int AdditionalSpace() => IxbeNix.Library.Base.Structures.Storage.Impl.ResizableCharacter_8.fbt(this);
+	public virtual int AdditionalSpace() => IxbeNix.Library.Base.Structures.Storage.Impl.ResizableCharacter_8.fbt(this);
 	#endregion
 
 	#region Element change_v2064
@@ -1016,7 +1016,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </summary>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void AutomaticGrow() => IxbeNix.Library.Base.Structures.Storage.Impl.ResizableCharacter_8.fbu(this);
+	public virtual void AutomaticGrow() => IxbeNix.Library.Base.Structures.Storage.Impl.ResizableCharacter_8.fbu(this);
 
 
 	/// <summary>
@@ -1027,7 +1027,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </param>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void Grow([System.Runtime.InteropServices.In] int i) => kkx(this,i);
+	public virtual void Grow([System.Runtime.InteropServices.In] int i) => kkx(this,i);
 	#endregion
 
 	#region Access_v2064
@@ -1040,7 +1040,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </returns>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override bool Resizable() => IxbeNix.Library.Base.Structures.Storage.Impl.ResizableCharacter_8.fbv(this);
+	public virtual bool Resizable() => IxbeNix.Library.Base.Structures.Storage.Impl.ResizableCharacter_8.fbv(this);
 
 
 	/// <summary>
@@ -1051,7 +1051,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </returns>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override bool Full() => IxbeNix.Library.Base.Structures.Storage.Impl.BoundedCharacter_8.ezj(this);
+	public virtual bool Full() => IxbeNix.Library.Base.Structures.Storage.Impl.BoundedCharacter_8.ezj(this);
 	#endregion
 
 	#region Access_v2066
@@ -1089,7 +1089,7 @@ public partial class String_8 : IxbeNix.Library.Base.Kernel.StringGeneral, IxbeN
 	/// </param>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void MakeArea([System.Runtime.InteropServices.In] int n) => ToSpecialCharacter_8.fgu(this,n);
+	public virtual void MakeArea([System.Runtime.InteropServices.In] int n) => ToSpecialCharacter_8.fgu(this,n);
 
 
 	/// <summary>
