@@ -1,7 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
-using IxbeNix.Library.Base;
+using Kernel = IxbeNix.Library.Base.Kernel; using Support = IxbeNix.Library.Base.Support;
 using IxbeNix.Library.Base.Kernel;
 using IxbeNix.Runtime;
 using IxbeNix.Runtime.CA;

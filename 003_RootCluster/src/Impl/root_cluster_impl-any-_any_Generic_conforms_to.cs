@@ -122,7 +122,7 @@ namespace RootCluster.Impl {
 		[System.Diagnostics.DebuggerStepThrough()]		
 		public virtual void MakeGeneric ()
 		{
-			RootCluster.Impl.Car.g(this);
+			RootCluster.Impl.Car.MakeGenericBody(this);
 		}
 		
 		/// <summary>
@@ -132,7 +132,7 @@ namespace RootCluster.Impl {
 		[System.Diagnostics.DebuggerStepThrough()]		
 		public virtual void Make ([In] string a_model_name)
 		{
-			RootCluster.Impl.Car.h(this,a_model_name);
+			RootCluster.Impl.Car.MakeBody(this,a_model_name);
 		}
 		
 		/// <summary>
@@ -142,7 +142,7 @@ namespace RootCluster.Impl {
 		[System.Diagnostics.DebuggerStepThrough()]		
 		public virtual void PrintOut ()
 		{
-			RootCluster.Impl.Car.i(this);
+			RootCluster.Impl.Car.PrintOutBody(this);
 		}
 		
 		[System.Diagnostics.DebuggerHidden()]
@@ -369,7 +369,7 @@ namespace RootCluster.Impl {
 		/// </summary>
 		public static void CheckInvariant(RootCluster.Bmw s) {
 			if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(RootCluster.Bmw).TypeHandle)) {
-				RootCluster.Impl.Car.j(s);
+				RootCluster.Impl.Car.InvariantBody(s);
 			}
 		}
 	}
@@ -464,21 +464,21 @@ namespace RootCluster.Impl {
 		[System.Diagnostics.DebuggerStepThrough()]		
 		public virtual void MakeGeneric ()
 		{
-			RootCluster.Impl.Car.g(this);
+			RootCluster.Impl.Car.MakeGenericBody(this);
 		}
 		
 		[System.Diagnostics.DebuggerHidden()]
 		[System.Diagnostics.DebuggerStepThrough()]		
 		public virtual void Make ([In] string a_model_name)
 		{
-			RootCluster.Impl.Car.h(this,a_model_name);
+			RootCluster.Impl.Car.MakeBody(this,a_model_name);
 		}
 		
 		[System.Diagnostics.DebuggerHidden()]
 		[System.Diagnostics.DebuggerStepThrough()]		
 		public virtual void PrintOut ()
 		{
-			RootCluster.Impl.Car.i(this);
+			RootCluster.Impl.Car.PrintOutBody(this);
 		}
 		
 		[System.Diagnostics.DebuggerHidden()]
@@ -699,7 +699,7 @@ namespace RootCluster.Impl {
 		/// </summary>
 		public static void CheckInvariant(RootCluster.Ferrari s) {
 			if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(RootCluster.Ferrari).TypeHandle)) {
-				RootCluster.Impl.Car.j(s);
+				RootCluster.Impl.Car.InvariantBody(s);
 			}
 		}
 	}
