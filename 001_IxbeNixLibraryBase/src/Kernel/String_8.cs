@@ -74,6 +74,7 @@ public  interface Comparable : PartComparable
 
 public  interface Hashable : Any
 {
+	int HashCode();
 }
 
 /// <summary>

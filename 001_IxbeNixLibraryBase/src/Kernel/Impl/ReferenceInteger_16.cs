@@ -70,7 +70,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
         public double ToDouble() => jiy(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public String_8 ToHexString() => Integer_16Ref.jgo(this);
+        public Kernel.String_8 ToHexString() => Integer_16Ref.jgo(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
         public char ToHexCharacter() => Integer_16Ref.jgp(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
@@ -78,29 +78,29 @@ namespace IxbeNix.Library.Base.Kernel.Impl
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
         public char ToCharacter_8() => jiz(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Integer_16Ref __ndee2d6f1216503cd1775cf8b([In] Integer_16Ref other) => (Integer_16Ref)jja(this, (Kernel.ReferenceInteger_16)other);
+        public Kernel.Integer_16Ref __ndee2d6f1216503cd1775cf8b([In] Kernel.Integer_16Ref other) => (Kernel.Integer_16Ref)jja(this, (Kernel.ReferenceInteger_16)other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Integer_16Ref BitAnd([In] Integer_16Ref i) => (Integer_16Ref)jjb(this, (Kernel.ReferenceInteger_16)i);
+        public Kernel.Integer_16Ref BitAnd([In] Kernel.Integer_16Ref i) => (Kernel.Integer_16Ref)jjb(this, (Kernel.ReferenceInteger_16)i);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Integer_16Ref __n88070d7c3b2488f1fd8f706b([In] Integer_16Ref i) => Integer_16Ref.jgu(this, i);
+        public Kernel.Integer_16Ref __n88070d7c3b2488f1fd8f706b([In] Kernel.Integer_16Ref i) => Integer_16Ref.jgu(this, i);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Integer_16Ref BitOr([In] Integer_16Ref i) => (Integer_16Ref)jjc(this, (Kernel.ReferenceInteger_16)i);
+        public Kernel.Integer_16Ref BitOr([In] Kernel.Integer_16Ref i) => (Kernel.Integer_16Ref)jjc(this, (Kernel.ReferenceInteger_16)i);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Integer_16Ref __ne51c70472471f5ae55d30a85([In] Integer_16Ref i) => Integer_16Ref.jgw(this, i);
+        public Kernel.Integer_16Ref __ne51c70472471f5ae55d30a85([In] Kernel.Integer_16Ref i) => Integer_16Ref.jgw(this, i);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Integer_16Ref BitXor([In] Integer_16Ref i) => (Integer_16Ref)jjd(this, (Kernel.ReferenceInteger_16)i);
+        public Kernel.Integer_16Ref BitXor([In] Kernel.Integer_16Ref i) => (Kernel.Integer_16Ref)jjd(this, (Kernel.ReferenceInteger_16)i);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Integer_16Ref BitNot() => (Integer_16Ref)jje(this);
+        public Kernel.Integer_16Ref BitNot() => (Kernel.Integer_16Ref)jje(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
         public short BitShift([In] int n) => Integer_16Ref.jgz(this, n);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Integer_16Ref BitShiftLeft([In] int n) => (Integer_16Ref)jjf(this, n);
+        public Kernel.Integer_16Ref BitShiftLeft([In] int n) => (Kernel.Integer_16Ref)jjf(this, n);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Integer_16Ref __n9be6ffec54914aa9d92f4348([In] int n) => Integer_16Ref.jhb(this, n);
+        public Kernel.Integer_16Ref __n9be6ffec54914aa9d92f4348([In] int n) => Integer_16Ref.jhb(this, n);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Integer_16Ref BitShiftRight([In] int n) => (Integer_16Ref)jjg(this, n);
+        public Kernel.Integer_16Ref BitShiftRight([In] int n) => (Kernel.Integer_16Ref)jjg(this, n);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Integer_16Ref __n4ef7febceafd63d1491c0bad([In] int n) => Integer_16Ref.jhd(this, n);
+        public Kernel.Integer_16Ref __n4ef7febceafd63d1491c0bad([In] int n) => Integer_16Ref.jhd(this, n);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
         public bool BitTest([In] int n) => Integer_16Ref.jhe(this, n);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
@@ -108,7 +108,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
         public short SetBitWithMask([In] bool b, [In] short m) => Integer_16Ref.jhg(this, b, m);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Integer_16Ref AbsRef() => Integer_16Ref.jhh(this);
+        public Kernel.Integer_16Ref AbsRef() => Integer_16Ref.jhh(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
         public uint ToCharacter_32() => jjh(this);
 
@@ -142,45 +142,45 @@ namespace IxbeNix.Library.Base.Kernel.Impl
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
         public short Abs() => Integer_16Ref.jhr(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public double __neec58bcea5f13fe4dfa3c34a([In] Integer_16Ref other) => jji(this, (Kernel.ReferenceInteger_16)other);
+        public double __neec58bcea5f13fe4dfa3c34a([In] Kernel.Integer_16Ref other) => jji(this, (Kernel.ReferenceInteger_16)other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Integer_16Ref __nfed9a828b051c8fa9ecaab49([In] Integer_16Ref other) => (Integer_16Ref)jjj(this, (Kernel.ReferenceInteger_16)other);
+        public Kernel.Integer_16Ref __nfed9a828b051c8fa9ecaab49([In] Kernel.Integer_16Ref other) => (Kernel.Integer_16Ref)jjj(this, (Kernel.ReferenceInteger_16)other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
         public double __n26c8839cf73c75d8c9bd40eb([In] double other) => jjk(this, other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public IntegerInterval __na54e86620fb4fc964691c723([In] int other) => Integer_16Ref.jhv(this, other);
+        public Kernel.IntegerInterval __na54e86620fb4fc964691c723([In] int other) => Integer_16Ref.jhv(this, other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public void MakeFromReference([In] Integer_16Ref v) => Integer_16Ref.jhw(this, v);
+        public void MakeFromReference([In] Kernel.Integer_16Ref v) => Integer_16Ref.jhw(this, v);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Integer_16Ref ToReference() => Integer_16Ref.jhx(this);
+        public Kernel.Integer_16Ref ToReference() => Integer_16Ref.jhx(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Numeric __n0244724399f490b8e6bc5862([In] Numeric other) => (Numeric)jjl(this, (Kernel.ReferenceInteger_16)other);
+        public Kernel.Numeric __n0244724399f490b8e6bc5862([In] Kernel.Numeric other) => (Kernel.Numeric)jjl(this, (Kernel.ReferenceInteger_16)other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Numeric __n56c4a3e86d87433769cfc621([In] Numeric other) => (Numeric)jjm(this, (Kernel.ReferenceInteger_16)other);
+        public Kernel.Numeric __n56c4a3e86d87433769cfc621([In] Kernel.Numeric other) => (Kernel.Numeric)jjm(this, (Kernel.ReferenceInteger_16)other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Numeric __ndf3e5d166cc1457a29c9dd92() => (Numeric)jjn(this);
+        public Kernel.Numeric __ndf3e5d166cc1457a29c9dd92() => (Kernel.Numeric)jjn(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Numeric __n2373a9e2c3b012ee685bd975() => (Numeric)jjo(this);
+        public Kernel.Numeric __n2373a9e2c3b012ee685bd975() => (Kernel.Numeric)jjo(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public override String_8 Out() => Integer_16Ref.jic(this);
+        public override Kernel.String_8 Out() => Integer_16Ref.jic(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Numeric One() => (Numeric)Integer_16Ref.jid(this);
+        public Kernel.Numeric One() => (Kernel.Numeric)Integer_16Ref.jid(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Numeric Zero() => (Numeric)Integer_16Ref.jie(this);
+        public Kernel.Numeric Zero() => (Kernel.Numeric)Integer_16Ref.jie(this);
         /// <summary>
-        /// A Numeric that is not an Integer_16Ref makes the cast throw InvalidCastException before
+        /// A Kernel.Numeric that is not an Kernel.Integer_16Ref makes the cast throw InvalidCastException before
         /// jif runs.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public bool Divisible([In] Numeric other) => Integer_16Ref.jif(this, (Integer_16Ref)other);
+        public bool Divisible([In] Kernel.Numeric other) => Integer_16Ref.jif(this, (Kernel.Integer_16Ref)other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public bool Exponentiable([In] Numeric other) => Integer_16Ref.jig(this, other);
+        public bool Exponentiable([In] Kernel.Numeric other) => Integer_16Ref.jig(this, other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Numeric __ndf2558332cccc561cd57e6e3([In] Numeric other) => (Numeric)jjp(this, (Kernel.ReferenceInteger_16)other);
+        public Kernel.Numeric __ndf2558332cccc561cd57e6e3([In] Kernel.Numeric other) => (Kernel.Numeric)jjp(this, (Kernel.ReferenceInteger_16)other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public String_8 Generator() => Any.bb(this);
+        public Kernel.String_8 Generator() => Any.bb(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public String_8 GeneratingType() => Any.bc(this);
+        public Kernel.String_8 GeneratingType() => Any.bc(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
         public bool ConformsTo([In] object other) => Any.bd(this, other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
@@ -190,7 +190,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl
         /// handles that case by returning false instead.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public bool IsEqual([In] object other) => Integer_16Ref.jii(this, (Integer_16Ref)other);
+        public bool IsEqual([In] object other) => Integer_16Ref.jii(this, (Kernel.Integer_16Ref)other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
         public bool StandardIsEqual([In] object other) => Any.bg(this, other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
@@ -224,9 +224,9 @@ namespace IxbeNix.Library.Base.Kernel.Impl
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
         public void InternalCorrectMismatch() => Any.bt(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public StdFiles Io() => Any.bu(this);
+        public Kernel.StdFiles Io() => Any.bu(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public String_8 TaggedOut() => Any.bw(this);
+        public Kernel.String_8 TaggedOut() => Any.bw(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
         public void Print([In] object some) => Any.bx(this, some);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
@@ -242,27 +242,27 @@ namespace IxbeNix.Library.Base.Kernel.Impl
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
         public IntPtr DefaultPointer() => Any.ce(this);
         /// <summary>
-        /// Comparison goes through the shared Comparable routines, not the 16-bit ones, so ordering
+        /// Comparison goes through the shared Kernel.Comparable routines, not the 16-bit ones, so ordering
         /// here depends on how those routines reach this type's own less-than.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public int ThreeWayComparison([In] Comparable other) => Comparable.aag(this, other);
+        public int ThreeWayComparison([In] Kernel.Comparable other) => Comparable.aag(this, other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Comparable Max([In] Comparable other) => Comparable.aah(this, other);
+        public Kernel.Comparable Max([In] Kernel.Comparable other) => Comparable.aah(this, other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public Comparable Min([In] Comparable other) => Comparable.aai(this, other);
+        public Kernel.Comparable Min([In] Kernel.Comparable other) => Comparable.aai(this, other);
         /// <summary>
-        /// Only this comparison goes through a wrapper with a cast. A PartComparable of another
-        /// type throws InvalidCastException, while the three after it cast only to Comparable.
+        /// Only this comparison goes through a wrapper with a cast. A Kernel.PartComparable of another
+        /// type throws InvalidCastException, while the three after it cast only to Kernel.Comparable.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public bool __n904dd137e7ca17cdc9491493([In] PartComparable other) => jjq(this, (Kernel.ReferenceInteger_16)other);
+        public bool __n904dd137e7ca17cdc9491493([In] Kernel.PartComparable other) => jjq(this, (Kernel.ReferenceInteger_16)other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public bool __n9139045452ec4848f6a66bfb([In] PartComparable other) => Comparable.aaj(this, (Comparable)other);
+        public bool __n9139045452ec4848f6a66bfb([In] Kernel.PartComparable other) => Comparable.aaj(this, (Kernel.Comparable)other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public bool __nbab1626de5cfb25d0379d88e([In] PartComparable other) => Comparable.aak(this, (Comparable)other);
+        public bool __nbab1626de5cfb25d0379d88e([In] Kernel.PartComparable other) => Comparable.aak(this, (Kernel.Comparable)other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-        public bool __nb884d23caf7ea6da51f023a3([In] PartComparable other) => Comparable.aal(this, (Comparable)other);
+        public bool __nb884d23caf7ea6da51f023a3([In] Kernel.PartComparable other) => Comparable.aal(this, (Kernel.Comparable)other);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
         public int HashCode() => Integer_16Ref.jik(this);
         [System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
@@ -469,11 +469,11 @@ namespace IxbeNix.Library.Base.Kernel.Impl
             return result;
         }
         /// <summary>
-        /// This forwards to the same operation as the member above it. Casting to Integer_16Ref
-        /// throws for a Numeric of another type, and that member then adds its own cast to this
+        /// This forwards to the same operation as the member above it. Casting to Kernel.Integer_16Ref
+        /// throws for a Kernel.Numeric of another type, and that member then adds its own cast to this
         /// class's interface.
         /// </summary>
-        public Numeric __nf75fdec9b8d64d9890dd0a01([In] Numeric other) => (Numeric)__ndee2d6f1216503cd1775cf8b((Integer_16Ref)other);
+        public Kernel.Numeric __nf75fdec9b8d64d9890dd0a01([In] Kernel.Numeric other) => (Kernel.Numeric)__ndee2d6f1216503cd1775cf8b((Kernel.Integer_16Ref)other);
         [CLSCompliant(false)]
         public static Kernel.ReferenceInteger_16 jjn([In] Kernel.ReferenceInteger_16 Current)
         {
@@ -541,13 +541,13 @@ namespace IxbeNix.Library.Base.Kernel.Impl
         /// Hashing uses the Tordador HashCode, as Equals uses IsEqual. .NET collections therefore see
         /// equality and hashing from the same Tordador features.
         /// </summary>
-        public override int GetHashCode() => ((Hashable)this).HashCode();
+        public override int GetHashCode() => ((Kernel.Hashable)this).HashCode();
 
         /// <summary>
         /// Out produces an Tordador string, and ToCil converts it to a .NET string, so the text
         /// matches what Out prints.
         /// </summary>
-        public override string ToString() => ((StringGeneral)((Any)this).Out()).ToCil();
+        public override string ToString() => ((Kernel.StringGeneral)((Any)this).Out()).ToCil();
 
         /// <summary>
         /// This is the runtime's entry point for checking the class invariant. The static jjr does

@@ -264,7 +264,7 @@ public sealed class ReferenceInteger_32: IxbeNix.Library.Base.Kernel.Integer_32R
 	[DebuggerHidden, DebuggerStepThrough] public IxbeNix.Library.Base.Kernel.Numeric __n2373a9e2c3b012ee685bd975()
 		{ return (IxbeNix.Library.Base.Kernel.Numeric)jas(this); }
 	
-	[DebuggerHidden, DebuggerStepThrough] public override IxbeNix.Library.Base.Kernel.String_8 Out()
+	[DebuggerHidden, DebuggerStepThrough] public IxbeNix.Library.Base.Kernel.String_8 Out()
 		{ return Integer_32Ref.izg(this); }
 	
 	/// <summary>

@@ -491,7 +491,7 @@ public global::IxbeNix.Library.Base.Kernel.Numeric __n2373a9e2c3b012ee685bd975()
 }
 		
 [global::System.Diagnostics.DebuggerHidden, global::System.Diagnostics.DebuggerStepThrough]
-public override global::IxbeNix.Library.Base.Kernel.String_8 Out()
+public global::IxbeNix.Library.Base.Kernel.String_8 Out()
 {
 	return global::IxbeNix.Library.Base.Kernel.Impl.Integer_8Ref.iud(this);
 }

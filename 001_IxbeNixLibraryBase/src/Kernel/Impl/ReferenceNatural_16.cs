@@ -535,7 +535,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl
 		//Feature body for out
 		[DebuggerHidden()]
 		[DebuggerStepThrough()]
-		public override IxbeNix.Library.Base.Kernel.String_8 Out()
+		public IxbeNix.Library.Base.Kernel.String_8 Out()
 		{
 			return Natural_16Ref.jpy(this);
 		}

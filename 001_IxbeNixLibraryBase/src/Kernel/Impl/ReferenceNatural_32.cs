@@ -35,7 +35,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 		public IxbeNix.Library.Base.Kernel.Natural_32Ref __ndee2d6f1216503cd1775cf8b([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Natural_32Ref other) => (IxbeNix.Library.Base.Kernel.Natural_32Ref) jeq(this, (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) other);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public IxbeNix.Library.Base.Kernel.Natural_32Ref UnapplicableMinusPrefix() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jca(this);
+		public IxbeNix.Library.Base.Kernel.Natural_32Ref UnapplicableMinusPrefix() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jca(this);
 		
 		/// <summary>
 		/// This reads the stored value directly. No shared routine and no contract checks are
@@ -48,35 +48,35 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public int Sign() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jcb(this);
+		public int Sign() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcb(this);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public char AsciiChar() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jcc(this);
+		public char AsciiChar() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcc(this);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public uint MinValue() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jcd(this);
+		public uint MinValue() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcd(this);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public uint MaxValue() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jce(this);
+		public uint MaxValue() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jce(this);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public void SetItem([System.Runtime.InteropServices.InAttribute()] uint i) => IxbeNix.Library.Base.Kernel.Natural_32Ref.jcf(this, i);
+		public void SetItem([System.Runtime.InteropServices.InAttribute()] uint i) => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcf(this, i);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool IsValidCharacterCode() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jcg(this);
+		public bool IsValidCharacterCode() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcg(this);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool IsValidCharacter_8Code() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jch(this);
+		public bool IsValidCharacter_8Code() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jch(this);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool IsValidCharacter_32Code() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jci(this);
+		public bool IsValidCharacter_32Code() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jci(this);
 		
 		/// <summary>
 		/// The argument is cast to ReferenceNatural_32, as in the addition-style members. The
@@ -99,13 +99,13 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public void MakeFromReference([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Natural_32Ref v) => IxbeNix.Library.Base.Kernel.Natural_32Ref.jcm(this, v);
+		public void MakeFromReference([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Natural_32Ref v) => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcm(this, v);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public IxbeNix.Library.Base.Kernel.Natural_32Ref ToReference() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jcn(this);
+		public IxbeNix.Library.Base.Kernel.Natural_32Ref ToReference() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcn(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool ToBoolean() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jco(this);
+		public bool ToBoolean() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jco(this);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
@@ -142,28 +142,28 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public byte ToNatural_8() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jcx(this);
+		public byte ToNatural_8() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcx(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public ushort ToNatural_16() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jcy(this);
+		public ushort ToNatural_16() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcy(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public uint ToNatural_32() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jcz(this);
+		public uint ToNatural_32() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcz(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public ulong ToNatural_64() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jda(this);
+		public ulong ToNatural_64() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jda(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public sbyte ToInteger_8() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jdb(this);
+		public sbyte ToInteger_8() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdb(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public short ToInteger_16() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jdc(this);
+		public short ToInteger_16() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdc(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public int ToInteger_32() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jdd(this);
+		public int ToInteger_32() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdd(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public long ToInteger_64() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jde(this);
+		public long ToInteger_64() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jde(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public float ToReal_32() => ((float) jfc(this));
@@ -172,14 +172,14 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 		public double ToReal_64() => ((double) jfd(this));
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public IxbeNix.Library.Base.Kernel.String_8 ToHexString() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jdh(this);
+		public IxbeNix.Library.Base.Kernel.String_8 ToHexString() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdh(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public char ToHexCharacter() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jdi(this);
+		public char ToHexCharacter() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdi(this);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public char ToCharacter() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jdj(this);
+		public char ToCharacter() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdj(this);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
@@ -193,13 +193,13 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 		public IxbeNix.Library.Base.Kernel.Natural_32Ref BitAnd([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Natural_32Ref i) => (IxbeNix.Library.Base.Kernel.Natural_32Ref) jfg(this, (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) i);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public IxbeNix.Library.Base.Kernel.Natural_32Ref __n88070d7c3b2488f1fd8f706b([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Natural_32Ref i) => IxbeNix.Library.Base.Kernel.Natural_32Ref.jdn(this, i);
+		public IxbeNix.Library.Base.Kernel.Natural_32Ref __n88070d7c3b2488f1fd8f706b([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Natural_32Ref i) => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdn(this, i);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.Kernel.Natural_32Ref BitOr([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Natural_32Ref i) => (IxbeNix.Library.Base.Kernel.Natural_32Ref) jfh(this, (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) i);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public IxbeNix.Library.Base.Kernel.Natural_32Ref __ne51c70472471f5ae55d30a85([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Natural_32Ref i) => IxbeNix.Library.Base.Kernel.Natural_32Ref.jdp(this, i);
+		public IxbeNix.Library.Base.Kernel.Natural_32Ref __ne51c70472471f5ae55d30a85([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Natural_32Ref i) => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdp(this, i);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.Kernel.Natural_32Ref BitXor([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Natural_32Ref i) => (IxbeNix.Library.Base.Kernel.Natural_32Ref) jfi(this, (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) i);
@@ -209,29 +209,29 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public uint BitShift([System.Runtime.InteropServices.InAttribute()] int n) => IxbeNix.Library.Base.Kernel.Natural_32Ref.jds(this, n);
+		public uint BitShift([System.Runtime.InteropServices.InAttribute()] int n) => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jds(this, n);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.Kernel.Natural_32Ref BitShiftLeft([System.Runtime.InteropServices.InAttribute()] int n) => (IxbeNix.Library.Base.Kernel.Natural_32Ref) jfk(this, n);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public IxbeNix.Library.Base.Kernel.Natural_32Ref __n9be6ffec54914aa9d92f4348([System.Runtime.InteropServices.InAttribute()] int n) => IxbeNix.Library.Base.Kernel.Natural_32Ref.jdu(this, n);
+		public IxbeNix.Library.Base.Kernel.Natural_32Ref __n9be6ffec54914aa9d92f4348([System.Runtime.InteropServices.InAttribute()] int n) => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdu(this, n);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.Kernel.Natural_32Ref BitShiftRight([System.Runtime.InteropServices.InAttribute()] int n) => (IxbeNix.Library.Base.Kernel.Natural_32Ref) jfl(this, n);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public IxbeNix.Library.Base.Kernel.Natural_32Ref __n4ef7febceafd63d1491c0bad([System.Runtime.InteropServices.InAttribute()] int n) => IxbeNix.Library.Base.Kernel.Natural_32Ref.jdw(this, n);
+		public IxbeNix.Library.Base.Kernel.Natural_32Ref __n4ef7febceafd63d1491c0bad([System.Runtime.InteropServices.InAttribute()] int n) => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdw(this, n);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool BitTest([System.Runtime.InteropServices.InAttribute()] int n) => IxbeNix.Library.Base.Kernel.Natural_32Ref.jdx(this, n);
+		public bool BitTest([System.Runtime.InteropServices.InAttribute()] int n) => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdx(this, n);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public uint SetBit([System.Runtime.InteropServices.InAttribute()] bool b, [System.Runtime.InteropServices.InAttribute()] int n) => IxbeNix.Library.Base.Kernel.Natural_32Ref.jdy(this, b, n);
+		public uint SetBit([System.Runtime.InteropServices.InAttribute()] bool b, [System.Runtime.InteropServices.InAttribute()] int n) => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdy(this, b, n);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public uint SetBitWithMask([System.Runtime.InteropServices.InAttribute()] bool b, [System.Runtime.InteropServices.InAttribute()] uint m) => IxbeNix.Library.Base.Kernel.Natural_32Ref.jdz(this, b, m);
+		public uint SetBitWithMask([System.Runtime.InteropServices.InAttribute()] bool b, [System.Runtime.InteropServices.InAttribute()] uint m) => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdz(this, b, m);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
@@ -245,73 +245,73 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public override IxbeNix.Library.Base.Kernel.String_8 Out() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jed(this);
+		public IxbeNix.Library.Base.Kernel.String_8 Out() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jed(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public IxbeNix.Library.Base.Kernel.Numeric One() => (IxbeNix.Library.Base.Kernel.Numeric) IxbeNix.Library.Base.Kernel.Natural_32Ref.jee(this);
+		public IxbeNix.Library.Base.Kernel.Numeric One() => (IxbeNix.Library.Base.Kernel.Numeric) IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jee(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public IxbeNix.Library.Base.Kernel.Numeric Zero() => (IxbeNix.Library.Base.Kernel.Numeric) IxbeNix.Library.Base.Kernel.Natural_32Ref.jef(this);
+		public IxbeNix.Library.Base.Kernel.Numeric Zero() => (IxbeNix.Library.Base.Kernel.Numeric) IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jef(this);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool Divisible([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Numeric other) => IxbeNix.Library.Base.Kernel.Natural_32Ref.jeg(this, ((IxbeNix.Library.Base.Kernel.Natural_32Ref) other));
+		public bool Divisible([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Numeric other) => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jeg(this, ((IxbeNix.Library.Base.Kernel.Natural_32Ref) other));
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool Exponentiable([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Numeric other) => IxbeNix.Library.Base.Kernel.Natural_32Ref.jeh(this, other);
+		public bool Exponentiable([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Numeric other) => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jeh(this, other);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.Kernel.Numeric __ndf2558332cccc561cd57e6e3([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Numeric other) => (IxbeNix.Library.Base.Kernel.Numeric) jfp(this, (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) other);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public IxbeNix.Library.Base.Kernel.String_8 Generator() => IxbeNix.Library.Base.Kernel.Any.bb(this);
+		public IxbeNix.Library.Base.Kernel.String_8 Generator() => IxbeNix.Library.Base.Kernel.Impl.Any.bb(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public IxbeNix.Library.Base.Kernel.String_8 GeneratingType() => IxbeNix.Library.Base.Kernel.Any.bc(this);
+		public IxbeNix.Library.Base.Kernel.String_8 GeneratingType() => IxbeNix.Library.Base.Kernel.Impl.Any.bc(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool ConformsTo([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Any.bd(this, other);
+		public bool ConformsTo([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Impl.Any.bd(this, other);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool SameType([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Any.be(this, other);
+		public bool SameType([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Impl.Any.be(this, other);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool IsEqual([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Natural_32Ref.jej(this, ((IxbeNix.Library.Base.Kernel.Natural_32Ref) other));
+		public bool IsEqual([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jej(this, ((IxbeNix.Library.Base.Kernel.Natural_32Ref) other));
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool StandardIsEqual([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Any.bg(this, other);
+		public bool StandardIsEqual([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Impl.Any.bg(this, other);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool Equal([System.Runtime.InteropServices.InAttribute()] object some, [System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Any.bh(this, some, other);
+		public bool Equal([System.Runtime.InteropServices.InAttribute()] object some, [System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Impl.Any.bh(this, some, other);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool StandardEqual([System.Runtime.InteropServices.InAttribute()] object some, [System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Any.bi(this, some, other);
+		public bool StandardEqual([System.Runtime.InteropServices.InAttribute()] object some, [System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Impl.Any.bi(this, some, other);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool IsDeepEqual([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Any.bj(this, other);
+		public bool IsDeepEqual([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Impl.Any.bj(this, other);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool DeepEqual([System.Runtime.InteropServices.InAttribute()] object some, [System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Any.bk(this, some, other);
+		public bool DeepEqual([System.Runtime.InteropServices.InAttribute()] object some, [System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Impl.Any.bk(this, some, other);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public object Twin() => IxbeNix.Library.Base.Kernel.Any.bl(this);
+		public object Twin() => IxbeNix.Library.Base.Kernel.Impl.Any.bl(this);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public void Copy([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Any.bm(this, other);
+		public void Copy([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Impl.Any.bm(this, other);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public void StandardCopy([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Any.bn(this, other);
+		public void StandardCopy([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Impl.Any.bn(this, other);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public object Clone([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Any.bo(this, other);
+		public object Clone([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Impl.Any.bo(this, other);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public object StandardClone([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Any.bp(this, other);
+		public object StandardClone([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Impl.Any.bp(this, other);
 		/// <summary>
 		/// MemberwiseClone makes a shallow copy. The copy gets its own jeo value, but jep still
 		/// refers to the same RT_GENERIC_TYPE object as the source.
@@ -319,77 +319,77 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 		public object StandardTwin() => ((IxbeNix.Library.Base.Kernel.ReferenceNatural_32) MemberwiseClone());
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public object DeepTwin() => IxbeNix.Library.Base.Kernel.Any.bq(this);
+		public object DeepTwin() => IxbeNix.Library.Base.Kernel.Impl.Any.bq(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public object DeepClone([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Any.br(this, other);
+		public object DeepClone([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Impl.Any.br(this, other);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public void DeepCopy([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Any.bs(this, other);
+		public void DeepCopy([System.Runtime.InteropServices.InAttribute()] object other) => IxbeNix.Library.Base.Kernel.Impl.Any.bs(this, other);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public void InternalCorrectMismatch() => IxbeNix.Library.Base.Kernel.Any.bt(this);
+		public void InternalCorrectMismatch() => IxbeNix.Library.Base.Kernel.Impl.Any.bt(this);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public IxbeNix.Library.Base.Kernel.StdFiles Io() => IxbeNix.Library.Base.Kernel.Any.bu(this);
+		public IxbeNix.Library.Base.Kernel.StdFiles Io() => IxbeNix.Library.Base.Kernel.Impl.Any.bu(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public IxbeNix.Library.Base.Kernel.String_8 TaggedOut() => IxbeNix.Library.Base.Kernel.Any.bw(this);
+		public IxbeNix.Library.Base.Kernel.String_8 TaggedOut() => IxbeNix.Library.Base.Kernel.Impl.Any.bw(this);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public void Print([System.Runtime.InteropServices.InAttribute()] object some) => IxbeNix.Library.Base.Kernel.Any.bx(this, some);
+		public void Print([System.Runtime.InteropServices.InAttribute()] object some) => IxbeNix.Library.Base.Kernel.Impl.Any.bx(this, some);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public IxbeNix.Library.Base.Support.Dotnet.OperatingEnvironment OperatingEnvironment() => IxbeNix.Library.Base.Kernel.Any.bz(this);
+		public IxbeNix.Library.Base.Support.Dotnet.OperatingEnvironment OperatingEnvironment() => IxbeNix.Library.Base.Kernel.Impl.Any.bz(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public void DefaultCreate() => IxbeNix.Library.Base.Kernel.Any.ca(this);
+		public void DefaultCreate() => IxbeNix.Library.Base.Kernel.Impl.Any.ca(this);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public void DefaultRescue() => IxbeNix.Library.Base.Kernel.Any.cb(this);
+		public void DefaultRescue() => IxbeNix.Library.Base.Kernel.Impl.Any.cb(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public void DoNothing() => IxbeNix.Library.Base.Kernel.Any.cc(this);
+		public void DoNothing() => IxbeNix.Library.Base.Kernel.Impl.Any.cc(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public object Default() => IxbeNix.Library.Base.Kernel.Any.cd(this);
+		public object Default() => IxbeNix.Library.Base.Kernel.Impl.Any.cd(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public System.IntPtr DefaultPointer() => IxbeNix.Library.Base.Kernel.Any.ce(this);
+		public System.IntPtr DefaultPointer() => IxbeNix.Library.Base.Kernel.Impl.Any.ce(this);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public int ThreeWayComparison([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Comparable other) => IxbeNix.Library.Base.Kernel.Comparable.aag(this, other);
+		public int ThreeWayComparison([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Comparable other) => IxbeNix.Library.Base.Kernel.Impl.Comparable.aag(this, other);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public IxbeNix.Library.Base.Kernel.Comparable Max([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Comparable other) => IxbeNix.Library.Base.Kernel.Comparable.aah(this, other);
+		public IxbeNix.Library.Base.Kernel.Comparable Max([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Comparable other) => IxbeNix.Library.Base.Kernel.Impl.Comparable.aah(this, other);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public IxbeNix.Library.Base.Kernel.Comparable Min([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Comparable other) => IxbeNix.Library.Base.Kernel.Comparable.aai(this, other);
+		public IxbeNix.Library.Base.Kernel.Comparable Min([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.Comparable other) => IxbeNix.Library.Base.Kernel.Impl.Comparable.aai(this, other);
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public bool __n904dd137e7ca17cdc9491493([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.PartComparable other) => jfq(this, ((IxbeNix.Library.Base.Kernel.ReferenceNatural_32) other));
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool __n9139045452ec4848f6a66bfb([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.PartComparable other) => IxbeNix.Library.Base.Kernel.Comparable.aaj(this, ((IxbeNix.Library.Base.Kernel.Comparable) other));
+		public bool __n9139045452ec4848f6a66bfb([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.PartComparable other) => IxbeNix.Library.Base.Kernel.Impl.Comparable.aaj(this, ((IxbeNix.Library.Base.Kernel.Comparable) other));
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool __nbab1626de5cfb25d0379d88e([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.PartComparable other) => IxbeNix.Library.Base.Kernel.Comparable.aak(this, ((IxbeNix.Library.Base.Kernel.Comparable) other));
+		public bool __nbab1626de5cfb25d0379d88e([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.PartComparable other) => IxbeNix.Library.Base.Kernel.Impl.Comparable.aak(this, ((IxbeNix.Library.Base.Kernel.Comparable) other));
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool __nb884d23caf7ea6da51f023a3([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.PartComparable other) => IxbeNix.Library.Base.Kernel.Comparable.aal(this, ((IxbeNix.Library.Base.Kernel.Comparable) other));
+		public bool __nb884d23caf7ea6da51f023a3([System.Runtime.InteropServices.InAttribute()] IxbeNix.Library.Base.Kernel.PartComparable other) => IxbeNix.Library.Base.Kernel.Impl.Comparable.aal(this, ((IxbeNix.Library.Base.Kernel.Comparable) other));
 		
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public int HashCode() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jel(this);
+		public int HashCode() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jel(this);
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public bool IsHashable() => IxbeNix.Library.Base.Kernel.Natural_32Ref.jem(this);
+		public bool IsHashable() => IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jem(this);
 		
 		/// <summary>
 		/// Every static jeq..jfq helper below follows the same three steps. It saves the supplier
@@ -408,7 +408,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			// The result of jbz is cast down to ReferenceNatural_32. A result of any other
 			// Natural_32Ref implementation would raise InvalidCastException here, after the save
 			// and before the restore.
-			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Natural_32Ref.jbz(Current, other);
+			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jbz(Current, other);
 			
 			// This restores the flag returned by the save call rather than setting checks back on
 			// outright. A nested call inside an already suspended region therefore leaves that
@@ -424,7 +424,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			// no cast back to this class is needed.
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = IxbeNix.Library.Base.Kernel.Natural_32Ref.jcj(Current, other);
+			Result = IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcj(Current, other);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -435,7 +435,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			IxbeNix.Library.Base.Kernel.ReferenceNatural_32 Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Natural_32Ref.jck(Current, other);
+			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jck(Current, other);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -448,7 +448,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			// ReferenceNatural_32 can fail. Only the save and restore wrap the call.
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = IxbeNix.Library.Base.Kernel.Natural_32Ref.jcl(Current, other);
+			Result = IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcl(Current, other);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -459,7 +459,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			byte Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = IxbeNix.Library.Base.Kernel.Natural_32Ref.jcp(Current);
+			Result = IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcp(Current);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -470,7 +470,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			ushort Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = IxbeNix.Library.Base.Kernel.Natural_32Ref.jcq(Current);
+			Result = IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcq(Current);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -481,7 +481,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			uint Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = IxbeNix.Library.Base.Kernel.Natural_32Ref.jcr(Current);
+			Result = IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcr(Current);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -492,7 +492,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			ulong Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = IxbeNix.Library.Base.Kernel.Natural_32Ref.jcs(Current);
+			Result = IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcs(Current);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -503,7 +503,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			sbyte Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = IxbeNix.Library.Base.Kernel.Natural_32Ref.jct(Current);
+			Result = IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jct(Current);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -514,7 +514,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			short Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = IxbeNix.Library.Base.Kernel.Natural_32Ref.jcu(Current);
+			Result = IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcu(Current);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -525,7 +525,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			int Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = IxbeNix.Library.Base.Kernel.Natural_32Ref.jcv(Current);
+			Result = IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcv(Current);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -536,7 +536,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			long Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = IxbeNix.Library.Base.Kernel.Natural_32Ref.jcw(Current);
+			Result = IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jcw(Current);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -547,7 +547,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			float Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = IxbeNix.Library.Base.Kernel.Natural_32Ref.jdf(Current);
+			Result = IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdf(Current);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -558,7 +558,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			double Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = IxbeNix.Library.Base.Kernel.Natural_32Ref.jdg(Current);
+			Result = IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdg(Current);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -569,7 +569,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			char Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = IxbeNix.Library.Base.Kernel.Natural_32Ref.jdk(Current);
+			Result = IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdk(Current);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -580,7 +580,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			uint Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = IxbeNix.Library.Base.Kernel.Natural_32Ref.jdl(Current);
+			Result = IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdl(Current);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -594,7 +594,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			// The bitwise helpers jfg, jfh and jfi each take the second operand already cast to
 			// ReferenceNatural_32 by their public wrapper. They cast the shared result back to
 			// ReferenceNatural_32 in the same way.
-			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Natural_32Ref.jdm(Current, i);
+			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdm(Current, i);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -605,7 +605,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			IxbeNix.Library.Base.Kernel.ReferenceNatural_32 Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Natural_32Ref.jdo(Current, i);
+			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdo(Current, i);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -616,7 +616,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			IxbeNix.Library.Base.Kernel.ReferenceNatural_32 Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Natural_32Ref.jdq(Current, i);
+			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdq(Current, i);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -627,7 +627,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			IxbeNix.Library.Base.Kernel.ReferenceNatural_32 Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Natural_32Ref.jdr(Current);
+			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdr(Current);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -640,7 +640,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			
 			// The shift count n is passed on unchanged. Any limit on its range is applied inside
 			// jdt, not here.
-			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Natural_32Ref.jdt(Current, n);
+			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdt(Current, n);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -651,7 +651,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			IxbeNix.Library.Base.Kernel.ReferenceNatural_32 Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Natural_32Ref.jdv(Current, n);
+			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jdv(Current, n);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -662,7 +662,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			IxbeNix.Library.Base.Kernel.ReferenceNatural_32 Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Natural_32Ref.jea(Current, other);
+			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jea(Current, other);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -673,7 +673,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			IxbeNix.Library.Base.Kernel.ReferenceNatural_32 Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Natural_32Ref.jeb(Current, other);
+			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jeb(Current, other);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -690,7 +690,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			IxbeNix.Library.Base.Kernel.ReferenceNatural_32 Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Natural_32Ref.jec(Current);
+			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jec(Current);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -705,7 +705,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			IxbeNix.Library.Base.Kernel.ReferenceNatural_32 Result;
 			bool nested_prec = IxbeNix.Runtime.PELRIVIK_RUNTIME.save_supplier_precondition(Current.GetType());
 			
-			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Natural_32Ref.jei(Current, other);
+			Result = (IxbeNix.Library.Base.Kernel.ReferenceNatural_32) IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jei(Current, other);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;
@@ -719,7 +719,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 			// This is the only comparison in this class routed through a suspension wrapper. The
 			// other three comparison members call Comparable directly, with the caller's checks
 			// left active.
-			Result = IxbeNix.Library.Base.Kernel.Natural_32Ref.jek(Current, other);
+			Result = IxbeNix.Library.Base.Kernel.Impl.Natural_32Ref.jek(Current, other);
 			
 			IxbeNix.Runtime.PELRIVIK_RUNTIME.restore_supplier_precondition(nested_prec);
 			return Result;

@@ -111,7 +111,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 		/// result.
 		/// </summary>
 		[DebuggerStepThrough, DebuggerHidden]
-		public override Kernel.String_8 Out() => ins(this);
+		public Kernel.String_8 Out() => ins(this);
 
 		[DebuggerStepThrough, DebuggerHidden]
 		public Kernel.Numeric One() => Real_32RefImpl.imu(this);

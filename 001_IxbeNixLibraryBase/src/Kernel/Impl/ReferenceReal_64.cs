@@ -134,7 +134,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
 
 		[global::System.Diagnostics.DebuggerHiddenAttribute()]
 		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-		public override global::IxbeNix.Library.Base.Kernel.String_8 Out () => ils (this);
+		public global::IxbeNix.Library.Base.Kernel.String_8 Out () => ils (this);
 
 		/// <summary>
 		/// One and Zero call the shared routines directly and cast their results through object to
