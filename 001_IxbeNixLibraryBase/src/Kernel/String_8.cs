@@ -44,10 +44,12 @@ public  interface StringSearcher : Any
 
 public  interface StringToIntegerConvertor : Any
 {
+	void Make();
 }
 
 public  interface StringToRealConvertor : Any
 {
+	void Make();
 }
 
 /// <summary>

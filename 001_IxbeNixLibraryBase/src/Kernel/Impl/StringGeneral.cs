@@ -73,9 +73,9 @@ public class StringGeneral
 
 	public static IxbeNix.Library.Base.Support.CString jyr([In] IxbeNix.Library.Base.Kernel.StringGeneral Current) => throw new TORDADOR_EXCEPTION(7, "c_string_not_built");
 
-	public static IxbeNix.Library.Base.Kernel.StringToIntegerConvertor jys([In] IxbeNix.Library.Base.Kernel.StringGeneral Current) => throw new TORDADOR_EXCEPTION(7, "string_to_integer_convertor_not_built");
+	public static IxbeNix.Library.Base.Kernel.StringToIntegerConvertor jys([In] IxbeNix.Library.Base.Kernel.StringGeneral Current) => IxbeNix.Library.Base.Kernel.Create.StringToIntegerConvertor.Make();
 
-	public static IxbeNix.Library.Base.Kernel.StringToRealConvertor jyt([In] IxbeNix.Library.Base.Kernel.StringGeneral Current) => throw new TORDADOR_EXCEPTION(7, "string_to_real_convertor_not_built");
+	public static IxbeNix.Library.Base.Kernel.StringToRealConvertor jyt([In] IxbeNix.Library.Base.Kernel.StringGeneral Current) => IxbeNix.Library.Base.Kernel.Create.StringToRealConvertor.Make();
 
 	[ThreadStatic] private static IxbeNix.Library.Base.Kernel.Dotnet.SystemStringFactory dotnet_convertor;
 
