@@ -126,91 +126,91 @@ public override void deserialize([System.Runtime.InteropServices.In] global::Ixb
 
 public global::IxbeNix.Library.Base.kernel.@string.STRING_8 generator()
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.hl(this);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.generator(this);
 }
 
 
 public global::IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type()
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.hm(this);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.generating_type(this);
 }
 
 
 public bool conforms_to([System.Runtime.InteropServices.In] object other)
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.hn(this, other);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.conforms_to(this, other);
 }
 
 
 public bool same_type([System.Runtime.InteropServices.In] object other)
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.ho(this, other);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.same_type(this, other);
 }
 
 
 public bool is_equal([System.Runtime.InteropServices.In] object other)
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, other);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.is_equal(this, other);
 }
 
 
 public bool standard_is_equal([System.Runtime.InteropServices.In] object other)
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, other);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_is_equal(this, other);
 }
 
 
 public bool equal([System.Runtime.InteropServices.In] object a, [System.Runtime.InteropServices.In] object b)
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, a, b);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.equal(this, a, b);
 }
 
 
 public bool standard_equal([System.Runtime.InteropServices.In] object a, [System.Runtime.InteropServices.In] object b)
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, a, b);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_equal(this, a, b);
 }
 
 
 public bool is_deep_equal([System.Runtime.InteropServices.In] object other)
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, other);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.is_deep_equal(this, other);
 }
 
 
 public bool deep_equal([System.Runtime.InteropServices.In] object a, [System.Runtime.InteropServices.In] object b)
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.hv(this, a, b);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_equal(this, a, b);
 }
 
 
 public object twin()
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.hw(this);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.twin(this);
 }
 
 
 public void copy([System.Runtime.InteropServices.In] object other)
 {
-    global::IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, other);
+    global::IxbeNix.Library.Base.kernel.Impl.ANY.copy(this, other);
 }
 
 
 public void standard_copy([System.Runtime.InteropServices.In] object other)
 {
-    global::IxbeNix.Library.Base.kernel.Impl.ANY.hy(this, other);
+    global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_copy(this, other);
 }
 
 
 public object clone([System.Runtime.InteropServices.In] object other)
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.hz(this, other);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.clone(this, other);
 }
 
 
 public object standard_clone([System.Runtime.InteropServices.In] object other)
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.ia(this, other);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_clone(this, other);
 }
 
 
@@ -226,55 +226,55 @@ public object standard_twin()
 
 public object deep_twin()
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.ib(this);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_twin(this);
 }
 
 
 public object deep_clone([System.Runtime.InteropServices.In] object other)
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.ic(this, other);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_clone(this, other);
 }
 
 
 public void deep_copy([System.Runtime.InteropServices.In] object other)
 {
-    global::IxbeNix.Library.Base.kernel.Impl.ANY.ie(this, other);
+    global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_copy(this, other);
 }
 
 
 public void internal_correct_mismatch()
 {
-    global::IxbeNix.Library.Base.kernel.Impl.ANY.ig(this);
+    global::IxbeNix.Library.Base.kernel.Impl.ANY.internal_correct_mismatch(this);
 }
 
 
 public global::IxbeNix.Library.Base.kernel.STD_FILES io()
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.ih(this);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.io(this);
 }
 
 
 public global::IxbeNix.Library.Base.kernel.@string.STRING_8 @out()
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.ii(this);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.@out(this);
 }
 
 
 public global::IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out()
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.ij(this);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.tagged_out(this);
 }
 
 
 public void print([System.Runtime.InteropServices.In] object o)
 {
-    global::IxbeNix.Library.Base.kernel.Impl.ANY.ik(this, o);
+    global::IxbeNix.Library.Base.kernel.Impl.ANY.print(this, o);
 }
 
 
 public global::IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment()
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.il(this);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.operating_environment(this);
 }
 
 
@@ -290,31 +290,31 @@ public void default_create()
 
 public void default_rescue()
 {
-    global::IxbeNix.Library.Base.kernel.Impl.ANY.ip(this);
+    global::IxbeNix.Library.Base.kernel.Impl.ANY.default_rescue(this);
 }
 
 
 public void do_nothing()
 {
-    global::IxbeNix.Library.Base.kernel.Impl.ANY.iq(this);
+    global::IxbeNix.Library.Base.kernel.Impl.ANY.do_nothing(this);
 }
 
 
 public object @default()
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.ir(this);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.@default(this);
 }
 
 
 public System.IntPtr default_pointer()
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.it(this);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.default_pointer(this);
 }
 
 
 public object as_attached()
 {
-    return global::IxbeNix.Library.Base.kernel.Impl.ANY.iu(this);
+    return global::IxbeNix.Library.Base.kernel.Impl.ANY.as_attached(this);
 }
 
 

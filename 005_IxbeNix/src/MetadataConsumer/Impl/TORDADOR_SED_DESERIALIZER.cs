@@ -142,71 +142,71 @@ using IxbeNix.Helpers.logger.Impl;
 		public IxbeNix.Library.Base.kernel.@string.STRING_8 generator() {
 			// The members in this region forward to ANY's static implementations, passing this as
 			// ANY.
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hb((((IxbeNix.Library.Base.kernel.ANY) (this))));
+			return IxbeNix.Library.Base.kernel.Impl.ANY.generator((((IxbeNix.Library.Base.kernel.ANY) (this))));
 		}
 	
 		public IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hc((((IxbeNix.Library.Base.kernel.ANY) (this))));
+			return IxbeNix.Library.Base.kernel.Impl.ANY.generating_type((((IxbeNix.Library.Base.kernel.ANY) (this))));
 		}
 		#endregion
 		#region Status report
 
 		public bool conforms_to([System.Runtime.InteropServices.In]  object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hd((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.conforms_to((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
 		}
 	
 		public bool same_type([System.Runtime.InteropServices.In]  object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.he((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.same_type((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
 		}
 		#endregion
 		#region Status report
 
 		public bool is_equal([System.Runtime.InteropServices.In]  object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hf((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.is_equal((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
 		}
 	
 		public bool standard_is_equal([System.Runtime.InteropServices.In]  object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hg((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.standard_is_equal((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
 		}
 	
 		public bool equal([System.Runtime.InteropServices.In]  object a,  [System.Runtime.InteropServices.In]  object b) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hh((((IxbeNix.Library.Base.kernel.ANY) (this))), a, b);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.equal((((IxbeNix.Library.Base.kernel.ANY) (this))), a, b);
 		}
 	
 		public bool standard_equal([System.Runtime.InteropServices.In]  object a,  [System.Runtime.InteropServices.In]  object b) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hi((((IxbeNix.Library.Base.kernel.ANY) (this))), a, b);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.standard_equal((((IxbeNix.Library.Base.kernel.ANY) (this))), a, b);
 		}
 	
 		public bool is_deep_equal([System.Runtime.InteropServices.In]  object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hj((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.is_deep_equal((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
 		}
 	
 		public bool deep_equal([System.Runtime.InteropServices.In]  object a,  [System.Runtime.InteropServices.In]  object b) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hk((((IxbeNix.Library.Base.kernel.ANY) (this))), a, b);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.deep_equal((((IxbeNix.Library.Base.kernel.ANY) (this))), a, b);
 		}
 		#endregion
 		#region Duplication
 
 		public object twin() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hl((((IxbeNix.Library.Base.kernel.ANY) (this))));
+			return IxbeNix.Library.Base.kernel.Impl.ANY.twin((((IxbeNix.Library.Base.kernel.ANY) (this))));
 		}
 	
 		public void copy([System.Runtime.InteropServices.In]  object other) {
-			IxbeNix.Library.Base.kernel.Impl.ANY.hm((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
+			IxbeNix.Library.Base.kernel.Impl.ANY.copy((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
 		}
 	
 		public void standard_copy([System.Runtime.InteropServices.In]  object other) {
-			IxbeNix.Library.Base.kernel.Impl.ANY.hn((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
+			IxbeNix.Library.Base.kernel.Impl.ANY.standard_copy((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
 		}
 		#endregion
 		#region Duplication
 
 		public object clone([System.Runtime.InteropServices.In]  object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.ho((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.clone((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
 		}
 	
 		public object standard_clone([System.Runtime.InteropServices.In]  object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hp((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.standard_clone((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
 		}
 		#endregion
 		#region Duplication
@@ -221,48 +221,48 @@ using IxbeNix.Helpers.logger.Impl;
 		#region Duplication
 
 		public object deep_twin() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hq((((IxbeNix.Library.Base.kernel.ANY) (this))));
+			return IxbeNix.Library.Base.kernel.Impl.ANY.deep_twin((((IxbeNix.Library.Base.kernel.ANY) (this))));
 		}
 	
 		public object deep_clone([System.Runtime.InteropServices.In]  object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hr((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.deep_clone((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
 		}
 	
 	
 		public void deep_copy([System.Runtime.InteropServices.In]  object other) {
-			IxbeNix.Library.Base.kernel.Impl.ANY.hs((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
+			IxbeNix.Library.Base.kernel.Impl.ANY.deep_copy((((IxbeNix.Library.Base.kernel.ANY) (this))), other);
 		}
 		#endregion
 		#region Basic operations
 
 		public void internal_correct_mismatch() {
-			IxbeNix.Library.Base.kernel.Impl.ANY.ht((((IxbeNix.Library.Base.kernel.ANY) (this))));
+			IxbeNix.Library.Base.kernel.Impl.ANY.internal_correct_mismatch((((IxbeNix.Library.Base.kernel.ANY) (this))));
 		}
 		#endregion
 		#region Output
 
 		public IxbeNix.Library.Base.kernel.STD_FILES io() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hu((((IxbeNix.Library.Base.kernel.ANY) (this))));
+			return IxbeNix.Library.Base.kernel.Impl.ANY.io((((IxbeNix.Library.Base.kernel.ANY) (this))));
 		}
 		#endregion
 		#region Output
 
 		public IxbeNix.Library.Base.kernel.@string.STRING_8 @out() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hv((((IxbeNix.Library.Base.kernel.ANY) (this))));
+			return IxbeNix.Library.Base.kernel.Impl.ANY.@out((((IxbeNix.Library.Base.kernel.ANY) (this))));
 		}
 	
 		public IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hw((((IxbeNix.Library.Base.kernel.ANY) (this))));
+			return IxbeNix.Library.Base.kernel.Impl.ANY.tagged_out((((IxbeNix.Library.Base.kernel.ANY) (this))));
 		}
 	
 		public void print([System.Runtime.InteropServices.In]  object o) {
-			IxbeNix.Library.Base.kernel.Impl.ANY.hx((((IxbeNix.Library.Base.kernel.ANY) (this))), o);
+			IxbeNix.Library.Base.kernel.Impl.ANY.print((((IxbeNix.Library.Base.kernel.ANY) (this))), o);
 		}
 		#endregion
 		#region Implementation
 
 		public IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hy((((IxbeNix.Library.Base.kernel.ANY) (this))));
+			return IxbeNix.Library.Base.kernel.Impl.ANY.operating_environment((((IxbeNix.Library.Base.kernel.ANY) (this))));
 		}
 		#endregion
 		#region Initialization
@@ -276,27 +276,27 @@ using IxbeNix.Helpers.logger.Impl;
 		#region Exception handling
 
 		public void default_rescue() {
-			IxbeNix.Library.Base.kernel.Impl.ANY.ia((((IxbeNix.Library.Base.kernel.ANY) (this))));
+			IxbeNix.Library.Base.kernel.Impl.ANY.default_rescue((((IxbeNix.Library.Base.kernel.ANY) (this))));
 		}
 		#endregion
 		#region Basic operations
 
 		public void do_nothing() {
-			IxbeNix.Library.Base.kernel.Impl.ANY.ib((((IxbeNix.Library.Base.kernel.ANY) (this))));
+			IxbeNix.Library.Base.kernel.Impl.ANY.do_nothing((((IxbeNix.Library.Base.kernel.ANY) (this))));
 		}
 		#endregion
 		#region Default values
 
 		public object @default() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.ic((((IxbeNix.Library.Base.kernel.ANY) (this))));
+			return IxbeNix.Library.Base.kernel.Impl.ANY.@default((((IxbeNix.Library.Base.kernel.ANY) (this))));
 		}
 	
 		public IntPtr default_pointer() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.ie((((IxbeNix.Library.Base.kernel.ANY) (this))));
+			return IxbeNix.Library.Base.kernel.Impl.ANY.default_pointer((((IxbeNix.Library.Base.kernel.ANY) (this))));
 		}
 	
 		public object as_attached () {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.ig((((IxbeNix.Library.Base.kernel.ANY) (this))));
+			return IxbeNix.Library.Base.kernel.Impl.ANY.as_attached((((IxbeNix.Library.Base.kernel.ANY) (this))));
 		}
 		#endregion
 		#region Access
@@ -539,7 +539,7 @@ using IxbeNix.Helpers.logger.Impl;
 			if ((a is IxbeNix.MetadataConsumer.TORDADOR_SED_DESERIALIZER)) {
 				// Equality for same-typed instances is delegated to ANY's is_equal implementation,
 				// the same one used by is_equal and ____is_equal.
-				r = IxbeNix.Library.Base.kernel.Impl.ANY.hf((((IxbeNix.Library.Base.kernel.ANY) (e))), b);
+				r = IxbeNix.Library.Base.kernel.Impl.ANY.is_equal((((IxbeNix.Library.Base.kernel.ANY) (e))), b);
 			} else {
 				r = false;
 			}
@@ -548,7 +548,7 @@ using IxbeNix.Helpers.logger.Impl;
 
 		public override string ToString() {
 			// Uses the Tordador out representation converted to a CLR string with to_cil.
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hv((((IxbeNix.Library.Base.kernel.ANY) (this)))).to_cil();
+			return IxbeNix.Library.Base.kernel.Impl.ANY.@out((((IxbeNix.Library.Base.kernel.ANY) (this)))).to_cil();
 		}
 		
 

@@ -29,70 +29,70 @@ namespace IxbeNix.MetadataConsumer.utilities.Impl {
 		#endregion
 
 		#region GENERAL implementation
-		public virtual STRING_8 generator () {return IxbeNix.Library.Base.kernel.Impl.ANY.hb(this);}
+		public virtual STRING_8 generator () {return IxbeNix.Library.Base.kernel.Impl.ANY.generator(this);}
 
-		public virtual TYPE_REFERENCE generating_type () {return IxbeNix.Library.Base.kernel.Impl.ANY.hc(this);}
+		public virtual TYPE_REFERENCE generating_type () {return IxbeNix.Library.Base.kernel.Impl.ANY.generating_type(this);}
 
-		public virtual bool conforms_to ([In] object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.hd(this, other);}
+		public virtual bool conforms_to ([In] object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.conforms_to(this, other);}
 
-		public virtual bool same_type ([In] object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.he(this, other);}
+		public virtual bool same_type ([In] object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.same_type(this, other);}
 
-		public virtual bool is_equal ([In] object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.hf(this, other);}
+		public virtual bool is_equal ([In] object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.is_equal(this, other);}
 
-		public virtual bool standard_is_equal ([In] object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.hg(this, other);}
+		public virtual bool standard_is_equal ([In] object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.standard_is_equal(this, other);}
 
-		public virtual bool equal ([In] object a, [In] object b) {return IxbeNix.Library.Base.kernel.Impl.ANY.hh(this, a, b);}
+		public virtual bool equal ([In] object a, [In] object b) {return IxbeNix.Library.Base.kernel.Impl.ANY.equal(this, a, b);}
 
-		public virtual bool standard_equal ([In] object a, [In] object b) {return IxbeNix.Library.Base.kernel.Impl.ANY.hi(this, a, b);}
+		public virtual bool standard_equal ([In] object a, [In] object b) {return IxbeNix.Library.Base.kernel.Impl.ANY.standard_equal(this, a, b);}
 
-		public virtual bool is_deep_equal ([In] object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.hj(this, other);}
+		public virtual bool is_deep_equal ([In] object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.is_deep_equal(this, other);}
 
-		public virtual bool deep_equal ([In] object a, [In] object b) {return IxbeNix.Library.Base.kernel.Impl.ANY.hk(this, a, b);}
+		public virtual bool deep_equal ([In] object a, [In] object b) {return IxbeNix.Library.Base.kernel.Impl.ANY.deep_equal(this, a, b);}
 
-		public virtual object twin () {return IxbeNix.Library.Base.kernel.Impl.ANY.hl(this);}
+		public virtual object twin () {return IxbeNix.Library.Base.kernel.Impl.ANY.twin(this);}
 
-		public virtual void copy ([In] object other) {IxbeNix.Library.Base.kernel.Impl.ANY.hm(this, other);}
+		public virtual void copy ([In] object other) {IxbeNix.Library.Base.kernel.Impl.ANY.copy(this, other);}
 
-		public virtual void standard_copy ([In] object other) {IxbeNix.Library.Base.kernel.Impl.ANY.hn(this, other);}
+		public virtual void standard_copy ([In] object other) {IxbeNix.Library.Base.kernel.Impl.ANY.standard_copy(this, other);}
 
-		public virtual object clone ([In] object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.ho(this, other);}
+		public virtual object clone ([In] object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.clone(this, other);}
 
-		public virtual object standard_clone ([In] object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, other);}
+		public virtual object standard_clone ([In] object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.standard_clone(this, other);}
 
 		/// <summary>
 		/// Shallow copy; shared references, no constructor call.
 		/// </summary>
 		public virtual object standard_twin () {return (IxbeNix.MetadataConsumer.utilities.SHARED_CONSUMER_UTILITIES)MemberwiseClone();}
 
-		public virtual object deep_twin () {return IxbeNix.Library.Base.kernel.Impl.ANY.hq(this);}
+		public virtual object deep_twin () {return IxbeNix.Library.Base.kernel.Impl.ANY.deep_twin(this);}
 
-		public virtual object deep_clone ([In] object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, other);}
+		public virtual object deep_clone ([In] object other) {return IxbeNix.Library.Base.kernel.Impl.ANY.deep_clone(this, other);}
 
-		public virtual void deep_copy ([In] object other) {IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, other);}
+		public virtual void deep_copy ([In] object other) {IxbeNix.Library.Base.kernel.Impl.ANY.deep_copy(this, other);}
 
-		public virtual void internal_correct_mismatch () {IxbeNix.Library.Base.kernel.Impl.ANY.ht(this);}
+		public virtual void internal_correct_mismatch () {IxbeNix.Library.Base.kernel.Impl.ANY.internal_correct_mismatch(this);}
 
-		public virtual STD_FILES io () {return IxbeNix.Library.Base.kernel.Impl.ANY.hu(this);}
+		public virtual STD_FILES io () {return IxbeNix.Library.Base.kernel.Impl.ANY.io(this);}
 
-		public virtual STRING_8 @out () {return IxbeNix.Library.Base.kernel.Impl.ANY.hv(this);}
+		public virtual STRING_8 @out () {return IxbeNix.Library.Base.kernel.Impl.ANY.@out(this);}
 
-		public virtual STRING_8 tagged_out () {return IxbeNix.Library.Base.kernel.Impl.ANY.hw(this);}
+		public virtual STRING_8 tagged_out () {return IxbeNix.Library.Base.kernel.Impl.ANY.tagged_out(this);}
 
-		public virtual void print ([In] object o) {IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, o);}
+		public virtual void print ([In] object o) {IxbeNix.Library.Base.kernel.Impl.ANY.print(this, o);}
 
-		public virtual IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment () {return IxbeNix.Library.Base.kernel.Impl.ANY.hy(this);}
+		public virtual IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment () {return IxbeNix.Library.Base.kernel.Impl.ANY.operating_environment(this);}
 
-		public virtual void default_create () {IxbeNix.Library.Base.kernel.Impl.ANY.hz(this);}
+		public virtual void default_create () {IxbeNix.Library.Base.kernel.Impl.ANY.default_create(this);}
 
-		public virtual void default_rescue () {IxbeNix.Library.Base.kernel.Impl.ANY.ia(this);}
+		public virtual void default_rescue () {IxbeNix.Library.Base.kernel.Impl.ANY.default_rescue(this);}
 
-		public virtual void do_nothing () {IxbeNix.Library.Base.kernel.Impl.ANY.ib(this);}
+		public virtual void do_nothing () {IxbeNix.Library.Base.kernel.Impl.ANY.do_nothing(this);}
 
-		public virtual object @default () {return IxbeNix.Library.Base.kernel.Impl.ANY.ic(this);}
+		public virtual object @default () {return IxbeNix.Library.Base.kernel.Impl.ANY.@default(this);}
 
-		public virtual nint default_pointer () {return IxbeNix.Library.Base.kernel.Impl.ANY.ie(this);}
+		public virtual nint default_pointer () {return IxbeNix.Library.Base.kernel.Impl.ANY.default_pointer(this);}
 
-		public virtual object as_attached () {return IxbeNix.Library.Base.kernel.Impl.ANY.ig(this);}
+		public virtual object as_attached () {return IxbeNix.Library.Base.kernel.Impl.ANY.as_attached(this);}
 		#endregion
 
 		#region SHARED_CONSUMER_UTILITIES implementation
@@ -172,7 +172,7 @@ namespace IxbeNix.MetadataConsumer.utilities.Impl {
 		public static void _invariant(IxbeNix.MetadataConsumer.utilities.SHARED_CONSUMER_UTILITIES _Current) {
 			if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof (IxbeNix.MetadataConsumer.utilities.SHARED_CONSUMER_UTILITIES).TypeHandle))
 			{
-				IxbeNix.Library.Base.kernel.Impl.ANY.ih(_Current);
+				IxbeNix.Library.Base.kernel.Impl.ANY._invariant(_Current);
 			}
 		}
 		#endregion

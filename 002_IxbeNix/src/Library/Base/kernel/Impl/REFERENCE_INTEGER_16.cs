@@ -600,7 +600,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public global::IxbeNix.Library.Base.kernel.@string.STRING_8 generator()
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hl(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.generator(this);
 		}
 		
 		/// <summary>
@@ -608,7 +608,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public global::IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type()
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hm(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.generating_type(this);
 		}
 		
 		/// <summary>
@@ -618,7 +618,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// <returns>True if `other' is attached to an object of conforming type</returns>
 		public global::System.Boolean conforms_to([global::System.Runtime.InteropServices.In] global::System.Object other)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hn(this, (object)other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.conforms_to(this, (object)other);
 		}
 		
 		/// <summary>
@@ -629,7 +629,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </remarks>
 		public global::System.Boolean same_type([global::System.Runtime.InteropServices.In] global::System.Object other)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ho(this, (object)other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.same_type(this, (object)other);
 		}
 		
 		/// <summary>
@@ -652,7 +652,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		{
 			// Field-by-field comparison, so the recorded runtime type in ukh takes part as well as
 			// the value.
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, (global::System.Object)other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_is_equal(this, (global::System.Object)other);
 		}
 		
 		/// <summary>
@@ -660,7 +660,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public global::System.Boolean equal([global::System.Runtime.InteropServices.In] global::System.Object a, [global::System.Runtime.InteropServices.In] global::System.Object b)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, (object)a, (object)b);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.equal(this, (object)a, (object)b);
 		}
 		
 		/// <summary>
@@ -668,7 +668,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public global::System.Boolean standard_equal([global::System.Runtime.InteropServices.In] global::System.Object a, [global::System.Runtime.InteropServices.In] global::System.Object b)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, (object)a, (object)b);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_equal(this, (object)a, (object)b);
 		}
 		
 		/// <summary>
@@ -679,7 +679,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public global::System.Boolean is_deep_equal([global::System.Runtime.InteropServices.In] global::IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16 other)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, (object)other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.is_deep_equal(this, (object)other);
 		}
 		
 		/// <summary>
@@ -689,7 +689,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public global::System.Boolean deep_equal([global::System.Runtime.InteropServices.In] global::System.Object a, [global::System.Runtime.InteropServices.In] global::System.Object b)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hv(this, (object)a, (object)b);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_equal(this, (object)a, (object)b);
 		}
 		
 		/// <summary>
@@ -699,7 +699,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// <returns>A shallow clone of current object</returns>
 		public global::IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16 twin()
 		{
-			return (global::IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16)(global::IxbeNix.Library.Base.kernel.Impl.ANY.hw(this));
+			return (global::IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16)(global::IxbeNix.Library.Base.kernel.Impl.ANY.twin(this));
 		}
 		
 		/// <summary>
@@ -708,7 +708,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public void copy([global::System.Runtime.InteropServices.In] global::IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16 other)
 		{
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, (object)other);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.copy(this, (object)other);
 		}
 		
 		/// <summary>
@@ -716,7 +716,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public void standard_copy([global::System.Runtime.InteropServices.In] global::IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16 other)
 		{
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.hy(this, (object)other);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_copy(this, (object)other);
 		}
 		
 		/// <summary>
@@ -724,7 +724,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public global::System.Object clone([global::System.Runtime.InteropServices.In] global::System.Object other)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hz(this, (object)other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.clone(this, (object)other);
 		}
 		
 		/// <summary>
@@ -732,7 +732,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public global::System.Object standard_clone([global::System.Runtime.InteropServices.In] global::System.Object other)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ia(this, (object)other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_clone(this, (object)other);
 		}
 		
 		/// <summary>
@@ -756,7 +756,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </returns>
 		public global::IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16 deep_twin()
 		{
-			return (global::IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16)(global::IxbeNix.Library.Base.kernel.Impl.ANY.ib(this));
+			return (global::IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16)(global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_twin(this));
 		}
 		
 		/// <summary>
@@ -764,7 +764,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public global::System.Object deep_clone([global::System.Runtime.InteropServices.In] global::System.Object other)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ic(this, (object)other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_clone(this, (object)other);
 		}
 		
 		/// <summary>
@@ -772,7 +772,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public void deep_copy([global::System.Runtime.InteropServices.In] global::IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16 other)
 		{
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.ie(this, (object)other);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_copy(this, (object)other);
 		}
 		
 		/// <summary>
@@ -780,7 +780,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public void internal_correct_mismatch()
 		{
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.ig(this);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.internal_correct_mismatch(this);
 		}
 		
 		/// <summary>
@@ -788,7 +788,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public global::IxbeNix.Library.Base.kernel.STD_FILES io()
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ih(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.io(this);
 		}
 		
 		/// <summary>
@@ -796,7 +796,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public global::IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out()
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ij(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.tagged_out(this);
 		}
 		
 		/// <summary>
@@ -804,7 +804,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public void print([global::System.Runtime.InteropServices.In] global::System.Object o)
 		{
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.ik(this, (object)o);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.print(this, (object)o);
 		}
 		
 		/// <summary>
@@ -812,7 +812,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public global::IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment()
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.il(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.operating_environment(this);
 		}
 		
 		/// <summary>
@@ -820,7 +820,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public void default_create()
 		{
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.im(this);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.default_create(this);
 		}
 		
 		/// <summary>
@@ -828,7 +828,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public void default_rescue()
 		{
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.ip(this);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.default_rescue(this);
 		}
 		
 		/// <summary>
@@ -836,7 +836,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public void do_nothing()
 		{
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.iq(this);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.do_nothing(this);
 		}
 		
 		/// <summary>
@@ -844,7 +844,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public global::IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16 @default()
 		{
-			return (global::IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16)(global::IxbeNix.Library.Base.kernel.Impl.ANY.ir(this));
+			return (global::IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16)(global::IxbeNix.Library.Base.kernel.Impl.ANY.@default(this));
 		}
 		
 		/// <summary>
@@ -852,7 +852,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public global::System.IntPtr default_pointer()
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.it(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.default_pointer(this);
 		}
 		
 		/// <summary>
@@ -860,7 +860,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public global::IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16 as_attached()
 		{
-			return (global::IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16)(global::IxbeNix.Library.Base.kernel.Impl.ANY.iu(this));
+			return (global::IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16)(global::IxbeNix.Library.Base.kernel.Impl.ANY.as_attached(this));
 		}
 		
 		/// <summary>

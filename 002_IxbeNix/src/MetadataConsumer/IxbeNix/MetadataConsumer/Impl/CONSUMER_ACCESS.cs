@@ -31,7 +31,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		#region Basic Operations
 
 		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 generator() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hl(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.generator(this);
 		}
 
 		#endregion
@@ -39,7 +39,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		#region Type
 
 		public virtual global::IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hm(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.generating_type(this);
 		}
 
 		#endregion
@@ -47,35 +47,35 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		#region Comparison
 
 		public virtual bool conforms_to([In] object other) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hn(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.conforms_to(this, other);
 		}
 
 		public virtual bool same_type([In] object other) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ho(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.same_type(this, other);
 		}
 
 		public virtual bool is_equal([In] object other) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.is_equal(this, other);
 		}
 
 		public virtual bool standard_is_equal([In] object other) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_is_equal(this, other);
 		}
 
 		public virtual bool equal([In] object a, [In] object b) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, a, b);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.equal(this, a, b);
 		}
 
 		public virtual bool standard_equal([In] object a, [In] object b) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, a, b);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_equal(this, a, b);
 		}
 
 		public virtual bool is_deep_equal([In] object other) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.is_deep_equal(this, other);
 		}
 
 		public virtual bool deep_equal([In] object a, [In] object b) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hv(this, a, b);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_equal(this, a, b);
 		}
 
 		#endregion
@@ -83,23 +83,23 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		#region Duplication
 
 		public virtual object twin() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hw(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.twin(this);
 		}
 
 		public virtual void copy([In] object other) {
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, other);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.copy(this, other);
 		}
 
 		public virtual void standard_copy([In] object other) {
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.hy(this, other);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_copy(this, other);
 		}
 
 		public virtual object clone([In] object other) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hz(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.clone(this, other);
 		}
 
 		public virtual object standard_clone([In] object other) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ia(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_clone(this, other);
 		}
 
 		public virtual object standard_twin() {
@@ -109,15 +109,15 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		}
 
 		public virtual object deep_twin() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ib(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_twin(this);
 		}
 
 		public virtual object deep_clone([In] object other) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ic(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_clone(this, other);
 		}
 
 		public virtual void deep_copy([In] object other) {
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.ie(this, other);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_copy(this, other);
 		}
 
 		#endregion
@@ -125,19 +125,19 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		#region Retrieval
 
 		public virtual void internal_correct_mismatch() {
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.ig(this);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.internal_correct_mismatch(this);
 		}
 
 		public virtual global::IxbeNix.Library.Base.kernel.STD_FILES io() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ih(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.io(this);
 		}
 
 		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 @out() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ii(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.@out(this);
 		}
 
 		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ij(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.tagged_out(this);
 		}
 
 		#endregion
@@ -145,7 +145,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		#region Update
 
 		public virtual void print([In] object o) {
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.ik(this, o);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.print(this, o);
 		}
 
 		#endregion
@@ -153,7 +153,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		#region Platform
 
 		public virtual global::IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.il(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.operating_environment(this);
 		}
 
 		#endregion
@@ -161,7 +161,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		#region Initialization
 
 		public virtual void default_create() {
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.im(this);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.default_create(this);
 		}
 
 		#endregion
@@ -169,7 +169,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		#region Exception handling -- Implementation
 
 		public virtual void default_rescue() {
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.ip(this);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.default_rescue(this);
 		}
 
 		#endregion
@@ -177,7 +177,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		#region Inapplicable
 
 		public virtual void do_nothing() {
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.iq(this);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.do_nothing(this);
 		}
 
 		#endregion
@@ -185,7 +185,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		#region Obsolete
 
 		public virtual object @default() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ir(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.@default(this);
 		}
 
 		#endregion
@@ -193,7 +193,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		#region Internals
 
 		public virtual global::System.IntPtr default_pointer() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.it(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.default_pointer(this);
 		}
 
 		#endregion
@@ -201,7 +201,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		#region Miscellaneous
 
 		public virtual object as_attached() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.iu(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.as_attached(this);
 		}
 
 		#endregion
@@ -276,7 +276,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 			// invariant checking for this interface type is not already under way, so a check does
 			// not re-enter itself through the base routine.
 			if (!global::IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS).TypeHandle)) {
-				global::IxbeNix.Library.Base.kernel.Impl.ANY.iv(a);
+				global::IxbeNix.Library.Base.kernel.Impl.ANY._invariant(a);
 			}
 		}
 

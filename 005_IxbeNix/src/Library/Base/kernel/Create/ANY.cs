@@ -1,7 +1,4 @@
 using IxbeNix.Library.Base.kernel;
-using IxbeNix.Library.Base.serialization.support;
-using IxbeNix.Library.Base.serialization.traversing;
-using IxbeNix.Library.Base.serialization.utilities;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 

@@ -1,13 +1,5 @@
 using IxbeNix.Library.Base.kernel.@string;
-using IxbeNix.Library.Base.structures.list;
-using IxbeNix.Library.Base.structures.list_utilities;
 using IxbeNix.Library.Base.support;
-using IxbeNix.Library.Base.serialization.utilities;
-using IxbeNix.Library.Base.serialization.traversing;
-using IxbeNix.Library.Base.serialization.support;
-using IxbeNix.Library.Base.serialization.utilities.Implementation;
-using IxbeNix.Library.Base.serialization.traversing.dotnet;
-using IxbeNix.Library.Base.serialization.errors;
 using IxbeNix.Runtime.Types;
 
 namespace IxbeNix.Library.Base.kernel.Create

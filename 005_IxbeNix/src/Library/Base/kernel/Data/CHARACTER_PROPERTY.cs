@@ -3,7 +3,7 @@ using IxbeNix.Library.Base.kernel.dotnet;
 namespace IxbeNix.Library.Base.kernel.Data {
 	
 
-#line 1 "library/kernel/Data/CHARACTER_PROPERTY.e"
+#line default
 
 // The class holds only static fields, grouped in slots of three per table: a done flag, the error
 // met while computing, and the computed table. There are four families: to_lower 1 to 16, to_upper
@@ -14,7 +14,7 @@ namespace IxbeNix.Library.Base.kernel.Data {
 // cost is that every thread that uses a table builds and holds its own copy. Layout is Auto, so
 // nothing may rely on the order of fields in memory.
 [global::System.Runtime.InteropServices.StructLayout (global::System.Runtime.InteropServices.LayoutKind.Auto, CharSet = global::System.Runtime.InteropServices.CharSet.Auto)]
-#line 5 "library/kernel/Data/CHARACTER_PROPERTY.e"
+#line default
 public sealed class CHARACTER_PROPERTY {
 		
 	/// <summary>
@@ -401,5 +401,5 @@ public sealed class CHARACTER_PROPERTY {
 
 }
 
-#line 1 "library/kernel/Data/CHARACTER_PROPERTY.e"
+#line default
 }

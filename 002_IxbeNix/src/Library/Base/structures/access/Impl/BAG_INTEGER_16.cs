@@ -179,28 +179,28 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		#region True implementation of feature {ANY}.'generator'
 		public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 generator()
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hl(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.generator(this);
 		}
 		#endregion
 
 		#region True implementation of feature {ANY}.'generating_type'
 		public virtual IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type()
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hm(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.generating_type(this);
 		}
 		#endregion
 
 		#region True implementation of feature {ANY}.'conforms_to'
 		public virtual bool conforms_to([System.Runtime.InteropServices.In] object other)
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hn(this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.conforms_to(this, other);
 		}
 		#endregion
 
 		#region True implementation of feature {ANY}.'same_type'
 		public virtual bool same_type([System.Runtime.InteropServices.In] object other)
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.ho(this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.same_type(this, other);
 		}
 		#endregion
 
@@ -211,42 +211,42 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		#region True implementation of feature {ANY}.'is_equal'
 		public virtual bool is_equal([System.Runtime.InteropServices.In] object other)
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.is_equal(this, other);
 		}
 		#endregion
 
 		#region True implementation of feature {ANY}.'standard_is_equal'
 		public virtual bool standard_is_equal([System.Runtime.InteropServices.In] object other)
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.standard_is_equal(this, other);
 		}
 		#endregion
 
 		#region True implementation of feature {ANY}.'equal'
 		public virtual bool equal([System.Runtime.InteropServices.In] object a, [System.Runtime.InteropServices.In] object b)
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, a, b);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.equal(this, a, b);
 		}
 		#endregion
 
 		#region True implementation of feature {ANY}.'standard_equal'
 		public virtual bool standard_equal([System.Runtime.InteropServices.In] object a, [System.Runtime.InteropServices.In] object b)
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, a, b);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.standard_equal(this, a, b);
 		}
 		#endregion
 
 		#region True implementation of feature {ANY}.'is_deep_equal'
 		public virtual bool is_deep_equal([System.Runtime.InteropServices.In] object other)
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.is_deep_equal(this, other);
 		}
 		#endregion
 
 		#region True implementation of feature {ANY}.'deep_equal'
 		public virtual bool deep_equal([System.Runtime.InteropServices.In] object a, [System.Runtime.InteropServices.In] object b)
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hv(this, a, b);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.deep_equal(this, a, b);
 		}
 		#endregion
 
@@ -261,7 +261,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// 	 - not selected in inheritance
 		public virtual object twin()
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hw(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.twin(this);
 		}
 		#endregion
 
@@ -272,7 +272,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// 	 - not selected in inheritance
 		public virtual void copy([System.Runtime.InteropServices.In] object other)
 		{
-			IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, other);
+			IxbeNix.Library.Base.kernel.Impl.ANY.copy(this, other);
 		}
 		#endregion
 
@@ -283,7 +283,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// 	 - not selected in inheritance
 		public virtual void standard_copy([System.Runtime.InteropServices.In] object other)
 		{
-			IxbeNix.Library.Base.kernel.Impl.ANY.hy(this, other);
+			IxbeNix.Library.Base.kernel.Impl.ANY.standard_copy(this, other);
 		}
 		#endregion
 
@@ -294,7 +294,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// 	 - not selected in inheritance
 		public virtual object clone([System.Runtime.InteropServices.In] object other)
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hz(this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.clone(this, other);
 		}
 		#endregion
 
@@ -305,7 +305,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// 	 - not selected in inheritance
 		public virtual object standard_clone([System.Runtime.InteropServices.In] object other)
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.ia(this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.standard_clone(this, other);
 		}
 		#endregion
 
@@ -328,7 +328,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// 	 - not selected in inheritance
 		public virtual object deep_twin()
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.ib(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.deep_twin(this);
 		}
 		#endregion
 
@@ -339,7 +339,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// 	 - not selected in inheritance
 		public virtual object deep_clone([System.Runtime.InteropServices.In] object other)
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.ic(this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.deep_clone(this, other);
 		}
 		#endregion
 
@@ -350,7 +350,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// 	 - not selected in inheritance
 		public virtual void deep_copy([System.Runtime.InteropServices.In] object other)
 		{
-			IxbeNix.Library.Base.kernel.Impl.ANY.ie(this, other);
+			IxbeNix.Library.Base.kernel.Impl.ANY.deep_copy(this, other);
 		}
 		#endregion
 
@@ -365,7 +365,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// 	 - not selected in inheritance
 		public virtual void internal_correct_mismatch()
 		{
-			IxbeNix.Library.Base.kernel.Impl.ANY.ig(this);
+			IxbeNix.Library.Base.kernel.Impl.ANY.internal_correct_mismatch(this);
 		}
 		#endregion
 
@@ -380,7 +380,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// 	 - not selected in inheritance
 		public virtual IxbeNix.Library.Base.kernel.STD_FILES io()
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.ih(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.io(this);
 		}
 		#endregion
 
@@ -391,7 +391,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// 	 - not selected in inheritance
 		public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 @out()
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.ii(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.@out(this);
 		}
 		#endregion
 
@@ -402,14 +402,14 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// 	 - not selected in inheritance
 		public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out()
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.ij(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.tagged_out(this);
 		}
 		#endregion
 
 		#region True implementation of feature {ANY}.'print'
 		public virtual void print([System.Runtime.InteropServices.In] object o)
 		{
-			IxbeNix.Library.Base.kernel.Impl.ANY.ik(this, o);
+			IxbeNix.Library.Base.kernel.Impl.ANY.print(this, o);
 		}
 		#endregion
 
@@ -424,7 +424,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// 	 - not selected in inheritance
 		public virtual IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment()
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.il(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.operating_environment(this);
 		}
 		#endregion
 
@@ -439,14 +439,14 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// 	 - not selected in inheritance
 		public virtual void default_create()
 		{
-			IxbeNix.Library.Base.kernel.Impl.ANY.im(this);
+			IxbeNix.Library.Base.kernel.Impl.ANY.default_create(this);
 		}
 		#endregion
 
 		#region True implementation of feature {ANY}.'default_rescue'
 		public virtual void default_rescue()
 		{
-			IxbeNix.Library.Base.kernel.Impl.ANY.ip(this);
+			IxbeNix.Library.Base.kernel.Impl.ANY.default_rescue(this);
 		}
 		#endregion
 
@@ -457,7 +457,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// 	 - not selected in inheritance
 		public virtual void do_nothing()
 		{
-			IxbeNix.Library.Base.kernel.Impl.ANY.iq(this);
+			IxbeNix.Library.Base.kernel.Impl.ANY.do_nothing(this);
 		}
 		#endregion
 
@@ -468,7 +468,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// 	 - not selected in inheritance
 		public virtual object @default()
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.ir(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.@default(this);
 		}
 		#endregion
 
@@ -479,14 +479,14 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// 	 - not selected in inheritance
 		public virtual nint default_pointer()
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.it(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.default_pointer(this);
 		}
 		#endregion
 
 		#region True implementation of feature {ANY}.'as_attached'
 		public virtual object as_attached()
 		{
-			return IxbeNix.Library.Base.kernel.Impl.ANY.iu(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.as_attached(this);
 		}
 		#endregion
 

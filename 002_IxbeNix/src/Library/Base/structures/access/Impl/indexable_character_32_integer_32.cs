@@ -85,49 +85,49 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
             return (IxbeNix.Library.Base.kernel.ITERATION_CURSOR_CHARACTER_32) ((object) READABLE_INDEXABLE_CHARACTER_32.jss(this));
         }
         public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 generator() {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.hl(this);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.generator(this);
         }
         public virtual IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type() {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.hm(this);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.generating_type(this);
         }
         public virtual bool conforms_to([In] object other) {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.hn(this, other);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.conforms_to(this, other);
         }
         public virtual bool same_type([In] object other) {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.ho(this, other);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.same_type(this, other);
         }
         public virtual bool is_equal([In] object other) {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, other);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.is_equal(this, other);
         }
         public virtual bool standard_is_equal([In] object other) {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, other);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.standard_is_equal(this, other);
         }
         public virtual bool equal([In] object a, [In] object b) {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, a, b);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.equal(this, a, b);
         }
         public virtual bool standard_equal([In] object a, [In] object b) {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, a, b);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.standard_equal(this, a, b);
         }
         public virtual bool is_deep_equal([In] object other) {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, other);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.is_deep_equal(this, other);
         }
         public virtual bool deep_equal([In] object a, [In] object b) {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.hv(this, a, b);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.deep_equal(this, a, b);
         }
         public virtual object twin() {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.hw(this);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.twin(this);
         }
         public virtual void copy([In] object other) {
-            IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, other);
+            IxbeNix.Library.Base.kernel.Impl.ANY.copy(this, other);
         }
         public virtual void standard_copy([In] object other) {
-            IxbeNix.Library.Base.kernel.Impl.ANY.hy(this, other);
+            IxbeNix.Library.Base.kernel.Impl.ANY.standard_copy(this, other);
         }
         public virtual object clone([In] object other) {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.hz(this, other);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.clone(this, other);
         }
         public virtual object standard_clone([In] object other) {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.ia(this, other);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.standard_clone(this, other);
         }
         // Makes a shallow field-by-field copy. The copy shares kvd and any referenced storage with
         // the original, and kvc is copied by value.
@@ -135,49 +135,49 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
             return ((IxbeNix.Library.Base.structures.access.INDEXABLE_CHARACTER_32_INTEGER_32) (this.MemberwiseClone()));
         }
         public virtual object deep_twin() {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.ib(this);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.deep_twin(this);
         }
         public virtual object deep_clone([In] object other) {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.ic(this, other);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.deep_clone(this, other);
         }
         public virtual void deep_copy([In] object other) {
-            IxbeNix.Library.Base.kernel.Impl.ANY.ie(this, other);
+            IxbeNix.Library.Base.kernel.Impl.ANY.deep_copy(this, other);
         }
         public virtual void internal_correct_mismatch() {
-            IxbeNix.Library.Base.kernel.Impl.ANY.ig(this);
+            IxbeNix.Library.Base.kernel.Impl.ANY.internal_correct_mismatch(this);
         }
         public virtual IxbeNix.Library.Base.kernel.STD_FILES io() {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.ih(this);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.io(this);
         }
         public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 @out() {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.ii(this);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.@out(this);
         }
         public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out() {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.ij(this);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.tagged_out(this);
         }
         public virtual void print([In] object o) {
-            IxbeNix.Library.Base.kernel.Impl.ANY.ik(this, o);
+            IxbeNix.Library.Base.kernel.Impl.ANY.print(this, o);
         }
         public virtual IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment() {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.il(this);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.operating_environment(this);
         }
         public virtual void default_create() {
-            IxbeNix.Library.Base.kernel.Impl.ANY.im(this);
+            IxbeNix.Library.Base.kernel.Impl.ANY.default_create(this);
         }
         public virtual void default_rescue() {
-            IxbeNix.Library.Base.kernel.Impl.ANY.ip(this);
+            IxbeNix.Library.Base.kernel.Impl.ANY.default_rescue(this);
         }
         public virtual void do_nothing() {
-            IxbeNix.Library.Base.kernel.Impl.ANY.iq(this);
+            IxbeNix.Library.Base.kernel.Impl.ANY.do_nothing(this);
         }
         public virtual object @default() {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.ir(this);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.@default(this);
         }
         public virtual System.IntPtr default_pointer() {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.it(this);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.default_pointer(this);
         }
         public virtual object as_attached() {
-            return IxbeNix.Library.Base.kernel.Impl.ANY.iu(this);
+            return IxbeNix.Library.Base.kernel.Impl.ANY.as_attached(this);
         }
         // The index set comes from the readable-indexable routine, so valid indices follow that
         // routine's bounds rather than the table's.

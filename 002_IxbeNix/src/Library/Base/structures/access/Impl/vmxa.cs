@@ -67,49 +67,49 @@ public override void compare_references () {
 CONTAINER_REAL_64.hci((TABLE_REAL_64_INTEGER_32)this);
 }
 public virtual STRING_8 generator () {
-return KernelImpl.ANY.hl((TABLE_REAL_64_INTEGER_32)this);
+return KernelImpl.ANY.generator((TABLE_REAL_64_INTEGER_32)this);
 }
 public virtual TYPE_REFERENCE generating_type () {
-return KernelImpl.ANY.hm((TABLE_REAL_64_INTEGER_32)this);
+return KernelImpl.ANY.generating_type((TABLE_REAL_64_INTEGER_32)this);
 }
 public virtual bool conforms_to ([In] Object other) {
-return KernelImpl.ANY.hn((TABLE_REAL_64_INTEGER_32)this,other);
+return KernelImpl.ANY.conforms_to((TABLE_REAL_64_INTEGER_32)this,other);
 }
 public virtual bool same_type ([In] Object other) {
-return KernelImpl.ANY.ho((TABLE_REAL_64_INTEGER_32)this,other);
+return KernelImpl.ANY.same_type((TABLE_REAL_64_INTEGER_32)this,other);
 }
 public virtual bool is_equal ([In] Object other) {
-return KernelImpl.ANY.hp((TABLE_REAL_64_INTEGER_32)this,other);
+return KernelImpl.ANY.is_equal((TABLE_REAL_64_INTEGER_32)this,other);
 }
 public virtual bool standard_is_equal ([In] Object other) {
-return KernelImpl.ANY.hq((TABLE_REAL_64_INTEGER_32)this,other);
+return KernelImpl.ANY.standard_is_equal((TABLE_REAL_64_INTEGER_32)this,other);
 }
 public virtual bool equal ([In] Object a,[In] Object b) {
-return KernelImpl.ANY.hr((TABLE_REAL_64_INTEGER_32)this,a,b);
+return KernelImpl.ANY.equal((TABLE_REAL_64_INTEGER_32)this,a,b);
 }
 public virtual bool standard_equal ([In] Object a,[In] Object b) {
-return KernelImpl.ANY.hs((TABLE_REAL_64_INTEGER_32)this,a,b);
+return KernelImpl.ANY.standard_equal((TABLE_REAL_64_INTEGER_32)this,a,b);
 }
 public virtual bool is_deep_equal ([In] Object other) {
-return KernelImpl.ANY.hu((TABLE_REAL_64_INTEGER_32)this,other);
+return KernelImpl.ANY.is_deep_equal((TABLE_REAL_64_INTEGER_32)this,other);
 }
 public virtual bool deep_equal ([In] Object a,[In] Object b) {
-return KernelImpl.ANY.hv((TABLE_REAL_64_INTEGER_32)this,a,b);
+return KernelImpl.ANY.deep_equal((TABLE_REAL_64_INTEGER_32)this,a,b);
 }
 public virtual Object twin () {
-return KernelImpl.ANY.hw((TABLE_REAL_64_INTEGER_32)this);
+return KernelImpl.ANY.twin((TABLE_REAL_64_INTEGER_32)this);
 }
 public virtual void copy ([In] Object other) {
-KernelImpl.ANY.hx((TABLE_REAL_64_INTEGER_32)this,other);
+KernelImpl.ANY.copy((TABLE_REAL_64_INTEGER_32)this,other);
 }
 public virtual void standard_copy ([In] Object other) {
-KernelImpl.ANY.hy((TABLE_REAL_64_INTEGER_32)this,other);
+KernelImpl.ANY.standard_copy((TABLE_REAL_64_INTEGER_32)this,other);
 }
 public virtual Object clone ([In] Object other) {
-return KernelImpl.ANY.hz((TABLE_REAL_64_INTEGER_32)this,other);
+return KernelImpl.ANY.clone((TABLE_REAL_64_INTEGER_32)this,other);
 }
 public virtual Object standard_clone ([In] Object other) {
-return KernelImpl.ANY.ia((TABLE_REAL_64_INTEGER_32)this,other);
+return KernelImpl.ANY.standard_clone((TABLE_REAL_64_INTEGER_32)this,other);
 }
 public virtual Object standard_twin () {
 // A shallow field copy, so the copy shares the type descriptor and any referenced storage with
@@ -117,49 +117,49 @@ public virtual Object standard_twin () {
 return (TABLE_REAL_64_INTEGER_32)MemberwiseClone();
 }
 public virtual Object deep_twin () {
-return KernelImpl.ANY.ib((TABLE_REAL_64_INTEGER_32)this);
+return KernelImpl.ANY.deep_twin((TABLE_REAL_64_INTEGER_32)this);
 }
 public virtual Object deep_clone ([In] Object other) {
-return KernelImpl.ANY.ic((TABLE_REAL_64_INTEGER_32)this,other);
+return KernelImpl.ANY.deep_clone((TABLE_REAL_64_INTEGER_32)this,other);
 }
 public virtual void deep_copy ([In] Object other) {
-KernelImpl.ANY.ie((TABLE_REAL_64_INTEGER_32)this,other);
+KernelImpl.ANY.deep_copy((TABLE_REAL_64_INTEGER_32)this,other);
 }
 public virtual void internal_correct_mismatch () {
-KernelImpl.ANY.ig((TABLE_REAL_64_INTEGER_32)this);
+KernelImpl.ANY.internal_correct_mismatch((TABLE_REAL_64_INTEGER_32)this);
 }
 public virtual STD_FILES io () {
-return KernelImpl.ANY.ih((TABLE_REAL_64_INTEGER_32)this);
+return KernelImpl.ANY.io((TABLE_REAL_64_INTEGER_32)this);
 }
 public virtual STRING_8 @out () {
-return KernelImpl.ANY.ii((TABLE_REAL_64_INTEGER_32)this);
+return KernelImpl.ANY.@out((TABLE_REAL_64_INTEGER_32)this);
 }
 public virtual STRING_8 tagged_out () {
-return KernelImpl.ANY.ij((TABLE_REAL_64_INTEGER_32)this);
+return KernelImpl.ANY.tagged_out((TABLE_REAL_64_INTEGER_32)this);
 }
 public virtual void print ([In] Object o) {
-KernelImpl.ANY.ik((TABLE_REAL_64_INTEGER_32)this,o);
+KernelImpl.ANY.print((TABLE_REAL_64_INTEGER_32)this,o);
 }
 public virtual OPERATING_ENVIRONMENT operating_environment () {
-return KernelImpl.ANY.il((TABLE_REAL_64_INTEGER_32)this);
+return KernelImpl.ANY.operating_environment((TABLE_REAL_64_INTEGER_32)this);
 }
 public virtual void default_create () {
-KernelImpl.ANY.im((TABLE_REAL_64_INTEGER_32)this);
+KernelImpl.ANY.default_create((TABLE_REAL_64_INTEGER_32)this);
 }
 public virtual void default_rescue () {
-KernelImpl.ANY.ip((TABLE_REAL_64_INTEGER_32)this);
+KernelImpl.ANY.default_rescue((TABLE_REAL_64_INTEGER_32)this);
 }
 public virtual void do_nothing () {
-KernelImpl.ANY.iq((TABLE_REAL_64_INTEGER_32)this);
+KernelImpl.ANY.do_nothing((TABLE_REAL_64_INTEGER_32)this);
 }
 public virtual Object @default () {
-return KernelImpl.ANY.ir((TABLE_REAL_64_INTEGER_32)this);
+return KernelImpl.ANY.@default((TABLE_REAL_64_INTEGER_32)this);
 }
 public virtual IntPtr default_pointer () {
-return KernelImpl.ANY.it((TABLE_REAL_64_INTEGER_32)this);
+return KernelImpl.ANY.default_pointer((TABLE_REAL_64_INTEGER_32)this);
 }
 public virtual Object as_attached () {
-return KernelImpl.ANY.iu((TABLE_REAL_64_INTEGER_32)this);
+return KernelImpl.ANY.as_attached((TABLE_REAL_64_INTEGER_32)this);
 }
 // Has an empty body, so bag_put and every boxed put path that reaches it leave the table unchanged
 // unless a subclass overrides bag_put.
@@ -325,49 +325,49 @@ public override void compare_references () {
 CONTAINER_INTEGER_16.hcq((TABLE_INTEGER_16_INTEGER_32)this);
 }
 public virtual STRING_8 generator () {
-return KernelImpl.ANY.hl((TABLE_INTEGER_16_INTEGER_32)this);
+return KernelImpl.ANY.generator((TABLE_INTEGER_16_INTEGER_32)this);
 }
 public virtual TYPE_REFERENCE generating_type () {
-return KernelImpl.ANY.hm((TABLE_INTEGER_16_INTEGER_32)this);
+return KernelImpl.ANY.generating_type((TABLE_INTEGER_16_INTEGER_32)this);
 }
 public virtual bool conforms_to ([In] Object other) {
-return KernelImpl.ANY.hn((TABLE_INTEGER_16_INTEGER_32)this,other);
+return KernelImpl.ANY.conforms_to((TABLE_INTEGER_16_INTEGER_32)this,other);
 }
 public virtual bool same_type ([In] Object other) {
-return KernelImpl.ANY.ho((TABLE_INTEGER_16_INTEGER_32)this,other);
+return KernelImpl.ANY.same_type((TABLE_INTEGER_16_INTEGER_32)this,other);
 }
 public virtual bool is_equal ([In] Object other) {
-return KernelImpl.ANY.hp((TABLE_INTEGER_16_INTEGER_32)this,other);
+return KernelImpl.ANY.is_equal((TABLE_INTEGER_16_INTEGER_32)this,other);
 }
 public virtual bool standard_is_equal ([In] Object other) {
-return KernelImpl.ANY.hq((TABLE_INTEGER_16_INTEGER_32)this,other);
+return KernelImpl.ANY.standard_is_equal((TABLE_INTEGER_16_INTEGER_32)this,other);
 }
 public virtual bool equal ([In] Object a,[In] Object b) {
-return KernelImpl.ANY.hr((TABLE_INTEGER_16_INTEGER_32)this,a,b);
+return KernelImpl.ANY.equal((TABLE_INTEGER_16_INTEGER_32)this,a,b);
 }
 public virtual bool standard_equal ([In] Object a,[In] Object b) {
-return KernelImpl.ANY.hs((TABLE_INTEGER_16_INTEGER_32)this,a,b);
+return KernelImpl.ANY.standard_equal((TABLE_INTEGER_16_INTEGER_32)this,a,b);
 }
 public virtual bool is_deep_equal ([In] Object other) {
-return KernelImpl.ANY.hu((TABLE_INTEGER_16_INTEGER_32)this,other);
+return KernelImpl.ANY.is_deep_equal((TABLE_INTEGER_16_INTEGER_32)this,other);
 }
 public virtual bool deep_equal ([In] Object a,[In] Object b) {
-return KernelImpl.ANY.hv((TABLE_INTEGER_16_INTEGER_32)this,a,b);
+return KernelImpl.ANY.deep_equal((TABLE_INTEGER_16_INTEGER_32)this,a,b);
 }
 public virtual Object twin () {
-return KernelImpl.ANY.hw((TABLE_INTEGER_16_INTEGER_32)this);
+return KernelImpl.ANY.twin((TABLE_INTEGER_16_INTEGER_32)this);
 }
 public virtual void copy ([In] Object other) {
-KernelImpl.ANY.hx((TABLE_INTEGER_16_INTEGER_32)this,other);
+KernelImpl.ANY.copy((TABLE_INTEGER_16_INTEGER_32)this,other);
 }
 public virtual void standard_copy ([In] Object other) {
-KernelImpl.ANY.hy((TABLE_INTEGER_16_INTEGER_32)this,other);
+KernelImpl.ANY.standard_copy((TABLE_INTEGER_16_INTEGER_32)this,other);
 }
 public virtual Object clone ([In] Object other) {
-return KernelImpl.ANY.hz((TABLE_INTEGER_16_INTEGER_32)this,other);
+return KernelImpl.ANY.clone((TABLE_INTEGER_16_INTEGER_32)this,other);
 }
 public virtual Object standard_clone ([In] Object other) {
-return KernelImpl.ANY.ia((TABLE_INTEGER_16_INTEGER_32)this,other);
+return KernelImpl.ANY.standard_clone((TABLE_INTEGER_16_INTEGER_32)this,other);
 }
 public virtual Object standard_twin () {
 // A shallow field copy, so the copy shares the type descriptor and any referenced storage with
@@ -375,49 +375,49 @@ public virtual Object standard_twin () {
 return (TABLE_INTEGER_16_INTEGER_32)MemberwiseClone();
 }
 public virtual Object deep_twin () {
-return KernelImpl.ANY.ib((TABLE_INTEGER_16_INTEGER_32)this);
+return KernelImpl.ANY.deep_twin((TABLE_INTEGER_16_INTEGER_32)this);
 }
 public virtual Object deep_clone ([In] Object other) {
-return KernelImpl.ANY.ic((TABLE_INTEGER_16_INTEGER_32)this,other);
+return KernelImpl.ANY.deep_clone((TABLE_INTEGER_16_INTEGER_32)this,other);
 }
 public virtual void deep_copy ([In] Object other) {
-KernelImpl.ANY.ie((TABLE_INTEGER_16_INTEGER_32)this,other);
+KernelImpl.ANY.deep_copy((TABLE_INTEGER_16_INTEGER_32)this,other);
 }
 public virtual void internal_correct_mismatch () {
-KernelImpl.ANY.ig((TABLE_INTEGER_16_INTEGER_32)this);
+KernelImpl.ANY.internal_correct_mismatch((TABLE_INTEGER_16_INTEGER_32)this);
 }
 public virtual STD_FILES io () {
-return KernelImpl.ANY.ih((TABLE_INTEGER_16_INTEGER_32)this);
+return KernelImpl.ANY.io((TABLE_INTEGER_16_INTEGER_32)this);
 }
 public virtual STRING_8 @out () {
-return KernelImpl.ANY.ii((TABLE_INTEGER_16_INTEGER_32)this);
+return KernelImpl.ANY.@out((TABLE_INTEGER_16_INTEGER_32)this);
 }
 public virtual STRING_8 tagged_out () {
-return KernelImpl.ANY.ij((TABLE_INTEGER_16_INTEGER_32)this);
+return KernelImpl.ANY.tagged_out((TABLE_INTEGER_16_INTEGER_32)this);
 }
 public virtual void print ([In] Object o) {
-KernelImpl.ANY.ik((TABLE_INTEGER_16_INTEGER_32)this,o);
+KernelImpl.ANY.print((TABLE_INTEGER_16_INTEGER_32)this,o);
 }
 public virtual OPERATING_ENVIRONMENT operating_environment () {
-return KernelImpl.ANY.il((TABLE_INTEGER_16_INTEGER_32)this);
+return KernelImpl.ANY.operating_environment((TABLE_INTEGER_16_INTEGER_32)this);
 }
 public virtual void default_create () {
-KernelImpl.ANY.im((TABLE_INTEGER_16_INTEGER_32)this);
+KernelImpl.ANY.default_create((TABLE_INTEGER_16_INTEGER_32)this);
 }
 public virtual void default_rescue () {
-KernelImpl.ANY.ip((TABLE_INTEGER_16_INTEGER_32)this);
+KernelImpl.ANY.default_rescue((TABLE_INTEGER_16_INTEGER_32)this);
 }
 public virtual void do_nothing () {
-KernelImpl.ANY.iq((TABLE_INTEGER_16_INTEGER_32)this);
+KernelImpl.ANY.do_nothing((TABLE_INTEGER_16_INTEGER_32)this);
 }
 public virtual Object @default () {
-return KernelImpl.ANY.ir((TABLE_INTEGER_16_INTEGER_32)this);
+return KernelImpl.ANY.@default((TABLE_INTEGER_16_INTEGER_32)this);
 }
 public virtual IntPtr default_pointer () {
-return KernelImpl.ANY.it((TABLE_INTEGER_16_INTEGER_32)this);
+return KernelImpl.ANY.default_pointer((TABLE_INTEGER_16_INTEGER_32)this);
 }
 public virtual Object as_attached () {
-return KernelImpl.ANY.iu((TABLE_INTEGER_16_INTEGER_32)this);
+return KernelImpl.ANY.as_attached((TABLE_INTEGER_16_INTEGER_32)this);
 }
 // Has an empty body, so bag_put and every boxed put path that reaches it leave the table unchanged
 // unless a subclass overrides bag_put.

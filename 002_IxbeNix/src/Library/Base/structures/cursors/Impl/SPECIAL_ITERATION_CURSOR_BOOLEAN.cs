@@ -109,69 +109,69 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 		
 		public override void forth () { GENERAL_SPECIAL_ITERATION_CURSOR_BOOLEAN_REFERENCE.fxu(this); }
 		
-		public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 generator () { return IxbeNix.Library.Base.kernel.Impl.ANY.hl(this); }
+		public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 generator () { return IxbeNix.Library.Base.kernel.Impl.ANY.generator(this); }
 		
-		public virtual IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type () { return IxbeNix.Library.Base.kernel.Impl.ANY.hm(this); }
+		public virtual IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type () { return IxbeNix.Library.Base.kernel.Impl.ANY.generating_type(this); }
 		
-		public virtual bool conforms_to ([System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hn(this, other); }
+		public virtual bool conforms_to ([System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.conforms_to(this, other); }
 		
-		public virtual bool same_type ([System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.ho(this, other); }
+		public virtual bool same_type ([System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.same_type(this, other); }
 		
-		public virtual bool is_equal ([System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, other); }
+		public virtual bool is_equal ([System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.is_equal(this, other); }
 		
-		public virtual bool standard_is_equal ([System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, other); }
+		public virtual bool standard_is_equal ([System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.standard_is_equal(this, other); }
 		
-		public virtual bool equal ([System.Runtime.InteropServices.In] object a, [System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, a, b); }
+		public virtual bool equal ([System.Runtime.InteropServices.In] object a, [System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.equal(this, a, b); }
 		
-		public virtual bool standard_equal ([System.Runtime.InteropServices.In] object a, [System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, a, b); }
+		public virtual bool standard_equal ([System.Runtime.InteropServices.In] object a, [System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.standard_equal(this, a, b); }
 		
-		public virtual bool is_deep_equal ([System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, other); }
+		public virtual bool is_deep_equal ([System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.is_deep_equal(this, other); }
 		
-		public virtual bool deep_equal ([System.Runtime.InteropServices.In] object a, [System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.hv(this, a, b); }
+		public virtual bool deep_equal ([System.Runtime.InteropServices.In] object a, [System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.deep_equal(this, a, b); }
 		
-		public virtual object twin () { return IxbeNix.Library.Base.kernel.Impl.ANY.hw(this); }
+		public virtual object twin () { return IxbeNix.Library.Base.kernel.Impl.ANY.twin(this); }
 		
-		public virtual void copy ([System.Runtime.InteropServices.In] object other) { IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, other); }
+		public virtual void copy ([System.Runtime.InteropServices.In] object other) { IxbeNix.Library.Base.kernel.Impl.ANY.copy(this, other); }
 		
-		public virtual void standard_copy ([System.Runtime.InteropServices.In] object other) { IxbeNix.Library.Base.kernel.Impl.ANY.hy(this, other); }
+		public virtual void standard_copy ([System.Runtime.InteropServices.In] object other) { IxbeNix.Library.Base.kernel.Impl.ANY.standard_copy(this, other); }
 		
-		public virtual object clone ([System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hz(this, other); }
+		public virtual object clone ([System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.clone(this, other); }
 		
-		public virtual object standard_clone ([System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.ia(this, other); }
+		public virtual object standard_clone ([System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.standard_clone(this, other); }
 		
 		// MemberwiseClone copies fields shallowly: the twin shares target_value and generic_type
 		// with this cursor and only gets its own copies of the two int indices.
 		public virtual object standard_twin () { return (IxbeNix.Library.Base.structures.cursors.SPECIAL_ITERATION_CURSOR_BOOLEAN) MemberwiseClone(); }
 		
-		public virtual object deep_twin () { return IxbeNix.Library.Base.kernel.Impl.ANY.ib(this); }
+		public virtual object deep_twin () { return IxbeNix.Library.Base.kernel.Impl.ANY.deep_twin(this); }
 		
-		public virtual object deep_clone ([System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.ic(this, other); }
+		public virtual object deep_clone ([System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.deep_clone(this, other); }
 		
-		public virtual void deep_copy ([System.Runtime.InteropServices.In] object other) { IxbeNix.Library.Base.kernel.Impl.ANY.ie(this, other); }
+		public virtual void deep_copy ([System.Runtime.InteropServices.In] object other) { IxbeNix.Library.Base.kernel.Impl.ANY.deep_copy(this, other); }
 		
-		public virtual void internal_correct_mismatch () { IxbeNix.Library.Base.kernel.Impl.ANY.ig(this); }
+		public virtual void internal_correct_mismatch () { IxbeNix.Library.Base.kernel.Impl.ANY.internal_correct_mismatch(this); }
 		
-		public virtual IxbeNix.Library.Base.kernel.STD_FILES io () { return IxbeNix.Library.Base.kernel.Impl.ANY.ih(this); }
+		public virtual IxbeNix.Library.Base.kernel.STD_FILES io () { return IxbeNix.Library.Base.kernel.Impl.ANY.io(this); }
 		
-		public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 @out () { return IxbeNix.Library.Base.kernel.Impl.ANY.ii(this); }
+		public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 @out () { return IxbeNix.Library.Base.kernel.Impl.ANY.@out(this); }
 		
-		public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out () { return IxbeNix.Library.Base.kernel.Impl.ANY.ij(this); }
+		public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out () { return IxbeNix.Library.Base.kernel.Impl.ANY.tagged_out(this); }
 		
-		public virtual void print ([System.Runtime.InteropServices.In] object o) { IxbeNix.Library.Base.kernel.Impl.ANY.ik(this, o); }
+		public virtual void print ([System.Runtime.InteropServices.In] object o) { IxbeNix.Library.Base.kernel.Impl.ANY.print(this, o); }
 		
-		public virtual IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment () { return IxbeNix.Library.Base.kernel.Impl.ANY.il(this); }
+		public virtual IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment () { return IxbeNix.Library.Base.kernel.Impl.ANY.operating_environment(this); }
 		
-		public virtual void default_create () { IxbeNix.Library.Base.kernel.Impl.ANY.im(this); }
+		public virtual void default_create () { IxbeNix.Library.Base.kernel.Impl.ANY.default_create(this); }
 		
-		public virtual void default_rescue () { IxbeNix.Library.Base.kernel.Impl.ANY.ip(this); }
+		public virtual void default_rescue () { IxbeNix.Library.Base.kernel.Impl.ANY.default_rescue(this); }
 		
-		public virtual void do_nothing () { IxbeNix.Library.Base.kernel.Impl.ANY.iq(this); }
+		public virtual void do_nothing () { IxbeNix.Library.Base.kernel.Impl.ANY.do_nothing(this); }
 		
-		public virtual object @default () { return IxbeNix.Library.Base.kernel.Impl.ANY.ir(this); }
+		public virtual object @default () { return IxbeNix.Library.Base.kernel.Impl.ANY.@default(this); }
 		
-		public virtual System.IntPtr default_pointer () { return IxbeNix.Library.Base.kernel.Impl.ANY.it(this); }
+		public virtual System.IntPtr default_pointer () { return IxbeNix.Library.Base.kernel.Impl.ANY.default_pointer(this); }
 		
-		public virtual object as_attached () { return IxbeNix.Library.Base.kernel.Impl.ANY.iu(this); }
+		public virtual object as_attached () { return IxbeNix.Library.Base.kernel.Impl.ANY.as_attached(this); }
 		
 		public virtual IxbeNix.Library.Base.kernel.ITERATION_CURSOR_BOOLEAN new_cursor () { return (IxbeNix.Library.Base.kernel.ITERATION_CURSOR_BOOLEAN) new_cursor_impl(this); }
 		

@@ -87,77 +87,77 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 
 		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 generator()
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hl(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.generator(this);
 		}
 
 		public virtual global::IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type()
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hm(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.generating_type(this);
 		}
 
 		public virtual bool conforms_to([global::System.Runtime.InteropServices.In] object other)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hn(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.conforms_to(this, other);
 		}
 
 		public virtual bool same_type([global::System.Runtime.InteropServices.In] object other)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ho(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.same_type(this, other);
 		}
 
 		public virtual bool is_equal([global::System.Runtime.InteropServices.In] object other)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.is_equal(this, other);
 		}
 
 		public virtual bool standard_is_equal([global::System.Runtime.InteropServices.In] object other)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_is_equal(this, other);
 		}
 
 		public virtual bool equal([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, a, b);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.equal(this, a, b);
 		}
 
 		public virtual bool standard_equal([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, a, b);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_equal(this, a, b);
 		}
 
 		public virtual bool is_deep_equal([global::System.Runtime.InteropServices.In] object other)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.is_deep_equal(this, other);
 		}
 
 		public virtual bool deep_equal([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hv(this, a, b);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_equal(this, a, b);
 		}
 
 		public virtual object twin()
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hw(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.twin(this);
 		}
 
 		public virtual void copy([global::System.Runtime.InteropServices.In] object other)
 		{
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, other);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.copy(this, other);
 		}
 
 		public virtual void standard_copy([global::System.Runtime.InteropServices.In] object other)
 		{
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.hy(this, other);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_copy(this, other);
 		}
 
 		public virtual object clone([global::System.Runtime.InteropServices.In] object other)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hz(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.clone(this, other);
 		}
 
 		public virtual object standard_clone([global::System.Runtime.InteropServices.In] object other)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ia(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_clone(this, other);
 		}
 
 		// This is a shallow member-wise copy. The twin shares the same area and the same gvg type
@@ -169,77 +169,77 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 
 		public virtual object deep_twin()
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ib(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_twin(this);
 		}
 
 		public virtual object deep_clone([global::System.Runtime.InteropServices.In] object other)
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ic(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_clone(this, other);
 		}
 
 		public virtual void deep_copy([global::System.Runtime.InteropServices.In] object other)
 		{
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.ie(this, other);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_copy(this, other);
 		}
 
 		public virtual void internal_correct_mismatch()
 		{
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.ig(this);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.internal_correct_mismatch(this);
 		}
 
 		public virtual global::IxbeNix.Library.Base.kernel.STD_FILES io()
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ih(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.io(this);
 		}
 
 		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 @out()
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ii(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.@out(this);
 		}
 
 		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out()
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ij(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.tagged_out(this);
 		}
 
 		public virtual void print([global::System.Runtime.InteropServices.In] object o)
 		{
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.ik(this, o);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.print(this, o);
 		}
 
 		public virtual global::IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment()
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.il(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.operating_environment(this);
 		}
 
 		public virtual void default_create()
 		{
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.im(this);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.default_create(this);
 		}
 
 		public virtual void default_rescue()
 		{
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.ip(this);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.default_rescue(this);
 		}
 
 		public virtual void do_nothing()
 		{
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.iq(this);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.do_nothing(this);
 		}
 
 		public virtual object @default()
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ir(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.@default(this);
 		}
 
 		public virtual global::System.IntPtr default_pointer()
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.it(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.default_pointer(this);
 		}
 
 		public virtual object as_attached()
 		{
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.iu(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.as_attached(this);
 		}
 
 		// The double cast through object narrows gvk's result to the kernel cursor interface it

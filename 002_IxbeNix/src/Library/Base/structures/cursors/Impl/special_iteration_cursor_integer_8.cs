@@ -229,77 +229,77 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 
 	virtual public IxbeNix.Library.Base.kernel.@string.STRING_8 generator()
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.hl(this);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.generator(this);
 	}
 
 	virtual public IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type()
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.hm(this);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.generating_type(this);
 	}
 
 	virtual public bool conforms_to([In] object other)
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.hn(this, other);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.conforms_to(this, other);
 	}
 
 	virtual public bool same_type([In] object other)
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.ho(this, other);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.same_type(this, other);
 	}
 
 	virtual public bool is_equal([In] object other)
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, other);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.is_equal(this, other);
 	}
 
 	virtual public bool standard_is_equal([In] object other)
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, other);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.standard_is_equal(this, other);
 	}
 
 	virtual public bool equal([In] object a, [In] object b)
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, a, b);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.equal(this, a, b);
 	}
 
 	virtual public bool standard_equal([In] object a, [In] object b)
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, a, b);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.standard_equal(this, a, b);
 	}
 
 	virtual public bool is_deep_equal([In] object other)
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, other);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.is_deep_equal(this, other);
 	}
 
 	virtual public bool deep_equal([In] object a, [In] object b)
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.hv(this, a, b);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.deep_equal(this, a, b);
 	}
 
 	virtual public object twin()
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.hw(this);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.twin(this);
 	}
 
 	virtual public void copy([In] object other)
 	{
-		IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, other);
+		IxbeNix.Library.Base.kernel.Impl.ANY.copy(this, other);
 	}
 
 	virtual public void standard_copy([In] object other)
 	{
-		IxbeNix.Library.Base.kernel.Impl.ANY.hy(this, other);
+		IxbeNix.Library.Base.kernel.Impl.ANY.standard_copy(this, other);
 	}
 
 	virtual public object clone([In] object other)
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.hz(this, other);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.clone(this, other);
 	}
 
 	virtual public object standard_clone([In] object other)
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.ia(this, other);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.standard_clone(this, other);
 	}
 
 	// A shallow copy: the clone shares the array with this cursor but has its own index fields.
@@ -310,77 +310,77 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 
 	virtual public object deep_twin()
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.ib(this);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.deep_twin(this);
 	}
 
 	virtual public object deep_clone([In] object other)
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.ic(this, other);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.deep_clone(this, other);
 	}
 
 	virtual public void deep_copy([In] object other)
 	{
-		IxbeNix.Library.Base.kernel.Impl.ANY.ie(this, other);
+		IxbeNix.Library.Base.kernel.Impl.ANY.deep_copy(this, other);
 	}
 
 	virtual public void internal_correct_mismatch()
 	{
-		IxbeNix.Library.Base.kernel.Impl.ANY.ig(this);
+		IxbeNix.Library.Base.kernel.Impl.ANY.internal_correct_mismatch(this);
 	}
 
 	virtual public IxbeNix.Library.Base.kernel.STD_FILES io()
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.ih(this);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.io(this);
 	}
 
 	virtual public IxbeNix.Library.Base.kernel.@string.STRING_8 @out()
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.ii(this);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.@out(this);
 	}
 
 	virtual public IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out()
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.ij(this);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.tagged_out(this);
 	}
 
 	virtual public void print([In] object o)
 	{
-		IxbeNix.Library.Base.kernel.Impl.ANY.ik(this, o);
+		IxbeNix.Library.Base.kernel.Impl.ANY.print(this, o);
 	}
 
 	virtual public IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment()
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.il(this);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.operating_environment(this);
 	}
 
 	virtual public void default_create()
 	{
-		IxbeNix.Library.Base.kernel.Impl.ANY.im(this);
+		IxbeNix.Library.Base.kernel.Impl.ANY.default_create(this);
 	}
 
 	virtual public void default_rescue()
 	{
-		IxbeNix.Library.Base.kernel.Impl.ANY.ip(this);
+		IxbeNix.Library.Base.kernel.Impl.ANY.default_rescue(this);
 	}
 
 	virtual public void do_nothing()
 	{
-		IxbeNix.Library.Base.kernel.Impl.ANY.iq(this);
+		IxbeNix.Library.Base.kernel.Impl.ANY.do_nothing(this);
 	}
 
 	virtual public object @default()
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.ir(this);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.@default(this);
 	}
 
 	virtual public System.IntPtr default_pointer()
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.it(this);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.default_pointer(this);
 	}
 
 	virtual public object as_attached()
 	{
-		return IxbeNix.Library.Base.kernel.Impl.ANY.iu(this);
+		return IxbeNix.Library.Base.kernel.Impl.ANY.as_attached(this);
 	}
 
 	#endregion

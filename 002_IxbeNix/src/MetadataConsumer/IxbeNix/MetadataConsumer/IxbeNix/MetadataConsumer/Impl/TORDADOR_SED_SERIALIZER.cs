@@ -151,36 +151,36 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataCons
 
 		/// <summary>[From ANY] Generating type of current object: base type of the dynamic type of current object.</summary>
 		public global::IxbeNix.Library.Base.kernel.@string.STRING_8 generator() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hl(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.generator(this);
 		}
 
 		/// <summary>[From ANY] Type of current object (includes information about type parameters)</summary>
 		public global::IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hm(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.generating_type(this);
 		}
 
 		/// <summary>[From ANY] Does type of current object conform to type of `other'?</summary>
 		/// <param name="other">Object to be compared with current object</param>
 		public bool conforms_to([global::System.Runtime.InteropServices.In] object other) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hn(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.conforms_to(this, other);
 		}
 
 		/// <summary>[From ANY] Is type of current object identical to type of `other'?</summary>
 		/// <param name="other">Object to be compared with current object</param>
 		public bool same_type([global::System.Runtime.InteropServices.In] object other) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ho(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.same_type(this, other);
 		}
 
 		/// <summary>[From ANY] Is current object equal to `other'?</summary>
 		/// <param name="other">Object to be compared with current object</param>
 		public bool is_equal([global::System.Runtime.InteropServices.In] object other) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.is_equal(this, other);
 		}
 
 		/// <summary>[From ANY] Is current object field-by-field equal to `other'?</summary>
 		/// <param name="other">Object to be compared with current object for field-by-field equality test</param>
 		public bool standard_is_equal([global::System.Runtime.InteropServices.In] object other) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_is_equal(this, other);
 		}
 
 		/// <summary>[From ANY] Are `a' and `b' attached to objects that are considered equal?
@@ -188,46 +188,46 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataCons
 		/// <param name="a">Reference to first object to be compared</param>
 		/// <param name="b">Reference to second object to be compared</param>
 		public bool equal([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, a, b);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.equal(this, a, b);
 		}
 
 		/// <summary>[From ANY] Are `a' and `b' either both void or attached to field-by-field equal objects?</summary>
 		/// <param name="a">Reference to first object to be compared</param>
 		/// <param name="b">Reference to second object to be compared</param>
 		public bool standard_equal([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, a, b);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_equal(this, a, b);
 		}
 
 		/// <summary>[From ANY] Is current object considered deeply equal to `other'?</summary>
 		/// <param name="other">Object to be compared with current object for deep equality test</param>
 		public bool is_deep_equal([global::System.Runtime.InteropServices.In] object other) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.is_deep_equal(this, other);
 		}
 
 		/// <summary>[From ANY] Are `a' and `b' either both void or attached to deeply equal objects?</summary>
 		/// <param name="a">Reference to first object to be compared</param>
 		/// <param name="b">Reference to second object to be compared</param>
 		public bool deep_equal([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hv(this, a, b);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_equal(this, a, b);
 		}
 
 		/// <summary>[From ANY]
 		/// New object equal to current object.
 		/// </summary>
 		public object twin() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hw(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.twin(this);
 		}
 
 		/// <summary>[From ANY] Update current object using fields of object attached to `other'.</summary>
 		/// <param name="other">Object to be copied</param>
 		public void copy([global::System.Runtime.InteropServices.In] object other) {
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, other);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.copy(this, other);
 		}
 
 		/// <summary>[From ANY] Copy every field of `other' onto corresponding field of current object.</summary>
 		/// <param name="other">Object to be copied</param>
 		public void standard_copy([global::System.Runtime.InteropServices.In] object other) {
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.hy(this, other);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_copy(this, other);
 		}
 
 		/// <summary>[From ANY]
@@ -235,7 +235,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataCons
 		/// </summary>
 		/// <param name="other">Object to be cloned</param>
 		public object clone([global::System.Runtime.InteropServices.In] object other) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.hz(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.clone(this, other);
 		}
 
 		/// <summary>[From ANY]
@@ -243,7 +243,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataCons
 		/// </summary>
 		/// <param name="other">Object to be cloned</param>
 		public object standard_clone([global::System.Runtime.InteropServices.In] object other) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ia(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_clone(this, other);
 		}
 
 		/// <summary>[From ANY]
@@ -259,50 +259,50 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataCons
 		/// New object structure recursively duplicated from current object.
 		/// </summary>
 		public object deep_twin() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ib(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_twin(this);
 		}
 
 		/// <summary>[From ANY] New object structure recursively duplicated from `other'.</summary>
 		/// <param name="other">Object to be cloned</param>
 		public object deep_clone([global::System.Runtime.InteropServices.In] object other) {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ic(this, other);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_clone(this, other);
 		}
 
 		/// <summary>[From ANY] Effect equivalent to that of `copy' but applied recursively on all subobjects.</summary>
 		/// <param name="other">Object to be copied</param>
 		public void deep_copy([global::System.Runtime.InteropServices.In] object other) {
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.ie(this, other);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_copy(this, other);
 		}
 
 		/// <summary>[From ANY] Correct object mismatch.</summary>
 		public void internal_correct_mismatch() {
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.ig(this);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.internal_correct_mismatch(this);
 		}
 
 		/// <summary>[From ANY]</summary>
 		public global::IxbeNix.Library.Base.kernel.STD_FILES io() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ih(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.io(this);
 		}
 
 		/// <summary>[From ANY] Default printable representation of current object.</summary>
 		public global::IxbeNix.Library.Base.kernel.@string.STRING_8 @out() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ii(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.@out(this);
 		}
 
 		/// <summary>[From ANY] Printable representation of current object.</summary>
 		public global::IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ij(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.tagged_out(this);
 		}
 
 		/// <summary>[From ANY] Display object using a format suitable for environment (if console, to standard output).</summary>
 		/// <param name="o">Reference to an object to be output</param>
 		public void print([global::System.Runtime.InteropServices.In] object o) {
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.ik(this, o);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.print(this, o);
 		}
 
 		/// <summary>[From ANY]</summary>
 		public global::IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.il(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.operating_environment(this);
 		}
 
 		/// <summary>[From SED_MULTI_OBJECT_SERIALIZATION] Procedure to perform on object creation</summary>
@@ -314,27 +314,27 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataCons
 
 		/// <summary>[From ANY] Process exception for routines with no rescue clause.</summary>
 		public void default_rescue() {
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.ip(this);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.default_rescue(this);
 		}
 
 		/// <summary>[From ANY] Execute a null action.</summary>
 		public void do_nothing() {
-			global::IxbeNix.Library.Base.kernel.Impl.ANY.iq(this);
+			global::IxbeNix.Library.Base.kernel.Impl.ANY.do_nothing(this);
 		}
 
 		/// <summary>[From ANY] Default value of object's type</summary>
 		public object @default() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ir(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.@default(this);
 		}
 
 		/// <summary>[From ANY]</summary>
 		public global::System.IntPtr default_pointer() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.it(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.default_pointer(this);
 		}
 
 		/// <summary>[From ANY]</summary>
 		public object as_attached() {
-			return global::IxbeNix.Library.Base.kernel.Impl.ANY.iu(this);
+			return global::IxbeNix.Library.Base.kernel.Impl.ANY.as_attached(this);
 		}
 
 		/// <summary>[From TORDADOR_SERIALIZER] Last object that was deserialized.</summary>

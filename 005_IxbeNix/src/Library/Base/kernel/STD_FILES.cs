@@ -1,0 +1,8 @@
+namespace IxbeNix.Library.Base.kernel {
+/// <summary>
+/// Standard input, output and error files, shared through ANY.io.
+/// </summary>
+public interface STD_FILES : ANY
+{
+}
+}
