@@ -4,5 +4,6 @@ namespace IxbeNix.Library.Base.kernel {
 /// </summary>
 public interface STD_FILES : ANY
 {
+	dotnet.PLAIN_TEXT_FILE error();
 }
 }

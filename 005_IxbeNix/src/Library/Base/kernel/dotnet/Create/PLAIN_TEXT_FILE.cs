@@ -17,7 +17,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Create
 			return result;
 		}
 		
-		public static IxbeNix.Library.Base.kernel.dotnet.PLAIN_TEXT_FILE make_with_path(IxbeNix.Library.Base.kernel.dotnet.PATH a_path)
+		public static IxbeNix.Library.Base.kernel.dotnet.PLAIN_TEXT_FILE make_with_path(IxbeNix.Library.Base.kernel.PATH a_path)
 		{
 			var result = new IxbeNix.Library.Base.kernel.dotnet.Impl.PLAIN_TEXT_FILE();
 			result.make_with_path(a_path);
