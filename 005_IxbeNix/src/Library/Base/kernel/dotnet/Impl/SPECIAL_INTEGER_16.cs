@@ -1,0 +1,70 @@
+using System;
+using System.Runtime.InteropServices;
+using IxbeNix.Runtime;
+using IxbeNix.Runtime.CA;
+using IxbeNix.Runtime.Types;
+
+namespace IxbeNix.Library.Base.kernel.dotnet.Impl {
+/// <summary>
+/// native_array holds the items; its length is the capacity, count_value the number in use.
+/// </summary>
+[Serializable]
+[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+[TORDADOR_NAME_ATTRIBUTE("SPECIAL", new Type[] {typeof(short)})]
+[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(dotnet.SPECIAL_INTEGER_16))]
+public class SPECIAL_INTEGER_16 : kernel.Impl.ANY, dotnet.SPECIAL_INTEGER_16, TORDADOR_TYPE_INFO
+{
+	protected RT_GENERIC_TYPE generic_type;
+
+	public short[] native_array = new short[0];
+
+	[TORDADOR_NAME_ATTRIBUTE("count")]
+	public int count_value;
+
+	public SPECIAL_INTEGER_16() {}
+
+	public SPECIAL_INTEGER_16(RT_GENERIC_TYPE a) {generic_type = a;}
+
+	public override RT_GENERIC_TYPE ____type() {return generic_type;}
+
+	public void ____set_type(RT_GENERIC_TYPE a) {generic_type = a;}
+
+	public virtual void make_empty([In] int n) {
+		if (n < 0) precondition("non_negative_argument");
+		native_array = new short[n];
+		count_value = 0;
+	}
+
+	public virtual void make_filled([In] short v, [In] int n) {
+		make_empty(n);
+		for (int i = 0; i < n; i++) native_array[i] = v;
+		count_value = n;
+	}
+
+	public virtual void make_from_native_array([In] short[] an_array) {
+		if (an_array == null) precondition("is_dotnet_array");
+		native_array = an_array;
+		count_value = an_array.Length;
+	}
+
+	public virtual bool valid_index([In] int i) {return 0 <= i && i < count_value;}
+
+	public override bool is_equal([In] object other) {
+		SPECIAL_INTEGER_16 o = other as SPECIAL_INTEGER_16;
+		if (o == null || o.count_value != count_value) return false;
+		for (int i = 0; i < count_value; i++) if (!Equals(native_array[i], o.native_array[i])) return false;
+		return true;
+	}
+
+	// Copies the items, so the two do not share their storage.
+	public override void copy([In] object other) {
+		base.copy(other);
+		native_array = (short[])native_array.Clone();
+	}
+
+	private static void precondition(string tag) {
+		PELRIVIK_RUNTIME.in_assertion = false;
+		throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, tag);
+	}
+}
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Runtime.InteropServices;
+using IxbeNix.Runtime;
+using IxbeNix.Runtime.CA;
+using IxbeNix.Runtime.Types;
+
+namespace IxbeNix.Library.Base.kernel.dotnet.Impl {
+/// <summary>
+/// native_array holds the items; its length is the capacity, count_value the number in use.
+/// </summary>
+[Serializable]
+[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+[TORDADOR_NAME_ATTRIBUTE("SPECIAL", new Type[] {typeof(IntPtr)})]
+[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(dotnet.SPECIAL_POINTER))]
+public class SPECIAL_POINTER : kernel.Impl.ANY, dotnet.SPECIAL_POINTER, TORDADOR_TYPE_INFO
+{
+	protected RT_GENERIC_TYPE generic_type;
+
+	public IntPtr[] native_array = new IntPtr[0];
+
+	[TORDADOR_NAME_ATTRIBUTE("count")]
+	public int count_value;
+
+	public SPECIAL_POINTER() {}
+
+	public SPECIAL_POINTER(RT_GENERIC_TYPE a) {generic_type = a;}
+
+	public override RT_GENERIC_TYPE ____type() {return generic_type;}
+
+	public void ____set_type(RT_GENERIC_TYPE a) {generic_type = a;}
+
+	public virtual void make_empty([In] int n) {
+		if (n < 0) precondition("non_negative_argument");
+		native_array = new IntPtr[n];
+		count_value = 0;
+	}
+
+	public virtual void make_filled([In] IntPtr v, [In] int n) {
+		make_empty(n);
+		for (int i = 0; i < n; i++) native_array[i] = v;
+		count_value = n;
+	}
+
+	public virtual void make_from_native_array([In] IntPtr[] an_array) {
+		if (an_array == null) precondition("is_dotnet_array");
+		native_array = an_array;
+		count_value = an_array.Length;
+	}
+
+	public virtual IntPtr[] internal_native_array() {return native_array;}
+
+	public virtual bool valid_index([In] int i) {return 0 <= i && i < count_value;}
+
+	public override bool is_equal([In] object other) {
+		SPECIAL_POINTER o = other as SPECIAL_POINTER;
+		if (o == null || o.count_value != count_value) return false;
+		for (int i = 0; i < count_value; i++) if (!Equals(native_array[i], o.native_array[i])) return false;
+		return true;
+	}
+
+	// Copies the items, so the two do not share their storage.
+	public override void copy([In] object other) {
+		base.copy(other);
+		native_array = (IntPtr[])native_array.Clone();
+	}
+
+	private static void precondition(string tag) {
+		PELRIVIK_RUNTIME.in_assertion = false;
+		throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, tag);
+	}
+}
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace IxbeNix.Library.Base.kernel.dotnet {
+/// <summary>
+/// Fixed-capacity storage of uint items, indexed from 0.
+/// </summary>
+public interface SPECIAL_NATURAL_32 : ABSTRACT_SPECIAL
+{
+	void make_empty([In] int n);
+
+	void make_filled([In] uint v, [In] int n);
+
+	void make_from_native_array([In] uint[] an_array);
+}
+}

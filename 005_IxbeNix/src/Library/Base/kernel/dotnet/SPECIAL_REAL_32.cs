@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace IxbeNix.Library.Base.kernel.dotnet {
+/// <summary>
+/// Fixed-capacity storage of float items, indexed from 0.
+/// </summary>
+public interface SPECIAL_REAL_32 : ABSTRACT_SPECIAL
+{
+	void make_empty([In] int n);
+
+	void make_filled([In] float v, [In] int n);
+
+	void make_from_native_array([In] float[] an_array);
+}
+}
