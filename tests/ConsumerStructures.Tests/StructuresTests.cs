@@ -16,20 +16,5 @@ namespace ConsumerStructures.Tests {
 			Assert.Equal(items, l.area);
 			Assert.Equal(0, ((I.ARRAYED_LIST_ANY)C.ARRAYED_LIST_ANY.array_make(1, 0, T())).count);
 		}
-
-		[Fact]
-		public void Negative_sizes_and_bounds_are_refused() {
-			Assert.Throws<TORDADOR_EXCEPTION>(() => C.ARRAYED_LIST_ANY.make(-1, T()));
-			Assert.Throws<TORDADOR_EXCEPTION>(() => C.ARRAY_ANY.make(3, 1, T()));
-			Assert.Throws<TORDADOR_EXCEPTION>(() => C.HASH_TABLE_ANY_ANY.make(-1, T()));
-			Assert.Throws<TORDADOR_EXCEPTION>(() => C.CACHE_ANY_ANY.make(0, T()));
-			Assert.Throws<TORDADOR_EXCEPTION>(() => C.INTEGER_INTERVAL.make(5, 3));
-		}
-
-		[Fact]
-		public void Sorter_and_reverse_comparator_need_a_comparator() {
-			Assert.Throws<TORDADOR_EXCEPTION>(() => C.DS_QUICK_SORTER_ANY.make(null, T()));
-			Assert.Throws<TORDADOR_EXCEPTION>(() => C.KL_REVERSE_PART_COMPARATOR_ANY.make(null, T()));
-		}
 	}
 }

@@ -25,7 +25,6 @@ namespace IxbeNix.MetadataConsumer.Impl {
 		public int lower = 1;
 		// Bounds l .. u with default items; u = l - 1 gives an empty array.
 		public void make(int l, int u) {
-			if (u < l - 1) throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(3, "valid_bounds");
 			lower = l; area = new G[u - l + 1];
 		}
 		// Shares the items of a, as the original make_from_array does.

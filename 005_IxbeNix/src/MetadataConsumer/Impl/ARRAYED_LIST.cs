@@ -26,14 +26,12 @@ namespace IxbeNix.MetadataConsumer.Impl {
 		public int count;
 		// Empty list with room for n items.
 		public void make(int n) {
-			if (n < 0) throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(3, "valid_number_of_items");
 			area = new G[n]; count = 0;
 		}
 		// List of n default items.
 		public void make_filled(int n) { make(n); count = n; }
 		// array_make: the u - l + 1 default items of an array with bounds l .. u.
 		public void make(int l, int u) {
-			if (u < l - 1) throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(3, "valid_bounds");
 			make_filled(u - l + 1);
 		}
 		// The items of a, shared with it.

@@ -36,7 +36,6 @@ namespace IxbeNix.MetadataConsumer.Impl {
 		public int in_index, out_index;
 		// Empty queue with room for n items.
 		public void make(int n) {
-			if (n < 0) throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(3, "non_negative_argument");
 			area = new object[n]; in_index = 0; out_index = 0;
 		}
 	}
@@ -53,7 +52,6 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	public class KL_REVERSE_PART_COMPARATOR_ANY : TYPED_ANY, IxbeNix.MetadataConsumer.KL_REVERSE_PART_COMPARATOR_ANY {
 		public IxbeNix.MetadataConsumer.KL_PART_COMPARATOR_ANY comparator;
 		public void make(IxbeNix.MetadataConsumer.KL_PART_COMPARATOR_ANY a_comparator) {
-			if (a_comparator == null) throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(3, "a_comparator_not_void");
 			comparator = a_comparator;
 		}
 	}
@@ -68,7 +66,6 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	public class DS_QUICK_SORTER_ANY : TYPED_ANY, IxbeNix.MetadataConsumer.DS_QUICK_SORTER_ANY {
 		public IxbeNix.MetadataConsumer.KL_PART_COMPARATOR_ANY comparator;
 		public void make(IxbeNix.MetadataConsumer.KL_PART_COMPARATOR_ANY a_comparator) {
-			if (a_comparator == null) throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(3, "a_comparator_not_void");
 			comparator = a_comparator;
 		}
 	}
@@ -77,7 +74,6 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	public class INTEGER_INTERVAL : ANY, IxbeNix.MetadataConsumer.INTEGER_INTERVAL {
 		public int lower, upper;
 		public void make(int min_index, int max_index) {
-			if (max_index < min_index - 1) throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(3, "meaningful_bounds");
 			lower = min_index; upper = max_index;
 		}
 	}

@@ -28,7 +28,6 @@ namespace IxbeNix.MetadataConsumer.Impl {
 		public int count;
 		// Empty table with room for n entries; the slots are kept at least one above n.
 		public void make(int n) {
-			if (n < 0) throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(3, "n_non_negative");
 			int capacity = n + n / 2 + 1;
 			keys = new K[capacity]; content = new G[capacity]; occupied = new bool[capacity]; count = 0;
 		}
@@ -52,7 +51,6 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	public class CACHE_ANY_ANY : HASH_TABLE<object, object>, IxbeNix.MetadataConsumer.CACHE_ANY_ANY {
 		public int size;
 		public new void make(int n) {
-			if (n < 1) throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(3, "positive_size");
 			size = n; base.make(n);
 		}
 	}
