@@ -102,63 +102,63 @@ namespace IxbeNix.MetadataConsumer.Impl {
 		}
 
 		public IxbeNix.Library.Base.kernel.@string.STRING_8 generator () {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hb (this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.generator (this);
 		}
 
 		public IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type () {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hc (this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.generating_type (this);
 		}
 
 		public bool conforms_to ([System.Runtime.InteropServices.In] System.Object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hd (this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.conforms_to (this, other);
 		}
 
 		public bool same_type ([System.Runtime.InteropServices.In] System.Object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.he (this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.same_type (this, other);
 		}
 
 		public bool is_equal ([System.Runtime.InteropServices.In] System.Object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hf (this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.is_equal (this, other);
 		}
 
 		public bool standard_is_equal ([System.Runtime.InteropServices.In] System.Object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hg (this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.standard_is_equal (this, other);
 		}
 
 		public bool equal ([System.Runtime.InteropServices.In] System.Object a, [System.Runtime.InteropServices.In] System.Object b) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hh (this, a, b);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.equal (this, a, b);
 		}
 
 		public bool standard_equal ([System.Runtime.InteropServices.In] System.Object a, [System.Runtime.InteropServices.In] System.Object b) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hi (this, a, b);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.standard_equal (this, a, b);
 		}
 
 		public bool is_deep_equal ([System.Runtime.InteropServices.In] System.Object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hj (this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.is_deep_equal (this, other);
 		}
 
 		public bool deep_equal ([System.Runtime.InteropServices.In] System.Object a, [System.Runtime.InteropServices.In] System.Object b) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hk (this, a, b);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.deep_equal (this, a, b);
 		}
 
 		public System.Object twin () {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hl (this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.twin (this);
 		}
 
 		public void copy ([System.Runtime.InteropServices.In] System.Object other) {
-			IxbeNix.Library.Base.kernel.Impl.ANY.hm (this, other);
+			IxbeNix.Library.Base.kernel.Impl.ANY.copy (this, other);
 		}
 
 		public void standard_copy ([System.Runtime.InteropServices.In] System.Object other) {
-			IxbeNix.Library.Base.kernel.Impl.ANY.hn (this, other);
+			IxbeNix.Library.Base.kernel.Impl.ANY.standard_copy (this, other);
 		}
 
 		public System.Object clone ([System.Runtime.InteropServices.In] System.Object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.ho (this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.clone (this, other);
 		}
 
 		public System.Object standard_clone ([System.Runtime.InteropServices.In] System.Object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hp (this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.standard_clone (this, other);
 		}
 
 		public System.Object standard_twin () {
@@ -168,39 +168,39 @@ namespace IxbeNix.MetadataConsumer.Impl {
 		}
 
 		public System.Object deep_twin () {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hq (this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.deep_twin (this);
 		}
 
 		public System.Object deep_clone ([System.Runtime.InteropServices.In] System.Object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hr (this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.deep_clone (this, other);
 		}
 
 		public void deep_copy ([System.Runtime.InteropServices.In] System.Object other) {
-			IxbeNix.Library.Base.kernel.Impl.ANY.hs (this, other);
+			IxbeNix.Library.Base.kernel.Impl.ANY.deep_copy (this, other);
 		}
 
 		public void internal_correct_mismatch () {
-			IxbeNix.Library.Base.kernel.Impl.ANY.ht (this);
+			IxbeNix.Library.Base.kernel.Impl.ANY.internal_correct_mismatch (this);
 		}
 
 		public IxbeNix.Library.Base.kernel.STD_FILES io () {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hu (this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.io (this);
 		}
 
 		public IxbeNix.Library.Base.kernel.@string.STRING_8 @out () {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hv (this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.@out (this);
 		}
 
 		public IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out () {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hw (this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.tagged_out (this);
 		}
 
 		public void print ([System.Runtime.InteropServices.In] System.Object o) {
-			IxbeNix.Library.Base.kernel.Impl.ANY.hx (this, o);
+			IxbeNix.Library.Base.kernel.Impl.ANY.print (this, o);
 		}
 
 		public IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment () {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.hy (this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.operating_environment (this);
 		}
 
 		public void default_create () {
@@ -210,23 +210,23 @@ namespace IxbeNix.MetadataConsumer.Impl {
 		}
 
 		public void default_rescue () {
-			IxbeNix.Library.Base.kernel.Impl.ANY.ia (this);
+			IxbeNix.Library.Base.kernel.Impl.ANY.default_rescue (this);
 		}
 
 		public void do_nothing () {
-			IxbeNix.Library.Base.kernel.Impl.ANY.ib (this);
+			IxbeNix.Library.Base.kernel.Impl.ANY.do_nothing (this);
 		}
 
 		public System.Object @default () {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.ic (this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.@default (this);
 		}
 
 		public System.IntPtr default_pointer () {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.ie (this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.default_pointer (this);
 		}
 
 		public System.Object as_attached () {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.ig (this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.as_attached (this);
 		}
 
 		public System.Object deserialized_object () {

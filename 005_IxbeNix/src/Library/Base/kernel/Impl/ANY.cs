@@ -240,6 +240,7 @@ public class ANY : kernel.ANY
 		}
 	}
 	public static void ig([In] object Current) {_invariant(Current);}
+	public static void _ANY_invariant([In] object Current) {_invariant(Current);}
 
 	// The short names ha..ie and the ANY_/operator_ names are the forms other classes call.
 	public static @string.STRING_8 ha([In] object Current) {return generator(Current);}

@@ -37,77 +37,77 @@ return global::IxbeNix.Library.Base.kernel.@string.Impl.NATIVE_STRING_HANDLER.F9
 
 public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 generator ()
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.hl (this);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.generator (this);
 }
 
 public virtual global::IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type ()
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.hm (this);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.generating_type (this);
 }
 
 public virtual bool conforms_to ([global::System.Runtime.InteropServices.InAttribute] object other)
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.hn (this, (object) other);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.conforms_to (this, (object) other);
 }
 
 public virtual bool same_type ([global::System.Runtime.InteropServices.InAttribute] object other)
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.ho (this, (object) other);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.same_type (this, (object) other);
 }
 
 public virtual bool is_equal ([global::System.Runtime.InteropServices.InAttribute] object other)
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.hp (this, (object) other);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.is_equal (this, (object) other);
 }
 
 public virtual bool standard_is_equal ([global::System.Runtime.InteropServices.InAttribute] object other)
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.hq (this, (object) other);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_is_equal (this, (object) other);
 }
 
 public virtual bool equal ([global::System.Runtime.InteropServices.InAttribute] object a, [global::System.Runtime.InteropServices.InAttribute] object b)
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.hr (this, (object) a, (object) b);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.equal (this, (object) a, (object) b);
 }
 
 public virtual bool standard_equal ([global::System.Runtime.InteropServices.InAttribute] object a, [global::System.Runtime.InteropServices.InAttribute] object b)
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.hs (this, (object) a, (object) b);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_equal (this, (object) a, (object) b);
 }
 
 public virtual bool is_deep_equal ([global::System.Runtime.InteropServices.InAttribute] object other)
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.hu (this, (object) other);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.is_deep_equal (this, (object) other);
 }
 
 public virtual bool deep_equal ([global::System.Runtime.InteropServices.InAttribute] object a, [global::System.Runtime.InteropServices.InAttribute] object b)
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.hv (this, (object) a, (object) b);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_equal (this, (object) a, (object) b);
 }
 
 public virtual object twin ()
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.hw (this);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.twin (this);
 }
 
 public virtual void copy ([global::System.Runtime.InteropServices.InAttribute] object other)
 {
-global::IxbeNix.Library.Base.kernel.Impl.ANY.hx (this, (object) other);
+global::IxbeNix.Library.Base.kernel.Impl.ANY.copy (this, (object) other);
 }
 
 public virtual void standard_copy ([global::System.Runtime.InteropServices.InAttribute] object other)
 {
-global::IxbeNix.Library.Base.kernel.Impl.ANY.hy (this, (object) other);
+global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_copy (this, (object) other);
 }
 
 public virtual object clone ([global::System.Runtime.InteropServices.InAttribute] object other)
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.hz (this, (object) other);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.clone (this, (object) other);
 }
 
 public virtual object standard_clone ([global::System.Runtime.InteropServices.InAttribute] object other)
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.ia (this, (object) other);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.standard_clone (this, (object) other);
 }
 
 /// <summary>
@@ -120,77 +120,77 @@ return (global::IxbeNix.Library.Base.kernel.@string.NATIVE_STRING_HANDLER) this.
 
 public virtual object deep_twin ()
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.ib (this);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_twin (this);
 }
 
 public virtual object deep_clone ([global::System.Runtime.InteropServices.InAttribute] object other)
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.ic (this, (object) other);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_clone (this, (object) other);
 }
 
 public virtual void deep_copy ([global::System.Runtime.InteropServices.InAttribute] object other)
 {
-global::IxbeNix.Library.Base.kernel.Impl.ANY.ie (this, (object) other);
+global::IxbeNix.Library.Base.kernel.Impl.ANY.deep_copy (this, (object) other);
 }
 
 public virtual void internal_correct_mismatch ()
 {
-global::IxbeNix.Library.Base.kernel.Impl.ANY.ig (this);
+global::IxbeNix.Library.Base.kernel.Impl.ANY.internal_correct_mismatch (this);
 }
 
 public virtual global::IxbeNix.Library.Base.kernel.STD_FILES io ()
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.ih (this);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.io (this);
 }
 
 public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 @out ()
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.ii ((global::IxbeNix.Library.Base.kernel.ANY)this);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.@out ((global::IxbeNix.Library.Base.kernel.ANY)this);
 }
 
 public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out ()
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.ij (this);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.tagged_out (this);
 }
 
 public virtual void print ([global::System.Runtime.InteropServices.InAttribute] object o)
 {
-global::IxbeNix.Library.Base.kernel.Impl.ANY.ik (this, (object) o);
+global::IxbeNix.Library.Base.kernel.Impl.ANY.print (this, (object) o);
 }
 
 public virtual global::IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment ()
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.il (this);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.operating_environment (this);
 }
 
 public virtual void default_create ()
 {
-global::IxbeNix.Library.Base.kernel.Impl.ANY.im (this);
+global::IxbeNix.Library.Base.kernel.Impl.ANY.default_create (this);
 }
 
 public virtual void default_rescue ()
 {
-global::IxbeNix.Library.Base.kernel.Impl.ANY.ip (this);
+global::IxbeNix.Library.Base.kernel.Impl.ANY.default_rescue (this);
 }
 
 public virtual void do_nothing ()
 {
-global::IxbeNix.Library.Base.kernel.Impl.ANY.iq (this);
+global::IxbeNix.Library.Base.kernel.Impl.ANY.do_nothing (this);
 }
 
 public virtual object @default ()
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.ir (this);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.@default (this);
 }
 
 public virtual global::System.IntPtr default_pointer ()
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.it (this);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.default_pointer (this);
 }
 
 public virtual object as_attached ()
 {
-return global::IxbeNix.Library.Base.kernel.Impl.ANY.iu (this);
+return global::IxbeNix.Library.Base.kernel.Impl.ANY.as_attached (this);
 }
 
 /// <summary>
@@ -257,7 +257,7 @@ global::IxbeNix.Library.Base.kernel.@string.Impl.NATIVE_STRING_HANDLER.cmf (this
 public static void cmf ([global::System.Runtime.InteropServices.InAttribute] global::IxbeNix.Library.Base.kernel.@string.NATIVE_STRING_HANDLER Current)
 {
 if (!global::IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for (typeof (global::IxbeNix.Library.Base.kernel.@string.NATIVE_STRING_HANDLER).TypeHandle)) {
-global::IxbeNix.Library.Base.kernel.Impl.ANY.iv (Current);
+global::IxbeNix.Library.Base.kernel.Impl.ANY._invariant (Current);
 }
 
 }

@@ -1,0 +1,8 @@
+namespace IxbeNix.Library.Base.kernel {
+/// <summary>
+/// Arguments of the command line.
+/// </summary>
+public interface ARGUMENTS : ANY
+{
+}
+}

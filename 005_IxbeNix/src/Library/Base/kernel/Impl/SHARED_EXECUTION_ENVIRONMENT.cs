@@ -1,0 +1,12 @@
+using System;
+using IxbeNix.Runtime.CA;
+
+namespace IxbeNix.Library.Base.kernel.Impl {
+[Serializable]
+[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+[TORDADOR_NAME_ATTRIBUTE("SHARED_EXECUTION_ENVIRONMENT")]
+[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(kernel.SHARED_EXECUTION_ENVIRONMENT))]
+public class SHARED_EXECUTION_ENVIRONMENT : ANY, kernel.SHARED_EXECUTION_ENVIRONMENT
+{
+}
+}
