@@ -2,6 +2,7 @@ using IxbeNix.Runtime;
 using IxbeNix.Runtime.Types;
 using Xunit;
 using D = IxbeNix.Library.Base.kernel.dotnet;
+using K = IxbeNix.Library.Base.kernel;
 
 namespace ConsumerKernel.Tests {
 	public class SpecialTests {
@@ -22,6 +23,19 @@ namespace ConsumerKernel.Tests {
 			t.internal_native_array()[0] = 5;
 			Assert.Equal(1UL, n.internal_native_array()[0]);
 			Assert.False(n.is_equal(t));
+		}
+
+		[Fact]
+		public void Array_made_from_special_and_filled() {
+			D.SPECIAL_NATURAL_8 s = D.Create.SPECIAL_NATURAL_8.make_empty(2, type_of(typeof(D.Impl.SPECIAL_NATURAL_8), typeof(byte)));
+			s.extend(4);
+			K.ARRAY_NATURAL_8 a = s.to_array();
+			Assert.Same(s, a.area());
+			RT_GENERIC_TYPE at = type_of(typeof(K.Impl.ARRAY_NATURAL_8), typeof(byte));
+			K.ARRAY_NATURAL_8 f = K.Create.ARRAY_NATURAL_8.make_filled(4, 1, 1, at);
+			Assert.True(f.is_equal(a));
+			Assert.False(f.is_equal(K.Create.ARRAY_NATURAL_8.make_filled(4, 0, 0, at)));
+			Assert.Throws<TORDADOR_EXCEPTION>(() => K.Create.ARRAY_NATURAL_8.make(3, 1, at));
 		}
 	}
 }

@@ -13,6 +13,8 @@ public interface SPECIAL_NATURAL_16 : ABSTRACT_SPECIAL
 
 	void make_from_native_array([In] ushort[] an_array);
 
+	ARRAY_NATURAL_16 to_array();
+
 	void extend([In] ushort v);
 }
 }

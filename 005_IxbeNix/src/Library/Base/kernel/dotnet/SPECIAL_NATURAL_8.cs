@@ -13,6 +13,8 @@ public interface SPECIAL_NATURAL_8 : ABSTRACT_SPECIAL
 
 	void make_from_native_array([In] byte[] an_array);
 
+	ARRAY_NATURAL_8 to_array();
+
 	void extend([In] byte v);
 }
 }

@@ -53,6 +53,13 @@ public class SPECIAL_NATURAL_16 : kernel.Impl.ANY, dotnet.SPECIAL_NATURAL_16, TO
 		native_array[count_value++] = v;
 	}
 
+	// An ARRAY of items 1 .. count sharing this area.
+	public virtual ARRAY_NATURAL_16 to_array() {
+		kernel.Impl.ARRAY_NATURAL_16 result = new kernel.Impl.ARRAY_NATURAL_16(new RT_GENERIC_TYPE() {type = typeof(kernel.Impl.ARRAY_NATURAL_16).TypeHandle, generics = generic_type == null ? null : generic_type.generics});
+		result.make_from_special(this);
+		return result;
+	}
+
 	public virtual bool valid_index([In] int i) {return 0 <= i && i < count_value;}
 
 	public override bool is_equal([In] object other) {

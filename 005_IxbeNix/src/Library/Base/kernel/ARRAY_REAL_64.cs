@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace IxbeNix.Library.Base.kernel {
+/// <summary>
+/// Sequences of double items indexed from lower to upper.
+/// </summary>
+public interface ARRAY_REAL_64 : TO_SPECIAL_REAL_64
+{
+	void make_empty();
+
+	void make([In] int min_index, [In] int max_index);
+
+	void make_filled([In] double a_default_value, [In] int min_index, [In] int max_index);
+
+	void make_from_array([In] ARRAY_REAL_64 a);
+
+	void make_from_special([In] dotnet.SPECIAL_REAL_64 a);
+
+	void make_from_cil([In] double[] na);
+}
+}

@@ -1,0 +1,8 @@
+namespace IxbeNix.Library.Base.kernel.dotnet {
+/// <summary>
+/// Sequences of values whose types are the actual generics of the tuple type.
+/// </summary>
+public interface TUPLE : ANY
+{
+}
+}
