@@ -17,13 +17,4 @@ public interface ITERABLE_REFERENCE : ANY
 	ITERATION_CURSOR_REFERENCE new_cursor();
 }
 
-/// <summary>
-/// Array of references: items at indexes lower .. upper.
-/// </summary>
-public interface ARRAY_REFERENCE : ANY
-{
-	int lower();
-	int upper();
-	object item([System.Runtime.InteropServices.In] int i);
-}
 }

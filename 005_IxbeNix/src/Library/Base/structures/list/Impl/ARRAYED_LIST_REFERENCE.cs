@@ -26,8 +26,9 @@ namespace IxbeNix.Library.Base.structures.list.Impl
 		public virtual void make_filled([In] int n) {area = new object[n]; count = n;}
 		// The items of a, in index order.
 		public virtual void make_from_array([In] kernel.ARRAY_REFERENCE a) {
-			make(a.upper() - a.lower() + 1);
-			for (int i = a.lower(); i <= a.upper(); i++) extend(a.item(i));
+			kernel.Impl.ARRAY_REFERENCE o = (kernel.Impl.ARRAY_REFERENCE)a;
+			make(o.upper_value - o.lower_value + 1);
+			for (int i = 0; i < area.Length; i++) extend(((kernel.dotnet.Impl.SPECIAL_REFERENCE)o.area()).native_array[i]);
 		}
 		// The items of other, in the order its cursor gives them.
 		public virtual void make_from_iterable([In] kernel.ITERABLE_REFERENCE other) {
