@@ -53,6 +53,8 @@ namespace EJSON.Library.json.json_kernel.Impl {
 			return vhy(this, a_string);
 		}
 
+		public abstract int hash_code ();
+
 		public virtual bool is_hashable () {
 			return IxbeNix.Library.Base.kernel.Impl.HASHABLE.pyz(this);
 		}
