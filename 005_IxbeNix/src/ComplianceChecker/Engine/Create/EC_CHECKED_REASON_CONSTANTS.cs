@@ -1,6 +1,5 @@
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Base.kernel.@string;
-using IxbeNix.Library.Base.structures.list;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using IxbeNix.Library.Base.kernel;
-using IxbeNix.Library.Base.kernel.exceptions;
 using IxbeNix.Library.Base.kernel.@string;
 
 namespace IxbeNix.ComplianceChecker.Engine.entities.Create {

@@ -1,6 +1,5 @@
 using System.Reflection;
 using IxbeNix.Library.Base.kernel;
-using IxbeNix.Library.Base.kernel.exceptions;
 using IxbeNix.Library.Base.kernel.@string;
 
 namespace IxbeNix.ComplianceChecker.Engine.entities.Create {

@@ -3,10 +3,6 @@ using System.Collections;
 
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Base.support;
-using IxbeNix.Library.Wel.consts;
-using IxbeNix.Library.Wel.support;
-using IxbeNix.Framework.Environment.@interface;
-using IxbeNix.Library.Base.serialization.utilities;
 using IxbeNix.Runtime.Types;
 
 namespace IxbeNix.ComplianceChecker.Engine.cache.Data

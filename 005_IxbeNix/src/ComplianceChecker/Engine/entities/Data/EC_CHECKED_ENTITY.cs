@@ -1,12 +1,6 @@
 using System;
 
 using IxbeNix.Library.Base.kernel;
-using IxbeNix.Library.Base.serialization.traversing;
-using IxbeNix.Library.Base.serialization.utilities;
-using IxbeNix.Library.Wel.consts;
-using IxbeNix.Library.Wel.support;
-using IxbeNix.Framework.Environment.@interface;
-using IxbeNix.Library.Base.structures.list;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 
