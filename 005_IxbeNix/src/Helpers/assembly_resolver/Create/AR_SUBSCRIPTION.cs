@@ -1,8 +1,6 @@
 using System;
 
 using IxbeNix.Library.Base.kernel;
-using IxbeNix.Library.Base.serialization.utilities;
-using IxbeNix.Library.Base.structures.list;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 
