@@ -6,16 +6,16 @@ namespace IxbeNix.MetadataConsumer {
 /// The checked entities under the consumer's spelling: the same classes as in IxbeNix.ComplianceChecker.Engine.
 /// </summary>
 public interface EC_CHECKED_ENTITY : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_ENTITY {}
-public interface EC_CHECKED_ASSEMBLY : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_ASSEMBLY {}
-public interface EC_CHECKED_TYPE : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_TYPE {}
-public interface EC_CHECKED_ABSTRACT_TYPE : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_ABSTRACT_TYPE {}
-public interface EC_STATIC_CHECKED_TYPE : global::IxbeNix.ComplianceChecker.Engine.entities.EC_STATIC_CHECKED_TYPE {}
-public interface EC_CHECKED_MEMBER : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER {}
-public interface EC_CHECKED_MEMBER_FIELD : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_FIELD {}
-public interface EC_CHECKED_MEMBER_METHOD : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_METHOD {}
-public interface EC_CHECKED_MEMBER_PROPERTY : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_PROPERTY {}
-public interface EC_CHECKED_MEMBER_EVENT : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_EVENT {}
-public interface EC_CHECKED_MEMBER_CONSTRUCTOR : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_CONSTRUCTOR {}
+public interface EC_CHECKED_ASSEMBLY : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_ASSEMBLY, EC_CHECKED_ENTITY {}
+public interface EC_CHECKED_TYPE : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_TYPE, EC_CHECKED_ENTITY {}
+public interface EC_CHECKED_ABSTRACT_TYPE : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_ABSTRACT_TYPE, EC_CHECKED_TYPE {}
+public interface EC_STATIC_CHECKED_TYPE : global::IxbeNix.ComplianceChecker.Engine.entities.EC_STATIC_CHECKED_TYPE, EC_CHECKED_TYPE {}
+public interface EC_CHECKED_MEMBER : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER, EC_CHECKED_ENTITY {}
+public interface EC_CHECKED_MEMBER_FIELD : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_FIELD, EC_CHECKED_MEMBER {}
+public interface EC_CHECKED_MEMBER_METHOD : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_METHOD, EC_CHECKED_MEMBER {}
+public interface EC_CHECKED_MEMBER_PROPERTY : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_PROPERTY, EC_CHECKED_MEMBER {}
+public interface EC_CHECKED_MEMBER_EVENT : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_EVENT, EC_CHECKED_MEMBER {}
+public interface EC_CHECKED_MEMBER_CONSTRUCTOR : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_CONSTRUCTOR, EC_CHECKED_MEMBER {}
 public interface EC_CHECKED_CACHE : global::IxbeNix.ComplianceChecker.Engine.cache.EC_CHECKED_CACHE {}
 public interface EC_CHECKED_ENTITY_FACTORY : global::IxbeNix.ComplianceChecker.Engine.entities.factories.EC_CHECKED_ENTITY_FACTORY {}
 public interface EC_CHECKED_REASON_CONSTANTS : global::IxbeNix.ComplianceChecker.Engine.EC_CHECKED_REASON_CONSTANTS {}
