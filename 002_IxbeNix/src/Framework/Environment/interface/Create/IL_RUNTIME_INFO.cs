@@ -3,8 +3,6 @@ using IxbeNix.Runtime.Types;
 using IxbeNix.Library.Base.kernel.dotnet;
 using IxbeNix.Framework.Environment.@interface.Impl;
 using IxbeNix.Library.Base.kernel;
-using IxbeNix.Library.Base.structures.list;
-using IxbeNix.Library.Base.structures.list.Impl;
 using IxbeNix.Library.Base.kernel.@string;
 namespace IxbeNix.Framework.Environment.@interface.Create
 {

@@ -2,12 +2,8 @@ using System;
 
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Base.support;
-using IxbeNix.Library.Wel.consts;
-using IxbeNix.Library.Wel.support;
 using IxbeNix.Framework.Environment.tools;
-using IxbeNix.Library.Base.serialization.utilities;
 
-using IxbeNix.Library.Base.serialization.traversing;
 using IxbeNix.Runtime.Types;
 
 namespace IxbeNix.Framework.Environment.@interface.Create

@@ -2,12 +2,8 @@ using System;
 
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Base.kernel.@string;
-using IxbeNix.Library.Base.serialization.utilities;
-using IxbeNix.Library.Base.structures.list;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
-using IxbeNix.Library.Wel.consts;
-using IxbeNix.Library.Wel.support;
 
 
 namespace IxbeNix.Framework.Environment.@interface.Create

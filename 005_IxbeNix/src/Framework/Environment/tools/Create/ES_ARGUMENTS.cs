@@ -2,8 +2,6 @@ using System;
 
 using IxbeNix.Framework.Environment.@interface;
 using IxbeNix.Library.Base.kernel.@string;
-using IxbeNix.Library.Base.serialization.utilities;
-using IxbeNix.Library.Base.structures.list;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 using IxbeNix.Library.Base.kernel;
