@@ -31,7 +31,7 @@ using IxbeNix.Library.Base.structures.list.Impl;
 	/// </summary>
 	[System.Serializable, IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.TORDADOR_SED_DESERIALIZER)), IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("TORDADOR_SED_DESERIALIZER")]
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public sealed class TORDADOR_SED_DESERIALIZER : IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER, IxbeNix.Library.Base.serialization.utilities.SED_MULTI_OBJECT_SERIALIZATION, IxbeNix.Helpers.logger.SHARED_LOGGER, IxbeNix.MetadataConsumer.TORDADOR_SED_DESERIALIZER {
+	public sealed class TORDADOR_SED_DESERIALIZER : IxbeNix.MetadataConsumer.Impl.TORDADOR_DESERIALIZER, IxbeNix.Library.Base.serialization.utilities.SED_MULTI_OBJECT_SERIALIZATION, IxbeNix.Helpers.logger.SHARED_LOGGER, IxbeNix.MetadataConsumer.TORDADOR_SED_DESERIALIZER {
 		/// <summary>
 		/// Public storage behind deserialized_object. Reads and writes through the accessor pair
 		/// below touch this field directly, with no checks.

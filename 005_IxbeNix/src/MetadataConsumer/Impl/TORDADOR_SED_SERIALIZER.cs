@@ -4,7 +4,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("TORDADOR_SED_SERIALIZER")]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.TORDADOR_SED_SERIALIZER))]
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public sealed class TORDADOR_SED_SERIALIZER  : IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER, IxbeNix.Library.Base.serialization.utilities.SED_MULTI_OBJECT_SERIALIZATION, IxbeNix.Helpers.logger.SHARED_LOGGER, IxbeNix.MetadataConsumer.TORDADOR_SED_SERIALIZER {
+	public sealed class TORDADOR_SED_SERIALIZER  : IxbeNix.MetadataConsumer.Impl.TORDADOR_SERIALIZER, IxbeNix.Library.Base.serialization.utilities.SED_MULTI_OBJECT_SERIALIZATION, IxbeNix.Helpers.logger.SHARED_LOGGER, IxbeNix.MetadataConsumer.TORDADOR_SED_SERIALIZER {
 		/// <summary>
 		/// This is the position in the file where the last object was written or read. deserialize
 		/// takes a position in the same form through a_pos, so a stored value can be passed back to

@@ -254,6 +254,20 @@ global::IxbeNix.Library.Base.kernel.Impl.ANY.iv (Current);
 
 }
 
+public static void bvk ([global::System.Runtime.InteropServices.InAttribute] global::IxbeNix.MetadataConsumer.TORDADOR_SERIALIZER Current) {cma (Current);}
+
+/// <summary>
+/// The state and routines every serializer gives; TORDADOR_SED_SERIALIZER defines them.
+/// </summary>
+public abstract int last_file_position ();
+public abstract void _set_last_file_position (int a);
+public abstract global::IxbeNix.Library.Base.kernel.@string.STRING_32 error_message ();
+public abstract void _set_error_message (global::IxbeNix.Library.Base.kernel.@string.STRING_32 a);
+public abstract bool successful ();
+public abstract void _set_successful (bool a);
+public abstract void serialize ([global::System.Runtime.InteropServices.InAttribute] object an_object, [global::System.Runtime.InteropServices.InAttribute] global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL path, [global::System.Runtime.InteropServices.InAttribute] bool is_appending);
+public abstract void log_last_exception ();
+
 #endregion
 /// <summary>
 /// Empty constructor: no field is set, so clz stays null until something else assigns it.
@@ -493,6 +507,18 @@ global::IxbeNix.Library.Base.kernel.Impl.ANY.iv (Current);
 }
 
 }
+
+public static void bvm ([global::System.Runtime.InteropServices.InAttribute] global::IxbeNix.MetadataConsumer.TORDADOR_DESERIALIZER Current) {cmc (Current);}
+
+/// <summary>
+/// The state and routines every deserializer gives; TORDADOR_SED_DESERIALIZER defines them.
+/// </summary>
+public abstract object deserialized_object ();
+public abstract void _set_deserialized_object (object a);
+public abstract bool successful ();
+public abstract void _set_successful (bool a);
+public abstract void deserialize ([global::System.Runtime.InteropServices.InAttribute] global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL path, [global::System.Runtime.InteropServices.InAttribute] int a_pos);
+public abstract void log_last_exception ();
 
 #endregion
 public TORDADOR_DESERIALIZER ()

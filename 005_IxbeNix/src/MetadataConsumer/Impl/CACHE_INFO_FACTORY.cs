@@ -1,0 +1,8 @@
+namespace IxbeNix.MetadataConsumer.Impl {
+	/// <summary>
+	/// Makes the CACHE_INFO of a cache. Created by default_create; it holds no state.
+	/// </summary>
+	[System.Serializable, global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("CACHE_INFO_FACTORY"), global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.MetadataConsumer.CACHE_INFO_FACTORY)), global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+	public class CACHE_INFO_FACTORY : global::IxbeNix.Library.Base.kernel.Impl.ANY, global::IxbeNix.MetadataConsumer.CACHE_INFO_FACTORY {
+	}
+}

@@ -1,0 +1,10 @@
+namespace IxbeNix.MetadataConsumer.Impl {
+	/// <summary>
+	/// Makes consumed objects from JSON. make is given nothing to keep.
+	/// </summary>
+	[System.Serializable, global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("CONSUMED_OBJECT_FROM_JSON"), global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.MetadataConsumer.CONSUMED_OBJECT_FROM_JSON)), global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+	public class CONSUMED_OBJECT_FROM_JSON : global::IxbeNix.Library.Base.kernel.Impl.ANY, global::IxbeNix.MetadataConsumer.CONSUMED_OBJECT_FROM_JSON {
+		public virtual void make() {
+		}
+	}
+}

@@ -1,0 +1,8 @@
+namespace IxbeNix.MetadataConsumer.Impl {
+	/// <summary>
+	/// Access to the serializers of consumed objects. Created by default_create; it holds no state.
+	/// </summary>
+	[System.Serializable, global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("TORDADOR_SERIALIZATION"), global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.MetadataConsumer.TORDADOR_SERIALIZATION)), global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+	public class TORDADOR_SERIALIZATION : global::IxbeNix.Library.Base.kernel.Impl.ANY, global::IxbeNix.MetadataConsumer.TORDADOR_SERIALIZATION {
+	}
+}

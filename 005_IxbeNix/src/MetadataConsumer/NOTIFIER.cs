@@ -1,0 +1,7 @@
+namespace IxbeNix.MetadataConsumer {
+	/// <summary>
+	/// Sends progress messages while assemblies are consumed.
+	/// </summary>
+	public interface NOTIFIER : global::IxbeNix.Library.Base.kernel.ANY {
+	}
+}
