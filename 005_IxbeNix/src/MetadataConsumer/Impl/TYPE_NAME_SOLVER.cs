@@ -11,7 +11,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 
 		public virtual void make(System.Type an_info) {
 			internal_type = an_info;
-			dotnet_name = global::IxbeNix.MetadataConsumer.TYPE_CONSUMER.string_8(an_info.FullName ?? an_info.Name);
+			dotnet_name = global::IxbeNix.Library.Base.kernel.@string.Create.STRING_8.make_from_cil(an_info.FullName ?? an_info.Name);
 		}
 	}
 }
