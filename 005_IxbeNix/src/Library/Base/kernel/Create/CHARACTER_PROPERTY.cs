@@ -1,4 +1,3 @@
-using IxbeNix.Library.Base.structures.list;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 
