@@ -1,0 +1,8 @@
+namespace IxbeNix.Library.Base.kernel {
+/// <summary>
+/// Table whose items can be walked with a fresh cursor.
+/// </summary>
+public interface TABLE_ITERABLE_REFERENCE_REFERENCE : ITERABLE_REFERENCE
+{
+}
+}

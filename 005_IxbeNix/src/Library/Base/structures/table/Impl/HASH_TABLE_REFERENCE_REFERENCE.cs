@@ -1,0 +1,121 @@
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using IxbeNix.Runtime.CA;
+using IxbeNix.Runtime.Types;
+
+namespace IxbeNix.Library.Base.structures.table.Impl
+{
+	/// <summary>
+	/// HASH_TABLE [G, K] for reference items and keys: entries stand in content and keys in the order
+	/// they were added; positions maps each attached key to its entry, void_key_position the void key's.
+	/// Keys are hashed by hash_code and compared by reference, or by is_equal after make_equal.
+	/// </summary>
+	[System.Serializable]
+	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+	[TORDADOR_NAME_ATTRIBUTE("HASH_TABLE", new System.Type[] {typeof(kernel.ANY), typeof(kernel.HASHABLE)})]
+	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(table.HASH_TABLE_REFERENCE_REFERENCE))]
+	public class HASH_TABLE_REFERENCE_REFERENCE : kernel.Impl.ANY, table.HASH_TABLE_REFERENCE_REFERENCE
+	{
+		public kernel.dotnet.SPECIAL_REFERENCE content_value;
+		public object[] keys;
+		public int count;
+		public Dictionary<object, int> positions;
+		public int void_key_position = -1;
+		public bool object_comparison;
+		public object found_item_value, ht_deleted_item_value;
+		public int iteration_position;
+		protected RT_GENERIC_TYPE generic_type;
+
+		public HASH_TABLE_REFERENCE_REFERENCE(RT_GENERIC_TYPE a) {generic_type = a;}
+		public override RT_GENERIC_TYPE ____type() {return generic_type;}
+
+		[System.Serializable]
+		public class KEY_EQUALITY : IEqualityComparer<object>
+		{
+			public bool object_comparison;
+			public new bool Equals(object a, object b) {return a == b || (object_comparison && ((kernel.ANY)a).is_equal(b));}
+			public int GetHashCode(object a) {return ((kernel.HASHABLE)a).hash_code();}
+		}
+
+		// Empty table with room for n entries; keys compared by reference.
+		public virtual void make([In] int n) {
+			content_value = kernel.dotnet.Create.SPECIAL_REFERENCE.make_empty(n, null);
+			keys = new object[n];
+			count = 0;
+			void_key_position = -1;
+			positions = new Dictionary<object, int>(new KEY_EQUALITY {object_comparison = object_comparison});
+		}
+		// Empty table with room for n entries; keys compared by is_equal.
+		public virtual void make_equal([In] int n) {object_comparison = true; make(n);}
+
+		protected int position_of(object key) {
+			int i;
+			if (key == null) return void_key_position;
+			return positions.TryGetValue(key, out i) ? i : -1;
+		}
+		protected object[] items() {return ((kernel.dotnet.Impl.SPECIAL_REFERENCE)content_value).native_array;}
+
+		public virtual object item([In] kernel.HASHABLE key) {
+			int i = position_of(key);
+			if (i < 0) return computed_default_value();
+			found_item_value = items()[i];
+			return found_item_value;
+		}
+		public virtual object at([In] kernel.HASHABLE key) {return item(key);}
+		// Void: the default value of a reference type.
+		public virtual object computed_default_value() {return null;}
+		public virtual kernel.dotnet.SPECIAL_REFERENCE content() {return content_value;}
+		public virtual void set_content([In] kernel.dotnet.SPECIAL_REFERENCE c) {content_value = c;}
+		public virtual object default_key_value() {return void_key_position < 0 ? computed_default_value() : items()[void_key_position];}
+		public virtual bool disjoint([In] table.HASH_TABLE_REFERENCE_REFERENCE other) {
+			HASH_TABLE_REFERENCE_REFERENCE o = (HASH_TABLE_REFERENCE_REFERENCE)other;
+			for (int i = 0; i < o.count; i++) if (position_of(o.keys[i]) >= 0) return false;
+			return true;
+		}
+		public virtual table.HASH_TABLE_REFERENCE_REFERENCE empty_duplicate([In] int n) {
+			HASH_TABLE_REFERENCE_REFERENCE r = new HASH_TABLE_REFERENCE_REFERENCE(generic_type);
+			r.object_comparison = object_comparison;
+			r.make(n);
+			return r;
+		}
+		// Add @new under key, which is not yet in the table.
+		public virtual void extend([In] object @new, [In] kernel.HASHABLE key) {
+			if (count == keys.Length) {
+				System.Array.Resize(ref keys, count + count / 2 + 1);
+				object[] a = items();
+				System.Array.Resize(ref a, keys.Length);
+				((kernel.dotnet.Impl.SPECIAL_REFERENCE)content_value).native_array = a;
+			}
+			keys[count] = key;
+			items()[count] = @new;
+			if (key == null) void_key_position = count; else positions[key] = count;
+			count++;
+			((kernel.dotnet.Impl.SPECIAL_REFERENCE)content_value).count_value = count;
+		}
+		public virtual object found_item() {return found_item_value;}
+		public virtual object search_item() {return found_item();}
+		public virtual object ht_deleted_item() {return ht_deleted_item_value;}
+		public virtual object item_for_iteration() {return iteration_position < count ? items()[iteration_position] : computed_default_value();}
+		// Every entry of other, replacing the item of a key already here.
+		public virtual void merge([In] table.HASH_TABLE_REFERENCE_REFERENCE other) {
+			HASH_TABLE_REFERENCE_REFERENCE o = (HASH_TABLE_REFERENCE_REFERENCE)other;
+			for (int i = 0; i < o.count; i++) replace(o.items()[i], (kernel.HASHABLE)o.keys[i]);
+		}
+		public virtual void replace([In] object @new, [In] kernel.HASHABLE key) {
+			int i = position_of(key);
+			if (i < 0) extend(@new, key); else items()[i] = @new;
+		}
+		public virtual int estimated_count_of([In] kernel.ITERABLE_REFERENCE other) {
+			int n = 0;
+			for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) n++;
+			return n;
+		}
+		[ComVisible(false)]
+		public virtual RT_TYPE __nf4405fbbb74e4686b684d678() {return new RT_FORMAL_TYPE {position = 2};}
+		public virtual kernel.ITERATION_CURSOR_REFERENCE new_cursor() {
+			cursors.Impl.HASH_TABLE_ITERATION_CURSOR_REFERENCE_REFERENCE c = new cursors.Impl.HASH_TABLE_ITERATION_CURSOR_REFERENCE_REFERENCE(generic_type);
+			c.make(this);
+			return c;
+		}
+	}
+}
