@@ -47,5 +47,19 @@ namespace ConsumerStructures.Tests {
 			var items = (LI.ARRAYED_LIST_REFERENCE)LC.ARRAYED_LIST_REFERENCE.make_from_iterable(by_reference, T());
 			Assert.Equal(new object[] { "one", "uno", "two" }, System.Linq.Enumerable.Take(items.area, items.count));
 		}
+	
+
+		[Fact]
+		public void Hash_table_with_integer_keys_finds_an_entry_under_its_replaced_key() {
+			var t = TC.HASH_TABLE_REFERENCE_INTEGER_32.make(1, T());
+			t.extend("seven", 7); t.extend("eight", 8);
+			t.replace_key(70, 7);
+			Assert.False(t.has_key(7));
+			Assert.True(t.has_key(70));
+			Assert.Equal("seven", t.found_item());
+			t.replace_key(8, 70);
+			Assert.Equal("seven", t.item(70));
+			Assert.Equal(new[] { 70, 8 }, ((IxbeNix.Library.Base.kernel.dotnet.Impl.SPECIAL_INTEGER_32)t.keys()).native_array);
+		}
 	}
 }

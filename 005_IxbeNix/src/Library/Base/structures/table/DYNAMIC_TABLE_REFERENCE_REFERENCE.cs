@@ -7,3 +7,13 @@ namespace IxbeNix.Library.Base.structures.table
 	{
 	}
 }
+
+namespace IxbeNix.Library.Base.structures.table
+{
+	/// <summary>
+	/// Table with integer keys that can grow and shrink.
+	/// </summary>
+	public interface DYNAMIC_TABLE_REFERENCE_INTEGER_32 : access.TABLE_REFERENCE_INTEGER_32
+	{
+	}
+}

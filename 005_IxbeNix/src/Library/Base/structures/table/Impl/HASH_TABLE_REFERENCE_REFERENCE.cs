@@ -6,7 +6,7 @@ using IxbeNix.Runtime.Types;
 namespace IxbeNix.Library.Base.structures.table.Impl
 {
 	/// <summary>
-	/// HASH_TABLE [G, K] for reference items and keys: entries stand in content and keys in the order
+	/// HASH_TABLE [G, K] for reference items and keys: entries stand in content and key_area in the order
 	/// they were added; positions maps each attached key to its entry, void_key_position the void key's.
 	/// Keys are hashed by hash_code and compared by reference, or by is_equal after make_equal.
 	/// </summary>
@@ -17,13 +17,13 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 	public class HASH_TABLE_REFERENCE_REFERENCE : kernel.Impl.ANY, table.HASH_TABLE_REFERENCE_REFERENCE
 	{
 		public kernel.dotnet.SPECIAL_REFERENCE content_value;
-		public object[] keys;
+		public object[] key_area;
 		public int count;
 		public Dictionary<object, int> positions;
 		public int void_key_position = -1;
 		public bool object_comparison;
 		public object found_item_value, ht_deleted_item_value;
-		public int iteration_position;
+		public int iteration_position, found_position = -1;
 		protected RT_GENERIC_TYPE generic_type;
 
 		public HASH_TABLE_REFERENCE_REFERENCE(RT_GENERIC_TYPE a) {generic_type = a;}
@@ -33,14 +33,14 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 		public class KEY_EQUALITY : IEqualityComparer<object>
 		{
 			public bool object_comparison;
-			public new bool Equals(object a, object b) {return a == b || (object_comparison && ((kernel.ANY)a).is_equal(b));}
-			public int GetHashCode(object a) {return ((kernel.HASHABLE)a).hash_code();}
+			public new bool Equals(object a, object b) {return a == b || (a is System.ValueType ? a.Equals(b) : object_comparison && ((kernel.ANY)a).is_equal(b));}
+			public int GetHashCode(object a) {return a is kernel.HASHABLE ? ((kernel.HASHABLE)a).hash_code() : a.GetHashCode();}
 		}
 
 		// Empty table with room for n entries; keys compared by reference.
 		public virtual void make([In] int n) {
 			content_value = kernel.dotnet.Create.SPECIAL_REFERENCE.make_empty(n, null);
-			keys = new object[n];
+			key_area = new object[n];
 			count = 0;
 			void_key_position = -1;
 			positions = new Dictionary<object, int>(new KEY_EQUALITY {object_comparison = object_comparison});
@@ -55,12 +55,11 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 		}
 		protected object[] items() {return ((kernel.dotnet.Impl.SPECIAL_REFERENCE)content_value).native_array;}
 
-		public virtual object item([In] kernel.HASHABLE key) {
+		protected object item_by(object key) {
 			int i = position_of(key);
-			if (i < 0) return computed_default_value();
-			found_item_value = items()[i];
-			return found_item_value;
+			return i < 0 ? computed_default_value() : items()[i];
 		}
+		public virtual object item([In] kernel.HASHABLE key) {return item_by(key);}
 		public virtual object at([In] kernel.HASHABLE key) {return item(key);}
 		// Void: the default value of a reference type.
 		public virtual object computed_default_value() {return null;}
@@ -69,24 +68,24 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 		public virtual object default_key_value() {return void_key_position < 0 ? computed_default_value() : items()[void_key_position];}
 		public virtual bool disjoint([In] table.HASH_TABLE_REFERENCE_REFERENCE other) {
 			HASH_TABLE_REFERENCE_REFERENCE o = (HASH_TABLE_REFERENCE_REFERENCE)other;
-			for (int i = 0; i < o.count; i++) if (position_of(o.keys[i]) >= 0) return false;
+			for (int i = 0; i < o.count; i++) if (position_of(o.key_area[i]) >= 0) return false;
 			return true;
 		}
 		public virtual table.HASH_TABLE_REFERENCE_REFERENCE empty_duplicate([In] int n) {
-			HASH_TABLE_REFERENCE_REFERENCE r = new HASH_TABLE_REFERENCE_REFERENCE(generic_type);
-			r.object_comparison = object_comparison;
+			HASH_TABLE_REFERENCE_REFERENCE r = (HASH_TABLE_REFERENCE_REFERENCE)MemberwiseClone();
 			r.make(n);
 			return r;
 		}
 		// Add @new under key, which is not yet in the table.
-		public virtual void extend([In] object @new, [In] kernel.HASHABLE key) {
-			if (count == keys.Length) {
-				System.Array.Resize(ref keys, count + count / 2 + 1);
+		public virtual void extend([In] object @new, [In] kernel.HASHABLE key) {extend_by(@new, key);}
+		protected void extend_by(object @new, object key) {
+			if (count == key_area.Length) {
+				System.Array.Resize(ref key_area, count + count / 2 + 1);
 				object[] a = items();
-				System.Array.Resize(ref a, keys.Length);
+				System.Array.Resize(ref a, key_area.Length);
 				((kernel.dotnet.Impl.SPECIAL_REFERENCE)content_value).native_array = a;
 			}
-			keys[count] = key;
+			key_area[count] = key;
 			items()[count] = @new;
 			if (key == null) void_key_position = count; else positions[key] = count;
 			count++;
@@ -99,11 +98,12 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 		// Every entry of other, replacing the item of a key already here.
 		public virtual void merge([In] table.HASH_TABLE_REFERENCE_REFERENCE other) {
 			HASH_TABLE_REFERENCE_REFERENCE o = (HASH_TABLE_REFERENCE_REFERENCE)other;
-			for (int i = 0; i < o.count; i++) replace(o.items()[i], (kernel.HASHABLE)o.keys[i]);
+			for (int i = 0; i < o.count; i++) replace_by(o.items()[i], o.key_area[i]);
 		}
-		public virtual void replace([In] object @new, [In] kernel.HASHABLE key) {
+		public virtual void replace([In] object @new, [In] kernel.HASHABLE key) {replace_by(@new, key);}
+		protected void replace_by(object @new, object key) {
 			int i = position_of(key);
-			if (i < 0) extend(@new, key); else items()[i] = @new;
+			if (i < 0) extend_by(@new, key); else items()[i] = @new;
 		}
 		public virtual int estimated_count_of([In] kernel.ITERABLE_REFERENCE other) {
 			int n = 0;
