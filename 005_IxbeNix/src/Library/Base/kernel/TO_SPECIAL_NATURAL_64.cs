@@ -5,7 +5,7 @@ namespace IxbeNix.Library.Base.kernel {
 /// <summary>
 /// Objects whose items are kept in a SPECIAL_NATURAL_64 area.
 /// </summary>
-public interface TO_SPECIAL_NATURAL_64 : ANY
+public interface TO_SPECIAL_NATURAL_64 : TO_SPECIAL_REFERENCE
 {
 	dotnet.SPECIAL_NATURAL_64 area();
 

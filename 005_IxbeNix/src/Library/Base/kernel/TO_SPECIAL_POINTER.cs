@@ -5,7 +5,7 @@ namespace IxbeNix.Library.Base.kernel {
 /// <summary>
 /// Objects whose items are kept in a SPECIAL_POINTER area.
 /// </summary>
-public interface TO_SPECIAL_POINTER : ANY
+public interface TO_SPECIAL_POINTER : TO_SPECIAL_REFERENCE
 {
 	dotnet.SPECIAL_POINTER area();
 

@@ -135,7 +135,7 @@ position = 1
 			ANY.hs(this);
 		}
 		
-		public virtual STD_FILES io()
+		public virtual kernel.STD_FILES io()
 		{
 			return ANY.ht(this);
 		}
@@ -381,7 +381,7 @@ djm = otype;
 			ANY.hs(this);
 		}
 		
-		public virtual STD_FILES io()
+		public virtual kernel.STD_FILES io()
 		{
 			return ANY.ht(this);
 		}
@@ -614,7 +614,7 @@ djo = otype;
 			ANY.hs(this);
 		}
 		
-		public virtual STD_FILES io()
+		public virtual kernel.STD_FILES io()
 		{
 			return ANY.ht(this);
 		}
@@ -847,7 +847,7 @@ djq = otype;
 			ANY.hs(this);
 		}
 		
-		public virtual STD_FILES io()
+		public virtual kernel.STD_FILES io()
 		{
 			return ANY.ht(this);
 		}

@@ -84,7 +84,7 @@ public virtual IMMUTABLE_STRING_8 name()
 	return name_impl(this);
 }
 
-public virtual TYPE_REFERENCE generic_parameter_type([global::System.Runtime.InteropServices.InAttribute] int i)
+public virtual dotnet.TYPE_REFERENCE generic_parameter_type([global::System.Runtime.InteropServices.InAttribute] int i)
 {
 	return generic_parameter_type_impl(this, i);
 }
@@ -235,7 +235,7 @@ public virtual STRING_8 generator()
 	return Impl__ANY.ha(this);
 }
 
-public virtual TYPE_REFERENCE generating_type()
+public virtual dotnet.TYPE_REFERENCE generating_type()
 {
 	return Impl__ANY.hb(this);
 }
@@ -424,21 +424,21 @@ public virtual bool is_less_equal([global::System.Runtime.InteropServices.InAttr
 	return is_conforming_to((Interface__TYPE_CHARACTER_32) other);
 }
 
-public override bool __is_strictly_conforming_to7747([global::System.Runtime.InteropServices.InAttribute] TYPE_REFERENCE other)
+public override bool __is_strictly_conforming_to7747([global::System.Runtime.InteropServices.InAttribute] dotnet.TYPE_REFERENCE other)
 {
 	// The TYPE_REFERENCE overrides forward to the typed checks; a non-matching argument fails the
 	// cast.
 	return is_strictly_conforming_to((Interface__TYPE_CHARACTER_32) other);
 }
 
-public override bool __is_conforming_to7748([global::System.Runtime.InteropServices.InAttribute] TYPE_REFERENCE other)
+public override bool __is_conforming_to7748([global::System.Runtime.InteropServices.InAttribute] dotnet.TYPE_REFERENCE other)
 {
 	return is_conforming_to((Interface__TYPE_CHARACTER_32) other);
 }
 
-public override TYPE_REFERENCE __any_default7749()
+public override dotnet.TYPE_REFERENCE __any_default7749()
 {
-	return (TYPE_REFERENCE) any_default();
+	return (dotnet.TYPE_REFERENCE) any_default();
 }
 
 public string ____class_name()
@@ -574,9 +574,9 @@ public static IMMUTABLE_STRING_8 name_impl([global::System.Runtime.InteropServic
 /// Generic parameter type at position `i' starting with 1.
 /// Ex: LIST [STRING] -> i = 1: STRING
 /// </summary>
-public static TYPE_REFERENCE generic_parameter_type_impl([global::System.Runtime.InteropServices.InAttribute] Interface__TYPE_CHARACTER_32 Current, [global::System.Runtime.InteropServices.InAttribute] int i)
+public static dotnet.TYPE_REFERENCE generic_parameter_type_impl([global::System.Runtime.InteropServices.InAttribute] Interface__TYPE_CHARACTER_32 Current, [global::System.Runtime.InteropServices.InAttribute] int i)
 {
-	TYPE_REFERENCE Result = (TYPE_REFERENCE) ((DOTNET_REFLECTOR) Current.@internal()).type_of_type(((DOTNET_REFLECTOR) Current.@internal()).generic_dynamic_type_of_type(Current.type_id(), i));
+	dotnet.TYPE_REFERENCE Result = (dotnet.TYPE_REFERENCE) ((DOTNET_REFLECTOR) Current.@internal()).type_of_type(((DOTNET_REFLECTOR) Current.@internal()).generic_dynamic_type_of_type(Current.type_id(), i));
 return Result;
 
 }
