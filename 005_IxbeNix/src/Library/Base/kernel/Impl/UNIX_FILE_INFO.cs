@@ -197,16 +197,16 @@ public class UNIX_FILE_INFO: dotnet.FILE_INFO, IxbeNix.Library.Base.kernel.UNIX_
 		return dotnet.Impl.FILE_INFO.alp(this);
 	}
 	public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 generator() {
-		return kernel.ANY.ha(this);
+		return kernel.Impl.ANY.ha(this);
 	}
 	public virtual IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type() {
-		return kernel.ANY.hb(this);
+		return kernel.Impl.ANY.hb(this);
 	}
 	public virtual bool conforms_to([In] object other) {
-		return kernel.ANY.hc(this,other);
+		return kernel.Impl.ANY.hc(this,other);
 	}
 	public virtual bool same_type([In] object other) {
-		return kernel.ANY.hd(this,other);
+		return kernel.Impl.ANY.hd(this,other);
 	}
 	public virtual bool is_equal([In] object other) {
 		// The cast to FILE_INFO throws InvalidCastException for an argument of another type, while
@@ -214,22 +214,22 @@ public class UNIX_FILE_INFO: dotnet.FILE_INFO, IxbeNix.Library.Base.kernel.UNIX_
 		return dotnet.Impl.FILE_INFO.alq(this,(IxbeNix.Library.Base.kernel.dotnet.FILE_INFO) other);
 	}
 	public virtual bool standard_is_equal([In] object other) {
-		return kernel.ANY.hf(this,other);
+		return kernel.Impl.ANY.hf(this,other);
 	}
 	public virtual bool equal([In] object a,[In] object b) {
-		return kernel.ANY.hg(this,a,b);
+		return kernel.Impl.ANY.hg(this,a,b);
 	}
 	public virtual bool standard_equal([In] object a,[In] object b) {
-		return kernel.ANY.hh(this,a,b);
+		return kernel.Impl.ANY.hh(this,a,b);
 	}
 	public virtual bool is_deep_equal([In] object other) {
-		return kernel.ANY.hi(this,other);
+		return kernel.Impl.ANY.hi(this,other);
 	}
 	public virtual bool deep_equal([In] object a,[In] object b) {
-		return kernel.ANY.hj(this,a,b);
+		return kernel.Impl.ANY.hj(this,a,b);
 	}
 	public virtual object twin() {
-		return kernel.ANY.hk(this);
+		return kernel.Impl.ANY.hk(this);
 	}
 	public virtual void copy([In] object other) {
 		// Same cast rule as is_equal: a non-FILE_INFO argument throws before alr runs, and null is
@@ -237,13 +237,13 @@ public class UNIX_FILE_INFO: dotnet.FILE_INFO, IxbeNix.Library.Base.kernel.UNIX_
 		dotnet.Impl.FILE_INFO.alr(this,(IxbeNix.Library.Base.kernel.dotnet.FILE_INFO) other);
 	}
 	public virtual void standard_copy([In] object other) {
-		kernel.ANY.hm(this,other);
+		kernel.Impl.ANY.hm(this,other);
 	}
 	public virtual object clone([In] object other) {
-		return kernel.ANY.hn(this,other);
+		return kernel.Impl.ANY.hn(this,other);
 	}
 	public virtual object standard_clone([In] object other) {
-		return kernel.ANY.ho(this,other);
+		return kernel.Impl.ANY.ho(this,other);
 	}
 	public virtual object standard_twin() {
 		// MemberwiseClone is shallow, so the copy shares the same alt name object and alu FileInfo
@@ -252,49 +252,49 @@ public class UNIX_FILE_INFO: dotnet.FILE_INFO, IxbeNix.Library.Base.kernel.UNIX_
 		return (IxbeNix.Library.Base.kernel.UNIX_FILE_INFO) MemberwiseClone();
 	}
 	public virtual object deep_twin() {
-		return kernel.ANY.hp(this);
+		return kernel.Impl.ANY.hp(this);
 	}
 	public virtual object deep_clone([In] object other) {
-		return kernel.ANY.hq(this,other);
+		return kernel.Impl.ANY.hq(this,other);
 	}
 	public virtual void deep_copy([In] object other) {
-		kernel.ANY.hr(this,other);
+		kernel.Impl.ANY.hr(this,other);
 	}
 	public virtual void internal_correct_mismatch() {
-		kernel.ANY.hs(this);
+		kernel.Impl.ANY.hs(this);
 	}
 	public virtual IxbeNix.Library.Base.kernel.STD_FILES io() {
-		return kernel.ANY.ht(this);
+		return kernel.Impl.ANY.ht(this);
 	}
 	public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 @out() {
-		return kernel.ANY.hu(this);
+		return kernel.Impl.ANY.hu(this);
 	}
 	public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out() {
-		return kernel.ANY.hv(this);
+		return kernel.Impl.ANY.hv(this);
 	}
 	public virtual void print([In] object o) {
-		kernel.ANY.hw(this,o);
+		kernel.Impl.ANY.hw(this,o);
 	}
 	public virtual IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment() {
-		return kernel.ANY.hx(this);
+		return kernel.Impl.ANY.hx(this);
 	}
 	public virtual void default_create() {
-		kernel.ANY.hy(this);
+		kernel.Impl.ANY.hy(this);
 	}
 	public virtual void default_rescue() {
-		kernel.ANY.hz(this);
+		kernel.Impl.ANY.hz(this);
 	}
 	public virtual void do_nothing() {
-		kernel.ANY.ia(this);
+		kernel.Impl.ANY.ia(this);
 	}
 	public virtual object @default() {
-		return kernel.ANY.ib(this);
+		return kernel.Impl.ANY.ib(this);
 	}
 	public virtual IntPtr default_pointer() {
-		return kernel.ANY.ic(this);
+		return kernel.Impl.ANY.ic(this);
 	}
 	public virtual object as_attached() {
-		return kernel.ANY.ie(this);
+		return kernel.Impl.ANY.ie(this);
 	}
 	public string ____class_name() { return "UNIX_FILE_INFO"; }
 	public RT_GENERIC_TYPE ____type() { return alx; }

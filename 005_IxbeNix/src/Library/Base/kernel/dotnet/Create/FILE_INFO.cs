@@ -1,5 +1,4 @@
 using IxbeNix.Library.Base.kernel.@string;
-using IxbeNix.Library.Base.structures.list;
 using IxbeNix.Library.Base.support;
 using IxbeNix.Runtime.Types;
 
