@@ -1,0 +1,8 @@
+namespace IxbeNix.Library.Base.kernel {
+/// <summary>
+/// Constants of the memory management.
+/// </summary>
+public interface MEM_CONST : ANY
+{
+}
+}
