@@ -302,6 +302,7 @@ public class ANY : kernel.ANY
 	public static object ANY_default([In] object Current) {return @default(Current);}
 	public static IntPtr ANY_default_pointer([In] object Current) {return default_pointer(Current);}
 	public static object ANY_as_attached([In] object Current) {return as_attached(Current);}
+	public static void _ANY_invariant([In] object Current) {_invariant(Current);}
 	public static @string.STRING_8 operator_generator([In] object Current) {return generator(Current);}
 	public static dotnet.TYPE_REFERENCE operator_generating_type([In] object Current) {return generating_type(Current);}
 	public static bool operator_conforms_to([In] object Current, [In] object other) {return conforms_to(Current, other);}
