@@ -4,7 +4,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet {
 /// <summary>
 /// Files of the file system, with the creation routines their factories call.
 /// </summary>
-public interface FILE : ANY
+public partial interface FILE : ANY
 {
 	void make([In] @string.STRING_8 fn);
 

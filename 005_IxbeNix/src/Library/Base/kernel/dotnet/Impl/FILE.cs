@@ -12,7 +12,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl {
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 [TORDADOR_NAME_ATTRIBUTE("FILE")]
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(dotnet.FILE))]
-public abstract class FILE : kernel.Impl.ANY, dotnet.FILE
+public abstract partial class FILE : kernel.Impl.ANY, dotnet.FILE
 {
 	[TORDADOR_NAME_ATTRIBUTE("name")]
 	public string name_value;
