@@ -42,7 +42,9 @@ public class SED_MEDIUM_READER_WRITER : kernel.Impl.ANY, reader_writer.SED_MEDIU
 
 	public virtual void make_with_buffer([In] kernel.IO_MEDIUM a_medium, [In] int a_buffer_size) {
 		medium = a_medium;
-		buffer = support.dotnet.Create.MANAGED_POINTER.make(a_buffer_size);
+		support.dotnet.Impl.MANAGED_POINTER b = new support.dotnet.Impl.MANAGED_POINTER();
+		b.make(a_buffer_size);
+		buffer = b;
 	}
 
 	public virtual void set_for_reading() {

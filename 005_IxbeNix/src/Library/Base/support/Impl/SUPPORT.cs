@@ -1,0 +1,159 @@
+using System;
+using System.Runtime.InteropServices;
+using IxbeNix.Runtime.CA;
+
+namespace IxbeNix.Library.Base.support.Impl {
+[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("MATH_CONST"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(support.MATH_CONST))]
+public class MATH_CONST : kernel.Impl.ANY, support.MATH_CONST
+{
+}
+
+[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("PRIMES"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(support.PRIMES))]
+public class PRIMES : kernel.Impl.ANY, support.PRIMES
+{
+}
+
+[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("ASCII"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(support.ASCII))]
+public class ASCII : kernel.Impl.ANY, support.ASCII
+{
+}
+
+[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("MISMATCH_CORRECTOR"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(support.MISMATCH_CORRECTOR))]
+public class MISMATCH_CORRECTOR : kernel.Impl.ANY, support.MISMATCH_CORRECTOR
+{
+}
+
+[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("REFLECTOR_CONSTANTS"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(support.REFLECTOR_CONSTANTS))]
+public class REFLECTOR_CONSTANTS : kernel.Impl.ANY, support.REFLECTOR_CONSTANTS
+{
+}
+
+[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("REFLECTOR_HELPER"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(support.REFLECTOR_HELPER))]
+public class REFLECTOR_HELPER : kernel.Impl.ANY, support.REFLECTOR_HELPER
+{
+}
+
+/// <summary>
+/// The bytes of the string and a terminating NUL in `managed_data'. Pointers are read up to their
+/// NUL (or `a_length' bytes) and copied; the _shared_ and own_ forms copy too, as managed memory can
+/// not take over foreign memory.
+/// </summary>
+[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("C_STRING"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(support.C_STRING))]
+public class C_STRING : kernel.Impl.ANY, support.C_STRING
+{
+	[TORDADOR_NAME_ATTRIBUTE("managed_data")]
+	public dotnet.MANAGED_POINTER managed_data;
+
+	private void set_bytes(byte[] b) {
+		dotnet.Impl.MANAGED_POINTER p = new dotnet.Impl.MANAGED_POINTER();
+		p.make(b.Length + 1);
+		Array.Copy(b, p.area, b.Length);
+		managed_data = p;
+	}
+
+	public virtual void make([In] kernel.@string.READABLE_STRING_GENERAL a_string) {
+		string s = a_string.to_cil();
+		byte[] b = new byte[s.Length];
+		for (int i = 0; i < b.Length; i++) b[i] = (byte)s[i];
+		set_bytes(b);
+	}
+
+	public virtual void make_empty([In] int a_length) {set_bytes(new byte[a_length]);}
+
+	public virtual void make_by_pointer([In] IntPtr a_ptr) {
+		int n = 0;
+		while (Marshal.ReadByte(a_ptr, n) != 0) n++;
+		make_by_pointer_and_count(a_ptr, n);
+	}
+
+	public virtual void make_by_pointer_and_count([In] IntPtr a_ptr, [In] int a_length) {
+		byte[] b = new byte[a_length];
+		Marshal.Copy(a_ptr, b, 0, a_length);
+		set_bytes(b);
+	}
+
+	public virtual void make_shared_from_pointer([In] IntPtr a_ptr) {make_by_pointer(a_ptr);}
+
+	public virtual void make_shared_from_pointer_and_count([In] IntPtr a_ptr, [In] int a_length) {make_by_pointer_and_count(a_ptr, a_length);}
+
+	public virtual void own_from_pointer([In] IntPtr a_ptr) {make_by_pointer(a_ptr);}
+
+	public virtual void own_from_pointer_and_count([In] IntPtr a_ptr, [In] int a_length) {make_by_pointer_and_count(a_ptr, a_length);}
+}
+}
+
+namespace IxbeNix.Library.Base.support.dotnet.Impl {
+[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("DOUBLE_MATH"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(dotnet.DOUBLE_MATH))]
+public class DOUBLE_MATH : kernel.Impl.ANY, dotnet.DOUBLE_MATH
+{
+}
+
+[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("EXECUTION_ENVIRONMENT"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(dotnet.EXECUTION_ENVIRONMENT))]
+public class EXECUTION_ENVIRONMENT : kernel.Impl.ANY, dotnet.EXECUTION_ENVIRONMENT
+{
+}
+
+[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("OBJECT_GRAPH_MARKER"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(dotnet.OBJECT_GRAPH_MARKER))]
+public class OBJECT_GRAPH_MARKER : kernel.Impl.ANY, dotnet.OBJECT_GRAPH_MARKER
+{
+}
+
+[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("REFLECTOR"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(dotnet.REFLECTOR))]
+public class REFLECTOR : kernel.Impl.ANY, dotnet.REFLECTOR
+{
+}
+
+/// <summary>
+/// Field values of a mismatched object, by field name.
+/// </summary>
+[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("MISMATCH_INFORMATION"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(dotnet.MISMATCH_INFORMATION))]
+public class MISMATCH_INFORMATION : kernel.Impl.ANY, dotnet.MISMATCH_INFORMATION
+{
+	[TORDADOR_NAME_ATTRIBUTE("values")]
+	public System.Collections.Hashtable values;
+
+	public override void default_create() {make(10);}
+
+	public virtual void make([In] int n) {values = new System.Collections.Hashtable(n);}
+}
+
+/// <summary>
+/// An object itself (make), or the value of a field of expanded type of another reflected object.
+/// </summary>
+[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("REFLECTED_REFERENCE_OBJECT"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(dotnet.REFLECTED_REFERENCE_OBJECT))]
+public class REFLECTED_REFERENCE_OBJECT : kernel.Impl.ANY, dotnet.REFLECTED_REFERENCE_OBJECT
+{
+	[TORDADOR_NAME_ATTRIBUTE("object")]
+	public object internal_object;
+
+	public virtual object @object() {return internal_object;}
+
+	public virtual void make([In] object a_object) {internal_object = a_object;}
+
+	public virtual void make_for_expanded_field([In] dotnet.REFLECTED_REFERENCE_OBJECT a_enclosing_object, [In] int i) {
+		internal_object = support.Create.INTERNAL.default_create().field(i, a_enclosing_object.@object());
+	}
+}
+
+/// <summary>
+/// A copy of the value of field `i' (or of item `i' of a special) of an enclosing reflected object.
+/// </summary>
+[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("REFLECTED_COPY_SEMANTICS_OBJECT"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(dotnet.REFLECTED_COPY_SEMANTICS_OBJECT))]
+public class REFLECTED_COPY_SEMANTICS_OBJECT : kernel.Impl.ANY, dotnet.REFLECTED_COPY_SEMANTICS_OBJECT
+{
+	[TORDADOR_NAME_ATTRIBUTE("object")]
+	public object internal_object;
+
+	public virtual object @object() {return internal_object;}
+
+	public virtual void make([In] dotnet.REFLECTED_OBJECT a_enclosing_object, [In] int i) {
+		internal_object = support.Create.INTERNAL.default_create().field(i, a_enclosing_object.@object());
+	}
+
+	public virtual void make_special([In] dotnet.REFLECTED_OBJECT a_enclosing_object, [In] int i) {
+		internal_object = ((Array)a_enclosing_object.@object()).GetValue(i);
+	}
+
+	public virtual void make_recursive([In] dotnet.REFLECTED_COPY_SEMANTICS_OBJECT a_enclosing_object, [In] int i) {make(a_enclosing_object, i);}
+}
+}
