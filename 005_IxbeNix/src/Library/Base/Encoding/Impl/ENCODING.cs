@@ -61,7 +61,7 @@ public class UNICODE_CONVERSION : kernel.Impl.ANY, Encoding.UNICODE_CONVERSION
 	}
 
 	internal static bool is_unicode(string a_code_page) {
-		Encoding.CODE_PAGE_CONSTANTS c = Encoding.Create.CODE_PAGE_CONSTANTS.default_create();
+		Encoding.CODE_PAGE_CONSTANTS c = new CODE_PAGE_CONSTANTS();
 		return string.Equals(a_code_page, c.utf8().to_cil(), StringComparison.OrdinalIgnoreCase)
 			|| string.Equals(a_code_page, c.utf16().to_cil(), StringComparison.OrdinalIgnoreCase)
 			|| string.Equals(a_code_page, c.utf32().to_cil(), StringComparison.OrdinalIgnoreCase);
@@ -123,12 +123,18 @@ public class UNICODE_CONVERSION : kernel.Impl.ANY, Encoding.UNICODE_CONVERSION
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(Encoding.SYSTEM_ENCODINGS))]
 public class SYSTEM_ENCODINGS : kernel.Impl.ANY, Encoding.SYSTEM_ENCODINGS
 {
-	public virtual Encoding.ENCODING utf8() {return Encoding.Create.ENCODING.make(Encoding.Create.CODE_PAGE_CONSTANTS.default_create().utf8());}
+	public virtual Encoding.ENCODING utf8() {return encoding(new CODE_PAGE_CONSTANTS().utf8());}
 
-	public virtual Encoding.ENCODING utf16() {return Encoding.Create.ENCODING.make(Encoding.Create.CODE_PAGE_CONSTANTS.default_create().utf16());}
+	public virtual Encoding.ENCODING utf16() {return encoding(new CODE_PAGE_CONSTANTS().utf16());}
 
 	public virtual Encoding.ENCODING system_encoding() {
-		return Encoding.Create.ENCODING.make(Encoding.Implementation.Windows.Create.SYSTEM_ENCODINGS_IMP.default_create().system_code_page());
+		return encoding(new Encoding.Implementation.Windows.Impl.SYSTEM_ENCODINGS_IMP().system_code_page());
+	}
+
+	private static Encoding.ENCODING encoding(S.READABLE_STRING_8 a_code_page) {
+		ENCODING result = new ENCODING();
+		result.make(a_code_page);
+		return result;
 	}
 }
 

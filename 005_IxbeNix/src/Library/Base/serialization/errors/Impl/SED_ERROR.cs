@@ -26,7 +26,9 @@ public class SED_ERROR : kernel.Impl.ANY, errors.SED_ERROR
 public class SED_ERROR_FACTORY : kernel.Impl.ANY, errors.SED_ERROR_FACTORY
 {
 	public virtual errors.SED_ERROR new_internal_error([In] kernel.@string.READABLE_STRING_GENERAL a_msg) {
-		return errors.Create.SED_ERROR.make_with_string(a_msg);
+		SED_ERROR result = new SED_ERROR();
+		result.make_with_string(a_msg);
+		return result;
 	}
 }
 }

@@ -65,7 +65,7 @@ public class SED_SESSION_DESERIALIZER : SED_UTILITIES, serializers.SED_SESSION_D
 	}
 
 	private void report(string a_message) {
-		if (internal_error == null) internal_error = errors.Create.SED_ERROR_FACTORY.default_create().new_internal_error(kernel.@string.Create.STRING_32.make_from_cil(a_message));
+		if (internal_error == null) internal_error = new errors.Impl.SED_ERROR_FACTORY().new_internal_error(kernel.@string.Create.STRING_32.make_from_cil(a_message));
 	}
 
 	private Type type_named(string a_name) {

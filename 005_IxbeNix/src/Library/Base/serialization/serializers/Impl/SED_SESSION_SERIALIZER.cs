@@ -33,7 +33,9 @@ public class SED_SESSION_SERIALIZER : SED_UTILITIES, serializers.SED_SESSION_SER
 		traversable.set_root_object(root_object);
 		traversable.traverse();
 		ArrayList objects = traversable.visited_objects();
-		object_indexes = traversing.dotnet.Create.SED_OBJECTS_TABLE.make((uint)objects.Count + 1);
+		traversing.dotnet.Impl.SED_OBJECTS_TABLE table = new traversing.dotnet.Impl.SED_OBJECTS_TABLE();
+		table.make((uint)objects.Count + 1);
+		object_indexes = table;
 		serializer.write_natural_32((uint)objects.Count);
 		foreach (object o in objects) {
 			object_indexes.index(o);

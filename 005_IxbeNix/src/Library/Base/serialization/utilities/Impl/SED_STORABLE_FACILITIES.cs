@@ -75,14 +75,14 @@ public partial class SED_STORABLE_FACILITIES : kernel.Impl.ANY, utilities.SED_ST
 			} else if (kind == aqt(Current) || kind == aqu(Current)) {
 				deserializer = aqx(Current, a_reader);
 			} else {
-				error = errors.Create.SED_ERROR_FACTORY.default_create().new_internal_error(kernel.@string.Create.STRING_32.make_from_cil("Unknown storable type " + kind));
+				error = new errors.Impl.SED_ERROR_FACTORY().new_internal_error(kernel.@string.Create.STRING_32.make_from_cil("Unknown storable type " + kind));
 			}
 			if (deserializer != null) {
 				deserializer.decode(a_is_gc_enabled);
 				error = deserializer.error();
 			}
 		} catch (Exception e) {
-			error = errors.Create.SED_ERROR_FACTORY.default_create().new_internal_error(kernel.@string.Create.STRING_32.make_from_cil(e.Message));
+			error = new errors.Impl.SED_ERROR_FACTORY().new_internal_error(kernel.@string.Create.STRING_32.make_from_cil(e.Message));
 		}
 		set_errors(Current, error);
 		return error == null ? deserializer.last_decoded() : null;

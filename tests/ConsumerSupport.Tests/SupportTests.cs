@@ -1,0 +1,103 @@
+using System.IO;
+using Xunit;
+using S = IxbeNix.Library.Base.kernel.@string;
+using U = IxbeNix.Library.Base.serialization.utilities;
+using E = IxbeNix.Library.Base.Encoding;
+
+namespace ConsumerSupport.Tests {
+	public class SerializationTests {
+		private static S.STRING_32 s32(string s) {return S.Create.STRING_32.make_from_cil(s);}
+
+		[Fact]
+		public void Two_objects_appended_to_one_file_are_each_read_back_at_their_position() {
+			string name = Path.Combine(Path.GetTempPath(), "cs_multi_object.sed");
+			File.Delete(name);
+			U.SED_MULTI_OBJECT_SERIALIZATION sed = U.Create.SED_MULTI_OBJECT_SERIALIZATION.default_create();
+			sed.serialize(s32("first object"), s32(name), true);
+			int first = sed.last_file_position();
+			sed.serialize(s32("second, \u00e9t\u00e9"), s32(name), true);
+			int second = sed.last_file_position();
+			Assert.True(sed.successful());
+			Assert.Equal(0, first);
+			Assert.True(second > first);
+
+			U.SED_MULTI_OBJECT_SERIALIZATION reader = U.Create.SED_MULTI_OBJECT_SERIALIZATION.default_create();
+			reader.deserialize(s32(name), second);
+			Assert.True(reader.successful());
+			Assert.True(s32("second, \u00e9t\u00e9").is_equal(reader.deserialized_object()));
+			reader.deserialize(s32(name), first);
+			Assert.True(s32("first object").is_equal(reader.deserialized_object()));
+		}
+
+		[Fact]
+		public void Deserializing_a_missing_file_reports_an_error_message_instead_of_an_object() {
+			U.SED_MULTI_OBJECT_SERIALIZATION reader = U.Create.SED_MULTI_OBJECT_SERIALIZATION.default_create();
+			reader.deserialize(s32(Path.Combine(Path.GetTempPath(), "cs_no_such_file.sed")), 0);
+			Assert.False(reader.successful());
+			Assert.Null(reader.deserialized_object());
+			Assert.Contains("cs_no_such_file.sed", reader.error_message().to_cil());
+		}
+
+		[Fact]
+		public void Reading_at_a_position_holding_no_object_reports_an_error() {
+			string name = Path.Combine(Path.GetTempPath(), "cs_not_an_object.sed");
+			File.WriteAllBytes(name, new byte[] {9, 0, 0, 0, 1});
+			U.SED_MULTI_OBJECT_SERIALIZATION reader = U.Create.SED_MULTI_OBJECT_SERIALIZATION.default_create();
+			reader.deserialize(s32(name), 0);
+			Assert.False(reader.successful());
+			Assert.Null(reader.deserialized_object());
+			Assert.Contains("Unknown storable type 9", reader.error_message().to_cil());
+		}
+	}
+
+	public class ReflectionTests {
+		[Fact]
+		public void A_field_is_read_by_its_position() {
+			U.SED_MULTI_OBJECT_SERIALIZATION o = U.Create.SED_MULTI_OBJECT_SERIALIZATION.default_create();
+			o._set_last_file_position(42);
+			IxbeNix.Library.Base.support.INTERNAL internal_ = IxbeNix.Library.Base.support.Create.INTERNAL.default_create();
+			int i = 1;
+			while (internal_.field_name(i, o).to_cil() != "internal_last_file_position") i++;
+			Assert.Equal(42, internal_.field(i, o));
+		}
+	}
+
+	public class EncodingTests {
+		private static string bytes(S.READABLE_STRING_GENERAL s) {return s.to_cil();}
+
+		[Fact]
+		public void A_text_is_converted_between_utf_32_utf_8_utf_16_and_a_code_page() {
+			S.READABLE_STRING_8 utf8 = IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("UTF-8");
+			E.UNICODE_CONVERSION unicode = E.Create.UNICODE_CONVERSION.default_create();
+			unicode.convert_to(IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("UTF-32"), S.Create.STRING_32.make_from_cil("h\u00e9"), utf8);
+			Assert.True(unicode.last_conversion_successful());
+			Assert.Equal("h\u00c3\u00a9", bytes(unicode.last_converted_string()));
+
+			unicode.convert_to(utf8, unicode.last_converted_string(), IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("UTF-16"));
+			Assert.Equal(2, unicode.last_converted_string().count());
+
+			E.ENCODING_I platform = E.Implementation.Windows.Create.ENCODING_IMP.default_create();
+			platform.convert_to(IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("UTF-16"), unicode.last_converted_string(), IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("ISO-8859-1"));
+			Assert.True(platform.last_conversion_successful());
+			Assert.Equal("h\u00e9", bytes(platform.last_converted_string()));
+		}
+
+		[Fact]
+		public void A_text_the_code_page_can_not_hold_is_not_converted() {
+			E.ENCODING_I platform = E.Implementation.Windows.Create.ENCODING_IMP.default_create();
+			platform.convert_to(IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("UTF-32"), S.Create.STRING_32.make_from_cil("\u20ac"), IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("ISO-8859-1"));
+			Assert.False(platform.last_conversion_successful());
+			Assert.Null(platform.last_converted_string());
+		}
+	}
+
+	public class NativeTests {
+		[Fact]
+		public void Registry_access_modes_come_from_the_native_library() {
+			IxbeNix.Library.Wel.consts.WEL_REGISTRY_ACCESS_MODE modes = new IxbeNix.Library.Wel.consts.Impl.WEL_REGISTRY_ACCESS_MODE();
+			Assert.Equal(0x20019, modes.key_read());
+			Assert.Equal(0x20006, modes.key_write());
+			Assert.Equal(0xF003F, modes.key_all_access());
+		}
+	}
+}
