@@ -54,10 +54,6 @@ public interface DOUBLE_MATH : kernel.ANY
 {
 }
 
-public interface EXECUTION_ENVIRONMENT : kernel.ANY
-{
-}
-
 public interface MISMATCH_INFORMATION : kernel.ANY
 {
 }
