@@ -1,0 +1,14 @@
+using System;
+using IxbeNix.Runtime.CA;
+
+namespace IxbeNix.Library.Base.kernel.Impl {
+[Serializable]
+[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+[TORDADOR_NAME_ATTRIBUTE("PLATFORM")]
+[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(kernel.PLATFORM))]
+public class PLATFORM : ANY, kernel.PLATFORM
+{
+	/// <summary>This library runs on the CLR.</summary>
+	public virtual bool is_dotnet() {return true;}
+}
+}
