@@ -46,7 +46,7 @@ namespace ConsumerSupport.Tests {
 			reader.deserialize(s32(name), 0);
 			Assert.False(reader.successful());
 			Assert.Null(reader.deserialized_object());
-			Assert.Contains("Unknown storable type 9", reader.error_message().to_cil());
+			Assert.StartsWith("Cannot retrieve object at 0", reader.error_message().to_cil());
 		}
 	}
 
@@ -65,19 +65,21 @@ namespace ConsumerSupport.Tests {
 	public class EncodingTests {
 		private static string bytes(S.READABLE_STRING_GENERAL s) {return s.to_cil();}
 
+		private static S.READABLE_STRING_8 s8(string s) {return S.Create.STRING_32.make_from_cil(s).@out();}
+
 		[Fact]
 		public void A_text_is_converted_between_utf_32_utf_8_utf_16_and_a_code_page() {
-			S.READABLE_STRING_8 utf8 = IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("UTF-8");
+			S.READABLE_STRING_8 utf8 = s8("UTF-8");
 			E.UNICODE_CONVERSION unicode = E.Create.UNICODE_CONVERSION.default_create();
-			unicode.convert_to(IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("UTF-32"), S.Create.STRING_32.make_from_cil("h\u00e9"), utf8);
+			unicode.convert_to(s8("UTF-32"), S.Create.STRING_32.make_from_cil("h\u00e9"), utf8);
 			Assert.True(unicode.last_conversion_successful());
 			Assert.Equal("h\u00c3\u00a9", bytes(unicode.last_converted_string()));
 
-			unicode.convert_to(utf8, unicode.last_converted_string(), IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("UTF-16"));
+			unicode.convert_to(utf8, unicode.last_converted_string(), s8("UTF-16"));
 			Assert.Equal(2, unicode.last_converted_string().count());
 
 			E.ENCODING_I platform = E.Implementation.Windows.Create.ENCODING_IMP.default_create();
-			platform.convert_to(IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("UTF-16"), unicode.last_converted_string(), IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("ISO-8859-1"));
+			platform.convert_to(s8("UTF-16"), unicode.last_converted_string(), s8("ISO-8859-1"));
 			Assert.True(platform.last_conversion_successful());
 			Assert.Equal("h\u00e9", bytes(platform.last_converted_string()));
 		}
@@ -85,7 +87,7 @@ namespace ConsumerSupport.Tests {
 		[Fact]
 		public void A_text_the_code_page_can_not_hold_is_not_converted() {
 			E.ENCODING_I platform = E.Implementation.Windows.Create.ENCODING_IMP.default_create();
-			platform.convert_to(IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("UTF-32"), S.Create.STRING_32.make_from_cil("\u20ac"), IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("ISO-8859-1"));
+			platform.convert_to(s8("UTF-32"), S.Create.STRING_32.make_from_cil("\u20ac"), s8("ISO-8859-1"));
 			Assert.False(platform.last_conversion_successful());
 			Assert.Null(platform.last_converted_string());
 		}

@@ -1,0 +1,5 @@
+namespace IxbeNix.Library.Base.refactoring {
+public interface REFACTORING_HELPER : kernel.ANY
+{
+}
+}
