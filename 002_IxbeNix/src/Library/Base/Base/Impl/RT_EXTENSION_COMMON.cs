@@ -156,7 +156,7 @@ namespace IxbeNix.Library.Base.debug_implementation.Impl {
 					// The error stream comes from io() on Current when it is an ANY, otherwise
 					// from a fresh ANY instance; the cast to PLAIN_TEXT_FILE assumes the error
 					// stream is a plain text file.
-					global::IxbeNix.Library.Base.kernel.dotnet.PLAIN_TEXT_FILE loc1 = (global::IxbeNix.Library.Base.kernel.dotnet.PLAIN_TEXT_FILE) (object) ((global::IxbeNix.Library.Base.kernel.STD_FILES) (object) ((object) A_1 is global::IxbeNix.Library.Base.kernel.ANY ? (A_1) : new global::IxbeNix.Library.Base.kernel.Impl.ANY()).io()).error();
+					global::IxbeNix.Library.Base.kernel.dotnet.PLAIN_TEXT_FILE loc1 = (global::IxbeNix.Library.Base.kernel.dotnet.PLAIN_TEXT_FILE) (object) ((global::IxbeNix.Library.Base.kernel.STD_FILES) (object) ((object) A_1 is global::IxbeNix.Library.Base.kernel.ANY ? (global::IxbeNix.Library.Base.kernel.ANY) (A_1) : new global::IxbeNix.Library.Base.kernel.Impl.ANY()).io()).error();
 					global::IxbeNix.Library.Base.kernel.@string.Impl.STRING_32 loc2 = new global::IxbeNix.Library.Base.kernel.@string.Impl.STRING_32();
 					((global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_32) loc2).make_filled(' ', (2) * (n));
 					// Only indentation is written, with no newline, so a following dtrace call
@@ -171,7 +171,7 @@ namespace IxbeNix.Library.Base.debug_implementation.Impl {
 				/// </summary>
 				public static void dtrace_impl ([global::System.Runtime.InteropServices.InAttribute] global::IxbeNix.Library.Base.debug_implementation.RT_EXTENSION_COMMON Current, [global::System.Runtime.InteropServices.InAttribute] global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_32 m) {
 					global::IxbeNix.Library.Base.debug_implementation.RT_EXTENSION_COMMON A_1 = Current;if (Current == null) global::IxbeNix.Runtime.PELRIVIK_RUNTIME.generate_call_on_void_target_exception();
-					((global::IxbeNix.Library.Base.kernel.dotnet.PLAIN_TEXT_FILE) (object) ((global::IxbeNix.Library.Base.kernel.STD_FILES) (object) ((object) A_1 is global::IxbeNix.Library.Base.kernel.ANY ? (A_1) : new global::IxbeNix.Library.Base.kernel.Impl.ANY()).io()).error()).put_string_32(m);
+					((global::IxbeNix.Library.Base.kernel.dotnet.PLAIN_TEXT_FILE) (object) ((global::IxbeNix.Library.Base.kernel.STD_FILES) (object) ((object) A_1 is global::IxbeNix.Library.Base.kernel.ANY ? (global::IxbeNix.Library.Base.kernel.ANY) (A_1) : new global::IxbeNix.Library.Base.kernel.Impl.ANY()).io()).error()).put_string_32(m);
 				}
 
 

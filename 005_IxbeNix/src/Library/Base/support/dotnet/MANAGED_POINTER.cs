@@ -9,6 +9,8 @@ public partial interface MANAGED_POINTER : kernel.ANY
 {
 	void make([In] int n);
 
+	void make_from_array([In] kernel.ARRAY_NATURAL_8 a_array);
+
 	void make_from_pointer([In] IntPtr a_ptr, [In] int n);
 
 	void share_from_pointer([In] IntPtr a_ptr, [In] int n);

@@ -18,6 +18,13 @@ public partial class MANAGED_POINTER : kernel.Impl.ANY, dotnet.MANAGED_POINTER
 
 	public virtual void make([In] int n) {area = new byte[n];}
 
+	/// <summary>A copy of the items of `a_array'.</summary>
+	public virtual void make_from_array([In] kernel.ARRAY_NATURAL_8 a_array) {
+		kernel.dotnet.Impl.SPECIAL_NATURAL_8 s = (kernel.dotnet.Impl.SPECIAL_NATURAL_8)a_array.area();
+		area = new byte[s.count_value];
+		Array.Copy(s.native_array, area, s.count_value);
+	}
+
 	public virtual void make_from_pointer([In] IntPtr a_ptr, [In] int n) {
 		area = new byte[n];
 		Marshal.Copy(a_ptr, area, 0, n);
