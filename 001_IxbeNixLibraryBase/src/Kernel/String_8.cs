@@ -44,10 +44,12 @@ public  interface StringSearcher : Any
 
 public  interface StringToIntegerConvertor : Any
 {
+	void Make();
 }
 
 public  interface StringToRealConvertor : Any
 {
+	void Make();
 }
 
 /// <summary>
@@ -74,6 +76,7 @@ public  interface Comparable : PartComparable
 
 public  interface Hashable : Any
 {
+	int HashCode();
 }
 
 /// <summary>
