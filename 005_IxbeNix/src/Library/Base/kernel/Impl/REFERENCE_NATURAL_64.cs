@@ -12,7 +12,7 @@ namespace IxbeNix.Library.Base.kernel.Impl {
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.kernel.REFERENCE_NATURAL_64))]
 	[TORDADOR_NAME_ATTRIBUTE("NATURAL_64")]
-	public sealed partial class REFERENCE_NATURAL_64 : IxbeNix.Library.Base.kernel.NATURAL_64_REF, IxbeNix.Library.Base.kernel.REFERENCE_NATURAL_64 {
+	public sealed partial class REFERENCE_NATURAL_64 : IxbeNix.Library.Base.kernel.Impl.NATURAL_64_REF, IxbeNix.Library.Base.kernel.REFERENCE_NATURAL_64 {
 		/// <summary>
 		/// This is the stored value. The field is public, and _set_item writes it with no checks,
 		/// whereas set_item routes through the shared helper.

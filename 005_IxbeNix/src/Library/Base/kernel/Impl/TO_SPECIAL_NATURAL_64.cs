@@ -347,7 +347,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 			// checked, which stops recursive re-entry.
 			if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.kernel.TO_SPECIAL_NATURAL_64).TypeHandle))
 			{
-				IxbeNix.Library.Base.kernel.ANY._invariant(a);
+				IxbeNix.Library.Base.kernel.Impl.ANY._invariant(a);
 			}
 		}
 		

@@ -348,7 +348,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 			// checked, which stops recursive re-entry.
 			if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.kernel.TO_SPECIAL_POINTER).TypeHandle))
 			{
-				IxbeNix.Library.Base.kernel.ANY._invariant(a);
+				IxbeNix.Library.Base.kernel.Impl.ANY._invariant(a);
 			}
 		}
 		
