@@ -22,4 +22,20 @@ public  interface MemConst : Any
 public  interface StringHandler : Any
 {
 }
+
+public  interface Declarator : Any
+{
+}
+
+public  interface Arguments : Any
+{
+}
+
+public  interface BasicRoutines : Any
+{
+}
+
+public  interface ExcepConst : Any
+{
+}
 }

@@ -64,4 +64,36 @@ public class MemConst : Any, IxbeNix.Library.Base.Kernel.MemConst
 public class StringHandler : Any, IxbeNix.Library.Base.Kernel.StringHandler
 {
 }
+
+[Serializable]
+[TORDADOR_NAME_ATTRIBUTE("DECLARATOR")]
+[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Kernel.Declarator))]
+public class Declarator : Any, IxbeNix.Library.Base.Kernel.Declarator
+{
+}
+
+[Serializable]
+[TORDADOR_NAME_ATTRIBUTE("ARGUMENTS")]
+[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Kernel.Arguments))]
+public class Arguments : Any, IxbeNix.Library.Base.Kernel.Arguments
+{
+}
+
+[Serializable]
+[TORDADOR_NAME_ATTRIBUTE("BASIC_ROUTINES")]
+[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Kernel.BasicRoutines))]
+public class BasicRoutines : Any, IxbeNix.Library.Base.Kernel.BasicRoutines
+{
+}
+
+[Serializable]
+[TORDADOR_NAME_ATTRIBUTE("EXCEP_CONST")]
+[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Kernel.ExcepConst))]
+public class ExcepConst : Any, IxbeNix.Library.Base.Kernel.ExcepConst
+{
+}
 }

@@ -22,7 +22,7 @@ namespace IxbeNix.Library.Base.Kernel.Dotnet.Impl {
 		[TORDADOR_NAME_ATTRIBUTE("is_append")]
 		public bool is_append;
 		[NonSerialized]
-		public FileStream stream;
+		public System.IO.Stream stream;
 
 		public virtual void Make([In] String_8 fn) => name = fn.ToCil();
 		public virtual void MakeOpenRead([In] String_8 fn) => open(fn, FileMode.Open, FileAccess.Read);
