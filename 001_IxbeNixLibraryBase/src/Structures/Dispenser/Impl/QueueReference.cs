@@ -12,7 +12,7 @@ namespace IxbeNix.Library.Base.Structures.Dispenser.Impl {
 /// <summary>
 /// QUEUE [G]
 /// </summary>
-public abstract class QueueReference :
+public abstract partial class QueueReference :
 	Structures.Dispenser.DispenserReference,
 	Structures.Dispenser.QueueReference
 {
