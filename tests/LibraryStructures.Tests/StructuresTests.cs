@@ -1,0 +1,111 @@
+using System;
+using IxbeNix.Runtime;
+using IxbeNix.Runtime.Types;
+using Xunit;
+using Create = IxbeNix.Library.Base.Structures;
+
+public class StructuresTests
+{
+	static RT_GENERIC_TYPE Type<T>() => new RT_GENERIC_TYPE() { type = typeof(T).TypeHandle, generics = new RT_TYPE[0] };
+
+	[Fact]
+	public void ListsKeepOrderFindReplaceAndRemove()
+	{
+		object a = new object(), b = new object(), c = new object();
+		var list = Create.List.Create.ArrayedListReference.Make(2, Type<object>());
+		list.Extend(a); list.Extend(b); list.Extend(c);
+		var seen = new System.Collections.Generic.List<object>();
+		for (list.Start(); !list.After(); list.Forth()) seen.Add(list.Item());
+		Assert.Equal(new[] { a, b, c }, seen);
+		list.Start(); list.Search(b);
+		Assert.Equal(2, list.Index());
+		list.Put(a);
+		list.Remove();
+		Assert.Equal(2, list.Count());
+		Assert.Same(c, list.Item());
+
+		var linked = Create.List.Create.LinkedListInteger_32.Make(Type<int>());
+		linked.Extend(1); linked.Extend(2); linked.Extend(3);
+		linked.Start(); linked.Search(2);
+		linked.Remove();
+		Assert.Equal(3, linked.Item());
+		var rest = new System.Collections.Generic.List<int>();
+		for (linked.Start(); !linked.After(); linked.Forth()) rest.Add(linked.Item());
+		Assert.Equal(new[] { 1, 3 }, rest);
+		linked.Search(4);
+		Assert.True(linked.After());
+		Assert.Equal(2, linked.Count());
+		Assert.False(linked.Has(2));
+	}
+
+	[Fact]
+	public void StacksGiveItemsBackLastFirstAndQueuesFirstFirst()
+	{
+		var stack = Create.Dispenser.Create.ArrayedStackReference.Make(4, Type<object>());
+		var linked_stack = Create.Dispenser.Create.LinkedStackInteger_32.Make(Type<int>());
+		var queue = Create.Dispenser.Create.ArrayedQueueReference.Make(4, Type<object>());
+		foreach (var s in new[] { "x", "y", "z" }) { stack.Put(s); queue.Put(s); }
+		foreach (var i in new[] { 1, 2, 3 }) linked_stack.Put(i);
+		var from_stack = ""; var from_queue = ""; var from_linked = "";
+		while (!stack.IsEmpty()) { from_stack += stack.Item(); stack.Remove(); }
+		while (!queue.IsEmpty()) { from_queue += queue.Item(); queue.Remove(); }
+		while (!linked_stack.IsEmpty()) { from_linked += linked_stack.Item(); linked_stack.Remove(); }
+		Assert.Equal("zyx", from_stack);
+		Assert.Equal("xyz", from_queue);
+		Assert.Equal("321", from_linked);
+	}
+
+	[Fact]
+	public void ItemOnAnEmptyStructureIsAPreconditionViolation()
+	{
+		Assert.Equal(3, Assert.Throws<TORDADOR_EXCEPTION>(() => Create.List.Create.ArrayedListInteger_32.Make(0, Type<int>()).Item()).code);
+		Assert.Equal(3, Assert.Throws<TORDADOR_EXCEPTION>(() => Create.List.Create.LinkedListReference.Make(Type<object>()).Item()).code);
+		Assert.Equal(3, Assert.Throws<TORDADOR_EXCEPTION>(() => Create.Dispenser.Create.ArrayedStackBoolean.Make(0, Type<bool>()).Item()).code);
+		Assert.Equal(3, Assert.Throws<TORDADOR_EXCEPTION>(() => Create.Dispenser.Create.ArrayedQueueReference.Make(0, Type<object>()).Item()).code);
+	}
+
+	/// <summary>Key whose HashCode is the same for every key, so all keys collide.</summary>
+	class Key
+	{
+		public readonly string name;
+		public Key(string name) { this.name = name; }
+		public int HashCode() => 7;
+		public override bool Equals(object other) => other is Key k && k.name == name;
+		public override int GetHashCode() => 7;
+	}
+
+	[Fact]
+	public void HashTableFindsAndRemovesCollidingKeys()
+	{
+		var table = new Create.Table.Impl.HashTableReferenceReference(Type<object>());
+		table.Make(2);
+		var items = new[] { "one", "two", "three", "four" };
+		foreach (var s in items) table.Put(s.ToUpper(), new Key(s));
+		Assert.True(table.Inserted());
+		table.Put("other", new Key("two"));
+		Assert.True(table.Conflict());
+		table.Force("TWO!", new Key("two"));
+		Assert.Equal("TWO!", table.Item(new Key("two")));
+		table.Remove(new Key("one"));
+		Assert.True(table.Removed());
+		Assert.False(table.Has(new Key("one")));
+		Assert.Equal("FOUR", table.Item(new Key("four")));
+		int n = 0;
+		for (table.Start(); !table.After(); table.Forth()) n++;
+		Assert.Equal(3, n);
+		Assert.Equal(3, table.Count());
+	}
+
+	[Fact]
+	public void HashTableKeyNotPresent()
+	{
+		var table = new Create.Table.Impl.HashTableInteger_32Reference(Type<object>());
+		table.Make(4);
+		table.Put("a", 1);
+		Assert.Null(table.Item(2));
+		table.Remove(2);
+		Assert.False(table.Removed());
+		table.Search(2);
+		Assert.False(table.Found());
+	}
+}
