@@ -77,35 +77,35 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         {
             // The index i is forwarded unchanged. Whether it counts from 0 or 1, and what happens
             // when it is out of range, depends entirely on the helper.
-            return this.bqj(this, i, @object);
+            return bqj(this, i, @object);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual uint Natural_32Field ([In] int i, [In] Object @object)
         {
-            return this.bqk(this, i, @object);
+            return bqk(this, i, @object);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual ulong Natural_64Field ([In] int i, [In] Object @object)
         {
-            return this.bql(this, i, @object);
+            return bql(this, i, @object);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual sbyte Integer_8Field ([In] int i, [In] Object @object)
         {
-            return this.bqm(this, i, @object);
+            return bqm(this, i, @object);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual short Integer_16Field ([In] int i, [In] Object @object)
         {
-            return this.bqn(this, i, @object);
+            return bqn(this, i, @object);
         }
 
         /// <summary>
@@ -118,21 +118,21 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         {
             // The result has the same width as Integer_32Field's, yet it goes through its own
             // helper.
-            return this.bqo(this, i, @object);
+            return bqo(this, i, @object);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int Integer_32Field ([In] int i, [In] Object @object)
         {
-            return this.bqp(this, i, @object);
+            return bqp(this, i, @object);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual long Integer_64Field ([In] int i, [In] Object @object)
         {
-            return this.bqq(this, i, @object);
+            return bqq(this, i, @object);
         }
 
         /// <summary>
@@ -143,35 +143,35 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual float Real_32Field ([In] int i, [In] Object @object)
         {
-            return this.bqr(this, i, @object);
+            return bqr(this, i, @object);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual float RealField ([In] int i, [In] Object @object)
         {
-            return this.bqs(this, i, @object);
+            return bqs(this, i, @object);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual IntPtr PointerField ([In] int i, [In] Object @object)
         {
-            return this.bqt(this, i, @object);
+            return bqt(this, i, @object);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual double Real_64Field ([In] int i, [In] Object @object)
         {
-            return this.bqu(this, i, @object);
+            return bqu(this, i, @object);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual double DoubleField ([In] int i, [In] Object @object)
         {
-            return this.bqv(this, i, @object);
+            return bqv(this, i, @object);
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual int CompilerVersion ()
         {
-            return this.bqw(this);
+            return bqw(this);
         }
 
         /// <summary>
@@ -192,14 +192,14 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual void SetReferenceField ([In] int i, [In] Object @object, [In] Object value)
         {
-            this.bqx(this, i, @object, value);
+            bqx(this, i, @object, value);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void SetReal_64Field ([In] int i, [In] Object @object, [In] double value)
         {
-            this.bqy(this, i, @object, value);
+            bqy(this, i, @object, value);
         }
 
         /// <summary>
@@ -210,21 +210,21 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual void SetDoubleField ([In] int i, [In] Object @object, [In] double value)
         {
-            this.bqz(this, i, @object, value);
+            bqz(this, i, @object, value);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void SetCharacter_8Field ([In] int i, [In] Object @object, [In] char value)
         {
-            this.bra(this, i, @object, value);
+            bra(this, i, @object, value);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void SetCharacterField ([In] int i, [In] Object @object, [In] char value)
         {
-            this.brb(this, i, @object, value);
+            brb(this, i, @object, value);
         }
 
         /// <summary>
@@ -235,56 +235,56 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual void SetCharacter_32Field ([In] int i, [In] Object @object, [In] uint value)
         {
-            this.brc(this, i, @object, value);
+            brc(this, i, @object, value);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void SetBooleanField ([In] int i, [In] Object @object, [In] bool value)
         {
-            this.brd(this, i, @object, value);
+            brd(this, i, @object, value);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void SetNatural_8Field ([In] int i, [In] Object @object, [In] byte value)
         {
-            this.bre(this, i, @object, value);
+            bre(this, i, @object, value);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void SetNatural_16Field ([In] int i, [In] Object @object, [In] ushort value)
         {
-            this.brf(this, i, @object, value);
+            brf(this, i, @object, value);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void SetNatural_32Field ([In] int i, [In] Object @object, [In] uint value)
         {
-            this.brg(this, i, @object, value);
+            brg(this, i, @object, value);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void SetNatural_64Field ([In] int i, [In] Object @object, [In] ulong value)
         {
-            this.brh(this, i, @object, value);
+            brh(this, i, @object, value);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void SetInteger_8Field ([In] int i, [In] Object @object, [In] sbyte value)
         {
-            this.bri(this, i, @object, value);
+            bri(this, i, @object, value);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void SetInteger_16Field ([In] int i, [In] Object @object, [In] short value)
         {
-            this.brj(this, i, @object, value);
+            brj(this, i, @object, value);
         }
 
         /// <summary>
@@ -294,28 +294,28 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual void SetIntegerField ([In] int i, [In] Object @object, [In] int value)
         {
-            this.brk(this, i, @object, value);
+            brk(this, i, @object, value);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void SetInteger_32Field ([In] int i, [In] Object @object, [In] int value)
         {
-            this.brl(this, i, @object, value);
+            brl(this, i, @object, value);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void SetInteger_64Field ([In] int i, [In] Object @object, [In] long value)
         {
-            this.brm(this, i, @object, value);
+            brm(this, i, @object, value);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void SetReal_32Field ([In] int i, [In] Object @object, [In] float value)
         {
-            this.brn(this, i, @object, value);
+            brn(this, i, @object, value);
         }
 
         /// <summary>
@@ -325,14 +325,14 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual void SetRealField ([In] int i, [In] Object @object, [In] float value)
         {
-            this.bro(this, i, @object, value);
+            bro(this, i, @object, value);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void SetPointerField ([In] int i, [In] Object @object, [In] IntPtr value)
         {
-            this.brp(this, i, @object, value);
+            brp(this, i, @object, value);
         }
 
         /// <summary>
@@ -343,28 +343,28 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual int FieldCount ([In] Object @object)
         {
-            return this.brq(this, @object);
+            return brq(this, @object);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int FieldCountOfType ([In] int type_id)
         {
-            return this.brr(this, type_id);
+            return brr(this, type_id);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int BitSize ([In] int i, [In] Object @object)
         {
-            return this.brs(this, i, @object);
+            return brs(this, i, @object);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int PhysicalSize ([In] Object @object)
         {
-            return this.brt(this, @object);
+            return brt(this, @object);
         }
 
         /// <summary>
@@ -376,28 +376,28 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual void Mark ([In] Object obj)
         {
-            this.bru(this, obj);
+            bru(this, obj);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void Unmark ([In] Object obj)
         {
-            this.brv(this, obj);
+            brv(this, obj);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void LockMarking ()
         {
-            this.brw(this);
+            brw(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void UnlockMarking ()
         {
-            this.brx(this);
+            brx(this);
         }
 
         /// <summary>
@@ -408,21 +408,21 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual HashTableInteger_32Reference InternalDynamicTypeStringTable ()
         {
-            return this.bry(this);
+            return bry(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int ObjectType ()
         {
-            return this.brz(this);
+            return brz(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual string PrivateTypeFieldName ()
         {
-            return this.bsa(this);
+            return bsa(this);
         }
 
         /// <summary>
@@ -433,70 +433,70 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual CellInteger_32 NextDynamicTypeId ()
         {
-            return this.bsb(this);
+            return bsb(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual RT_CLASS_TYPE PureImplementationType ([In] int type_id)
         {
-            return this.bsc(this, type_id);
+            return bsc(this, type_id);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual RT_CLASS_TYPE InternalPureImplementationType ([In] RT_CLASS_TYPE a_class_type)
         {
-            return this.bsd(this, a_class_type);
+            return bsd(this, a_class_type);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual RT_CLASS_TYPE InternalPureInterfaceType ([In] RT_CLASS_TYPE a_class_type)
         {
-            return this.bse(this, a_class_type);
+            return bse(this, a_class_type);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual Type InterfaceType ([In] Type a_type)
         {
-            return this.bsf(this, a_type);
+            return bsf(this, a_type);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual Type ImplementationType ([In] Type a_type)
         {
-            return this.bsg(this, a_type);
+            return bsg(this, a_type);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int DynamicTypeFromRtClassType ([In] RT_CLASS_TYPE a_class_type)
         {
-            return this.bsh(this, a_class_type);
+            return bsh(this, a_class_type);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual Object InternalField ([In] int i, [In] Object @object, [In] int type_id)
         {
-            return this.bsi(this, i, @object, type_id);
+            return bsi(this, i, @object, type_id);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual RT_CLASS_TYPE TordadorTypeFromString ([In] String_8 class_type)
         {
-            return this.bsj(this, class_type);
+            return bsj(this, class_type);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual bool SameGenerics ([In] RT_TYPE a_type, [In] RT_TYPE[] a_types)
         {
-            return this.bsk(this, a_type, a_types);
+            return bsk(this, a_type, a_types);
         }
 
         /// <summary>
@@ -508,7 +508,7 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual void LoadAssemblies ()
         {
-            this.bsl(this);
+            bsl(this);
         }
 
         /// <summary>
@@ -519,35 +519,35 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual void AssemblyLoadEvent ([In] Object sender, [In] AssemblyLoadEventArgs args)
         {
-            this.bsm(this, sender, args);
+            bsm(this, sender, args);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual System.Collections.Hashtable AssemblyNames ()
         {
-            return this.bsn(this);
+            return bsn(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void LoadTordadorTypesFromAssembly ([In] Assembly an_assembly)
         {
-            this.bso(this, an_assembly);
+            bso(this, an_assembly);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual RT_CLASS_TYPE AssociatedRuntimeType ([In] Type a_type)
         {
-            return this.bsp(this, a_type);
+            return bsp(this, a_type);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual System.Collections.Hashtable TordadorTypeToId ()
         {
-            return this.bsq(this);
+            return bsq(this);
         }
 
         /// <summary>
@@ -558,42 +558,42 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual HashTableReferenceReference TordadorMetaTypeMapping ()
         {
-            return this.bsr(this);
+            return bsr(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual System.Collections.Hashtable InterfaceToImplementation ()
         {
-            return this.bss(this);
+            return bss(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual System.Collections.Hashtable ImplementationToInterface ()
         {
-            return this.bst(this);
+            return bst(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual System.Collections.Hashtable AbstractTypes ()
         {
-            return this.bsu(this);
+            return bsu(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual FieldInfo[] GetMembers ([In] int type_id)
         {
-            return this.bsv(this, type_id);
+            return bsv(this, type_id);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual void InternalSetReferenceField ([In] int i, [In] Object @object, [In] Object value)
         {
-            this.bsw(this, i, @object, value);
+            bsw(this, i, @object, value);
         }
 
         /// <summary>
@@ -604,63 +604,63 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual void ResizeArrays ([In] int max_type_id)
         {
-            this.bsx(this, max_type_id);
+            bsx(this, max_type_id);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual ArrayReference IdToTordadorType ()
         {
-            return this.bsy(this);
+            return bsy(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual ArrayReference IdToTordadorImplementationType ()
         {
-            return this.bsz(this);
+            return bsz(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual ArrayReference IdToFields ()
         {
-            return this.bta(this);
+            return bta(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual ArrayReference IdToFieldsAbstractType ()
         {
-            return this.btb(this);
+            return btb(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual ArrayReference IdToFieldsStaticType ()
         {
-            return this.btc(this);
+            return btc(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual ArrayReference IdToFieldsName ()
         {
-            return this.btd(this);
+            return btd(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual System.Collections.Hashtable MarkedObjects ()
         {
-            return this.bte(this);
+            return bte(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int ChunkSize ()
         {
-            return this.btf(this);
+            return btf(this);
         }
 
         /// <summary>
@@ -671,14 +671,14 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual CellInteger_32 ArrayUpperCell ()
         {
-            return this.btg(this);
+            return btg(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual FieldInfo TupleNativeArrayFieldInfo ()
         {
-            return this.bth(this);
+            return bth(this);
         }
 
         /// <summary>
@@ -689,28 +689,28 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual bool IsInstanceOf ([In] object @object, [In] int type_id)
         {
-            return this.bti(this, @object, type_id);
+            return bti(this, @object, type_id);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual bool TypeConformsTo ([In] int type1, [In] int type2)
         {
-            return this.btj(this, type1, type2);
+            return btj(this, type1, type2);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int DynamicTypeFromString ([In] String_8 class_type)
         {
-            return this.btk(this, class_type);
+            return btk(this, class_type);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual object NewInstanceOf ([In] int type_id)
         {
-            return this.btl(this, type_id);
+            return btl(this, type_id);
         }
 
         /// <summary>
@@ -721,21 +721,21 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual SpecialReference NewSpecialAnyInstance ([In] int type_id, [In] int count)
         {
-            return this.btm(this, type_id, count);
+            return btm(this, type_id, count);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual TypeReference TypeOf ([In] object @object)
         {
-            return this.btn(this, @object);
+            return btn(this, @object);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual TypeReference TypeOfType ([In] int type_id)
         {
-            return this.bto(this, type_id);
+            return bto(this, type_id);
         }
 
         /// <summary>
@@ -746,42 +746,42 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual bool IsSpecialAnyType ([In] int type_id)
         {
-            return this.btp(this, type_id);
+            return btp(this, type_id);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual bool IsSpecialType ([In] int type_id)
         {
-            return this.btq(this, type_id);
+            return btq(this, type_id);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual bool IsSpecial ([In] object @object)
         {
-            return this.btr(this, @object);
+            return btr(this, @object);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual bool IsTupleType ([In] int type_id)
         {
-            return this.bts(this, type_id);
+            return bts(this, type_id);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual bool IsTuple ([In] object @object)
         {
-            return this.btt(this, @object);
+            return btt(this, @object);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual bool IsMarked ([In] object obj)
         {
-            return this.btu(this, obj);
+            return btu(this, obj);
         }
 
         /// <summary>
@@ -793,161 +793,161 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual int NoneType ()
         {
-            return this.btv(this);
+            return btv(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int PointerType ()
         {
-            return this.btw(this);
+            return btw(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int ReferenceType ()
         {
-            return this.btx(this);
+            return btx(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int Character_8Type ()
         {
-            return this.bty(this);
+            return bty(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int CharacterType ()
         {
-            return this.btz(this);
+            return btz(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int BooleanType ()
         {
-            return this.bua(this);
+            return bua(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int IntegerType ()
         {
-            return this.bub(this);
+            return bub(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int Integer_32Type ()
         {
-            return this.buc(this);
+            return buc(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int RealType ()
         {
-            return this.bud(this);
+            return bud(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int Real_32Type ()
         {
-            return this.bue(this);
+            return bue(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int DoubleType ()
         {
-            return this.bug(this);
+            return bug(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int Real_64Type ()
         {
-            return this.buh(this);
+            return buh(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int ExpandedType ()
         {
-            return this.bui(this);
+            return bui(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int BitType ()
         {
-            return this.buj(this);
+            return buj(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int Integer_8Type ()
         {
-            return this.buk(this);
+            return buk(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int Integer_16Type ()
         {
-            return this.bul(this);
+            return bul(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int Integer_64Type ()
         {
-            return this.bum(this);
+            return bum(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int Character_32Type ()
         {
-            return this.bun(this);
+            return bun(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int WideCharacterType ()
         {
-            return this.buo(this);
+            return buo(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int Natural_8Type ()
         {
-            return this.bup(this);
+            return bup(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int Natural_16Type ()
         {
-            return this.buq(this);
+            return buq(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int Natural_32Type ()
         {
-            return this.bur(this);
+            return bur(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int Natural_64Type ()
         {
-            return this.bus(this);
+            return bus(this);
         }
 
         /// <summary>
@@ -958,14 +958,14 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual int MinPredefinedType ()
         {
-            return this.but(this);
+            return but(this);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual int MaxPredefinedType ()
         {
-            return this.buu(this);
+            return buu(this);
         }
 
         /// <summary>
@@ -976,28 +976,28 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
         [DebuggerHidden()]
         public virtual String_8 ClassName ([In] object @object)
         {
-            return this.buv(this, @object);
+            return buv(this, @object);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual String_8 ClassNameOfType ([In] int type_id)
         {
-            return this.buw(this, type_id);
+            return buw(this, type_id);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual String_8 TypeName ([In] object @object)
         {
-            return this.bux(this, @object);
+            return bux(this, @object);
         }
 
         [DebuggerStepThrough()]
         [DebuggerHidden()]
         public virtual String_8 TypeNameOfType ([In] int type_id)
         {
-            return this.buy(this, type_id);
+            return buy(this, type_id);
         }
     }
 }

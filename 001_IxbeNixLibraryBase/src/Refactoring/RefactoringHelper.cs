@@ -1,0 +1,4 @@
+namespace IxbeNix.Library.Base.Refactoring {
+	public interface RefactoringHelper : IxbeNix.Library.Base.Kernel.Any {
+	}
+}
