@@ -12,11 +12,15 @@ namespace IxbeNix.Library.Base.Serialization.Serializers {
 		void Encode();
 	}
 
+	/// <summary>Stores the names of the types, so another run of the same system can read it.</summary>
+	public interface SedBasicSerializer : SedSessionSerializer {
+	}
+
 	/// <summary>
 	/// Stores each object with its type name and its fields by name, so a system whose classes
 	/// changed can still read it.
 	/// </summary>
-	public interface SedIndependentSerializer : SedSessionSerializer {
+	public interface SedIndependentSerializer : SedBasicSerializer {
 	}
 
 	/// <summary>
@@ -29,6 +33,12 @@ namespace IxbeNix.Library.Base.Serialization.Serializers {
 		object LastDecoded();
 	}
 
-	public interface SedIndependentDeserializer : SedSessionDeserializer {
+	public interface SedBasicDeserializer : SedSessionDeserializer {
+	}
+
+	public interface SedIndependentDeserializer : SedBasicDeserializer {
+	}
+
+	public interface SedUtilities : IxbeNix.Library.Base.Kernel.Any {
 	}
 }

@@ -1,84 +1,57 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Reflection;
-using System.Runtime.InteropServices;
-using System.Runtime.Serialization;
 using IxbeNix.Runtime.CA;
-using IxbeNix.Library.Base.Serialization.ReaderWriter;
-using S = IxbeNix.Library.Base.Serialization.Serializers.Impl.SedIndependentSerializer;
+using S = IxbeNix.Library.Base.Serialization.Serializers.Impl.SedSessionSerializer;
 
 namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 	/// <summary>
-	/// Reads the format SedIndependentSerializer writes: makes every object without running a
-	/// creation routine, then sets its fields by name. A stored field the class no longer has is
-	/// skipped; a field the class gained keeps its default.
+	/// Reads the format SedIndependentSerializer writes, setting the fields by name. A stored field
+	/// the class no longer has is skipped; a field the class gained keeps its default.
 	/// </summary>
 	[Serializable]
 	[TORDADOR_NAME_ATTRIBUTE("SED_INDEPENDENT_DESERIALIZER")]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Serialization.Serializers.SedIndependentDeserializer))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public class SedIndependentDeserializer : IxbeNix.Library.Base.Kernel.Impl.Any, IxbeNix.Library.Base.Serialization.Serializers.SedIndependentDeserializer {
-		[TORDADOR_NAME_ATTRIBUTE("reader")]
-		public SedReaderWriter reader;
-		[TORDADOR_NAME_ATTRIBUTE("last_decoded")]
-		public object last_decoded;
-		[TORDADOR_NAME_ATTRIBUTE("objects")]
-		public object[] objects;
+	public class SedIndependentDeserializer : SedBasicDeserializer, IxbeNix.Library.Base.Serialization.Serializers.SedIndependentDeserializer {
+		protected override FieldInfo read_field(List<FieldInfo> fields, int k) {
+			string name = S.ReadString(reader);
+			return fields.Find(x => x.Name == name);
+		}
+	}
 
-		public virtual void Make([In] SedReaderWriter a_reader) => reader = a_reader;
+	/// <summary>
+	/// Reads the format SedBasicSerializer writes: the stored type table maps the writer's type
+	/// numbers to the types of this run, found by name.
+	/// </summary>
+	[Serializable]
+	[TORDADOR_NAME_ATTRIBUTE("SED_BASIC_DESERIALIZER")]
+	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Serialization.Serializers.SedBasicDeserializer))]
+	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+	public class SedBasicDeserializer : SedSessionDeserializer, IxbeNix.Library.Base.Serialization.Serializers.SedBasicDeserializer {
+		[TORDADOR_NAME_ATTRIBUTE("stored_types")]
+		public Hashtable stored_types;
 
-		public virtual object LastDecoded() => last_decoded;
-
-		public virtual void Decode() {
-			objects = new object[reader.ReadNatural_32()];
-			for (int i = 0; i < objects.Length; i++) {
+		protected override void read_type_table() {
+			stored_types = new Hashtable();
+			for (uint n = reader.ReadNatural_32(); n > 0; n--) {
+				uint id = reader.ReadNatural_32();
 				string name = S.ReadString(reader);
 				Type t = Type.GetType(name);
 				if (t == null) {
 					IxbeNix.Runtime.PELRIVIK_RUNTIME.raise_code(7, "stored type " + name + " not found");
 				}
-				objects[i] = t.IsArray ? Array.CreateInstance(t.GetElementType(), (int)reader.ReadNatural_32()) : FormatterServices.GetUninitializedObject(t);
+				stored_types[id] = t;
 			}
-			foreach (object o in objects) {
-				if (o is Array a) {
-					for (int j = 0; j < a.Length; j++) {
-						a.SetValue(read_value(), j);
-					}
-				} else {
-					uint n = reader.ReadNatural_32();
-					for (uint k = 0; k < n; k++) {
-						string name = S.ReadString(reader);
-						object v = read_value();
-						FieldInfo f = S.Fields(o.GetType()).Find(x => x.Name == name);
-						if (f != null) {
-							f.SetValue(o, v);
-						}
-					}
-				}
-			}
-			last_decoded = objects.Length > 0 ? objects[0] : null;
 		}
 
-		private object read_value() {
-			byte tag = reader.ReadNatural_8();
-			switch (tag) {
-				case S.NullTag: return null;
-				case S.BooleanTag: return reader.ReadNatural_8() != 0;
-				case S.CharacterTag: return (char)reader.ReadNatural_16();
-				case S.Integer_8Tag: return (sbyte)reader.ReadNatural_8();
-				case S.Natural_8Tag: return reader.ReadNatural_8();
-				case S.Integer_16Tag: return (short)reader.ReadNatural_16();
-				case S.Natural_16Tag: return reader.ReadNatural_16();
-				case S.Integer_32Tag: return (int)reader.ReadNatural_32();
-				case S.Natural_32Tag: return reader.ReadNatural_32();
-				case S.Integer_64Tag: return (long)reader.ReadNatural_64();
-				case S.Natural_64Tag: return reader.ReadNatural_64();
-				case S.Real_32Tag: return BitConverter.ToSingle(BitConverter.GetBytes(reader.ReadNatural_32()), 0);
-				case S.Real_64Tag: return BitConverter.Int64BitsToDouble((long)reader.ReadNatural_64());
-				case S.StringTag: return S.ReadString(reader);
-				case S.ReferenceTag: return objects[reader.ReadNatural_32() - 1];
+		protected override Type read_type() {
+			uint id = reader.ReadNatural_32();
+			if (!stored_types.ContainsKey(id)) {
+				IxbeNix.Runtime.PELRIVIK_RUNTIME.raise_code(7, "type " + id + " not in the stored type table");
 			}
-			IxbeNix.Runtime.PELRIVIK_RUNTIME.raise_code(7, "bad value tag " + tag);
-			return null;
+			return (Type)stored_types[id];
 		}
 	}
 }
