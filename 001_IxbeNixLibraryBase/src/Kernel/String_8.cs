@@ -116,6 +116,12 @@ public  interface MismatchCorrector : IxbeNix.Library.Base.Kernel.Any
 
 public  interface CString : IxbeNix.Library.Base.Kernel.Any
 {
+	void MakeEmpty([In] int capacity);
+	void Make([In] IxbeNix.Library.Base.Kernel.StringGeneral text);
+	void MakeByPointer([In] IntPtr pointer);
+	void MakeByPointerAndCount([In] IntPtr pointer, [In] int count);
+	void ShareFromPointer([In] IntPtr pointer);
+	void ShareFromPointerAndCount([In] IntPtr pointer, [In] int count);
 }
 }
 
