@@ -3,3 +3,9 @@ namespace IxbeNix.Library.Base.Event {
 	public interface ActiveIntegerInterval : IxbeNix.Library.Base.Kernel.IntegerInterval {
 	}
 }
+
+namespace IxbeNix.Library.Base.Event {
+	/// <summary>A list of agents to be called one after the other.</summary>
+	public interface ActionSequenceReference : IxbeNix.Library.Base.Structures.List.ArrayedListReference {
+	}
+}
