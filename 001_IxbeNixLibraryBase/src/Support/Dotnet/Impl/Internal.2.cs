@@ -470,7 +470,7 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
 		private static RT_CLASS_TYPE string_8_type => class_type(typeof(IxbeNix.Library.Base.Kernel.Impl.String_8));
 		private static RT_CLASS_TYPE any_type => class_type(typeof(IxbeNix.Library.Base.Kernel.Impl.Any));
 
-		/// <summary>Name of each type id, keyed by id.</summary>
+		/// <summary>Name of each type id, keyed by id. The IdTo... arrays below are indexed from 1, type id k at k + 1.</summary>
 		public static IxbeNix.Library.Base.Structures.Table.HashTableInteger_32Reference bry([In] I Current) {
 			RT_CLASS_TYPE[] types = snapshot();
 			IxbeNix.Library.Base.Structures.Table.HashTableInteger_32Reference Result = IxbeNix.Library.Base.Structures.Table.Create.HashTableInteger_32Reference.Make(types.Length,
@@ -508,11 +508,12 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
 
 		private static IxbeNix.Library.Base.Kernel.ArrayReference by_id(Func<RT_CLASS_TYPE, object> item) {
 			RT_CLASS_TYPE[] types = snapshot();
-			object[] Result = new object[types.Length];
-			for (int k = 0; k < types.Length; k++) {
-				Result[k] = item(types[k]);
+			IxbeNix.Library.Base.Structures.List.Impl.ArrayedListReference Result = new IxbeNix.Library.Base.Structures.List.Impl.ArrayedListReference(generic(typeof(IxbeNix.Library.Base.Structures.List.Impl.ArrayedListReference), any_type));
+			Result.Make(types.Length);
+			foreach (RT_CLASS_TYPE t in types) {
+				Result.Extend(item(t));
 			}
-			return IxbeNix.Library.Base.Kernel.Create.ArrayReference.MakeFromCil(Result, generic(typeof(IxbeNix.Library.Base.Kernel.Impl.ArrayReference), any_type));
+			return Result;
 		}
 
 		public static IxbeNix.Library.Base.Kernel.ArrayReference bsy([In] I Current) => by_id(t => t);
