@@ -220,7 +220,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
         /// The cast throws if Out does not return a StringGeneral.
         /// </summary>
         public override string ToString() {
-            return ((StringGeneral)Out()).ToCil();
+            return ((IxbeNix.Library.Base.Kernel.StringGeneral)Out()).ToCil();
         }
 
         #endregion

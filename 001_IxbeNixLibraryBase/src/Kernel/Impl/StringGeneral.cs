@@ -106,7 +106,7 @@ public class Hashable
 }
 
 /// <summary>Bodies of the storage features of structures over a SPECIAL area of characters.</summary>
-public class ToSpecialCharacter_8
+public partial class ToSpecialCharacter_8
 {
 	public static void fgu([In] IxbeNix.Library.Base.Kernel.ToSpecialCharacter_8 Current, [In] int n)
 	{

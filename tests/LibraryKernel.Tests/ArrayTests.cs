@@ -1,0 +1,42 @@
+using IxbeNix.Runtime;
+using Xunit;
+using K = IxbeNix.Library.Base.Kernel;
+
+namespace LibraryKernel.Tests
+{
+	public class ArrayTests
+	{
+		[Fact]
+		public void Array_put_and_read_within_its_bounds()
+		{
+			var a = (K.Impl.ArrayInteger_32)K.Create.ArrayInteger_32.Make(5, 7, null);
+			a.Put(42, 7);
+			Assert.Equal(5, a.Lower());
+			Assert.Equal(7, a.Upper());
+			Assert.Equal(42, a.Item(7));
+			Assert.Equal(42, ((K.ToSpecialInteger_32)a).Area().Item(2));
+			var copy = K.Create.ArrayInteger_32.MakeFromArray(a, null);
+			Assert.Equal(42, copy.Item(7));
+		}
+
+		[Fact]
+		public void Array_index_outside_bounds_is_refused()
+		{
+			var a = (K.Impl.ArrayInteger_32)K.Create.ArrayInteger_32.Make(1, 3, null);
+			Assert.Equal(3, Assert.Throws<TORDADOR_EXCEPTION>(() => a.Item(4)).code);
+			Assert.Equal(3, Assert.Throws<TORDADOR_EXCEPTION>(() => a.Put(1, 0)).code);
+		}
+
+		[Fact]
+		public void Special_area_resized_keeps_its_items()
+		{
+			K.Dotnet.SpecialInteger_32 s = K.Dotnet.Create.SpecialInteger_32.Make(2, null);
+			s.Put(9, 1);
+			K.Dotnet.SpecialInteger_32 r = s.ResizedArea(4);
+			Assert.Equal(4, r.Capacity());
+			Assert.Equal(9, r.Item(1));
+			Assert.Equal(1, r.IndexOf(9, 0));
+			Assert.Equal(9, ((K.Dotnet.SpecialReference)r).Item(1));
+		}
+	}
+}
