@@ -19,6 +19,7 @@ public  interface CollectionCharacter_8 : ContainerCharacter_8
 	bool Has([In] char v);
 	bool Extendible();
 	void Extend([In] char v);
+	void Prune([In] char v);
 }
 
 public  interface TableCharacter_8Integer_32 : CollectionCharacter_8

@@ -8,10 +8,7 @@ public interface ContainerReference : Kernel.Any
 {
 	bool IsEmpty();
 	bool Has([In] object v);
-	bool ObjectComparison();
 	void _set_ObjectComparison(bool a);
-	void CompareObjects();
-	void CompareReferences();
 	Traversing.LinearReference LinearRepresentation();
 }
 
@@ -20,6 +17,9 @@ public interface CollectionReference : ContainerReference
 	void Put([In] object v);
 	void Extend([In] object v);
 	void Prune([In] object v);
+	bool IsInserted([In] object v);
+	void Fill([In] ContainerReference other);
+	void PruneAll([In] object v);
 }
 
 public interface ActiveReference : CollectionReference
@@ -32,16 +32,15 @@ public interface ContainerBoolean : Kernel.Any
 {
 	bool IsEmpty();
 	bool Has([In] bool v);
-	bool ObjectComparison();
 	void _set_ObjectComparison(bool a);
-	void CompareObjects();
-	void CompareReferences();
+	Traversing.LinearBoolean LinearRepresentation();
 }
 
 public interface CollectionBoolean : ContainerBoolean
 {
 	void Put([In] bool v);
 	void Extend([In] bool v);
+	void Prune([In] bool v);
 }
 
 public interface ActiveBoolean : CollectionBoolean
@@ -55,24 +54,21 @@ public interface ActiveCharacter_8 : CollectionCharacter_8
 	char Item();
 	void Remove();
 	void Put([In] char v);
-	void CompareObjects();
-	void CompareReferences();
 }
 
 public interface ContainerCharacter_32 : Kernel.Any
 {
 	bool IsEmpty();
 	bool Has([In] uint v);
-	bool ObjectComparison();
 	void _set_ObjectComparison(bool a);
-	void CompareObjects();
-	void CompareReferences();
+	Traversing.LinearCharacter_32 LinearRepresentation();
 }
 
 public interface CollectionCharacter_32 : ContainerCharacter_32
 {
 	void Put([In] uint v);
 	void Extend([In] uint v);
+	void Prune([In] uint v);
 }
 
 public interface ActiveCharacter_32 : CollectionCharacter_32
@@ -85,16 +81,15 @@ public interface ContainerInteger_32 : Kernel.Any
 {
 	bool IsEmpty();
 	bool Has([In] int v);
-	bool ObjectComparison();
 	void _set_ObjectComparison(bool a);
-	void CompareObjects();
-	void CompareReferences();
+	Traversing.LinearInteger_32 LinearRepresentation();
 }
 
 public interface CollectionInteger_32 : ContainerInteger_32
 {
 	void Put([In] int v);
 	void Extend([In] int v);
+	void Prune([In] int v);
 }
 
 public interface ActiveInteger_32 : CollectionInteger_32
@@ -107,16 +102,15 @@ public interface ContainerNatural_8 : Kernel.Any
 {
 	bool IsEmpty();
 	bool Has([In] byte v);
-	bool ObjectComparison();
 	void _set_ObjectComparison(bool a);
-	void CompareObjects();
-	void CompareReferences();
+	Traversing.LinearNatural_8 LinearRepresentation();
 }
 
 public interface CollectionNatural_8 : ContainerNatural_8
 {
 	void Put([In] byte v);
 	void Extend([In] byte v);
+	void Prune([In] byte v);
 }
 
 public interface ActiveNatural_8 : CollectionNatural_8
@@ -129,16 +123,15 @@ public interface ContainerNatural_64 : Kernel.Any
 {
 	bool IsEmpty();
 	bool Has([In] ulong v);
-	bool ObjectComparison();
 	void _set_ObjectComparison(bool a);
-	void CompareObjects();
-	void CompareReferences();
+	Traversing.LinearNatural_64 LinearRepresentation();
 }
 
 public interface CollectionNatural_64 : ContainerNatural_64
 {
 	void Put([In] ulong v);
 	void Extend([In] ulong v);
+	void Prune([In] ulong v);
 }
 
 public interface ActiveNatural_64 : CollectionNatural_64
@@ -151,16 +144,15 @@ public interface ContainerPointer : Kernel.Any
 {
 	bool IsEmpty();
 	bool Has([In] IntPtr v);
-	bool ObjectComparison();
 	void _set_ObjectComparison(bool a);
-	void CompareObjects();
-	void CompareReferences();
+	Traversing.LinearPointer LinearRepresentation();
 }
 
 public interface CollectionPointer : ContainerPointer
 {
 	void Put([In] IntPtr v);
 	void Extend([In] IntPtr v);
+	void Prune([In] IntPtr v);
 }
 
 public interface ActivePointer : CollectionPointer
@@ -173,16 +165,15 @@ public interface ContainerReal_32 : Kernel.Any
 {
 	bool IsEmpty();
 	bool Has([In] float v);
-	bool ObjectComparison();
 	void _set_ObjectComparison(bool a);
-	void CompareObjects();
-	void CompareReferences();
+	Traversing.LinearReal_32 LinearRepresentation();
 }
 
 public interface CollectionReal_32 : ContainerReal_32
 {
 	void Put([In] float v);
 	void Extend([In] float v);
+	void Prune([In] float v);
 }
 
 public interface ActiveReal_32 : CollectionReal_32
@@ -195,16 +186,15 @@ public interface ContainerReal_64 : Kernel.Any
 {
 	bool IsEmpty();
 	bool Has([In] double v);
-	bool ObjectComparison();
 	void _set_ObjectComparison(bool a);
-	void CompareObjects();
-	void CompareReferences();
+	Traversing.LinearReal_64 LinearRepresentation();
 }
 
 public interface CollectionReal_64 : ContainerReal_64
 {
 	void Put([In] double v);
 	void Extend([In] double v);
+	void Prune([In] double v);
 }
 
 public interface ActiveReal_64 : CollectionReal_64

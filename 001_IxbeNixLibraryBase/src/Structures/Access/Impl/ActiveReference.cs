@@ -24,6 +24,16 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	public abstract class ActiveReference : IxbeNix.Library.Base.Structures.Access.BagReference, IxbeNix.Library.Base.Structures.Access.ActiveReference
 	{
+	// Deferred features.
+	public abstract object Item();
+	public abstract void Remove();
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(object v);
+	public abstract bool IsEmpty();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReference LinearRepresentation();
+
 		// When true, searches compare items by value rather than by reference. Change it through
 		// CompareObjects or CompareReferences.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]

@@ -8,6 +8,19 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.Structures.Access.BagBoolean))]
 	[global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("BAG", new global::System.Type[] {typeof(bool)})]
 	public abstract class BagBoolean : global::IxbeNix.Library.Base.Structures.Access.CollectionBoolean, global::IxbeNix.Library.Base.Structures.Access.BagBoolean {
+	// Deferred features.
+	public abstract void Extend(bool v);
+	public abstract void Put(bool v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(bool v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearBoolean LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(bool v);
+
 		// Backs ObjectComparison and _set_ObjectComparison. False, the default, means references
 		// are compared. CompareObjects and CompareReferences change the mode through the container
 		// helpers.
@@ -59,7 +72,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		
 		[global::System.Diagnostics.DebuggerHiddenAttribute]
 		[global::System.Diagnostics.DebuggerStepThroughAttribute]
-		public override bool Empty () {
+		public virtual bool Empty () {
 			#pragma warning disable 162, 219, 168
 			// Computed by the container helper on every call, so it always matches the subclass
 			// state.
@@ -67,7 +80,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 			#pragma warning restore 162, 219, 168
 		}
 		
-		public override bool ObjectComparison () {
+		public virtual bool ObjectComparison () {
 			#pragma warning disable 162, 219, 168
 			// Direct field read. It must stay in step with the raw setter below.
 			return this.cpn;
@@ -76,7 +89,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		
 		// Sets the mode without consulting ChangeableComparisonCriterion.
 		[global::System.CLSCompliant(false)]
-		public override void _set_ObjectComparison (bool a) {
+		public virtual void _set_ObjectComparison (bool a) {
 			#pragma warning disable 162, 219, 168
 			this.cpn = a;
 			#pragma warning restore 162, 219, 168
@@ -84,7 +97,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		
 		[global::System.Diagnostics.DebuggerHiddenAttribute]
 		[global::System.Diagnostics.DebuggerStepThroughAttribute]
-		public override bool ChangeableComparisonCriterion () {
+		public virtual bool ChangeableComparisonCriterion () {
 			#pragma warning disable 162, 219, 168
 			// Tells callers whether CompareObjects and CompareReferences may switch the mode now.
 			return global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerBoolean.cbc(this);
@@ -93,7 +106,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		
 		[global::System.Diagnostics.DebuggerHiddenAttribute]
 		[global::System.Diagnostics.DebuggerStepThroughAttribute]
-		public override void CompareObjects () {
+		public virtual void CompareObjects () {
 			#pragma warning disable 162, 219, 168
 			global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerBoolean.cbd(this);
 			#pragma warning restore 162, 219, 168
@@ -101,7 +114,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		
 		[global::System.Diagnostics.DebuggerHiddenAttribute]
 		[global::System.Diagnostics.DebuggerStepThroughAttribute]
-		public override void CompareReferences () {
+		public virtual void CompareReferences () {
 			#pragma warning disable 162, 219, 168
 			global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerBoolean.cbe(this);
 			#pragma warning restore 162, 219, 168

@@ -17,6 +17,19 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 abstract public class BagCharacter_32 : IxbeNix.Library.Base.Structures.Access.CollectionCharacter_32
 		, IxbeNix.Library.Base.Structures.Access.BagCharacter_32
 {
+	// Deferred features.
+	public abstract void Extend(uint v);
+	public abstract void Put(uint v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(uint v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearCharacter_32 LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(uint v);
+
 		// Selects value comparison when true and identity comparison when false; changed only
 		// through _set_ObjectComparison.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]
@@ -67,7 +80,7 @@ abstract public class BagCharacter_32 : IxbeNix.Library.Base.Structures.Access.C
 
 		[DebuggerHidden()]
 		[DebuggerStepThrough()]
-		override public bool Empty ()
+		virtual public bool Empty ()
 		{
 			bool Result = default(bool);
 			Result = IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_32.ccr (this);
@@ -98,7 +111,7 @@ abstract public class BagCharacter_32 : IxbeNix.Library.Base.Structures.Access.C
 		#endregion
 		#region Miscellaneous
 
-		override public bool ObjectComparison ()
+		virtual public bool ObjectComparison ()
 		{
 			bool Result = default(bool);
 			Result = cqf;
@@ -106,14 +119,14 @@ abstract public class BagCharacter_32 : IxbeNix.Library.Base.Structures.Access.C
 		}
 		
 		[CLSCompliant(false)]
-		override public void _set_ObjectComparison (bool a)
+		virtual public void _set_ObjectComparison (bool a)
 		{
 			cqf = a;
 		}
 
 		[DebuggerHidden()]
 		[DebuggerStepThrough()]
-		override public bool ChangeableComparisonCriterion ()
+		virtual public bool ChangeableComparisonCriterion ()
 		{
 			bool Result = default(bool);
 			Result = IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_32.ccs (this);
@@ -122,7 +135,7 @@ abstract public class BagCharacter_32 : IxbeNix.Library.Base.Structures.Access.C
 	
 		[DebuggerHidden()]
 		[DebuggerStepThrough()]
-		override public void CompareObjects ()
+		virtual public void CompareObjects ()
 		{
 			 IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_32.cct (this);
 		
@@ -130,7 +143,7 @@ abstract public class BagCharacter_32 : IxbeNix.Library.Base.Structures.Access.C
 
 		[DebuggerHidden()]
 		[DebuggerStepThrough()]
-		override public void CompareReferences ()
+		virtual public void CompareReferences ()
 		{
 			 IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_32.ccu (this);
 		

@@ -13,7 +13,20 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 	[Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)] [TORDADOR_NAME_ATTRIBUTE("BAG", new System.Type[] { typeof(System.Int32) })]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof (IxbeNix.Library.Base.Structures.Access.BagInteger_32))]
-	public abstract class BagInteger_32 : CollectionInteger_32, IxbeNix.Library.Base.Structures.Access.BagInteger_32 {
+	public abstract class BagInteger_32 : Access.CollectionInteger_32, IxbeNix.Library.Base.Structures.Access.BagInteger_32 {
+	// Deferred features.
+	public abstract void Extend(int v);
+	public abstract void Put(int v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(int v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearInteger_32 LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(int v);
+
 		
 		/**
 		 * Must search use comparison with = rather than
@@ -75,7 +88,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		 */
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public override bool Empty() {
+		public virtual bool Empty() {
 			return ContainerInteger_32.can (this);
 		}
 
@@ -83,7 +96,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		 * Must search use comparison with = rather than
 		 * reference equality?
 		 */
-		public override bool ObjectComparison() {
+		public virtual bool ObjectComparison() {
 			// Overrides the inherited reading, so this class's own field cph is the one that holds
 			// the mode.
 			return cph;
@@ -94,7 +107,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		 * reference equality?
 		 */
 		[System.CLSCompliant(false)]
-		public override  void _set_ObjectComparison(bool a) {
+		public virtual  void _set_ObjectComparison(bool a) {
 			// Sets cph with no check of ChangeableComparisonCriterion.
 			cph = a;
 		}
@@ -104,7 +117,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		 */
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public override bool ChangeableComparisonCriterion() {
+		public virtual bool ChangeableComparisonCriterion() {
 			// CompareObjects and CompareReferences are meant to be called only while this returns
 			// true.
 			return ContainerInteger_32.cao (this);
@@ -115,7 +128,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		 */
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public override void CompareObjects() {
+		public virtual void CompareObjects() {
 			// For Int32 elements, value comparison is how equality already behaves.
 			ContainerInteger_32.cap (this);
 		}
@@ -125,7 +138,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		 */
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
-		public override void CompareReferences() {
+		public virtual void CompareReferences() {
 			// Only the mode flag changes; the integer values being compared are unaffected.
 			ContainerInteger_32.caq (this);
 		}

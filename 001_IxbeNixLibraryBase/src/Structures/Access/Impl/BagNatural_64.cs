@@ -9,6 +9,19 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 	[global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.Structures.Access.BagNatural_64))]
 	public abstract class BagNatural_64 : global::IxbeNix.Library.Base.Structures.Access.CollectionNatural_64, global::IxbeNix.Library.Base.Structures.Access.BagNatural_64 {
+	// Deferred features.
+	public abstract void Extend(ulong v);
+	public abstract void Put(ulong v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(ulong v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearNatural_64 LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(ulong v);
+
 		// Backs ObjectComparison and _set_ObjectComparison. False, the default for a new instance,
 		// means references are compared. CompareObjects and CompareReferences change the mode
 		// through the container helpers.
@@ -63,7 +76,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		
 		[global::System.Diagnostics.DebuggerHiddenAttribute]
 		[global::System.Diagnostics.DebuggerStepThroughAttribute]
-		public override bool Empty () {
+		public virtual bool Empty () {
 			#pragma warning disable 162, 219, 168
 			// Emptiness is computed by the container helper and not stored here, so it always
 			// reflects the subclass's current state.
@@ -73,7 +86,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		
 		// Reads the field directly and bypasses the helpers. Keep it in step with
 		// _set_ObjectComparison.
-		public override bool ObjectComparison () {
+		public virtual bool ObjectComparison () {
 			#pragma warning disable 162, 219, 168
 			return this.cpk;
 			#pragma warning restore 162, 219, 168
@@ -82,7 +95,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		// Raw setter with no check against ChangeableComparisonCriterion. Use CompareObjects or
 		// CompareReferences when that rule must hold.
 		[global::System.CLSCompliant(false)]
-		public override void _set_ObjectComparison (bool a) {
+		public virtual void _set_ObjectComparison (bool a) {
 			#pragma warning disable 162, 219, 168
 			this.cpk = a;
 			#pragma warning restore 162, 219, 168
@@ -90,7 +103,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		
 		[global::System.Diagnostics.DebuggerHiddenAttribute]
 		[global::System.Diagnostics.DebuggerStepThroughAttribute]
-		public override bool ChangeableComparisonCriterion () {
+		public virtual bool ChangeableComparisonCriterion () {
 			#pragma warning disable 162, 219, 168
 			// Tells callers whether CompareObjects and CompareReferences may switch the mode at
 			// this point.
@@ -100,7 +113,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		
 		[global::System.Diagnostics.DebuggerHiddenAttribute]
 		[global::System.Diagnostics.DebuggerStepThroughAttribute]
-		public override void CompareObjects () {
+		public virtual void CompareObjects () {
 			#pragma warning disable 162, 219, 168
 			global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerNatural_64.caw(this);
 			#pragma warning restore 162, 219, 168
@@ -108,7 +121,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		
 		[global::System.Diagnostics.DebuggerHiddenAttribute]
 		[global::System.Diagnostics.DebuggerStepThroughAttribute]
-		public override void CompareReferences () {
+		public virtual void CompareReferences () {
 			#pragma warning disable 162, 219, 168
 			global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerNatural_64.cax(this);
 			#pragma warning restore 162, 219, 168

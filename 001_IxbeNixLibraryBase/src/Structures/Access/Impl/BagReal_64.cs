@@ -17,6 +17,19 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 abstract public class BagReal_64 : IxbeNix.Library.Base.Structures.Access.CollectionReal_64
 		, IxbeNix.Library.Base.Structures.Access.BagReal_64
 {
+	// Deferred features.
+	public abstract void Extend(double v);
+	public abstract void Put(double v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(double v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReal_64 LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(double v);
+
 		// When true, elements are compared by value rather than by identity; read and written only
 		// through ObjectComparison and _set_ObjectComparison.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]
@@ -67,7 +80,7 @@ abstract public class BagReal_64 : IxbeNix.Library.Base.Structures.Access.Collec
 
 		[DebuggerHidden()]
 		[DebuggerStepThrough()]
-		override public bool Empty ()
+		virtual public bool Empty ()
 		{
 			bool Result = default(bool);
 			Result = IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_64.cck (this);
@@ -100,7 +113,7 @@ abstract public class BagReal_64 : IxbeNix.Library.Base.Structures.Access.Collec
 
 		// Returns the stored flag directly rather than going through a helper, unlike the other
 		// status queries.
-		override public bool ObjectComparison ()
+		virtual public bool ObjectComparison ()
 		{
 			bool Result = default(bool);
 			Result = cqc;
@@ -108,14 +121,14 @@ abstract public class BagReal_64 : IxbeNix.Library.Base.Structures.Access.Collec
 		}
 		
 		[CLSCompliant(false)]
-		override public void _set_ObjectComparison (bool a)
+		virtual public void _set_ObjectComparison (bool a)
 		{
 			cqc = a;
 		}
 
 		[DebuggerHidden()]
 		[DebuggerStepThrough()]
-		override public bool ChangeableComparisonCriterion ()
+		virtual public bool ChangeableComparisonCriterion ()
 		{
 			bool Result = default(bool);
 			Result = IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_64.ccl (this);
@@ -124,7 +137,7 @@ abstract public class BagReal_64 : IxbeNix.Library.Base.Structures.Access.Collec
 	
 		[DebuggerHidden()]
 		[DebuggerStepThrough()]
-		override public void CompareObjects ()
+		virtual public void CompareObjects ()
 		{
 			 IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_64.ccm (this);
 		
@@ -132,7 +145,7 @@ abstract public class BagReal_64 : IxbeNix.Library.Base.Structures.Access.Collec
 
 		[DebuggerHidden()]
 		[DebuggerStepThrough()]
-		override public void CompareReferences ()
+		virtual public void CompareReferences ()
 		{
 			 IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_64.ccn (this);
 		

@@ -13,7 +13,15 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 	[Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)] [TORDADOR_NAME_ATTRIBUTE("BAG", new System.Type[] { typeof(Any) })]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof (IxbeNix.Library.Base.Structures.Access.BagReference))]
-	public abstract class BagReference : CollectionReference, IxbeNix.Library.Base.Structures.Access.BagReference {
+	public abstract class BagReference : Access.CollectionReference, IxbeNix.Library.Base.Structures.Access.BagReference {
+	// Deferred features.
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(object v);
+	public abstract bool IsEmpty();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReference LinearRepresentation();
+
 		
 		/**
 		 * Must search use comparison with = rather than

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using IxbeNix.Runtime;
 
 namespace IxbeNix.Library.Base.Structures.Access.Impl
 {
@@ -13,6 +14,27 @@ public class ContainerReference
 	public static void cai([In] Access.ContainerReference Current) => Current._set_ObjectComparison(true);
 
 	public static void caj([In] Access.ContainerReference Current) => Current._set_ObjectComparison(false);
+
+	public static void _invariant([In] Access.ContainerReference Current)
+	{
+		if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(Access.ContainerReference).TypeHandle)) Kernel.Impl.Any._invariant(Current);
+	}
+
+	public static bool Empty([In] Access.ContainerReference Current) => cag(Current);
+
+	public static bool ChangeableComparisonCriterion([In] Access.ContainerReference Current) => cah(Current);
+
+	public static void CompareObjects([In] Access.ContainerReference Current) => cai(Current);
+
+	public static void CompareReferences([In] Access.ContainerReference Current) => caj(Current);
+
+	public static bool _Empty([In] Access.ContainerReference Current) => cag(Current);
+
+	public static bool _ChangeableComparisonCriterion([In] Access.ContainerReference Current) => cah(Current);
+
+	public static void _CompareObjects([In] Access.ContainerReference Current) => cai(Current);
+
+	public static void _CompareReferences([In] Access.ContainerReference Current) => caj(Current);
 }
 
 /// <summary>Bodies of COLLECTION features for references.</summary>
@@ -36,5 +58,16 @@ public class CollectionReference
 			Current.Prune(v);
 		}
 	}
+
+	public static void cnb([In] Access.CollectionReference Current)
+	{
+		if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(Access.CollectionReference).TypeHandle)) ContainerReference._invariant(Current);
+	}
+
+	public static bool IsInserted([In] Access.CollectionReference Current, [In] object v) => cmy(Current, v);
+
+	public static void Fill([In] Access.CollectionReference Current, [In] Access.ContainerReference other) => cmz(Current, other);
+
+	public static void PruneAll([In] Access.CollectionReference Current, [In] object v) => cna(Current, v);
 }
 }

@@ -24,6 +24,22 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 	[TORDADOR_NAME_ATTRIBUTE("CURSOR_STRUCTURE", new Type[] { typeof(char) })]
 	public abstract class CursorStructureCharacter_8 : Access.ActiveCharacter_8, Access.CursorStructureCharacter_8
 		{
+	// Deferred features.
+	public abstract char Item();
+	public abstract void Put(char v);
+	public abstract void Remove();
+	public abstract void Extend(char v);
+	public abstract bool Extendible();
+	public abstract bool Has(char v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool IsEmpty();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearCharacter_8 LinearRepresentation();
+	public abstract bool Has(object v);
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(char v);
+
 			#region Status Report
 
 			// Backs ObjectComparison and is written only through _set_ObjectComparison here. When
@@ -49,16 +65,16 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 			#region Status Report (Structure)
 
 			[DebuggerHidden, DebuggerStepThrough]
-			public override bool Empty() => ContainerCharacter_8.cbp(this);
-			public override bool ObjectComparison() => cvb;
+			public virtual bool Empty() => ContainerCharacter_8.cbp(this);
+			public virtual bool ObjectComparison() => cvb;
 			[CLSCompliant(false)]
-			public override void _set_ObjectComparison(bool a) => cvb = a;
+			public virtual void _set_ObjectComparison(bool a) => cvb = a;
 			[DebuggerHidden, DebuggerStepThrough]
-			public override bool ChangeableComparisonCriterion() => ContainerCharacter_8.cbq(this);
+			public virtual bool ChangeableComparisonCriterion() => ContainerCharacter_8.cbq(this);
 			[DebuggerHidden, DebuggerStepThrough]
-			public override void CompareObjects() => ContainerCharacter_8.cbr(this);
+			public virtual void CompareObjects() => ContainerCharacter_8.cbr(this);
 			[DebuggerHidden, DebuggerStepThrough]
-			public override void CompareReferences() => ContainerCharacter_8.cbs(this);
+			public virtual void CompareReferences() => ContainerCharacter_8.cbs(this);
 			#endregion
 
 			#region Access (Ancestors)

@@ -17,8 +17,23 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 /// </summary>
 [TORDADOR_NAME_ATTRIBUTE("CURSOR_STRUCTURE", new System.Type[]{typeof(int)})]
 [global::System.Serializable, RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Structures.Access.CursorStructureInteger_32)), TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-public abstract class CursorStructureInteger_32 : ActiveInteger_32, IxbeNix.Library.Base.Structures.Access.CursorStructureInteger_32
+public abstract class CursorStructureInteger_32 : Access.ActiveInteger_32, IxbeNix.Library.Base.Structures.Access.CursorStructureInteger_32
 {
+	// Deferred features.
+	public abstract int Item();
+	public abstract void Remove();
+	public abstract void Extend(int v);
+	public abstract void Put(int v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(int v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearInteger_32 LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(int v);
+
 	#region Fields
 
 	#region Attributes
@@ -72,28 +87,28 @@ public abstract class CursorStructureInteger_32 : ActiveInteger_32, IxbeNix.Libr
 	#region Measurement
 
 	[System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-	public override System.Boolean Empty() => ContainerInteger_32.can(this);
+	public virtual System.Boolean Empty() => ContainerInteger_32.can(this);
 
 	// Returns the stored flag directly. No helper is called, so this stays cheap for the other
 	// comparison members to query.
-	public override System.Boolean ObjectComparison() => cup;
+	public virtual System.Boolean ObjectComparison() => cup;
 
 	[System.CLSCompliant(false)]
-	public override void _set_ObjectComparison(System.Boolean a) => cup = a;
+	public virtual void _set_ObjectComparison(System.Boolean a) => cup = a;
 	
 	// Callers should check this before calling CompareObjects or CompareReferences.
 	[System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-	public override System.Boolean ChangeableComparisonCriterion() => ContainerInteger_32.cao(this);
+	public virtual System.Boolean ChangeableComparisonCriterion() => ContainerInteger_32.cao(this);
 
 	#endregion
 
 	#region Representation
 
 	[System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-	public override void CompareObjects() => ContainerInteger_32.cap(this);
+	public virtual void CompareObjects() => ContainerInteger_32.cap(this);
 
 	[System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-	public override void CompareReferences() => ContainerInteger_32.caq(this);
+	public virtual void CompareReferences() => ContainerInteger_32.caq(this);
 	
 	#endregion
 	

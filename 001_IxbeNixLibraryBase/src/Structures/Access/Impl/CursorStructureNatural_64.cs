@@ -17,8 +17,23 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 /// </summary>
 [TORDADOR_NAME_ATTRIBUTE("CURSOR_STRUCTURE", new System.Type[]{typeof(ulong)})]
 [global::System.Serializable, RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Structures.Access.CursorStructureNatural_64)), TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-public abstract class CursorStructureNatural_64 : ActiveNatural_64, IxbeNix.Library.Base.Structures.Access.CursorStructureNatural_64
+public abstract class CursorStructureNatural_64 : Access.ActiveNatural_64, IxbeNix.Library.Base.Structures.Access.CursorStructureNatural_64
 {
+	// Deferred features.
+	public abstract ulong Item();
+	public abstract void Remove();
+	public abstract void Extend(ulong v);
+	public abstract void Put(ulong v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(ulong v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearNatural_64 LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(ulong v);
+
 	#region Fields
 
 	#region Attributes
@@ -72,27 +87,27 @@ public abstract class CursorStructureNatural_64 : ActiveNatural_64, IxbeNix.Libr
 	#region Measurement
 
 	[System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-	public override System.Boolean Empty() => ContainerNatural_64.cau(this);
+	public virtual System.Boolean Empty() => ContainerNatural_64.cau(this);
 
 	// Returns the stored flag directly, with no helper call.
-	public override System.Boolean ObjectComparison() => cus;
+	public virtual System.Boolean ObjectComparison() => cus;
 
 	[System.CLSCompliant(false)]
-	public override void _set_ObjectComparison(System.Boolean a) => cus = a;
+	public virtual void _set_ObjectComparison(System.Boolean a) => cus = a;
 	
 	// Callers should check this before calling CompareObjects or CompareReferences.
 	[System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-	public override System.Boolean ChangeableComparisonCriterion() => ContainerNatural_64.cav(this);
+	public virtual System.Boolean ChangeableComparisonCriterion() => ContainerNatural_64.cav(this);
 
 	#endregion
 
 	#region Representation
 
 	[System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-	public override void CompareObjects() => ContainerNatural_64.caw(this);
+	public virtual void CompareObjects() => ContainerNatural_64.caw(this);
 
 	[System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerHidden]
-	public override void CompareReferences() => ContainerNatural_64.cax(this);
+	public virtual void CompareReferences() => ContainerNatural_64.cax(this);
 	
 	#endregion
 	

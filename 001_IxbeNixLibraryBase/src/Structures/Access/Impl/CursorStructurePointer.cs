@@ -25,6 +25,21 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 	[TORDADOR_NAME_ATTRIBUTE("CURSOR_STRUCTURE", new Type[] { typeof(IntPtr) })]
 	public abstract class CursorStructurePointer : Access.ActivePointer, Access.CursorStructurePointer
 		{
+	// Deferred features.
+	public abstract System.IntPtr Item();
+	public abstract void Remove();
+	public abstract void Extend(System.IntPtr v);
+	public abstract void Put(System.IntPtr v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(System.IntPtr v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearPointer LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(System.IntPtr v);
+
 			#region Status Report
 
 			// Backs ObjectComparison and is written only through _set_ObjectComparison here. When
@@ -50,16 +65,16 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 			#region Status Report (Structure)
 
 			[DebuggerHidden, DebuggerStepThrough]
-			public override bool Empty() => ContainerPointer.cbw(this);
-			public override bool ObjectComparison() => cve;
+			public virtual bool Empty() => ContainerPointer.cbw(this);
+			public virtual bool ObjectComparison() => cve;
 			[CLSCompliant(false)]
-			public override void _set_ObjectComparison(bool a) => cve = a;
+			public virtual void _set_ObjectComparison(bool a) => cve = a;
 			[DebuggerHidden, DebuggerStepThrough]
-			public override bool ChangeableComparisonCriterion() => ContainerPointer.cbx(this);
+			public virtual bool ChangeableComparisonCriterion() => ContainerPointer.cbx(this);
 			[DebuggerHidden, DebuggerStepThrough]
-			public override void CompareObjects() => ContainerPointer.cby(this);
+			public virtual void CompareObjects() => ContainerPointer.cby(this);
 			[DebuggerHidden, DebuggerStepThrough]
-			public override void CompareReferences() => ContainerPointer.cbz(this);
+			public virtual void CompareReferences() => ContainerPointer.cbz(this);
 			#endregion
 
 			#region Access (Ancestors)

@@ -23,6 +23,21 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 	public abstract class CursorStructureReal_32 : IxbeNix.Library.Base.Structures.Access.ActiveReal_32,IxbeNix.Library.Base.Structures.Access.CursorStructureReal_32
 	#pragma warning restore 436
 	{
+	// Deferred features.
+	public abstract float Item();
+	public abstract void Remove();
+	public abstract void Extend(float v);
+	public abstract void Put(float v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(float v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReal_32 LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(float v);
+
 		// Holds the object-comparison flag. ObjectComparison reads it and _set_ObjectComparison
 		// writes it directly, with no checks.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]
@@ -74,7 +89,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 		#region _Empty
 		[DebuggerHidden]
 		[DebuggerStepThrough]
-		public override bool Empty()
+		public virtual bool Empty()
 		{
 			return ContainerReal_32.ccd(this);
 		}
@@ -82,7 +97,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 		
 		#region _object_comparison
 		// Returns the stored flag as it stands.
-		public override bool ObjectComparison()
+		public virtual bool ObjectComparison()
 		{
 			return cvh;
 		}
@@ -90,7 +105,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 		#endregion
 		
 		#region _set_object_comparison
-		public override void _set_ObjectComparison(bool a)
+		public virtual void _set_ObjectComparison(bool a)
 		{
 			// Plain field write that bypasses CompareObjects and CompareReferences and whatever
 			// checks those helpers apply.
@@ -101,7 +116,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 		#region _changeable_comparison_criterion
 		[DebuggerHidden]
 		[DebuggerStepThrough]
-		public override bool ChangeableComparisonCriterion()
+		public virtual bool ChangeableComparisonCriterion()
 		{
 			// Whether the comparison rule may be switched is decided by the container helper.
 			return ContainerReal_32.cce(this);
@@ -111,7 +126,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 		#region _compare_objects
 		[DebuggerHidden]
 		[DebuggerStepThrough]
-		public override void CompareObjects()
+		public virtual void CompareObjects()
 		{
 			// Switches to object comparison through the container helper rather than by writing
 			// the flag here.
@@ -122,7 +137,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 		#region _compare_references
 		[DebuggerHidden]
 		[DebuggerStepThrough]
-		public override void CompareReferences()
+		public virtual void CompareReferences()
 		{
 			// Switches to reference comparison through the container helper.
 			ContainerReal_32.ccg(this);

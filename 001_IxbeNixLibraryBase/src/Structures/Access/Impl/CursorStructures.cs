@@ -13,6 +13,21 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 [Serializable]
 public abstract class @CursorStructureBoolean : IxbeNix.Library.Base.Structures.Access.ActiveBoolean, IxbeNix.Library.Base.Structures.Access.CursorStructureBoolean
 {
+	// Deferred features.
+	public abstract bool Item();
+	public abstract void Remove();
+	public abstract void Extend(bool v);
+	public abstract void Put(bool v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(bool v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearBoolean LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(bool v);
+
 	// Backing flag for ObjectComparison; it starts false, so a new instance compares by reference
 	// until CompareObjects or the setter changes it.
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")]
@@ -56,7 +71,7 @@ public abstract class @CursorStructureBoolean : IxbeNix.Library.Base.Structures.
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override bool Empty()
+	public virtual bool Empty()
 		{
 			return IxbeNix.Library.Base.Structures.Access.Impl.@ContainerBoolean.@cbb(this);
 		}
@@ -65,7 +80,7 @@ public abstract class @CursorStructureBoolean : IxbeNix.Library.Base.Structures.
 /// <summary>
 /// Whether comparisons use object equality rather than reference equality
 /// </summary>
-	public override bool @ObjectComparison()
+	public virtual bool @ObjectComparison()
 		{
 			return object_comparison;
 		}
@@ -77,7 +92,7 @@ public abstract class @CursorStructureBoolean : IxbeNix.Library.Base.Structures.
 /// </summary>
 /// <param name="a">whether to compare by objects</param>
 	[System.CLSCompliant(false)]
-	public override void _set_ObjectComparison(bool a)
+	public virtual void _set_ObjectComparison(bool a)
 		{
 			object_comparison = a;
 		}
@@ -86,21 +101,21 @@ public abstract class @CursorStructureBoolean : IxbeNix.Library.Base.Structures.
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override bool ChangeableComparisonCriterion()
+	public virtual bool ChangeableComparisonCriterion()
 		{
 			return IxbeNix.Library.Base.Structures.Access.Impl.@ContainerBoolean.@cbc(this);
 		}
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void CompareObjects()
+	public virtual void CompareObjects()
 		{
 			IxbeNix.Library.Base.Structures.Access.Impl.@ContainerBoolean.@cbd(this);
 		}
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void CompareReferences()
+	public virtual void CompareReferences()
 		{
 			IxbeNix.Library.Base.Structures.Access.Impl.@ContainerBoolean.@cbe(this);
 		}
@@ -400,6 +415,21 @@ public @CursorStructureBoolean(IxbeNix.Runtime.Types.RT_GENERIC_TYPE t) {
 [Serializable]
 public abstract class @CursorStructureNatural_8 : IxbeNix.Library.Base.Structures.Access.ActiveNatural_8, IxbeNix.Library.Base.Structures.Access.CursorStructureNatural_8
 {
+	// Deferred features.
+	public abstract byte Item();
+	public abstract void Remove();
+	public abstract void Extend(byte v);
+	public abstract void Put(byte v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(byte v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearNatural_8 LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(byte v);
+
 	// Starts false, so comparisons are by reference until it is set.
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")]
 	public bool object_comparison;
@@ -440,7 +470,7 @@ public abstract class @CursorStructureNatural_8 : IxbeNix.Library.Base.Structure
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override bool Empty()
+	public virtual bool Empty()
 		{
 			return IxbeNix.Library.Base.Structures.Access.Impl.@ContainerNatural_8.@cbi(this);
 		}
@@ -449,7 +479,7 @@ public abstract class @CursorStructureNatural_8 : IxbeNix.Library.Base.Structure
 /// <summary>
 /// Whether comparisons use object equality rather than reference equality
 /// </summary>
-	public override bool @ObjectComparison()
+	public virtual bool @ObjectComparison()
 		{
 			return object_comparison;
 		}
@@ -461,7 +491,7 @@ public abstract class @CursorStructureNatural_8 : IxbeNix.Library.Base.Structure
 /// </summary>
 /// <param name="a">whether to compare by objects</param>
 	[System.CLSCompliant(false)]
-	public override void _set_ObjectComparison(bool a)
+	public virtual void _set_ObjectComparison(bool a)
 		{
 			object_comparison = a;
 		}
@@ -470,21 +500,21 @@ public abstract class @CursorStructureNatural_8 : IxbeNix.Library.Base.Structure
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override bool ChangeableComparisonCriterion()
+	public virtual bool ChangeableComparisonCriterion()
 		{
 			return IxbeNix.Library.Base.Structures.Access.Impl.@ContainerNatural_8.@cbj(this);
 		}
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void CompareObjects()
+	public virtual void CompareObjects()
 		{
 			IxbeNix.Library.Base.Structures.Access.Impl.@ContainerNatural_8.@cbk(this);
 		}
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void CompareReferences()
+	public virtual void CompareReferences()
 		{
 			IxbeNix.Library.Base.Structures.Access.Impl.@ContainerNatural_8.@cbl(this);
 		}

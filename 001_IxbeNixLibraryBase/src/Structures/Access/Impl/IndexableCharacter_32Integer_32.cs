@@ -24,6 +24,18 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Structures.Access.IndexableCharacter_32Integer_32))]
 	public abstract class IndexableCharacter_32Integer_32 : IxbeNix.Library.Base.Structures.Access.TableCharacter_32Integer_32, IxbeNix.Library.Base.Structures.Access.IndexableCharacter_32Integer_32
 	{
+	// Deferred features.
+	public abstract void Extend(uint v);
+	public abstract void Put(uint v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract bool Has(uint v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearCharacter_32 LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(uint v);
+
 		// When true, searches compare items by value rather than by reference. Change it through
 		// CompareObjects or CompareReferences, not directly.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]
@@ -56,7 +68,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 		/// <param name="v"> Object to be inserted.</param>
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		public override void BagPut([In]uint v)
+		public virtual void BagPut([In]uint v)
 		{
 			TableCharacter_32Integer_32.BagPut(this,v);
 		}
@@ -101,7 +113,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 		///</summary>
 		[DebuggerHidden]
 		[DebuggerStepThrough]
-		public override bool Empty()
+		public virtual bool Empty()
 		{
 			return ContainerCharacter_32.Empty(this);
 		}
@@ -109,12 +121,12 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 	
 
 		#region object_comparison
-		public override bool ObjectComparison()
+		public virtual bool ObjectComparison()
 		{
 			return object_comparison;
 		}
 		[CLSCompliant(false)]
-		public override void _set_ObjectComparison(bool a) 
+		public virtual void _set_ObjectComparison(bool a) 
 		{
 			// Raw setter with no check. CompareObjects and CompareReferences go through the
 			// library routine instead, which can enforce ChangeableComparisonCriterion.
@@ -126,7 +138,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 		///</summary>
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		public override bool ChangeableComparisonCriterion()
+		public virtual bool ChangeableComparisonCriterion()
 		{
 			return ContainerCharacter_32.ChangeableComparisonCriterion(this);
 		}
@@ -139,7 +151,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 		///</summary>
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		public override void CompareObjects()
+		public virtual void CompareObjects()
 		{
 			ContainerCharacter_32.CompareObjects(this);
 		}
@@ -152,7 +164,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 		///</summary>
 		[DebuggerHidden]
 		[DebuggerStepThrough]
-		public override void CompareReferences()
+		public virtual void CompareReferences()
 		{
 			ContainerCharacter_32.CompareReferences(this);
 		}
@@ -499,7 +511,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 		///Put <paramref name="v"/> at the first free position.
 		///</summary>
 		/// <param name="v"> Item to be appended.</param>
-        public override void _BagPut522([In]object v)
+        public virtual void _BagPut522([In]object v)
         {
             // Both untyped put entry points unwrap the argument and insert it through the same
             // BagPut path.
@@ -510,7 +522,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 		///Put <paramref name="v"/> at the first free position.
 		///</summary>
 		/// <param name="v"> Item to be appended.</param>
-        public override void _BagPut523([In]object v)
+        public virtual void _BagPut523([In]object v)
         {
             this.BagPut(((Character_32)v).Item);
         }

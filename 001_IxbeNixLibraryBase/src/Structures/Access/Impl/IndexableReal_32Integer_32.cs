@@ -11,6 +11,18 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl;
 [IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE(false)]
 public abstract class IndexableReal_32Integer_32 : IxbeNix.Library.Base.Structures.Access.TableReal_32Integer_32, IxbeNix.Library.Base.Structures.Access.IndexableReal_32Integer_32
 {
+	// Deferred features.
+	public abstract void Extend(float v);
+	public abstract void Put(float v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract bool Has(float v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReal_32 LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(float v);
+
 
 	[IxbeNix.Runtime.CA.TORDADOR_NAME(@"object_comparison")]
 	public bool csz;
@@ -35,7 +47,7 @@ public abstract class IndexableReal_32Integer_32 : IxbeNix.Library.Base.Structur
 	#pragma warning disable 109
 	[System.Diagnostics.DebuggerHidden]
 	[System.Diagnostics.DebuggerStepThrough]
-	public override void BagPut([System.Runtime.InteropServices.In] float v) => TableReal_32Integer_32.cru( this, v);
+	public virtual void BagPut([System.Runtime.InteropServices.In] float v) => TableReal_32Integer_32.cru( this, v);
 	#pragma warning restore 109
 
 	#pragma warning disable 109
@@ -59,33 +71,33 @@ public abstract class IndexableReal_32Integer_32 : IxbeNix.Library.Base.Structur
 	#pragma warning disable 109
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override bool Empty() => ContainerReal_32.ccd( this);
+	public virtual bool Empty() => ContainerReal_32.ccd( this);
 	#pragma warning restore 109
 
 	// The object_comparison flag is a plain public field. CompareObjects and CompareReferences
 	// change it through the helpers, and the runtime writes it through _set_ObjectComparison.
-	public override bool ObjectComparison() => csz;
+	public virtual bool ObjectComparison() => csz;
 	[System.CLSCompliant(false)]
-	public override void _set_ObjectComparison(bool value)
+	public virtual void _set_ObjectComparison(bool value)
 	{
 		csz = value;
 	}
 	#pragma warning disable 109
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override bool ChangeableComparisonCriterion() => ContainerReal_32.cce( this);
+	public virtual bool ChangeableComparisonCriterion() => ContainerReal_32.cce( this);
 	#pragma warning restore 109
 
 	#pragma warning disable 109
 	[System.Diagnostics.DebuggerHidden]
 	[System.Diagnostics.DebuggerStepThrough]
-	public override void CompareObjects() => ContainerReal_32.ccf( this);
+	public virtual void CompareObjects() => ContainerReal_32.ccf( this);
 	#pragma warning restore 109
 
 	#pragma warning disable 109
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void CompareReferences() => ContainerReal_32.ccg( this);
+	public virtual void CompareReferences() => ContainerReal_32.ccg( this);
 	#pragma warning restore 109
 
 	#pragma warning disable 109
@@ -304,11 +316,11 @@ public abstract class IndexableReal_32Integer_32 : IxbeNix.Library.Base.Structur
 	}
 	// Both inherited untyped BagPut slots lead to the same typed BagPut, so callers see one
 	// behaviour whichever base-type view they use.
-	public override void _BagPut510([System.Runtime.InteropServices.In] object v)
+	public virtual void _BagPut510([System.Runtime.InteropServices.In] object v)
 	{
 		BagPut(((IxbeNix.Library.Base.Kernel.Real_32)v).z);
 	}
-	public override void _BagPut511([System.Runtime.InteropServices.In] object v)
+	public virtual void _BagPut511([System.Runtime.InteropServices.In] object v)
 	{
 		BagPut(((IxbeNix.Library.Base.Kernel.Real_32)v).z);
 	}

@@ -10,6 +10,18 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl;
 [IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE(false)]
 public abstract class IndexableReal_64Integer_32 : IxbeNix.Library.Base.Structures.Access.TableReal_64Integer_32, IxbeNix.Library.Base.Structures.Access.IndexableReal_64Integer_32
 {
+	// Deferred features.
+	public abstract void Extend(double v);
+	public abstract void Put(double v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract bool Has(double v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReal_64 LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(double v);
+
 
 	[IxbeNix.Runtime.CA.TORDADOR_NAME(@"object_comparison")]
 	public bool ctc;
@@ -34,7 +46,7 @@ public abstract class IndexableReal_64Integer_32 : IxbeNix.Library.Base.Structur
 	#pragma warning disable 109
 	[System.Diagnostics.DebuggerHidden]
 	[System.Diagnostics.DebuggerStepThrough]
-	public override void BagPut([System.Runtime.InteropServices.In] double v) => TableReal_64Integer_32.cry( this, v);
+	public virtual void BagPut([System.Runtime.InteropServices.In] double v) => TableReal_64Integer_32.cry( this, v);
 	#pragma warning restore 109
 
 	#pragma warning disable 109
@@ -58,33 +70,33 @@ public abstract class IndexableReal_64Integer_32 : IxbeNix.Library.Base.Structur
 	#pragma warning disable 109
 	[System.Diagnostics.DebuggerHidden]
 	[System.Diagnostics.DebuggerStepThrough]
-	public override bool Empty() => ContainerReal_64.cck( this);
+	public virtual bool Empty() => ContainerReal_64.cck( this);
 	#pragma warning restore 109
 
 	// The object_comparison flag is a public field. The comparison-mode helpers change it, and the
 	// runtime sets it through _set_ObjectComparison.
-	public override bool ObjectComparison() => ctc;
+	public virtual bool ObjectComparison() => ctc;
 	[System.CLSCompliant(false)]
-	public override void _set_ObjectComparison(bool value)
+	public virtual void _set_ObjectComparison(bool value)
 	{
 		ctc = value;
 	}
 	#pragma warning disable 109
 	[System.Diagnostics.DebuggerHidden]
 	[System.Diagnostics.DebuggerStepThrough]
-	public override bool ChangeableComparisonCriterion() => ContainerReal_64.ccl( this);
+	public virtual bool ChangeableComparisonCriterion() => ContainerReal_64.ccl( this);
 	#pragma warning restore 109
 
 	#pragma warning disable 109
 	[System.Diagnostics.DebuggerHidden]
 	[System.Diagnostics.DebuggerStepThrough]
-	public override void CompareObjects() => ContainerReal_64.ccm( this);
+	public virtual void CompareObjects() => ContainerReal_64.ccm( this);
 	#pragma warning restore 109
 
 	#pragma warning disable 109
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void CompareReferences() => ContainerReal_64.ccn( this);
+	public virtual void CompareReferences() => ContainerReal_64.ccn( this);
 	#pragma warning restore 109
 
 	#pragma warning disable 109
@@ -302,11 +314,11 @@ public abstract class IndexableReal_64Integer_32 : IxbeNix.Library.Base.Structur
 		_PruneAll515(v);
 	}
 	// Both inherited untyped BagPut slots lead to the single typed BagPut.
-	public override void _BagPut516([System.Runtime.InteropServices.In] object v)
+	public virtual void _BagPut516([System.Runtime.InteropServices.In] object v)
 	{
 		BagPut(((IxbeNix.Library.Base.Kernel.Real_64)v).u);
 	}
-	public override void _BagPut517([System.Runtime.InteropServices.In] object v)
+	public virtual void _BagPut517([System.Runtime.InteropServices.In] object v)
 	{
 		BagPut(((IxbeNix.Library.Base.Kernel.Real_64)v).u);
 	}

@@ -12,6 +12,14 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 /// </summary>
 [Serializable][IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(Structures.Access.IndexableReferenceInteger_32))][IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)][IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("INDEXABLE", new System.Type[] { typeof(Kernel.Any), typeof(int) })]
 public abstract class IndexableReferenceInteger_32 : Structures.Access.TableReferenceInteger_32, Structures.Access.IndexableReferenceInteger_32 {
+	// Deferred features.
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(object v);
+	public abstract bool IsEmpty();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReference LinearRepresentation();
+
 [IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")]
 
 public bool cse = default;
@@ -30,7 +38,7 @@ public virtual IxbeNix.Runtime.Types.RT_TYPE __nf4405fbbb74e4686b684d678() => ne
 
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.Diagnostics.DebuggerHidden]
-public override void BagPut([In] object v) => TableReferenceInteger_32.cqo(this, v);
+public virtual void BagPut([In] object v) => TableReferenceInteger_32.cqo(this, v);
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.Diagnostics.DebuggerHidden]
 public virtual bool IsInserted([In] object v) => CollectionReference.cmy(this, v);

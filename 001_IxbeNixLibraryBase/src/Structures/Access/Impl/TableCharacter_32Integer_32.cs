@@ -11,6 +11,18 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 /// </summary>
 [Serializable][IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(Structures.Access.TableCharacter_32Integer_32))][IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)][IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("TABLE", new System.Type[] { typeof(uint), typeof(int) })]
 public abstract class TableCharacter_32Integer_32 : Structures.Access.BagCharacter_32, Structures.Access.TableCharacter_32Integer_32 {
+	// Deferred features.
+	public abstract void Extend(uint v);
+	public abstract void Put(uint v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract bool Has(uint v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearCharacter_32 LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(uint v);
+
 [IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")]
 
 public bool csa = default;
@@ -29,7 +41,7 @@ public virtual IxbeNix.Runtime.Types.RT_TYPE __nf4405fbbb74e4686b684d678() => ne
 
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.Diagnostics.DebuggerHidden]
-public override void BagPut([In] uint v) => TableCharacter_32Integer_32.csc(this, v);
+public virtual void BagPut([In] uint v) => TableCharacter_32Integer_32.csc(this, v);
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.Diagnostics.DebuggerHidden]
 public virtual bool IsInserted([In] uint v) => Structures.Access.Impl.CollectionCharacter_32.cpa(this, v);
@@ -41,19 +53,19 @@ public virtual void Fill([In] Structures.Access.ContainerCharacter_32 other) => 
 public virtual void PruneAll([In] uint v) => Structures.Access.Impl.CollectionCharacter_32.cpc(this, v);
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.Diagnostics.DebuggerHidden]
-public override bool Empty() => Structures.Access.Impl.ContainerCharacter_32.ccr(this);
-public override bool ObjectComparison() => this.csa;
+public virtual bool Empty() => Structures.Access.Impl.ContainerCharacter_32.ccr(this);
+public virtual bool ObjectComparison() => this.csa;
 [CLSCompliantAttribute(false)]
-public override void _set_ObjectComparison(bool a) => this.csa = a;
+public virtual void _set_ObjectComparison(bool a) => this.csa = a;
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.Diagnostics.DebuggerHidden]
-public override bool ChangeableComparisonCriterion() => Structures.Access.Impl.ContainerCharacter_32.ccs(this);
+public virtual bool ChangeableComparisonCriterion() => Structures.Access.Impl.ContainerCharacter_32.ccs(this);
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.Diagnostics.DebuggerHidden]
-public override void CompareObjects() => Structures.Access.Impl.ContainerCharacter_32.cct(this);
+public virtual void CompareObjects() => Structures.Access.Impl.ContainerCharacter_32.cct(this);
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.Diagnostics.DebuggerHidden]
-public override void CompareReferences() => Structures.Access.Impl.ContainerCharacter_32.ccu(this);
+public virtual void CompareReferences() => Structures.Access.Impl.ContainerCharacter_32.ccu(this);
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.Diagnostics.DebuggerHidden]
 public virtual Kernel.String_8 Generator() => Kernel.Impl.Any.bb(this);
@@ -201,8 +213,8 @@ void Structures.Access.CollectionReference.PruneAll(Object v) {
 this._PruneAll467(v);
 }
 // Both object-typed BagPut overrides unbox and forward to the same character BagPut.
-public override void _BagPut468([In] object v) => this.BagPut(((Kernel.Character_32) v).af);
-public override void _BagPut469([In] object v) => this.BagPut(((Kernel.Character_32) v).af);
+public virtual void _BagPut468([In] object v) => this.BagPut(((Kernel.Character_32) v).af);
+public virtual void _BagPut469([In] object v) => this.BagPut(((Kernel.Character_32) v).af);
 [CLSCompliantAttribute(false)]public string ____class_name() { return "System.Int32";}
 [CLSCompliantAttribute(false)]public RT_GENERIC_TYPE ____type() { return this.csb;}
 public object ____standard_twin() { return (Structures.Access.TableCharacter_32Integer_32) this.MemberwiseClone();}

@@ -16,6 +16,18 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
     public abstract class TableNatural_8Integer_32: IxbeNix.Library.Base.Structures.Access.BagNatural_8
         , IxbeNix.Library.Base.Structures.Access.TableNatural_8Integer_32
     {
+	// Deferred features.
+	public abstract void Extend(byte v);
+	public abstract void Put(byte v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract bool Has(byte v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearNatural_8 LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(byte v);
+
         [TORDADOR_NAME_ATTRIBUTE ("object_comparison")]
         public bool crg;
 
@@ -34,7 +46,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 
 
         // from BAG
-        public override void BagPut ([In] byte v) => cri(this,v);
+        public virtual void BagPut ([In] byte v) => cri(this,v);
 
 
         // from extendible
@@ -47,19 +59,19 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
         public virtual void  PruneAll ([In] byte v) => CollectionNatural_8.cny(this,v);
 
         // from CONTAINER
-        public override bool  Empty () => ContainerNatural_8.cbi(this);
+        public virtual bool  Empty () => ContainerNatural_8.cbi(this);
 
         // crg holds the comparison mode; true means items are compared by object rather than by
         // reference.
-        public override bool  ObjectComparison () => crg;
+        public virtual bool  ObjectComparison () => crg;
 
-        [CLSCompliant(false)] public override void _set_ObjectComparison (bool a) => crg = a;
+        [CLSCompliant(false)] public virtual void _set_ObjectComparison (bool a) => crg = a;
 
-        public override bool  ChangeableComparisonCriterion () => ContainerNatural_8.cbj(this);
+        public virtual bool  ChangeableComparisonCriterion () => ContainerNatural_8.cbj(this);
 
-        public override void  CompareObjects () => ContainerNatural_8.cbk(this);
+        public virtual void  CompareObjects () => ContainerNatural_8.cbk(this);
 
-        public override void  CompareReferences () => ContainerNatural_8.cbl(this);
+        public virtual void  CompareReferences () => ContainerNatural_8.cbl(this);
 
         // from ANY
         public virtual String_8  Generator () => IxbeNix.Library.Base.Kernel.Impl.Any.bb(this);
@@ -202,10 +214,10 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
         void IxbeNix.Library.Base.Structures.Access.CollectionReference.PruneAll (object v) { this._PruneAll437 (v); }
 
         // from BAG
-        public override void _BagPut438 ([In] object v) => BagPut(((IxbeNix.Library.Base.Kernel.Natural_8) v).ab);
+        public virtual void _BagPut438 ([In] object v) => BagPut(((IxbeNix.Library.Base.Kernel.Natural_8) v).ab);
     
         // Both bag overloads route to the same byte BagPut, so they share one contract check.
-        public override void _BagPut439 ([In] object v) => BagPut(((IxbeNix.Library.Base.Kernel.Natural_8) v).ab);
+        public virtual void _BagPut439 ([In] object v) => BagPut(((IxbeNix.Library.Base.Kernel.Natural_8) v).ab);
 
 
         [CLSCompliant(false)]

@@ -19,6 +19,18 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Structures.Access.TablePointerInteger_32))]
 	public abstract class TablePointerInteger_32 : IxbeNix.Library.Base.Structures.Access.BagPointer, IxbeNix.Library.Base.Structures.Access.TablePointerInteger_32{
+	// Deferred features.
+	public abstract void Extend(System.IntPtr v);
+	public abstract void Put(System.IntPtr v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract bool Has(System.IntPtr v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearPointer LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(System.IntPtr v);
+
 		[TORDADOR_NAME_ATTRIBUTE ("object_comparison")]
 		public bool cro = false;
 
@@ -50,7 +62,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		public override void BagPut ([In] IntPtr v)
+		public virtual void BagPut ([In] IntPtr v)
 		{
 			// All put paths, typed or boxed, funnel through crq so the contract checks run once
 			// per insertion.
@@ -173,55 +185,55 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 
 		[DebuggerHidden]
 		[DebuggerStepThrough]
-		public override bool Empty ()
+		public virtual bool Empty ()
 		{
 			return ContainerPointer.cbw (this);
 		}
 
 		// Reads cro directly: false means items are compared by reference, true by object
 		// equality. It starts false on every new instance.
-		public override bool ObjectComparison ()
+		public virtual bool ObjectComparison ()
 		{
 			return this.cro;
 		}
 
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		public override void _BagPut450 ([In] object v)
+		public virtual void _BagPut450 ([In] object v)
 		{
 			this.BagPut (((IxbeNix.Library.Base.Kernel.Dotnet.Pointer)v).ay);
 		}
 
 		[DebuggerHidden]
 		[DebuggerStepThrough]
-		public override void _BagPut451 ([In] object v)
+		public virtual void _BagPut451 ([In] object v)
 		{
 			this.BagPut (((IxbeNix.Library.Base.Kernel.Dotnet.Pointer)v).ay);
 		}
 
 		[CLSCompliant (false)]
-		public override void _set_ObjectComparison ([In] bool a)
+		public virtual void _set_ObjectComparison ([In] bool a)
 		{
 			this.cro = a;
 		}
 
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		public override bool ChangeableComparisonCriterion ()
+		public virtual bool ChangeableComparisonCriterion ()
 		{
 			return ContainerPointer.cbx (this);
 		}
 
 		[DebuggerHidden]
 		[DebuggerStepThrough]
-		public override void CompareObjects ()
+		public virtual void CompareObjects ()
 		{
 			ContainerPointer.cby (this);
 		}
 
 		[DebuggerHidden]
 		[DebuggerStepThrough]
-		public override void CompareReferences ()
+		public virtual void CompareReferences ()
 		{
 			ContainerPointer.cbz (this);
 		}

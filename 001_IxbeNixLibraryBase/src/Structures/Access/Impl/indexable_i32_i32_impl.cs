@@ -5,6 +5,18 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 	System.Serializable] public abstract class IndexableInteger_32Integer_32 : 
 		IxbeNix.Library.Base.Structures.Access.TableInteger_32Integer_32, 
 		IxbeNix.Library.Base.Structures.Access.IndexableInteger_32Integer_32 {
+	// Deferred features.
+	public abstract void Extend(int v);
+	public abstract void Put(int v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract bool Has(int v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearInteger_32 LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(int v);
+
 			[System.CLSCompliant(false)][System.Runtime.InteropServices.ComVisible(false)]
 			public virtual IxbeNix.Runtime.Types.RT_TYPE __n45667eba9e65e8f9caa783b8()
 			{
@@ -22,7 +34,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 				};
 			}
 		[System.Diagnostics.DebuggerHidden][System.Diagnostics.DebuggerStepThrough]
-		public override void BagPut ([System.Runtime.InteropServices.In] int v)
+		public virtual void BagPut ([System.Runtime.InteropServices.In] int v)
 		{
 			IxbeNix.Library.Base.Structures.Access.Impl.TableInteger_32Integer_32.TableInteger_32Integer_32_bag_put_table_i32_i32 (this, v);
 		}
@@ -46,7 +58,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		}
 		
 		[System.Diagnostics.DebuggerHidden][System.Diagnostics.DebuggerStepThrough]
-		public override bool Empty ()
+		public virtual bool Empty ()
 		{
 			return IxbeNix.Library.Base.Structures.Access.Impl.ContainerInteger_32.ContainerInteger_32_empty (this);
 		}
@@ -56,26 +68,26 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		
 		// This flag selects object comparison over reference comparison for routines like PruneAll
 		// and IsInserted, and CompareObjects and CompareReferences set it.
-		public override bool ObjectComparison () { return object_comparison; }
+		public virtual bool ObjectComparison () { return object_comparison; }
 		
 		[System.CLSCompliant(false)]
-		public override void _set_ObjectComparison (bool a) { object_comparison = a; }
+		public virtual void _set_ObjectComparison (bool a) { object_comparison = a; }
 		
 		
 		[System.Diagnostics.DebuggerHidden][System.Diagnostics.DebuggerStepThrough]
-		public override bool ChangeableComparisonCriterion ()
+		public virtual bool ChangeableComparisonCriterion ()
 		{
 			return IxbeNix.Library.Base.Structures.Access.Impl.ContainerInteger_32.ContainerInteger_32_changeable_comparison_criterion (this);
 		}
 		
 		[System.Diagnostics.DebuggerHidden][System.Diagnostics.DebuggerStepThrough]
-		public override void CompareObjects ()
+		public virtual void CompareObjects ()
 		{
 			IxbeNix.Library.Base.Structures.Access.Impl.ContainerInteger_32.ContainerInteger_32_compare_objects (this);
 		}
 		
 		[System.Diagnostics.DebuggerHidden][System.Diagnostics.DebuggerStepThrough]
-		public override void CompareReferences ()
+		public virtual void CompareReferences ()
 		{
 			IxbeNix.Library.Base.Structures.Access.Impl.ContainerInteger_32.ContainerInteger_32_compare_references (this);
 		}
@@ -302,12 +314,12 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 			this._PruneAll473 (v);
 		}
 		
-		public override void _BagPut474 ([System.Runtime.InteropServices.In] object v)
+		public virtual void _BagPut474 ([System.Runtime.InteropServices.In] object v)
 		{
 			this.BagPut (((IxbeNix.Library.Base.Kernel.Integer_32) v).ah);
 		}
 		
-		public override void _BagPut475 ([System.Runtime.InteropServices.In] object v)
+		public virtual void _BagPut475 ([System.Runtime.InteropServices.In] object v)
 		{
 			this.BagPut (((IxbeNix.Library.Base.Kernel.Integer_32) v).ah);
 		}

@@ -5,6 +5,18 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 	System.Serializable] public abstract class IndexableNatural_64Integer_32 : 
 		IxbeNix.Library.Base.Structures.Access.TableNatural_64Integer_32, 
 		IxbeNix.Library.Base.Structures.Access.IndexableNatural_64Integer_32 {
+	// Deferred features.
+	public abstract void Extend(ulong v);
+	public abstract void Put(ulong v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract bool Has(ulong v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearNatural_64 LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(ulong v);
+
 			[System.CLSCompliant(false)][System.Runtime.InteropServices.ComVisible(false)]
 			public virtual IxbeNix.Runtime.Types.RT_TYPE __n45667eba9e65e8f9caa783b8()
 			{
@@ -22,7 +34,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 				};
 			}
 		[System.Diagnostics.DebuggerHidden][System.Diagnostics.DebuggerStepThrough]
-		public override void BagPut ([System.Runtime.InteropServices.In] ulong v)
+		public virtual void BagPut ([System.Runtime.InteropServices.In] ulong v)
 		{
 			IxbeNix.Library.Base.Structures.Access.Impl.TableNatural_64Integer_32.TableNatural_64Integer_32_bag_put_table_n_64_i32 (this, v);
 		}
@@ -46,7 +58,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		}
 		
 		[System.Diagnostics.DebuggerHidden][System.Diagnostics.DebuggerStepThrough]
-		public override bool Empty ()
+		public virtual bool Empty ()
 		{
 			return IxbeNix.Library.Base.Structures.Access.Impl.ContainerNatural_64.ContainerNatural_64_empty (this);
 		}
@@ -54,26 +66,26 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")]
 		public bool object_comparison;
 		
-		public override bool ObjectComparison () { return object_comparison; }
+		public virtual bool ObjectComparison () { return object_comparison; }
 		
 		[System.CLSCompliant(false)]
-		public override void _set_ObjectComparison (bool a) { object_comparison = a; }
+		public virtual void _set_ObjectComparison (bool a) { object_comparison = a; }
 		
 		
 		[System.Diagnostics.DebuggerHidden][System.Diagnostics.DebuggerStepThrough]
-		public override bool ChangeableComparisonCriterion ()
+		public virtual bool ChangeableComparisonCriterion ()
 		{
 			return IxbeNix.Library.Base.Structures.Access.Impl.ContainerNatural_64.ContainerNatural_64_changeable_comparison_criterion (this);
 		}
 		
 		[System.Diagnostics.DebuggerHidden][System.Diagnostics.DebuggerStepThrough]
-		public override void CompareObjects ()
+		public virtual void CompareObjects ()
 		{
 			IxbeNix.Library.Base.Structures.Access.Impl.ContainerNatural_64.ContainerNatural_64_compare_objects (this);
 		}
 		
 		[System.Diagnostics.DebuggerHidden][System.Diagnostics.DebuggerStepThrough]
-		public override void CompareReferences ()
+		public virtual void CompareReferences ()
 		{
 			IxbeNix.Library.Base.Structures.Access.Impl.ContainerNatural_64.ContainerNatural_64_compare_references (this);
 		}
@@ -299,12 +311,12 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 			this._PruneAll479 (v);
 		}
 		
-		public override void _BagPut480 ([System.Runtime.InteropServices.In] object v)
+		public virtual void _BagPut480 ([System.Runtime.InteropServices.In] object v)
 		{
 			this.BagPut (((IxbeNix.Library.Base.Kernel.Natural_64) v).aw);
 		}
 		
-		public override void _BagPut481 ([System.Runtime.InteropServices.In] object v)
+		public virtual void _BagPut481 ([System.Runtime.InteropServices.In] object v)
 		{
 			this.BagPut (((IxbeNix.Library.Base.Kernel.Natural_64) v).aw);
 		}

@@ -19,6 +19,19 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Structures.Access.BagNatural_8))]
 	public abstract class BagNatural_8 : IxbeNix.Library.Base.Structures.Access.CollectionNatural_8, IxbeNix.Library.Base.Structures.Access.BagNatural_8
 	{
+	// Deferred features.
+	public abstract void Extend(byte v);
+	public abstract void Put(byte v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(byte v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearNatural_8 LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(byte v);
+
 
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]
 		public bool cpq;
@@ -64,7 +77,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		public override bool Empty()
+		public virtual bool Empty()
 		{
 			// Emptiness is answered by the shared container routine rather than by a field of this
 			// class.
@@ -74,13 +87,13 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 
 		#region Status Setting
 
-		public override bool ObjectComparison()
+		public virtual bool ObjectComparison()
 		{
 			return cpq;
 		}
 
 		[System.CLSCompliant(false)]
-		public override void _set_ObjectComparison(bool a)
+		public virtual void _set_ObjectComparison(bool a)
 		{
 			// Writes the flag unconditionally; this setter does not consult
 			// ChangeableComparisonCriterion.
@@ -89,21 +102,21 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		public override bool ChangeableComparisonCriterion()
+		public virtual bool ChangeableComparisonCriterion()
 		{
 			return ContainerNatural_8.cbj(this);
 		}
 
 		[DebuggerHidden]
 		[DebuggerStepThrough]
-		public override void CompareObjects()
+		public virtual void CompareObjects()
 		{
 			ContainerNatural_8.cbk(this);
 		}
 
 		[DebuggerHidden]
 		[DebuggerStepThrough]
-		public override void CompareReferences()
+		public virtual void CompareReferences()
 		{
 			ContainerNatural_8.cbl(this);
 		}
@@ -500,6 +513,19 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Structures.Access.BagCharacter_8))]
 	public abstract class BagCharacter_8 : IxbeNix.Library.Base.Structures.Access.CollectionCharacter_8, IxbeNix.Library.Base.Structures.Access.BagCharacter_8
 	{
+	// Deferred features.
+	public abstract void Extend(char v);
+	public abstract bool Extendible();
+	public abstract bool Has(char v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool IsEmpty();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearCharacter_8 LinearRepresentation();
+	public abstract bool Has(object v);
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(char v);
+
 
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]
 		public bool cpt;
@@ -542,7 +568,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		public override bool Empty()
+		public virtual bool Empty()
 		{
 			return ContainerCharacter_8.cbp(this);
 		}
@@ -550,13 +576,13 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 
 		#region Status Setting
 
-		public override bool ObjectComparison()
+		public virtual bool ObjectComparison()
 		{
 			return cpt;
 		}
 
 		[System.CLSCompliant(false)]
-		public override void _set_ObjectComparison(bool a)
+		public virtual void _set_ObjectComparison(bool a)
 		{
 			// Writes the flag unconditionally, without consulting ChangeableComparisonCriterion.
 			cpt = a;
@@ -564,21 +590,21 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 
 		[DebuggerHidden]
 		[DebuggerStepThrough]
-		public override bool ChangeableComparisonCriterion()
+		public virtual bool ChangeableComparisonCriterion()
 		{
 			return ContainerCharacter_8.cbq(this);
 		}
 
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		public override void CompareObjects()
+		public virtual void CompareObjects()
 		{
 			ContainerCharacter_8.cbr(this);
 		}
 
 		[DebuggerHidden]
 		[DebuggerStepThrough]
-		public override void CompareReferences()
+		public virtual void CompareReferences()
 		{
 			ContainerCharacter_8.cbs(this);
 		}

@@ -7,6 +7,14 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
     [TORDADOR_NAME_ATTRIBUTE("TABLE", new global::System.Type[] { typeof(Kernel.Any), typeof(Kernel.Any) })]
     public abstract partial class TableReferenceReference:Structures.Access.BagReference, Structures.Access.TableReferenceReference
     {
+	// Deferred features.
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(object v);
+	public abstract bool IsEmpty();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReference LinearRepresentation();
+
         #region Attributes
         [TORDADOR_NAME_ATTRIBUTE("object_comparison")]
         public bool cqi;
@@ -28,7 +36,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
         #region Access
         [global::System.Diagnostics.DebuggerHidden,global::System.Diagnostics.DebuggerStepThrough
         ]
-        public override void BagPut([global::System.Runtime.InteropServices.In]object v)
+        public virtual void BagPut([global::System.Runtime.InteropServices.In]object v)
             => cqk(this, v);
         #endregion
 

@@ -74,7 +74,7 @@ namespace IxbeNix.Library.Base.Structures.Dispenser.Impl
 			return gt;
 		}
 		// ll_make
-		public override void LlMake(){ LinkedListReference.eap(this); }
+		public virtual void LlMake(){ LinkedListReference.eap(this); }
 		// make
 		public virtual void Make() { ehe(this); }
 		//  ll_put
@@ -91,9 +91,9 @@ namespace IxbeNix.Library.Base.Structures.Dispenser.Impl
 		// ll_remove
 		public virtual void LlRemove(){ LinkedListReference.ebi(this); }
 		//  append
-		public override void Append(List.SequenceReference s){ DispenserReference.dbo(this, s); }
+		public virtual void Append(List.SequenceReference s){ DispenserReference.dbo(this, s); }
 		// force
-		public override void Force(Object v) { ehf(this, v); }
+		public virtual void Force(Object v) { ehf(this, v); }
 		// item
 		public virtual Object Item(){ return  ehg(this);}
 		// readable
@@ -103,9 +103,9 @@ namespace IxbeNix.Library.Base.Structures.Dispenser.Impl
 		// replace
 		public virtual void Replace(Object v){ LinkedListReference.ebh(this, v); }
 		// remove
-		public override void Remove(){ LinkedListReference.ebz(this); }
+		public virtual void Remove(){ LinkedListReference.ebz(this); }
 		//  occurrences
-		public override Int32 Occurrences(Object v){ return  ChainReference.dhf(this, v);}
+		public virtual Int32 Occurrences(Object v){ return  ChainReference.dhf(this, v);}
 		// extendible
 		public virtual Boolean Extendible(){ return  DynamicChainReference.duh(this);}
 		// prunable
@@ -113,7 +113,7 @@ namespace IxbeNix.Library.Base.Structures.Dispenser.Impl
 		// is_inserted
 		public virtual Boolean IsInserted(Object v){ return  CollectionReference.cmy(this, v);}
 		// put
-		public override void Put(Object v) { ehh(this, v); }
+		public virtual void Put(Object v) { ehh(this, v); }
 		// extend
 		public virtual void Extend(Object v) { ehi(this, v); }
 		// fill
@@ -205,10 +205,10 @@ namespace IxbeNix.Library.Base.Structures.Dispenser.Impl
 		public virtual IntPtr DefaultPointer(){ return  Any.ce(this);}
 		// Count is read from a stored field, not by walking the cells. Whatever adds or removes
 		// cells must keep it in step through _set_Count.
-		public override Int32 Count() { return egy; }
+		public virtual Int32 Count() { return egy; }
 		// This writes the count directly, with no check that it matches the number of linked
 		// cells.
-		[CLSCompliant(false)]  public override void _set_Count(Int32 a) { egy = a; }
+		[CLSCompliant(false)]  public virtual void _set_Count(Int32 a) { egy = a; }
 		// full
 		public virtual Boolean Full(){ return  LinkedListReference.ebt(this);}
 		// new_cell
@@ -231,7 +231,7 @@ namespace IxbeNix.Library.Base.Structures.Dispenser.Impl
 		public virtual void InternalWipeOut(){ LinkedListReference.eav(this); }
 		// Before and after are stored flags, not derived from the active cell. Cursor moves must
 		// set them to match.
-		public override Boolean Before()
+		public virtual Boolean Before()
 		{
 			return ehb;
 
@@ -242,7 +242,7 @@ namespace IxbeNix.Library.Base.Structures.Dispenser.Impl
 			ehb = a;
 		}
 		// For a new queue, creation sets this to true.
-		public override Boolean After()
+		public virtual Boolean After()
 		{
 			return ehc;
 
@@ -255,9 +255,9 @@ namespace IxbeNix.Library.Base.Structures.Dispenser.Impl
 		// chain_wipe_out
 		public virtual void ChainWipeOut(){ DynamicChainReference.dul(this); }
 		//  i_th
-		public override Object ITh(Int32 i){ return  ChainReference.dgu(this, i);}
+		public virtual Object ITh(Int32 i){ return  ChainReference.dgu(this, i);}
 		// put_i_th
-		public override void PutITh(Object v, Int32 i){ ChainReference.dgv(this, v, i); }
+		public virtual void PutITh(Object v, Int32 i){ ChainReference.dgv(this, v, i); }
 		// first
 		public virtual Object First(){ return  LinkedListReference.eaw(this);}
 		// last
@@ -293,7 +293,7 @@ namespace IxbeNix.Library.Base.Structures.Dispenser.Impl
 		// go_to
 		public virtual void GoTo(Cursor p){ LinkedListReference.ebe(this, p); }
 		//  valid_index
-		public override Boolean ValidIndex(Int32 i){ return  ChainReference.dhj(this, i);}
+		public virtual Boolean ValidIndex(Int32 i){ return  ChainReference.dhj(this, i);}
 		// index_set
 		public virtual IntegerInterval IndexSet(){ return  ChainReference.dhk(this);}
 		// infix "@"

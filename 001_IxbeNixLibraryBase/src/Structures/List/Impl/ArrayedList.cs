@@ -95,12 +95,16 @@ public class ArrayedListReference : ArrayedList<object>, List.ArrayedListReferen
 	public ArrayedListReference(RT_GENERIC_TYPE type) : base(type) {}
 	public virtual void MakeFromArray([In] Kernel.ArrayReference a) => MakeFromItems(a.Lower(), a.Upper(), a.Item);
 	public virtual Traversing.LinearReference LinearRepresentation() => this;
+	public virtual bool IsInserted([In] object v) => Access.Impl.CollectionReference.cmy(this, v);
+	public virtual void Fill([In] Access.ContainerReference other) => Access.Impl.CollectionReference.cmz(this, other);
+	public virtual void PruneAll([In] object v) => Access.Impl.CollectionReference.cna(this, v);
 }
 
 [Serializable, TORDADOR_NAME_ATTRIBUTE("ARRAYED_LIST", new Type[] {typeof(bool)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(List.ArrayedListBoolean))]
-public class ArrayedListBoolean : ArrayedList<bool>, List.ArrayedListBoolean, Kernel.ArrayBoolean
+public class ArrayedListBoolean : ArrayedList<bool>, List.ArrayedListBoolean, Kernel.ArrayBoolean, Traversing.LinearBoolean
 {
 	public ArrayedListBoolean(RT_GENERIC_TYPE type) : base(type) {}
+	public virtual Traversing.LinearBoolean LinearRepresentation() => this;
 	public virtual void MakeFromArray([In] Kernel.ArrayBoolean a) => MakeFromItems(a.Lower(), a.Upper(), a.Item);
 }
 
@@ -114,51 +118,58 @@ public class ArrayedListCharacter_8 : ArrayedList<char>, List.ArrayedListCharact
 }
 
 [Serializable, TORDADOR_NAME_ATTRIBUTE("ARRAYED_LIST", new Type[] {typeof(uint)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(List.ArrayedListCharacter_32))]
-public class ArrayedListCharacter_32 : ArrayedList<uint>, List.ArrayedListCharacter_32, Kernel.ArrayCharacter_32
+public class ArrayedListCharacter_32 : ArrayedList<uint>, List.ArrayedListCharacter_32, Kernel.ArrayCharacter_32, Traversing.LinearCharacter_32
 {
 	public ArrayedListCharacter_32(RT_GENERIC_TYPE type) : base(type) {}
+	public virtual Traversing.LinearCharacter_32 LinearRepresentation() => this;
 	public virtual void MakeFromArray([In] Kernel.ArrayCharacter_32 a) => MakeFromItems(a.Lower(), a.Upper(), a.Item);
 }
 
 [Serializable, TORDADOR_NAME_ATTRIBUTE("ARRAYED_LIST", new Type[] {typeof(int)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(List.ArrayedListInteger_32))]
-public class ArrayedListInteger_32 : ArrayedList<int>, List.ArrayedListInteger_32, Kernel.ArrayInteger_32
+public class ArrayedListInteger_32 : ArrayedList<int>, List.ArrayedListInteger_32, Kernel.ArrayInteger_32, Traversing.LinearInteger_32
 {
 	public ArrayedListInteger_32(RT_GENERIC_TYPE type) : base(type) {}
+	public virtual Traversing.LinearInteger_32 LinearRepresentation() => this;
 	public virtual void MakeFromArray([In] Kernel.ArrayInteger_32 a) => MakeFromItems(a.Lower(), a.Upper(), a.Item);
 }
 
 [Serializable, TORDADOR_NAME_ATTRIBUTE("ARRAYED_LIST", new Type[] {typeof(byte)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(List.ArrayedListNatural_8))]
-public class ArrayedListNatural_8 : ArrayedList<byte>, List.ArrayedListNatural_8, Kernel.ArrayNatural_8
+public class ArrayedListNatural_8 : ArrayedList<byte>, List.ArrayedListNatural_8, Kernel.ArrayNatural_8, Traversing.LinearNatural_8
 {
 	public ArrayedListNatural_8(RT_GENERIC_TYPE type) : base(type) {}
+	public virtual Traversing.LinearNatural_8 LinearRepresentation() => this;
 	public virtual void MakeFromArray([In] Kernel.ArrayNatural_8 a) => MakeFromItems(a.Lower(), a.Upper(), a.Item);
 }
 
 [Serializable, TORDADOR_NAME_ATTRIBUTE("ARRAYED_LIST", new Type[] {typeof(ulong)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(List.ArrayedListNatural_64))]
-public class ArrayedListNatural_64 : ArrayedList<ulong>, List.ArrayedListNatural_64, Kernel.ArrayNatural_64
+public class ArrayedListNatural_64 : ArrayedList<ulong>, List.ArrayedListNatural_64, Kernel.ArrayNatural_64, Traversing.LinearNatural_64
 {
 	public ArrayedListNatural_64(RT_GENERIC_TYPE type) : base(type) {}
+	public virtual Traversing.LinearNatural_64 LinearRepresentation() => this;
 	public virtual void MakeFromArray([In] Kernel.ArrayNatural_64 a) => MakeFromItems(a.Lower(), a.Upper(), a.Item);
 }
 
 [Serializable, TORDADOR_NAME_ATTRIBUTE("ARRAYED_LIST", new Type[] {typeof(IntPtr)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(List.ArrayedListPointer))]
-public class ArrayedListPointer : ArrayedList<IntPtr>, List.ArrayedListPointer, Kernel.ArrayPointer
+public class ArrayedListPointer : ArrayedList<IntPtr>, List.ArrayedListPointer, Kernel.ArrayPointer, Traversing.LinearPointer
 {
 	public ArrayedListPointer(RT_GENERIC_TYPE type) : base(type) {}
+	public virtual Traversing.LinearPointer LinearRepresentation() => this;
 	public virtual void MakeFromArray([In] Kernel.ArrayPointer a) => MakeFromItems(a.Lower(), a.Upper(), a.Item);
 }
 
 [Serializable, TORDADOR_NAME_ATTRIBUTE("ARRAYED_LIST", new Type[] {typeof(float)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(List.ArrayedListReal_32))]
-public class ArrayedListReal_32 : ArrayedList<float>, List.ArrayedListReal_32, Kernel.ArrayReal_32
+public class ArrayedListReal_32 : ArrayedList<float>, List.ArrayedListReal_32, Kernel.ArrayReal_32, Traversing.LinearReal_32
 {
 	public ArrayedListReal_32(RT_GENERIC_TYPE type) : base(type) {}
+	public virtual Traversing.LinearReal_32 LinearRepresentation() => this;
 	public virtual void MakeFromArray([In] Kernel.ArrayReal_32 a) => MakeFromItems(a.Lower(), a.Upper(), a.Item);
 }
 
 [Serializable, TORDADOR_NAME_ATTRIBUTE("ARRAYED_LIST", new Type[] {typeof(double)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(List.ArrayedListReal_64))]
-public class ArrayedListReal_64 : ArrayedList<double>, List.ArrayedListReal_64, Kernel.ArrayReal_64
+public class ArrayedListReal_64 : ArrayedList<double>, List.ArrayedListReal_64, Kernel.ArrayReal_64, Traversing.LinearReal_64
 {
 	public ArrayedListReal_64(RT_GENERIC_TYPE type) : base(type) {}
+	public virtual Traversing.LinearReal_64 LinearRepresentation() => this;
 	public virtual void MakeFromArray([In] Kernel.ArrayReal_64 a) => MakeFromItems(a.Lower(), a.Upper(), a.Item);
 }
 }

@@ -125,21 +125,26 @@ public class LinkedListReference : LinkedList<object>, List.LinkedListReference
 	public virtual Cursors.Cursor Cursor() => Cursors.Create.LinkedListCursorReference.Make((List.LinkableReference)active, after, before, TypeOf(typeof(Cursors.Impl.LinkedListCursorReference)));
 	public virtual void GoTo([In] Cursors.Cursor p) { var c = (Cursors.LinkedListCursorReference)p; GoToCell((Linkable<object>)c.Active(), c.After(), c.Before()); }
 	public virtual Traversing.LinearReference LinearRepresentation() => this;
+	public virtual bool IsInserted([In] object v) => Access.Impl.CollectionReference.cmy(this, v);
+	public virtual void Fill([In] Access.ContainerReference other) => Access.Impl.CollectionReference.cmz(this, other);
+	public virtual void PruneAll([In] object v) => Access.Impl.CollectionReference.cna(this, v);
 }
 
 [Serializable, TORDADOR_NAME_ATTRIBUTE("LINKED_LIST", new Type[] {typeof(bool)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(List.LinkedListBoolean))]
-public class LinkedListBoolean : LinkedList<bool>, List.LinkedListBoolean
+public class LinkedListBoolean : LinkedList<bool>, List.LinkedListBoolean, Traversing.LinearBoolean
 {
 	public LinkedListBoolean(RT_GENERIC_TYPE type) : base(type) {}
+	public virtual Traversing.LinearBoolean LinearRepresentation() => this;
 	protected override Linkable<bool> NewCell(bool v) { var c = new LinkableBoolean(TypeOf(typeof(LinkableBoolean))); c.Put(v); return c; }
 	public virtual Cursors.Cursor Cursor() => Cursors.Create.LinkedListCursorBoolean.Make((List.LinkableBoolean)active, after, before, TypeOf(typeof(Cursors.Impl.LinkedListCursorBoolean)));
 	public virtual void GoTo([In] Cursors.Cursor p) { var c = (Cursors.LinkedListCursorBoolean)p; GoToCell((Linkable<bool>)c.Active(), c.After(), c.Before()); }
 }
 
 [Serializable, TORDADOR_NAME_ATTRIBUTE("LINKED_LIST", new Type[] {typeof(int)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(List.LinkedListInteger_32))]
-public class LinkedListInteger_32 : LinkedList<int>, List.LinkedListInteger_32
+public class LinkedListInteger_32 : LinkedList<int>, List.LinkedListInteger_32, Traversing.LinearInteger_32
 {
 	public LinkedListInteger_32(RT_GENERIC_TYPE type) : base(type) {}
+	public virtual Traversing.LinearInteger_32 LinearRepresentation() => this;
 	protected override Linkable<int> NewCell(int v) { var c = new LinkableInteger_32(TypeOf(typeof(LinkableInteger_32))); c.Put(v); return c; }
 	public virtual Cursors.Cursor Cursor() => Cursors.Create.LinkedListCursorInteger_32.Make((List.LinkableInteger_32)active, after, before, TypeOf(typeof(Cursors.Impl.LinkedListCursorInteger_32)));
 	public virtual void GoTo([In] Cursors.Cursor p) { var c = (Cursors.LinkedListCursorInteger_32)p; GoToCell((Linkable<int>)c.Active(), c.After(), c.Before()); }

@@ -10,6 +10,11 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl
         typeof(global::System.IntPtr)
     })][global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.Structures.Storage.BoxPointer))][global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]public abstract class BoxPointer : global::IxbeNix.Library.Base.Structures.Access.ContainerPointer, global::IxbeNix.Library.Base.Structures.Storage.BoxPointer
     {
+	// Deferred features.
+	public abstract bool Has(System.IntPtr v);
+	public abstract bool IsEmpty();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearPointer LinearRepresentation();
+
         // Public and writable so the runtime and descendants can read and set it directly; the
         // attribute maps it to the language name object_comparison. False means items are compared
         // by reference.
@@ -27,18 +32,18 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl
 
         [global::System.Diagnostics.DebuggerHidden]
         [global::System.Diagnostics.DebuggerStepThrough]
-        public override bool Empty()
+        public virtual bool Empty()
         {
             return global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerPointer.cbw(this);
         }
 
-        public override bool ObjectComparison()
+        public virtual bool ObjectComparison()
         {
             return this.objectComparison;
         }
 
         [global::System.CLSCompliant(false)]
-        public override void _set_ObjectComparison(bool a)
+        public virtual void _set_ObjectComparison(bool a)
         {
             // Writes the flag with no check; the guarded route is CompareObjects or
             // CompareReferences, which go through the container's shared routines.
@@ -47,21 +52,21 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl
 
         [global::System.Diagnostics.DebuggerStepThrough]
         [global::System.Diagnostics.DebuggerHidden]
-        public override bool ChangeableComparisonCriterion()
+        public virtual bool ChangeableComparisonCriterion()
         {
             return global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerPointer.cbx(this);
         }
 
         [global::System.Diagnostics.DebuggerStepThrough]
         [global::System.Diagnostics.DebuggerHidden]
-        public override void CompareObjects()
+        public virtual void CompareObjects()
         {
             global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerPointer.cby(this);
         }
 
         [global::System.Diagnostics.DebuggerHidden]
         [global::System.Diagnostics.DebuggerStepThrough]
-        public override void CompareReferences()
+        public virtual void CompareReferences()
         {
             global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerPointer.cbz(this);
         }
@@ -366,6 +371,11 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl
         typeof(float)
     })][global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]public abstract class BoxReal_32 : global::IxbeNix.Library.Base.Structures.Access.ContainerReal_32, global::IxbeNix.Library.Base.Structures.Storage.BoxReal_32
     {
+	// Deferred features.
+	public abstract bool Has(float v);
+	public abstract bool IsEmpty();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReal_32 LinearRepresentation();
+
         // Public and writable so the runtime and descendants can read and set it directly; the
         // attribute maps it to the language name object_comparison. False means items are compared
         // by reference.
@@ -383,18 +393,18 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl
 
         [global::System.Diagnostics.DebuggerHidden]
         [global::System.Diagnostics.DebuggerStepThrough]
-        public override bool Empty()
+        public virtual bool Empty()
         {
             return global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_32.ccd(this);
         }
 
-        public override bool ObjectComparison()
+        public virtual bool ObjectComparison()
         {
             return this.objectComparison;
         }
 
         [global::System.CLSCompliant(false)]
-        public override void _set_ObjectComparison(bool a)
+        public virtual void _set_ObjectComparison(bool a)
         {
             // Writes the flag with no check; the guarded route is CompareObjects or
             // CompareReferences, which go through the container's shared routines.
@@ -403,21 +413,21 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl
 
         [global::System.Diagnostics.DebuggerStepThrough]
         [global::System.Diagnostics.DebuggerHidden]
-        public override bool ChangeableComparisonCriterion()
+        public virtual bool ChangeableComparisonCriterion()
         {
             return global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_32.cce(this);
         }
 
         [global::System.Diagnostics.DebuggerHidden]
         [global::System.Diagnostics.DebuggerStepThrough]
-        public override void CompareObjects()
+        public virtual void CompareObjects()
         {
             global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_32.ccf(this);
         }
 
         [global::System.Diagnostics.DebuggerStepThrough]
         [global::System.Diagnostics.DebuggerHidden]
-        public override void CompareReferences()
+        public virtual void CompareReferences()
         {
             global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_32.ccg(this);
         }

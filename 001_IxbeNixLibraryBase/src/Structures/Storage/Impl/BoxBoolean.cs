@@ -14,6 +14,11 @@ public abstract class BoxBoolean :
 	global::IxbeNix.Library.Base.Structures.Storage.BoxBoolean
 #pragma warning restore
 {
+	// Deferred features.
+	public abstract bool Has(bool v);
+	public abstract bool IsEmpty();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearBoolean LinearRepresentation();
+
 	#region Access
 
 	// Comparison mode flag: true for IsEqual-based comparison, false for reference comparison. It
@@ -40,7 +45,7 @@ public abstract class BoxBoolean :
 
 	[global::System.Diagnostics.DebuggerHidden]
 	[global::System.Diagnostics.DebuggerStepThrough]
-	public override bool 
+	public virtual bool 
 	Empty ()
 	{
 		return global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerBoolean.cbb(this);
@@ -51,14 +56,14 @@ public abstract class BoxBoolean :
 
 	#region Status setting
 
-	public override bool 
+	public virtual bool 
 	ObjectComparison ()
 	{
 		return cwd;
 	}
 
 	[global::System.CLSCompliant(false)]
-	public override void 
+	public virtual void 
 	_set_ObjectComparison (bool a)
 	{
 		cwd = a;
@@ -66,7 +71,7 @@ public abstract class BoxBoolean :
 
 	[global::System.Diagnostics.DebuggerStepThrough]
 	[global::System.Diagnostics.DebuggerHidden]
-	public override bool 
+	public virtual bool 
 	ChangeableComparisonCriterion ()
 	{
 		return global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerBoolean.cbc(this);
@@ -74,7 +79,7 @@ public abstract class BoxBoolean :
 
 	[global::System.Diagnostics.DebuggerStepThrough]
 	[global::System.Diagnostics.DebuggerHidden]
-	public override void 
+	public virtual void 
 	CompareObjects ()
 	{
 		global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerBoolean.cbd(this);
@@ -82,7 +87,7 @@ public abstract class BoxBoolean :
 
 	[global::System.Diagnostics.DebuggerStepThrough]
 	[global::System.Diagnostics.DebuggerHidden]
-	public override void 
+	public virtual void 
 	CompareReferences ()
 	{
 		global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerBoolean.cbe(this);

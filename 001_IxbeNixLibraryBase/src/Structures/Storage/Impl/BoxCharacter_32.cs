@@ -14,6 +14,11 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl{
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[Serializable()]
 	public abstract class BoxCharacter_32 : IxbeNix.Library.Base.Structures.Access.ContainerCharacter_32, IxbeNix.Library.Base.Structures.Storage.BoxCharacter_32 {
+	// Deferred features.
+	public abstract bool Has(uint v);
+	public abstract bool IsEmpty();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearCharacter_32 LinearRepresentation();
+
 		[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")]
 		public bool cwv;
 
@@ -143,28 +148,28 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl{
 
 		[System.Diagnostics.DebuggerHidden]
 		[System.Diagnostics.DebuggerStepThrough]
-		public override bool Empty() { return IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_32.ccr(this);  }
+		public virtual bool Empty() { return IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_32.ccr(this);  }
 
 		// Comparison mode lives in one field: true compares elements by value, false by reference.
 		// CompareObjects and CompareReferences change it through the container base.
-		public override bool ObjectComparison() { return cwv;  }
+		public virtual bool ObjectComparison() { return cwv;  }
 
 		// Raw setter for the comparison flag, applied without consulting
 		// ChangeableComparisonCriterion.
 		[System.CLSCompliant(false)]
-		public override void _set_ObjectComparison(bool a) { this.cwv = a;  }
+		public virtual void _set_ObjectComparison(bool a) { this.cwv = a;  }
 
 		[System.Diagnostics.DebuggerHidden]
 		[System.Diagnostics.DebuggerStepThrough]
-		public override bool ChangeableComparisonCriterion() { return IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_32.ccs(this);  }
+		public virtual bool ChangeableComparisonCriterion() { return IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_32.ccs(this);  }
 
 		[System.Diagnostics.DebuggerHidden]
 		[System.Diagnostics.DebuggerStepThrough]
-		public override void CompareObjects() { IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_32.cct(this);  }
+		public virtual void CompareObjects() { IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_32.cct(this);  }
 
 		[System.Diagnostics.DebuggerHidden]
 		[System.Diagnostics.DebuggerStepThrough]
-		public override void CompareReferences() { IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_32.ccu(this);  }
+		public virtual void CompareReferences() { IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_32.ccu(this);  }
 
 		// Characters are stored as unsigned 32-bit integers, so the platform type name reported is
 		// that integer type, not a character type.

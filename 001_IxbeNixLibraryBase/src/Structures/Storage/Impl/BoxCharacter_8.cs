@@ -15,8 +15,12 @@ using ItemType = System.Char;
 /// Abstract box over one char item, the character counterpart of the byte box. Features forward to
 /// ContainerCharacter8Impl or AnyImpl with this as the current object.
 /// </summary>
-[global::Serializable, global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("BOX", new Type[]{typeof(ItemType)}), global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(BoxCharacter8Interface)), global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+[global::System.Serializable, global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("BOX", new Type[]{typeof(ItemType)}), global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(BoxCharacter8Interface)), global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 public abstract class BoxCharacter_8: ContainerCharacter8Base, BoxCharacter8Interface {
+	// Deferred features.
+	public abstract bool IsEmpty();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearCharacter_8 LinearRepresentation();
+
 
 	#region Properties
 
@@ -46,31 +50,31 @@ public abstract class BoxCharacter_8: ContainerCharacter8Base, BoxCharacter8Inte
 
 	#region Access
 	[DebuggerStepThrough, DebuggerHidden]
-	public override bool Empty () {
+	public virtual bool Empty () {
 		return ContainerCharacter8Impl.cbp(this);
 	}
-	public override bool ObjectComparison () {
+	public virtual bool ObjectComparison () {
 		return cwj;
 	}
 
 	#endregion
 	[CLSCompliant(false)]
-	public override void _set_ObjectComparison(bool value) {
+	public virtual void _set_ObjectComparison(bool value) {
 		cwj = value;
 	}
 
 
 	#region Basic operations
 	[DebuggerStepThrough, DebuggerHidden]
-	public override bool ChangeableComparisonCriterion () {
+	public virtual bool ChangeableComparisonCriterion () {
 		return ContainerCharacter8Impl.cbq(this);
 	}
 	[DebuggerHidden, DebuggerStepThrough]
-	public override void CompareObjects () {
+	public virtual void CompareObjects () {
 		ContainerCharacter8Impl.cbr(this);
 	}
 	[DebuggerStepThrough, DebuggerHidden]
-	public override void CompareReferences () {
+	public virtual void CompareReferences () {
 		ContainerCharacter8Impl.cbs(this);
 	}
 	#region Duplication

@@ -22,6 +22,11 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl {
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(Storage.BoxInteger_32))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	public abstract class BoxInteger_32 : ContainerInteger_32, Storage.BoxInteger_32 {
+	// Deferred features.
+	public abstract bool Has(int v);
+	public abstract bool IsEmpty();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearInteger_32 LinearRepresentation();
+
 		[TORDADOR_NAME_ATTRIBUTE ("object_comparison")] public bool _object_comparison;
 		[CLSCompliant(false)]
 		protected RT_GENERIC_TYPE _generator_type;
@@ -36,21 +41,21 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl {
 		// Overrides the integer container's members, so these wrappers take effect through the
 		// base type as well.
 		[DebuggerHidden,DebuggerStepThrough]
-		public override bool Empty () =>
+		public virtual bool Empty () =>
 			(AccessImpl.ContainerInteger_32._Empty(this)); 
-		public override bool ObjectComparison () =>
+		public virtual bool ObjectComparison () =>
 			_object_comparison; 
 		[CLSCompliant(false)]
-		public override void _set_ObjectComparison (bool a) =>
+		public virtual void _set_ObjectComparison (bool a) =>
 			_object_comparison = a; 
 		[DebuggerHidden,DebuggerStepThrough]
-		public override bool ChangeableComparisonCriterion () =>
+		public virtual bool ChangeableComparisonCriterion () =>
 			(AccessImpl.ContainerInteger_32._ChangeableComparisonCriterion(this)); 
 		[DebuggerHidden,DebuggerStepThrough]
-		public override void CompareObjects () =>
+		public virtual void CompareObjects () =>
 			AccessImpl.ContainerInteger_32._CompareObjects(this); 
 		[DebuggerStepThrough,DebuggerHidden]
-		public override void CompareReferences () =>
+		public virtual void CompareReferences () =>
 			AccessImpl.ContainerInteger_32._CompareReferences(this); 
 		[DebuggerHidden,DebuggerStepThrough]
 		public virtual String_8 Generator () =>

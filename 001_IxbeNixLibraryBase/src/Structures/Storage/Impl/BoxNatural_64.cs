@@ -15,6 +15,11 @@ public abstract class BoxNatural_64 :
 	global::IxbeNix.Library.Base.Structures.Storage.BoxNatural_64
 #pragma warning restore
 {
+	// Deferred features.
+	public abstract bool Has(ulong v);
+	public abstract bool IsEmpty();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearNatural_64 LinearRepresentation();
+
 	#region Access
 
 	// Comparison mode flag: true means elements compare by IsEqual, false means by reference. It
@@ -41,7 +46,7 @@ public abstract class BoxNatural_64 :
 
 	[global::System.Diagnostics.DebuggerHidden]
 	[global::System.Diagnostics.DebuggerStepThrough]
-	public override bool 
+	public virtual bool 
 	Empty ()
 	{
 		return global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerNatural_64.cau(this);
@@ -52,14 +57,14 @@ public abstract class BoxNatural_64 :
 
 	#region Status setting
 
-	public override bool 
+	public virtual bool 
 	ObjectComparison ()
 	{
 		return cwa;
 	}
 
 	[global::System.CLSCompliant(false)]
-	public override void 
+	public virtual void 
 	_set_ObjectComparison (bool a)
 	{
 		cwa = a;
@@ -67,7 +72,7 @@ public abstract class BoxNatural_64 :
 
 	[global::System.Diagnostics.DebuggerStepThrough]
 	[global::System.Diagnostics.DebuggerHidden]
-	public override bool 
+	public virtual bool 
 	ChangeableComparisonCriterion ()
 	{
 		return global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerNatural_64.cav(this);
@@ -75,7 +80,7 @@ public abstract class BoxNatural_64 :
 
 	[global::System.Diagnostics.DebuggerStepThrough]
 	[global::System.Diagnostics.DebuggerHidden]
-	public override void 
+	public virtual void 
 	CompareObjects ()
 	{
 		global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerNatural_64.caw(this);
@@ -83,7 +88,7 @@ public abstract class BoxNatural_64 :
 
 	[global::System.Diagnostics.DebuggerStepThrough]
 	[global::System.Diagnostics.DebuggerHidden]
-	public override void 
+	public virtual void 
 	CompareReferences ()
 	{
 		global::IxbeNix.Library.Base.Structures.Access.Impl.ContainerNatural_64.cax(this);

@@ -16,8 +16,13 @@ using ItemType = System.Byte;
 /// AnyImpl helpers, passing this as the current object, so behaviour changes belong in those
 /// helpers and not here.
 /// </summary>
-[global::Serializable, global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(BoxNatural8Interface)), global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("BOX", new Type[]{typeof(ItemType)}), global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+[global::System.Serializable, global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(BoxNatural8Interface)), global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("BOX", new Type[]{typeof(ItemType)}), global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 public abstract class BoxNatural_8: ContainerNatural8Base, BoxNatural8Interface {
+	// Deferred features.
+	public abstract bool Has(byte v);
+	public abstract bool IsEmpty();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearNatural_8 LinearRepresentation();
+
 
 	#region Properties
 
@@ -50,31 +55,31 @@ public abstract class BoxNatural_8: ContainerNatural8Base, BoxNatural8Interface 
 
 	#region Access
 	[DebuggerStepThrough, DebuggerHidden]
-	public override bool Empty () {
+	public virtual bool Empty () {
 		return ContainerNatural8Impl.cbi(this);
 	}
-	public override bool ObjectComparison () {
+	public virtual bool ObjectComparison () {
 		return cwg;
 	}
 
 	#endregion
 	[CLSCompliant(false)]
-	public override void _set_ObjectComparison(bool value) {
+	public virtual void _set_ObjectComparison(bool value) {
 		cwg = value;
 	}
 
 
 	#region Basic operations
 	[DebuggerHidden, DebuggerStepThrough]
-	public override bool ChangeableComparisonCriterion () {
+	public virtual bool ChangeableComparisonCriterion () {
 		return ContainerNatural8Impl.cbj(this);
 	}
 	[DebuggerHidden, DebuggerStepThrough]
-	public override void CompareObjects () {
+	public virtual void CompareObjects () {
 		ContainerNatural8Impl.cbk(this);
 	}
 	[DebuggerStepThrough, DebuggerHidden]
-	public override void CompareReferences () {
+	public virtual void CompareReferences () {
 		ContainerNatural8Impl.cbl(this);
 	}
 	[DebuggerStepThrough, DebuggerHidden]

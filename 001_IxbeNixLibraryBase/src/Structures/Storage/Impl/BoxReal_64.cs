@@ -14,6 +14,11 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl{
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[Serializable()]
 	public abstract class BoxReal_64 : IxbeNix.Library.Base.Structures.Access.ContainerReal_64, IxbeNix.Library.Base.Structures.Storage.BoxReal_64 {
+	// Deferred features.
+	public abstract bool Has(double v);
+	public abstract bool IsEmpty();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReal_64 LinearRepresentation();
+
 		[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")]
 		public bool cws;
 
@@ -143,29 +148,29 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl{
 
 		[System.Diagnostics.DebuggerHidden]
 		[System.Diagnostics.DebuggerStepThrough]
-		public override bool Empty() { return IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_64.cck(this);  }
+		public virtual bool Empty() { return IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_64.cck(this);  }
 
 		// Comparison mode is held in a single field: true means elements are compared by value,
 		// false by reference. CompareObjects and CompareReferences change it through the container
 		// base.
-		public override bool ObjectComparison() { return cws;  }
+		public virtual bool ObjectComparison() { return cws;  }
 
 		// Raw setter for the comparison flag with no check; the mode is changed here without
 		// asking ChangeableComparisonCriterion.
 		[System.CLSCompliant(false)]
-		public override void _set_ObjectComparison(bool a) { this.cws = a;  }
+		public virtual void _set_ObjectComparison(bool a) { this.cws = a;  }
 
 		[System.Diagnostics.DebuggerHidden]
 		[System.Diagnostics.DebuggerStepThrough]
-		public override bool ChangeableComparisonCriterion() { return IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_64.ccl(this);  }
+		public virtual bool ChangeableComparisonCriterion() { return IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_64.ccl(this);  }
 
 		[System.Diagnostics.DebuggerHidden]
 		[System.Diagnostics.DebuggerStepThrough]
-		public override void CompareObjects() { IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_64.ccm(this);  }
+		public virtual void CompareObjects() { IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_64.ccm(this);  }
 
 		[System.Diagnostics.DebuggerHidden]
 		[System.Diagnostics.DebuggerStepThrough]
-		public override void CompareReferences() { IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_64.ccn(this);  }
+		public virtual void CompareReferences() { IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_64.ccn(this);  }
 
 		// Reports the platform element type name for this box of 64-bit reals.
 		[System.CLSCompliant(false)]

@@ -22,6 +22,11 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl {
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(Storage.BoxReference))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	public abstract class BoxReference : ContainerReference, Storage.BoxReference {
+	// Deferred features.
+	public abstract bool Has(object v);
+	public abstract bool IsEmpty();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReference LinearRepresentation();
+
 		// Public so the runtime and helpers can read and set it directly; it holds whether items
 		// compare by value or by reference.
 		[TORDADOR_NAME_ATTRIBUTE ("object_comparison")] public bool _object_comparison;

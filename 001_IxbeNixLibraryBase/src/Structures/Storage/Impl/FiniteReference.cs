@@ -7,5 +7,11 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl
 public class FiniteReference
 {
 	public static bool daa([In] Storage.FiniteReference Current) => Current.Count() == 0;
+
+	public static void dab([In] Storage.FiniteReference Current)
+	{
+		if (Current.Count() < 0) throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(6, "non_negative_count");
+		if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(Storage.FiniteReference).TypeHandle)) Access.Impl.ContainerReference._invariant(Current);
+	}
 }
 }

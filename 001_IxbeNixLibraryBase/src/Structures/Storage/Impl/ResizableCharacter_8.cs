@@ -6,6 +6,12 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl
 public class FiniteCharacter_8
 {
 	public static bool dau([In] IxbeNix.Library.Base.Structures.Storage.FiniteCharacter_8 Current) => Current.Count() == 0;
+
+	public static void dav([In] IxbeNix.Library.Base.Structures.Storage.FiniteCharacter_8 Current)
+	{
+		if (Current.Count() < 0) throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(6, "non_negative_count");
+		if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.Structures.Storage.FiniteCharacter_8).TypeHandle)) Access.Impl.ContainerCharacter_8.cbt(Current);
+	}
 }
 
 public class BoundedCharacter_8

@@ -9,6 +9,11 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl {
     [IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Structures.Storage.UnboundedCharacter_32))]
     [IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
     public abstract class UnboundedCharacter_32 : IxbeNix.Library.Base.Structures.Storage.FiniteCharacter_32, IxbeNix.Library.Base.Structures.Storage.UnboundedCharacter_32 {
+	// Deferred features.
+	public abstract bool Has(uint v);
+	public abstract int Count();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearCharacter_32 LinearRepresentation();
+
 
         #region Properties
 
@@ -31,7 +36,7 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl {
 
         [System.Diagnostics.DebuggerStepThrough]
         [System.Diagnostics.DebuggerHidden]
-        public override bool IsEmpty() {
+        public virtual bool IsEmpty() {
             // Emptiness comes from the finite-container helper, while Empty uses the container
             // helper. Both must stay consistent with each other.
             return FiniteCharacter_32.dbk(this);
@@ -39,7 +44,7 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl {
 
         [System.Diagnostics.DebuggerStepThrough]
         [System.Diagnostics.DebuggerHidden]
-        public override bool Empty() {
+        public virtual bool Empty() {
             return IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_32.ccr(this);
         }
 
@@ -48,18 +53,18 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl {
         #region Access
 
         // Returns the field as it stands, including any value written to dub directly.
-        public override bool ObjectComparison() {
+        public virtual bool ObjectComparison() {
             return dub;
         }
 
         [System.CLSCompliant(false)]
-        public override void _set_ObjectComparison(bool a) {
+        public virtual void _set_ObjectComparison(bool a) {
             dub = a;
         }
 
         [System.Diagnostics.DebuggerStepThrough]
         [System.Diagnostics.DebuggerHidden]
-        public override bool ChangeableComparisonCriterion() {
+        public virtual bool ChangeableComparisonCriterion() {
             // The container helper decides whether the comparison mode may change. CompareObjects
             // and CompareReferences below change dub through the helpers.
             return IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_32.ccs(this);
@@ -67,13 +72,13 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl {
 
         [System.Diagnostics.DebuggerStepThrough]
         [System.Diagnostics.DebuggerHidden]
-        public override void CompareObjects() {
+        public virtual void CompareObjects() {
             IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_32.cct(this);
         }
 
         [System.Diagnostics.DebuggerStepThrough]
         [System.Diagnostics.DebuggerHidden]
-        public override void CompareReferences() {
+        public virtual void CompareReferences() {
             IxbeNix.Library.Base.Structures.Access.Impl.ContainerCharacter_32.ccu(this);
         }
 

@@ -17,6 +17,10 @@ namespace  IxbeNix.Library.Base.Structures.Storage.Impl{
 	/// </summary>
 	[Serializable, TORDADOR_NAME_ATTRIBUTE("UNBOUNDED", new Type[] { typeof(char) }), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(U.UnboundedCharacter_8)), TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	public abstract class UnboundedCharacter_8: U.FiniteCharacter_8, U.UnboundedCharacter_8   {
+	// Deferred features.
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearCharacter_8 LinearRepresentation();
+	public abstract int Count();
+
 		// Backing field for ObjectComparison; false means items are compared by reference. The
 		// name attribute maps it to the runtime's "object_comparison" attribute.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]
@@ -31,7 +35,7 @@ namespace  IxbeNix.Library.Base.Structures.Storage.Impl{
 		public virtual RT_TYPE __n45667eba9e65e8f9caa783b8(){return new RT_BASIC_TYPE(){type = typeof(K.Character_8).TypeHandle};}
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		override public bool IsEmpty()
+		virtual public bool IsEmpty()
 		{
 			// Emptiness is decided by the finite-structure helper rather than by a count stored
 			// here.
@@ -41,7 +45,7 @@ namespace  IxbeNix.Library.Base.Structures.Storage.Impl{
 
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		override public bool Empty()
+		virtual public bool Empty()
 		{
 			bool Result_impl_result = Structures.Access.Impl.ContainerCharacter_8.cbp(this);
 			return Result_impl_result;
@@ -49,12 +53,12 @@ namespace  IxbeNix.Library.Base.Structures.Storage.Impl{
 
 		// Reads the flag directly; CompareObjects and CompareReferences change it through the
 		// container helpers.
-		override public bool ObjectComparison(){return dtp;}
+		virtual public bool ObjectComparison(){return dtp;}
 		[CLSCompliant(false)]
-		override public void _set_ObjectComparison(bool a){dtp = a;}
+		virtual public void _set_ObjectComparison(bool a){dtp = a;}
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		override public bool ChangeableComparisonCriterion()
+		virtual public bool ChangeableComparisonCriterion()
 		{
 			// Tells whether the comparison setting may be switched, as decided by the container
 			// helper.
@@ -64,14 +68,14 @@ namespace  IxbeNix.Library.Base.Structures.Storage.Impl{
 
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		override public void CompareObjects()
+		virtual public void CompareObjects()
 		{
 			Structures.Access.Impl.ContainerCharacter_8.cbr(this);
 		}
 
 		[DebuggerHidden]
 		[DebuggerStepThrough]
-		override public void CompareReferences()
+		virtual public void CompareReferences()
 		{
 			Structures.Access.Impl.ContainerCharacter_8.cbs(this);
 		}

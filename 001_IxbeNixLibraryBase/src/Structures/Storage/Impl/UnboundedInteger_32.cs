@@ -12,7 +12,12 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl {
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("UNBOUNDED", new System.Type[] { typeof(int) })]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Structures.Storage.UnboundedInteger_32))]
-	public abstract class UnboundedInteger_32:FiniteInteger_32, IxbeNix.Library.Base.Structures.Storage.UnboundedInteger_32 {
+	public abstract class UnboundedInteger_32:Storage.FiniteInteger_32, IxbeNix.Library.Base.Structures.Storage.UnboundedInteger_32 {
+	// Deferred features.
+	public abstract bool Has(int v);
+	public abstract int Count();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearInteger_32 LinearRepresentation();
+
 		#region Routines
 
 		#region attributes
@@ -37,7 +42,7 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl {
 		#region queries
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		public override bool IsEmpty() {
+		public virtual bool IsEmpty() {
 			// These queries override the parent's members, so calls through the parent type reach
 			// these helpers.
 			return FiniteInteger_32.dae(this);
@@ -45,35 +50,35 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl {
 
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		public override bool Empty() {
+		public virtual bool Empty() {
 			return IxbeNix.Library.Base.Structures.Access.Impl.ContainerInteger_32.can(this);
 		}
 
-		public override bool ObjectComparison() {
+		public virtual bool ObjectComparison() {
 			return this.dtd;
 		}
 
 		[CLSCompliant(false)]
-		public override void _set_ObjectComparison(bool _value) {
+		public virtual void _set_ObjectComparison(bool _value) {
 			this.dtd = _value;
 		}
 
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		public override bool ChangeableComparisonCriterion() {
+		public virtual bool ChangeableComparisonCriterion() {
 			// CompareObjects and CompareReferences are intended only while this returns true.
 			return IxbeNix.Library.Base.Structures.Access.Impl.ContainerInteger_32.cao(this);
 		}
 
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		public override void CompareObjects() {
+		public virtual void CompareObjects() {
 			IxbeNix.Library.Base.Structures.Access.Impl.ContainerInteger_32.cap(this);
 		}
 
 		[DebuggerStepThrough]
 		[DebuggerHidden]
-		public override void CompareReferences() {
+		public virtual void CompareReferences() {
 			IxbeNix.Library.Base.Structures.Access.Impl.ContainerInteger_32.caq(this);
 		}
 		#endregion

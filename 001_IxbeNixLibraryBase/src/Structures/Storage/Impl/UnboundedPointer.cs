@@ -18,27 +18,32 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl{
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Structures.Storage.UnboundedPointer))]
 [TORDADOR_NAME_ATTRIBUTE("UNBOUNDED", new System.Type[] { typeof(IntPtr) })]
 public abstract class UnboundedPointer : IxbeNix.Library.Base.Structures.Storage.FinitePointer, IxbeNix.Library.Base.Structures.Storage.UnboundedPointer{
+	// Deferred features.
+	public abstract bool Has(System.IntPtr v);
+	public abstract int Count();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearPointer LinearRepresentation();
+
 [ComVisible(false)] 
 [CLSCompliant(false)]
 public virtual RT_TYPE __n45667eba9e65e8f9caa783b8() 
 {return new RT_BASIC_TYPE() {type = typeof(IxbeNix.Library.Base.Kernel.Dotnet.Pointer).TypeHandle};}
 
 	[DebuggerStepThrough, DebuggerHidden]
- public override bool IsEmpty() {
+ public virtual bool IsEmpty() {
 return FinitePointer.day(this);}
 
 		[DebuggerHidden, DebuggerStepThrough]
-public override bool Empty() {
+public virtual bool Empty() {
 return IxbeNix.Library.Base.Structures.Access.Impl.ContainerPointer.cbw(this);}
 
  // True means items are compared with equality of their values, and false means they are compared
  // by reference. CompareObjects and CompareReferences change this flag through the shared
  // container helpers.
- public override bool ObjectComparison() {
+ public virtual bool ObjectComparison() {
 return dts;}
 
 [CLSCompliant(false)] 
- public override void _set_ObjectComparison(bool a) {
+ public virtual void _set_ObjectComparison(bool a) {
 dts = a;}
 
 		// The runtime finds this public field by its mapped name, so renaming or hiding it would
@@ -47,15 +52,15 @@ dts = a;}
 public bool dts;
 
 		[DebuggerStepThrough, DebuggerHidden]
-public override bool ChangeableComparisonCriterion() {
+public virtual bool ChangeableComparisonCriterion() {
 return IxbeNix.Library.Base.Structures.Access.Impl.ContainerPointer.cbx(this);}
 
 		[DebuggerStepThrough, DebuggerHidden]
-public override void CompareObjects() {
+public virtual void CompareObjects() {
 IxbeNix.Library.Base.Structures.Access.Impl.ContainerPointer.cby(this);}
 
 		[DebuggerStepThrough, DebuggerHidden]
-public override void CompareReferences() {
+public virtual void CompareReferences() {
 IxbeNix.Library.Base.Structures.Access.Impl.ContainerPointer.cbz(this);}
 
 	[DebuggerStepThrough, DebuggerHidden]
@@ -243,27 +248,32 @@ public UnboundedPointer(RT_GENERIC_TYPE a) {this.dtt = a; }
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Structures.Storage.UnboundedReal_32))]
 [TORDADOR_NAME_ATTRIBUTE("UNBOUNDED", new System.Type[] { typeof(float) })]
 public abstract class UnboundedReal_32 : IxbeNix.Library.Base.Structures.Storage.FiniteReal_32, IxbeNix.Library.Base.Structures.Storage.UnboundedReal_32{
+	// Deferred features.
+	public abstract bool Has(float v);
+	public abstract int Count();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReal_32 LinearRepresentation();
+
 [ComVisible(false)] 
 [CLSCompliant(false)]
 public virtual RT_TYPE __n45667eba9e65e8f9caa783b8() 
 {return new RT_BASIC_TYPE() {type = typeof(IxbeNix.Library.Base.Kernel.Real_32).TypeHandle};}
 
 	[DebuggerStepThrough, DebuggerHidden]
- public override bool IsEmpty() {
+ public virtual bool IsEmpty() {
 return FiniteReal_32.dbc(this);}
 
 		[DebuggerStepThrough, DebuggerHidden]
-public override bool Empty() {
+public virtual bool Empty() {
 return IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_32.ccd(this);}
 
  // True means items are compared with equality of their values, and false means they are compared
  // by reference. CompareObjects and CompareReferences change this flag through the shared
  // container helpers.
- public override bool ObjectComparison() {
+ public virtual bool ObjectComparison() {
 return dtv;}
 
 [CLSCompliant(false)] 
- public override void _set_ObjectComparison(bool a) {
+ public virtual void _set_ObjectComparison(bool a) {
 dtv = a;}
 
 		// The runtime finds this public field by its mapped name, so renaming or hiding it would
@@ -272,15 +282,15 @@ dtv = a;}
 public bool dtv;
 
 		[DebuggerStepThrough, DebuggerHidden]
-public override bool ChangeableComparisonCriterion() {
+public virtual bool ChangeableComparisonCriterion() {
 return IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_32.cce(this);}
 
 		[DebuggerStepThrough, DebuggerHidden]
-public override void CompareObjects() {
+public virtual void CompareObjects() {
 IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_32.ccf(this);}
 
 		[DebuggerStepThrough, DebuggerHidden]
-public override void CompareReferences() {
+public virtual void CompareReferences() {
 IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_32.ccg(this);}
 
 	[DebuggerStepThrough, DebuggerHidden]

@@ -9,6 +9,11 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl {
     [IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("UNBOUNDED", new System.Type[] { typeof(double) })]
     [IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
     public abstract class UnboundedReal_64 : IxbeNix.Library.Base.Structures.Storage.FiniteReal_64, IxbeNix.Library.Base.Structures.Storage.UnboundedReal_64 {
+	// Deferred features.
+	public abstract bool Has(double v);
+	public abstract int Count();
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReal_64 LinearRepresentation();
+
 
         #region Properties
 
@@ -31,7 +36,7 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl {
 
         [System.Diagnostics.DebuggerStepThrough]
         [System.Diagnostics.DebuggerHidden]
-        public override bool IsEmpty() {
+        public virtual bool IsEmpty() {
             // Emptiness is decided by the finite-container helper, not by Empty below. If the two
             // are ever changed separately, they can disagree.
             return FiniteReal_64.dbg(this);
@@ -39,7 +44,7 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl {
 
         [System.Diagnostics.DebuggerStepThrough]
         [System.Diagnostics.DebuggerHidden]
-        public override bool Empty() {
+        public virtual bool Empty() {
             return IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_64.cck(this);
         }
 
@@ -49,18 +54,18 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl {
 
         // Reads the field directly, so a value written through the public field shows up here at
         // once.
-        public override bool ObjectComparison() {
+        public virtual bool ObjectComparison() {
             return dty;
         }
 
         [System.CLSCompliant(false)]
-        public override void _set_ObjectComparison(bool a) {
+        public virtual void _set_ObjectComparison(bool a) {
             dty = a;
         }
 
         [System.Diagnostics.DebuggerStepThrough]
         [System.Diagnostics.DebuggerHidden]
-        public override bool ChangeableComparisonCriterion() {
+        public virtual bool ChangeableComparisonCriterion() {
             // Whether the comparison mode may be switched is decided by the container helper.
             // CompareObjects and CompareReferences below flip dty through it.
             return IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_64.ccl(this);
@@ -68,13 +73,13 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl {
 
         [System.Diagnostics.DebuggerStepThrough]
         [System.Diagnostics.DebuggerHidden]
-        public override void CompareObjects() {
+        public virtual void CompareObjects() {
             IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_64.ccm(this);
         }
 
         [System.Diagnostics.DebuggerStepThrough]
         [System.Diagnostics.DebuggerHidden]
-        public override void CompareReferences() {
+        public virtual void CompareReferences() {
             IxbeNix.Library.Base.Structures.Access.Impl.ContainerReal_64.ccn(this);
         }
 

@@ -13,7 +13,12 @@ namespace IxbeNix.Library.Base.Structures.Storage.Impl {
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("UNBOUNDED", new System.Type[] { typeof(IxbeNix.Library.Base.Kernel.Any) })]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Structures.Storage.UnboundedReference))]
-	public abstract class UnboundedReference:FiniteReference, IxbeNix.Library.Base.Structures.Storage.UnboundedReference {
+	public abstract class UnboundedReference:Storage.FiniteReference, IxbeNix.Library.Base.Structures.Storage.UnboundedReference {
+	// Deferred features.
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReference LinearRepresentation();
+	public abstract int Count();
+
 		#region Routines
 
 		#region attributes

@@ -114,7 +114,7 @@ namespace IxbeNix.Library.Base.Structures.Table.Impl
 		/// Overrides the base object-typed BagPut so that values reach the typed BagPut as plain
 		/// 32-bit ints.
 		/// </summary>
-		public override void _BagPut2255([global::System.Runtime.InteropServices.In] object v)
+		public virtual void _BagPut2255([global::System.Runtime.InteropServices.In] object v)
 			{ BagPut(((global::IxbeNix.Library.Base.Kernel.Integer_32)v).ah); }
 
 		#endregion
@@ -143,7 +143,7 @@ namespace IxbeNix.Library.Base.Structures.Table.Impl
 			this._Put2259(v, k);
 		}
 
-		public override void _BagPut2260([global::System.Runtime.InteropServices.In] object v)
+		public virtual void _BagPut2260([global::System.Runtime.InteropServices.In] object v)
 			{ BagPut(((global::IxbeNix.Library.Base.Kernel.Integer_32)v).ah); }
 
 		#endregion
@@ -470,7 +470,7 @@ namespace IxbeNix.Library.Base.Structures.Table.Impl
 		/// <summary>
 		/// Overrides the base object-typed check so that it searches by the unboxed 32-bit value.
 		/// </summary>
-		public override bool _HasItem2289([global::System.Runtime.InteropServices.In] object v)
+		public virtual bool _HasItem2289([global::System.Runtime.InteropServices.In] object v)
 			{ return HasItem(((global::IxbeNix.Library.Base.Kernel.Integer_32)v).ah); }
 
 		/// <summary>

@@ -348,7 +348,7 @@ public partial class HashTableInteger_32Integer_32: ss.UnboundedInteger_32, sa.T
 	// Empties the table while keeping its capacity.
 	[DebuggerStepThrough] 
 	[DebuggerHidden]
-	public override void ClearAll () 
+	public virtual void ClearAll () 
 	{ 
 	emm (this); 
 	}
@@ -580,13 +580,13 @@ public partial class HashTableInteger_32Integer_32: ss.UnboundedInteger_32, sa.T
 	///<summary>
 	///Number of items present in (sub)structure.
 	///</summary>
-	public override int Count ()
+	public virtual int Count ()
 	{ return elk; }
 
 	// Writes count directly without touching the storage; it is used by the shared routines and by
 	// deserialization.
 	[CLSCompliant(false)]
-	public override void _set_Count (int a) { elk = a; }
+	public virtual void _set_Count (int a) { elk = a; }
 
 	#endregion
 
@@ -625,7 +625,7 @@ public partial class HashTableInteger_32Integer_32: ss.UnboundedInteger_32, sa.T
 	// Searches the items, not the keys, so the cost grows with capacity.
 	[DebuggerStepThrough] 
 	[DebuggerHidden]
-	public override System.Boolean HasItem ([In] System.Int32 v) 
+	public virtual System.Boolean HasItem ([In] System.Int32 v) 
 	{ 
 	return enc (this, v); 
 	}
@@ -679,7 +679,7 @@ public partial class HashTableInteger_32Integer_32: ss.UnboundedInteger_32, sa.T
 	{ return ell; }
 
 	[CLSCompliant(false)]
-	public override void _set_FoundItem (int a) { ell = a; }
+	public virtual void _set_FoundItem (int a) { ell = a; }
 
 
 	// Runs a search and so overwrites position, control and found_item; a call to Has is not free
@@ -764,7 +764,7 @@ public partial class HashTableInteger_32Integer_32: ss.UnboundedInteger_32, sa.T
 	// Writes capacity directly; the shared routines must keep it in line with the length of the
 	// storage.
 	[CLSCompliant(false)]
-	public override void _set_Capacity (int a) { elm = a; }
+	public virtual void _set_Capacity (int a) { elm = a; }
 
 	[DebuggerStepThrough] 
 	[DebuggerHidden]

@@ -9,6 +9,12 @@ namespace IxbeNix.Library.Base.Structures.Traversing.Impl
 	[global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	public abstract partial class BilinearReference: global::IxbeNix.Library.Base.Structures.Traversing.LinearReference, global::IxbeNix.Library.Base.Structures.Traversing.BilinearReference
 	{
+	// Deferred features.
+	public abstract bool IsEmpty();
+	public abstract void Forth();
+	public abstract object Item();
+	public abstract void Start();
+
 		#region Attributes
 
 		// Read through ObjectComparison and written through _set_ObjectComparison; CompareObjects

@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace IxbeNix.Library.Base.Structures.Traversing
+{
+/// <summary>Structures of references that may also be traversed backwards.</summary>
+public interface BilinearReference : LinearReference
+{
+}
+}
