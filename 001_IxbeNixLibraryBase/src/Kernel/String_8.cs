@@ -34,11 +34,28 @@ public  interface StringGeneral : Comparable, Hashable
 	string ToCil();
 }
 
-public  interface String_32 : StringGeneral
+/// <summary>
+/// Sequence of 32-bit characters, with the creation routines of Kernel.Create.String_32.
+/// </summary>
+public  interface String_32 : StringGeneral, IxbeNix.Library.Base.Structures.Access.IndexableCharacter_32Integer_32, IxbeNix.Library.Base.Structures.Storage.ResizableCharacter_32, ToSpecialCharacter_32, IxbeNix.Library.Base.Support.MismatchCorrector
 {
+	void Make([In] int n);
+	void MakeEmpty();
+	void MakeFilled([In] uint c, [In] int n);
+	void MakeFromC([In] IntPtr c_string);
+	void MakeFromCil([In] string s);
+	void MakeFromString([In] String_32 s);
 }
 
 public  interface StringSearcher : Any
+{
+	void Make();
+}
+
+/// <summary>
+/// A String_8 made with a capacity; SEQ_STRING adds nothing the callers use.
+/// </summary>
+public  interface SeqString : String_8
 {
 }
 

@@ -96,4 +96,22 @@ public class BasicRoutines : Any, IxbeNix.Library.Base.Kernel.BasicRoutines
 public class ExcepConst : Any, IxbeNix.Library.Base.Kernel.ExcepConst
 {
 }
+
+[Serializable]
+[TORDADOR_NAME_ATTRIBUTE("STRING_SEARCHER")]
+[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Kernel.StringSearcher))]
+public class StringSearcher : Any, IxbeNix.Library.Base.Kernel.StringSearcher
+{
+	/// <summary>Creation routine: the searcher keeps no state between searches.</summary>
+	public virtual void Make() {}
+}
+
+[Serializable]
+[TORDADOR_NAME_ATTRIBUTE("SEQ_STRING")]
+[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Kernel.SeqString))]
+public class SeqString : String_8, IxbeNix.Library.Base.Kernel.SeqString
+{
+}
 }

@@ -50,8 +50,27 @@ public class StringGeneral
 		return Result;
 	}
 
-	/// <summary>A String_32 needs Kernel.Impl.String_32, which is not built yet.</summary>
-	public static IxbeNix.Library.Base.Kernel.String_32 jyl([In] IxbeNix.Library.Base.Kernel.StringGeneral Current) => throw new TORDADOR_EXCEPTION(7, "string_32_not_built");
+	/// <summary>First position from start_index holding code c, or 0.</summary>
+	public static int jyg([In] IxbeNix.Library.Base.Kernel.StringGeneral Current, [In] uint c, [In] int start_index)
+	{
+		for (int i = Math.Max(start_index, 1); i <= Current.Count(); i++) {
+			if (Current.Code(i) == c) {
+				return i;
+			}
+		}
+		return 0;
+	}
+
+	/// <summary>New String_32 with the characters of Current.</summary>
+	public static IxbeNix.Library.Base.Kernel.String_32 jyl([In] IxbeNix.Library.Base.Kernel.StringGeneral Current)
+	{
+		String_32 Result = new String_32();
+		Result.Make(Current.Count());
+		for (int i = 1; i <= Current.Count(); i++) {
+			Result.AppendCharacter(Current.Code(i));
+		}
+		return Result;
+	}
 
 	public static IxbeNix.Library.Base.Kernel.String_32 jym([In] IxbeNix.Library.Base.Kernel.StringGeneral Current) => jyl(Current);
 
@@ -69,7 +88,7 @@ public class StringGeneral
 	/// <summary>The strings here are not checked against the ELKS rules.</summary>
 	public static bool jyp([In] IxbeNix.Library.Base.Kernel.StringGeneral Current) => false;
 
-	public static IxbeNix.Library.Base.Kernel.StringSearcher jyq([In] IxbeNix.Library.Base.Kernel.StringGeneral Current) => throw new TORDADOR_EXCEPTION(7, "string_searcher_not_built");
+	public static IxbeNix.Library.Base.Kernel.StringSearcher jyq([In] IxbeNix.Library.Base.Kernel.StringGeneral Current) => IxbeNix.Library.Base.Kernel.Create.StringSearcher.Make();
 
 	public static IxbeNix.Library.Base.Support.CString jyr([In] IxbeNix.Library.Base.Kernel.StringGeneral Current) => throw new TORDADOR_EXCEPTION(7, "c_string_not_built");
 

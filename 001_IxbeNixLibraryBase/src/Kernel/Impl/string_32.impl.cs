@@ -784,7 +784,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl
 		/// edit that changes the characters must also reset or recompute jyw, or this value will no
 		/// longer match the text.
 		/// </summary>
-		public override int InternalHashCode()
+		public virtual int InternalHashCode()
 		{
 			return jyw;
 		}
@@ -801,7 +801,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl
 		/// Count reads jyx directly, so it is only correct while every edit that adds or removes
 		/// characters also updates jyx.
 		/// </summary>
-		public override int Count()
+		public virtual int Count()
 		{
 			return jyx;
 		}
@@ -817,7 +817,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl
 
 		[System.Diagnostics.DebuggerHidden]
 		[System.Diagnostics.DebuggerStepThrough]
-		public override void AppendStringGeneral([System.Runtime.InteropServices.In] IxbeNix.Library.Base.Kernel.StringGeneral s)
+		public virtual void AppendStringGeneral([System.Runtime.InteropServices.In] IxbeNix.Library.Base.Kernel.StringGeneral s)
 		{
 			// This override takes a StringGeneral, so it accepts either string width. The
 			// conversion, if any, is done in kcp.
@@ -1044,7 +1044,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl
 
 		[System.Diagnostics.DebuggerHidden]
 		[System.Diagnostics.DebuggerStepThrough]
-		public override int Capacity()
+		public virtual int Capacity()
 		{
 			// Capacity is answered by kds and not by a field, so it can differ from Count.
 			return kds(this);
@@ -1052,7 +1052,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl
 
 		[System.Diagnostics.DebuggerHidden]
 		[System.Diagnostics.DebuggerStepThrough]
-		public override bool ValidIndex([System.Runtime.InteropServices.In] int i)
+		public virtual bool ValidIndex([System.Runtime.InteropServices.In] int i)
 		{
 			return kdt(this, i);
 		}
