@@ -3,7 +3,7 @@ namespace IxbeNix.Library.Base.Kernel {
 /// <summary>
 /// Values with the arithmetic operations; the operations are reached through the classes.
 /// </summary>
-public  interface Numeric : Any
+public  interface Numeric : IxbeNix.Library.Base.Support.DebugOutput
 {
 }
 /// <summary>

@@ -226,7 +226,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl {
         /// StringGeneral.
         /// </summary>
         public override string ToString() {
-            return ((StringGeneral)Out()).ToCil();
+            return ((IxbeNix.Library.Base.Kernel.StringGeneral)Out()).ToCil();
         }
 
         #endregion
