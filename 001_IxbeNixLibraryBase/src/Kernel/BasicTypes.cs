@@ -7,7 +7,7 @@ namespace IxbeNix.Library.Base.Kernel
 /// the basic types in type descriptors and box items passed where a reference is expected.
 /// </summary>
 [Serializable] public struct Boolean { public bool aj; }
-[Serializable] public struct Character_8 { }
+[Serializable] public struct Character_8 { public char au; }
 [Serializable] public struct Character_32 { public uint af; }
 [Serializable] public struct Integer_32 { public int ah; }
 [Serializable] public struct Natural_8 { public byte ab; }

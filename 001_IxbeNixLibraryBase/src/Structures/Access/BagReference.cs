@@ -114,25 +114,31 @@ public interface TableReferenceReference : BagReference
 
 public interface IndexableReferenceInteger_32 : TableReferenceInteger_32
 {
+	Kernel.IntegerInterval IndexSet();
 }
 
 public interface IndexableCharacter_32Integer_32 : TableCharacter_32Integer_32
 {
+	Kernel.IntegerInterval IndexSet();
 }
 
 public interface IndexableInteger_32Integer_32 : TableInteger_32Integer_32
 {
+	Kernel.IntegerInterval IndexSet();
 }
 
 public interface IndexableNatural_64Integer_32 : TableNatural_64Integer_32
 {
+	Kernel.IntegerInterval IndexSet();
 }
 
 public interface IndexableReal_32Integer_32 : TableReal_32Integer_32
 {
+	Kernel.IntegerInterval IndexSet();
 }
 
 public interface IndexableReal_64Integer_32 : TableReal_64Integer_32
 {
+	Kernel.IntegerInterval IndexSet();
 }
 }

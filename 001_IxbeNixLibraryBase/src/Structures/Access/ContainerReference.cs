@@ -22,10 +22,12 @@ public interface CollectionReference : ContainerReference
 	void PruneAll([In] object v);
 }
 
-public interface ActiveReference : CollectionReference
+public interface ActiveReference : BagReference
 {
 	object Item();
 	void Remove();
+	bool Readable();
+	bool Writable();
 }
 
 public interface ContainerBoolean : Kernel.Any
@@ -41,6 +43,8 @@ public interface CollectionBoolean : ContainerBoolean
 	void Put([In] bool v);
 	void Extend([In] bool v);
 	void Prune([In] bool v);
+	bool Extendible();
+	bool IsInserted([In] bool v);
 }
 
 public interface ActiveBoolean : CollectionBoolean
@@ -69,6 +73,8 @@ public interface CollectionCharacter_32 : ContainerCharacter_32
 	void Put([In] uint v);
 	void Extend([In] uint v);
 	void Prune([In] uint v);
+	bool Extendible();
+	bool IsInserted([In] uint v);
 }
 
 public interface ActiveCharacter_32 : CollectionCharacter_32
@@ -90,6 +96,8 @@ public interface CollectionInteger_32 : ContainerInteger_32
 	void Put([In] int v);
 	void Extend([In] int v);
 	void Prune([In] int v);
+	bool Extendible();
+	bool IsInserted([In] int v);
 }
 
 public interface ActiveInteger_32 : CollectionInteger_32
@@ -111,6 +119,8 @@ public interface CollectionNatural_8 : ContainerNatural_8
 	void Put([In] byte v);
 	void Extend([In] byte v);
 	void Prune([In] byte v);
+	bool Extendible();
+	bool IsInserted([In] byte v);
 }
 
 public interface ActiveNatural_8 : CollectionNatural_8
@@ -132,6 +142,8 @@ public interface CollectionNatural_64 : ContainerNatural_64
 	void Put([In] ulong v);
 	void Extend([In] ulong v);
 	void Prune([In] ulong v);
+	bool Extendible();
+	bool IsInserted([In] ulong v);
 }
 
 public interface ActiveNatural_64 : CollectionNatural_64
@@ -153,6 +165,8 @@ public interface CollectionPointer : ContainerPointer
 	void Put([In] IntPtr v);
 	void Extend([In] IntPtr v);
 	void Prune([In] IntPtr v);
+	bool Extendible();
+	bool IsInserted([In] IntPtr v);
 }
 
 public interface ActivePointer : CollectionPointer
@@ -174,6 +188,8 @@ public interface CollectionReal_32 : ContainerReal_32
 	void Put([In] float v);
 	void Extend([In] float v);
 	void Prune([In] float v);
+	bool Extendible();
+	bool IsInserted([In] float v);
 }
 
 public interface ActiveReal_32 : CollectionReal_32
@@ -195,6 +211,8 @@ public interface CollectionReal_64 : ContainerReal_64
 	void Put([In] double v);
 	void Extend([In] double v);
 	void Prune([In] double v);
+	bool Extendible();
+	bool IsInserted([In] double v);
 }
 
 public interface ActiveReal_64 : CollectionReal_64

@@ -25,6 +25,8 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 	public abstract class ActiveReference : IxbeNix.Library.Base.Structures.Access.BagReference, IxbeNix.Library.Base.Structures.Access.ActiveReference
 	{
 	// Deferred features.
+	public abstract bool Readable();
+	public abstract bool Writable();
 	public abstract object Item();
 	public abstract void Remove();
 	public abstract void Extend(object v);

@@ -20,6 +20,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearBoolean LinearRepresentation();
 	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
 	public abstract void Prune(bool v);
+	public abstract bool Extendible();
 
 		// Backs ObjectComparison and _set_ObjectComparison. False, the default, means references
 		// are compared. CompareObjects and CompareReferences change the mode through the container

@@ -29,6 +29,7 @@ abstract public class BagCharacter_32 : IxbeNix.Library.Base.Structures.Access.C
 	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearCharacter_32 LinearRepresentation();
 	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
 	public abstract void Prune(uint v);
+	public abstract bool Extendible();
 
 		// Selects value comparison when true and identity comparison when false; changed only
 		// through _set_ObjectComparison.

@@ -26,6 +26,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearInteger_32 LinearRepresentation();
 	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
 	public abstract void Prune(int v);
+	public abstract bool Extendible();
 
 		
 		/**

@@ -21,6 +21,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearNatural_64 LinearRepresentation();
 	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
 	public abstract void Prune(ulong v);
+	public abstract bool Extendible();
 
 		// Backs ObjectComparison and _set_ObjectComparison. False, the default for a new instance,
 		// means references are compared. CompareObjects and CompareReferences change the mode

@@ -29,6 +29,7 @@ abstract public class BagReal_64 : IxbeNix.Library.Base.Structures.Access.Collec
 	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReal_64 LinearRepresentation();
 	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
 	public abstract void Prune(double v);
+	public abstract bool Extendible();
 
 		// When true, elements are compared by value rather than by identity; read and written only
 		// through ObjectComparison and _set_ObjectComparison.

@@ -477,6 +477,8 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 			IxbeNix.Library.Base.Structures.Access.Impl.BagReference.cpg ((IxbeNix.Library.Base.Structures.Access.BagReference)(this));
 		}
 
+		public static void __invariant(IxbeNix.Library.Base.Structures.Access.BagReference Current) => cpg(Current);
+
 		public static void cpg(IxbeNix.Library.Base.Structures.Access.BagReference _current) {
 			// When the runtime reports the invariant as already being checked for this type, the
 			// inherited collection invariant is not run again, which stops the check from

@@ -33,6 +33,7 @@ public abstract class CursorStructureInteger_32 : Access.ActiveInteger_32, IxbeN
 	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearInteger_32 LinearRepresentation();
 	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
 	public abstract void Prune(int v);
+	public abstract bool Extendible();
 
 	#region Fields
 

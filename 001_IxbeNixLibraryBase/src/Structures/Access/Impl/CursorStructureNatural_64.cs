@@ -33,6 +33,7 @@ public abstract class CursorStructureNatural_64 : Access.ActiveNatural_64, IxbeN
 	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearNatural_64 LinearRepresentation();
 	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
 	public abstract void Prune(ulong v);
+	public abstract bool Extendible();
 
 	#region Fields
 

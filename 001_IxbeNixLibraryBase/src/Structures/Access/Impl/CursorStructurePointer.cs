@@ -39,6 +39,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearPointer LinearRepresentation();
 	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
 	public abstract void Prune(System.IntPtr v);
+	public abstract bool Extendible();
 
 			#region Status Report
 

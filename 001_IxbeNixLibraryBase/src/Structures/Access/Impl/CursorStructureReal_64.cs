@@ -37,6 +37,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReal_64 LinearRepresentation();
 	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
 	public abstract void Prune(double v);
+	public abstract bool Extendible();
 
 		// Holds the object-comparison flag. ObjectComparison reads it and _set_ObjectComparison
 		// writes it directly, with no checks.

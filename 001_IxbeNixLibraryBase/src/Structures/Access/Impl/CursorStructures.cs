@@ -27,6 +27,7 @@ public abstract class @CursorStructureBoolean : IxbeNix.Library.Base.Structures.
 	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearBoolean LinearRepresentation();
 	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
 	public abstract void Prune(bool v);
+	public abstract bool Extendible();
 
 	// Backing flag for ObjectComparison; it starts false, so a new instance compares by reference
 	// until CompareObjects or the setter changes it.
@@ -332,7 +333,7 @@ public abstract class @CursorStructureBoolean : IxbeNix.Library.Base.Structures.
 	// Unboxes the argument as a Natural-free Boolean wrapper and forwards its boolean_value, so
 	// the reference-typed collection entry point reaches the typed IsInserted; any argument that
 	// is not that wrapper fails the cast before the helper is reached.
-	public virtual bool _IsInserted557([System.Runtime.InteropServices.In]object v) { return IsInserted(((IxbeNix.Library.Base.Kernel.@Boolean)(v)).boolean_value); }
+	public virtual bool _IsInserted557([System.Runtime.InteropServices.In]object v) { return IsInserted(((IxbeNix.Library.Base.Kernel.@Boolean)(v)).aj); }
 	// Explicit interface implementations route calls made through CollectionReference into the
 	// overridable bridge methods, so a subclass that overrides a bridge also changes what
 	// interface callers get.
@@ -343,7 +344,7 @@ public abstract class @CursorStructureBoolean : IxbeNix.Library.Base.Structures.
 	void IxbeNix.Library.Base.Structures.Access.CollectionReference.Fill(IxbeNix.Library.Base.Structures.Access.@ContainerReference other) { this._Fill558(other); }
 	// Same unboxing as the insertion bridge: the wrapper's boolean_value is what gets pruned, and
 	// a non-Boolean argument fails the cast.
-	public virtual void _PruneAll559([System.Runtime.InteropServices.In]object v) { PruneAll(((IxbeNix.Library.Base.Kernel.@Boolean)(v)).boolean_value); }
+	public virtual void _PruneAll559([System.Runtime.InteropServices.In]object v) { PruneAll(((IxbeNix.Library.Base.Kernel.@Boolean)(v)).aj); }
 	void IxbeNix.Library.Base.Structures.Access.CollectionReference.PruneAll(object v) { this._PruneAll559(v); }
 	[System.CLSCompliant(false)]
 	public string ____class_name()
@@ -429,6 +430,7 @@ public abstract class @CursorStructureNatural_8 : IxbeNix.Library.Base.Structure
 	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearNatural_8 LinearRepresentation();
 	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
 	public abstract void Prune(byte v);
+	public abstract bool Extendible();
 
 	// Starts false, so comparisons are by reference until it is set.
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")]
@@ -731,7 +733,7 @@ public abstract class @CursorStructureNatural_8 : IxbeNix.Library.Base.Structure
 	// Unboxes a Natural_8 wrapper and forwards its natural_8_value, so callers going through the
 	// reference-typed collection interface reach the byte IsInserted; any other argument type
 	// fails the cast.
-	public virtual bool _IsInserted560([System.Runtime.InteropServices.In]object v) { return IsInserted(((IxbeNix.Library.Base.Kernel.@Natural_8)(v)).natural_8_value); }
+	public virtual bool _IsInserted560([System.Runtime.InteropServices.In]object v) { return IsInserted(((IxbeNix.Library.Base.Kernel.@Natural_8)(v)).ab); }
 	// Interface calls through CollectionReference land on the overridable bridges above, so
 	// overriding a bridge also changes interface behaviour.
 	bool IxbeNix.Library.Base.Structures.Access.CollectionReference.IsInserted(object v) { return this._IsInserted560(v); }
@@ -740,7 +742,7 @@ public abstract class @CursorStructureNatural_8 : IxbeNix.Library.Base.Structure
 	public virtual void _Fill561([System.Runtime.InteropServices.In]IxbeNix.Library.Base.Structures.Access.@ContainerReference other) { Fill((IxbeNix.Library.Base.Structures.Access.@ContainerNatural_8)(other)); }
 	void IxbeNix.Library.Base.Structures.Access.CollectionReference.Fill(IxbeNix.Library.Base.Structures.Access.@ContainerReference other) { this._Fill561(other); }
 	// Unboxes the wrapper to its byte before pruning; a non-Natural_8 argument fails the cast.
-	public virtual void _PruneAll562([System.Runtime.InteropServices.In]object v) { PruneAll(((IxbeNix.Library.Base.Kernel.@Natural_8)(v)).natural_8_value); }
+	public virtual void _PruneAll562([System.Runtime.InteropServices.In]object v) { PruneAll(((IxbeNix.Library.Base.Kernel.@Natural_8)(v)).ab); }
 	void IxbeNix.Library.Base.Structures.Access.CollectionReference.PruneAll(object v) { this._PruneAll562(v); }
 	[System.CLSCompliant(false)]
 	public string ____class_name()

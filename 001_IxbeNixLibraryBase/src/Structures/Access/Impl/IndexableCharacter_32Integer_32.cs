@@ -25,6 +25,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 	public abstract class IndexableCharacter_32Integer_32 : IxbeNix.Library.Base.Structures.Access.TableCharacter_32Integer_32, IxbeNix.Library.Base.Structures.Access.IndexableCharacter_32Integer_32
 	{
 	// Deferred features.
+	public abstract IxbeNix.Library.Base.Kernel.IntegerInterval IndexSet();
 	public abstract void Extend(uint v);
 	public abstract void Put(uint v);
 	public abstract void Extend(object v);
@@ -35,6 +36,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearCharacter_32 LinearRepresentation();
 	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
 	public abstract void Prune(uint v);
+	public abstract bool Extendible();
 
 		// When true, searches compare items by value rather than by reference. Change it through
 		// CompareObjects or CompareReferences, not directly.
@@ -448,7 +450,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
         {
             // Unboxes the runtime's character wrapper to its raw code point. Any other argument
             // type makes the cast throw, and so does null.
-            return this.IsInserted(((Character_32)v).Item);
+            return this.IsInserted(((Character_32)v).af);
         }
         
         // The explicit interface member forwards to the virtual method, so callers using the
@@ -466,7 +468,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
         {
             // Unwraps the argument and inserts it through BagPut. The argument must be a character
             // wrapper.
-            this.BagPut(((Character_32)v).Item);
+            this.BagPut(((Character_32)v).af);
         }
 		
         /// <summary>
@@ -495,7 +497,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
         {
             // Unwraps the character, then removes every occurrence of its raw value. A
             // non-character argument throws.
-            this.PruneAll(((Character_32)v).Item);
+            this.PruneAll(((Character_32)v).af);
         }
         
         // Forwards to the virtual method so that overrides of _PruneAll521 apply here too.
@@ -515,7 +517,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
         {
             // Both untyped put entry points unwrap the argument and insert it through the same
             // BagPut path.
-            this.BagPut(((Character_32)v).Item);
+            this.BagPut(((Character_32)v).af);
         }
 		
 		/// <summary>
@@ -524,7 +526,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 		/// <param name="v"> Item to be appended.</param>
         public virtual void _BagPut523([In]object v)
         {
-            this.BagPut(((Character_32)v).Item);
+            this.BagPut(((Character_32)v).af);
         }
         #endregion
 		

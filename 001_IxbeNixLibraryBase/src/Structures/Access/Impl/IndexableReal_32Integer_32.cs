@@ -12,6 +12,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl;
 public abstract class IndexableReal_32Integer_32 : IxbeNix.Library.Base.Structures.Access.TableReal_32Integer_32, IxbeNix.Library.Base.Structures.Access.IndexableReal_32Integer_32
 {
 	// Deferred features.
+	public abstract IxbeNix.Library.Base.Kernel.IntegerInterval IndexSet();
 	public abstract void Extend(float v);
 	public abstract void Put(float v);
 	public abstract void Extend(object v);
@@ -22,6 +23,7 @@ public abstract class IndexableReal_32Integer_32 : IxbeNix.Library.Base.Structur
 	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReal_32 LinearRepresentation();
 	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
 	public abstract void Prune(float v);
+	public abstract bool Extendible();
 
 
 	[IxbeNix.Runtime.CA.TORDADOR_NAME(@"object_comparison")]

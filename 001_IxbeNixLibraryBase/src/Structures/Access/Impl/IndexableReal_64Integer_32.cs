@@ -11,6 +11,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl;
 public abstract class IndexableReal_64Integer_32 : IxbeNix.Library.Base.Structures.Access.TableReal_64Integer_32, IxbeNix.Library.Base.Structures.Access.IndexableReal_64Integer_32
 {
 	// Deferred features.
+	public abstract IxbeNix.Library.Base.Kernel.IntegerInterval IndexSet();
 	public abstract void Extend(double v);
 	public abstract void Put(double v);
 	public abstract void Extend(object v);
@@ -21,6 +22,7 @@ public abstract class IndexableReal_64Integer_32 : IxbeNix.Library.Base.Structur
 	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearReal_64 LinearRepresentation();
 	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
 	public abstract void Prune(double v);
+	public abstract bool Extendible();
 
 
 	[IxbeNix.Runtime.CA.TORDADOR_NAME(@"object_comparison")]

@@ -13,6 +13,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 [Serializable][IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(Structures.Access.IndexableReferenceInteger_32))][IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)][IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("INDEXABLE", new System.Type[] { typeof(Kernel.Any), typeof(int) })]
 public abstract class IndexableReferenceInteger_32 : Structures.Access.TableReferenceInteger_32, Structures.Access.IndexableReferenceInteger_32 {
 	// Deferred features.
+	public abstract IxbeNix.Library.Base.Kernel.IntegerInterval IndexSet();
 	public abstract void Extend(object v);
 	public abstract void Prune(object v);
 	public abstract void Put(object v);

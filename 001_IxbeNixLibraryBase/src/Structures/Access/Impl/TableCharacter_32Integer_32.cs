@@ -22,6 +22,7 @@ public abstract class TableCharacter_32Integer_32 : Structures.Access.BagCharact
 	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearCharacter_32 LinearRepresentation();
 	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
 	public abstract void Prune(uint v);
+	public abstract bool Extendible();
 
 [IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")]
 
@@ -226,6 +227,8 @@ public override string ToString() { return ((Kernel.StringGeneral) ((Kernel.Any)
 public virtual void _invariant() => Structures.Access.Impl.TableCharacter_32Integer_32.csd(this);
 // Invariant check for this class: it adds no clause of its own and only runs the bag invariant,
 // and only when is_invariant_checked_for returns false for this type.
+public static void __invariant(Structures.Access.TableCharacter_32Integer_32 Current) => csd(Current);
+public static void BagPut([In] Structures.Access.TableCharacter_32Integer_32 Current, [In] uint v) => csc(Current, v);
 public static void csd(Structures.Access.TableCharacter_32Integer_32 a) {
 if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(Structures.Access.TableCharacter_32Integer_32).TypeHandle))Structures.Access.Impl.BagCharacter_32.cqh(a);
 }

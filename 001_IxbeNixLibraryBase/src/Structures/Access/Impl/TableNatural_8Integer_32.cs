@@ -27,6 +27,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearNatural_8 LinearRepresentation();
 	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
 	public abstract void Prune(byte v);
+	public abstract bool Extendible();
 
         [TORDADOR_NAME_ATTRIBUTE ("object_comparison")]
         public bool crg;

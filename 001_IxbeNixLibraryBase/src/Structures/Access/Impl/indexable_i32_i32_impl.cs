@@ -6,6 +6,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 		IxbeNix.Library.Base.Structures.Access.TableInteger_32Integer_32, 
 		IxbeNix.Library.Base.Structures.Access.IndexableInteger_32Integer_32 {
 	// Deferred features.
+	public abstract IxbeNix.Library.Base.Kernel.IntegerInterval IndexSet();
 	public abstract void Extend(int v);
 	public abstract void Put(int v);
 	public abstract void Extend(object v);
@@ -16,6 +17,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearInteger_32 LinearRepresentation();
 	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
 	public abstract void Prune(int v);
+	public abstract bool Extendible();
 
 			[System.CLSCompliant(false)][System.Runtime.InteropServices.ComVisible(false)]
 			public virtual IxbeNix.Runtime.Types.RT_TYPE __n45667eba9e65e8f9caa783b8()

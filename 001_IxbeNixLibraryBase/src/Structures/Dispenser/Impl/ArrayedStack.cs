@@ -17,6 +17,8 @@ public abstract class ArrayedStack<G> : List.Impl.ArrayedList<G>
 
 	public override void Put([In] G v) { area.Add(v); index = area.Count; }
 	public override void Extend([In] G v) => Put(v);
+	public override bool Readable() => !IsEmpty();
+	public override bool Writable() => !IsEmpty();
 	public override G Item() { if (IsEmpty()) throw new TORDADOR_EXCEPTION(3, "readable"); return area[area.Count - 1]; }
 	public override void Remove() { if (IsEmpty()) throw new TORDADOR_EXCEPTION(3, "writable"); area.RemoveAt(area.Count - 1); index = area.Count; }
 	/// <summary>l made to hold the items in the order Remove gives them, top first.</summary>
@@ -32,7 +34,6 @@ public abstract class ArrayedStack<G> : List.Impl.ArrayedList<G>
 public class ArrayedStackReference : ArrayedStack<object>, Dispenser.ArrayedStackReference
 {
 	public ArrayedStackReference(RT_GENERIC_TYPE type) : base(type) {}
-	public virtual bool IsInserted([In] object v) => Access.Impl.CollectionReference.cmy(this, v);
 	public virtual void Fill([In] Access.ContainerReference other) => Access.Impl.CollectionReference.cmz(this, other);
 	public virtual void PruneAll([In] object v) => Access.Impl.CollectionReference.cna(this, v);
 	/// <summary>The items in the order Remove gives them, top first.</summary>

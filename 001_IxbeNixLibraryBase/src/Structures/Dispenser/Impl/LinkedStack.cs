@@ -17,6 +17,8 @@ public abstract class LinkedStack<G> : List.Impl.LinkedList<G>
 
 	public override void Put([In] G v) { List.Impl.Linkable<G> p = NewCell(v); p.right = first_element; first_element = p; count++; Start(); }
 	public override void Extend([In] G v) => Put(v);
+	public override bool Readable() => !IsEmpty();
+	public override bool Writable() => !IsEmpty();
 	public override G Item() { if (IsEmpty()) throw new TORDADOR_EXCEPTION(3, "readable"); return first_element.item; }
 	public override void Remove() { if (IsEmpty()) throw new TORDADOR_EXCEPTION(3, "writable"); first_element = first_element.right; count--; Start(); }
 }

@@ -48,6 +48,8 @@ public abstract class ArrayedList<G> : Kernel.Impl.Any
 	public virtual bool Before() => index == 0;
 	public virtual bool After() => index == area.Count + 1;
 	public virtual bool Off() => Before() || After();
+	public virtual bool Readable() => !Off();
+	public virtual bool Writable() => !Off();
 	public virtual void Start() => index = 1;
 	public virtual void Forth() { if (After()) throw new TORDADOR_EXCEPTION(3, "not_after"); index++; }
 	public virtual void GoITh([In] int i) { if (i < 0 || i > area.Count + 1) throw new TORDADOR_EXCEPTION(3, "valid_cursor_index"); index = i; }
@@ -65,6 +67,8 @@ public abstract class ArrayedList<G> : Kernel.Impl.Any
 		typeof(G).IsValueType ? EqualityComparer<G>.Default.Equals(v, w) :
 		object_comparison ? Kernel.Impl.Any.Equal(this, v, w) : ReferenceEquals(v, w);
 	public virtual bool Has([In] G v) => area.Exists(w => Same(v, w));
+	public virtual bool IsInserted([In] G v) => Has(v);
+	public virtual bool Extendible() => true;
 	/// <summary>Move to the first position at or after the cursor where v stands, or after.</summary>
 	public virtual void Search([In] G v)
 	{
@@ -95,7 +99,6 @@ public class ArrayedListReference : ArrayedList<object>, List.ArrayedListReferen
 	public ArrayedListReference(RT_GENERIC_TYPE type) : base(type) {}
 	public virtual void MakeFromArray([In] Kernel.ArrayReference a) => MakeFromItems(a.Lower(), a.Upper(), a.Item);
 	public virtual Traversing.LinearReference LinearRepresentation() => this;
-	public virtual bool IsInserted([In] object v) => Access.Impl.CollectionReference.cmy(this, v);
 	public virtual void Fill([In] Access.ContainerReference other) => Access.Impl.CollectionReference.cmz(this, other);
 	public virtual void PruneAll([In] object v) => Access.Impl.CollectionReference.cna(this, v);
 }
@@ -113,7 +116,6 @@ public class ArrayedListCharacter_8 : ArrayedList<char>, List.ArrayedListCharact
 {
 	public ArrayedListCharacter_8(RT_GENERIC_TYPE type) : base(type) {}
 	public virtual void MakeFromArray([In] Kernel.ArrayCharacter_8 a) => MakeFromItems(a.Lower(), a.Upper(), a.Item);
-	public virtual bool Extendible() => true;
 	public virtual Traversing.LinearCharacter_8 LinearRepresentation() => this;
 }
 

@@ -42,6 +42,8 @@ public abstract class LinkedList<G> : Kernel.Impl.Any
 	public virtual bool Before() => before;
 	public virtual bool After() => after;
 	public virtual bool Off() => before || after;
+	public virtual bool Readable() => !Off();
+	public virtual bool Writable() => !Off();
 	public virtual int Index()
 	{
 		if (before) return 0;
@@ -93,6 +95,8 @@ public abstract class LinkedList<G> : Kernel.Impl.Any
 		for (Linkable<G> p = first_element; p != null; p = p.right) if (Same(v, p.item)) return true;
 		return false;
 	}
+	public virtual bool IsInserted([In] G v) => Has(v);
+	public virtual bool Extendible() => true;
 	/// <summary>Move to the first position at or after the cursor where v stands, or after.</summary>
 	public virtual void Search([In] G v)
 	{
@@ -125,7 +129,6 @@ public class LinkedListReference : LinkedList<object>, List.LinkedListReference
 	public virtual Cursors.Cursor Cursor() => Cursors.Create.LinkedListCursorReference.Make((List.LinkableReference)active, after, before, TypeOf(typeof(Cursors.Impl.LinkedListCursorReference)));
 	public virtual void GoTo([In] Cursors.Cursor p) { var c = (Cursors.LinkedListCursorReference)p; GoToCell((Linkable<object>)c.Active(), c.After(), c.Before()); }
 	public virtual Traversing.LinearReference LinearRepresentation() => this;
-	public virtual bool IsInserted([In] object v) => Access.Impl.CollectionReference.cmy(this, v);
 	public virtual void Fill([In] Access.ContainerReference other) => Access.Impl.CollectionReference.cmz(this, other);
 	public virtual void PruneAll([In] object v) => Access.Impl.CollectionReference.cna(this, v);
 }
