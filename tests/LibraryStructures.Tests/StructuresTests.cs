@@ -18,6 +18,9 @@ public class StructuresTests
 		for (list.Start(); !list.After(); list.Forth()) seen.Add(list.Item());
 		Assert.Equal(new[] { a, b, c }, seen);
 		list.Start(); list.Search(b);
+		var at_b = list.Cursor();
+		list.Start();
+		list.GoTo(at_b);
 		Assert.Equal(2, list.Index());
 		list.Put(a);
 		list.Remove();
@@ -27,6 +30,9 @@ public class StructuresTests
 		var linked = Create.List.Create.LinkedListInteger_32.Make(Type<int>());
 		linked.Extend(1); linked.Extend(2); linked.Extend(3);
 		linked.Start(); linked.Search(2);
+		var at_two = linked.Cursor();
+		linked.Start();
+		linked.GoTo(at_two);
 		linked.Remove();
 		Assert.Equal(3, linked.Item());
 		var rest = new System.Collections.Generic.List<int>();
