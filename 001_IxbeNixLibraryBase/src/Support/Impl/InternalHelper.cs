@@ -85,7 +85,8 @@ namespace IxbeNix.Library.Base.Support.Impl {
 		}
 
 		public static IxbeNix.Library.Base.Structures.Table.HashTableReferenceReference avj([In] H Current) {
-			IxbeNix.Library.Base.Structures.Table.HashTableReferenceReference Result = IxbeNix.Library.Base.Structures.Table.Create.HashTableReferenceReference.Make(pre_ecma_names.GetLength(0), string_table_type(typeof(IxbeNix.Library.Base.Structures.Table.Impl.HashTableReferenceReference), 2));
+			IxbeNix.Library.Base.Structures.Table.Impl.HashTableReferenceReference Result = new IxbeNix.Library.Base.Structures.Table.Impl.HashTableReferenceReference(string_table_type(typeof(IxbeNix.Library.Base.Structures.Table.Impl.HashTableReferenceReference), 2));
+			Result.Make(pre_ecma_names.GetLength(0));
 			for (int k = 0; k < pre_ecma_names.GetLength(0); k++) {
 				Result.Force(text(pre_ecma_names[k, 1]), text(pre_ecma_names[k, 0]));
 			}

@@ -398,9 +398,11 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
 		public static bool btp([In] I Current, [In] int type_id) => typeof(IxbeNix.Library.Base.Kernel.Dotnet.SpecialReference).IsAssignableFrom(dotnet(type_id));
 		public static bool btq([In] I Current, [In] int type_id) => typeof(IxbeNix.Library.Base.Kernel.Impl.AbstractSpecial).IsAssignableFrom(dotnet(type_id));
 		public static bool btr([In] I Current, [In] object @object) => @object is IxbeNix.Library.Base.Kernel.Impl.AbstractSpecial;
-		public static bool bts([In] I Current, [In] int type_id) => typeof(IxbeNix.Library.Base.Kernel.Dotnet.Tuple).IsAssignableFrom(dotnet(type_id));
-		public static bool btt([In] I Current, [In] object @object) => @object is IxbeNix.Library.Base.Kernel.Dotnet.Tuple;
-		public static FieldInfo bth([In] I Current) => typeof(IxbeNix.Library.Base.Kernel.Dotnet.Impl.Tuple).GetField("iev");
+		/// <summary>Is `type_id' a tuple type, its descriptor an RT_TUPLE_TYPE?</summary>
+		public static bool bts([In] I Current, [In] int type_id) => bsc(Current, type_id) is RT_TUPLE_TYPE;
+		public static bool btt([In] I Current, [In] object @object) => bts(Current, buz(Current, @object));
+		/// <summary>The field of the tuple class holding its items, void while no tuple class is loaded.</summary>
+		public static FieldInfo bth([In] I Current) => typeof(Internal).Assembly.GetType("IxbeNix.Library.Base.Kernel.Dotnet.Impl.Tuple")?.GetField("iev");
 
 		public static IxbeNix.Library.Base.Kernel.String_8 buv([In] I Current, [In] object @object) => buw(Current, buz(Current, @object));
 
@@ -470,11 +472,11 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
 		private static RT_CLASS_TYPE string_8_type => class_type(typeof(IxbeNix.Library.Base.Kernel.Impl.String_8));
 		private static RT_CLASS_TYPE any_type => class_type(typeof(IxbeNix.Library.Base.Kernel.Impl.Any));
 
-		/// <summary>Name of each type id, keyed by id. The IdTo... arrays below are indexed from 1, type id k at k + 1.</summary>
+		/// <summary>Name of each type id, keyed by id.</summary>
 		public static IxbeNix.Library.Base.Structures.Table.HashTableInteger_32Reference bry([In] I Current) {
 			RT_CLASS_TYPE[] types = snapshot();
-			IxbeNix.Library.Base.Structures.Table.HashTableInteger_32Reference Result = IxbeNix.Library.Base.Structures.Table.Create.HashTableInteger_32Reference.Make(types.Length,
-				generic(typeof(IxbeNix.Library.Base.Structures.Table.Impl.HashTableInteger_32Reference), new RT_BASIC_TYPE(typeof(int).TypeHandle), string_8_type));
+			IxbeNix.Library.Base.Structures.Table.Impl.HashTableInteger_32Reference Result = new IxbeNix.Library.Base.Structures.Table.Impl.HashTableInteger_32Reference(generic(typeof(IxbeNix.Library.Base.Structures.Table.Impl.HashTableInteger_32Reference), new RT_BASIC_TYPE(typeof(int).TypeHandle), string_8_type));
+			Result.Make(types.Length);
 			for (int k = 0; k < types.Length; k++) {
 				Result.Force(buy(Current, k), k);
 			}
@@ -484,8 +486,8 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
 		/// <summary>Each known class name mapped to the name of its .NET type.</summary>
 		public static IxbeNix.Library.Base.Structures.Table.HashTableReferenceReference bsr([In] I Current) {
 			bsl(Current);
-			IxbeNix.Library.Base.Structures.Table.HashTableReferenceReference Result = IxbeNix.Library.Base.Structures.Table.Create.HashTableReferenceReference.Make(name_to_type.Count,
-				generic(typeof(IxbeNix.Library.Base.Structures.Table.Impl.HashTableReferenceReference), string_8_type, string_8_type));
+			IxbeNix.Library.Base.Structures.Table.Impl.HashTableReferenceReference Result = new IxbeNix.Library.Base.Structures.Table.Impl.HashTableReferenceReference(generic(typeof(IxbeNix.Library.Base.Structures.Table.Impl.HashTableReferenceReference), string_8_type, string_8_type));
+			Result.Make(name_to_type.Count);
 			lock (registry_lock) {
 				foreach (DictionaryEntry e in name_to_type) {
 					Result.Force(text(((Type)e.Value).FullName), text((string)e.Key));
@@ -506,6 +508,7 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
 			}
 		}
 
+		/// <summary>One item per type id, type id k at index k + 1.</summary>
 		private static IxbeNix.Library.Base.Kernel.ArrayReference by_id(Func<RT_CLASS_TYPE, object> item) {
 			RT_CLASS_TYPE[] types = snapshot();
 			IxbeNix.Library.Base.Structures.List.Impl.ArrayedListReference Result = new IxbeNix.Library.Base.Structures.List.Impl.ArrayedListReference(generic(typeof(IxbeNix.Library.Base.Structures.List.Impl.ArrayedListReference), any_type));
