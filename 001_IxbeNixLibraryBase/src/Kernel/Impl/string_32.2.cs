@@ -197,6 +197,9 @@ public partial class String_32 : Any
 	public virtual bool Has([In] uint v) => g(this).Contains(v);
 	public virtual bool Has([In] object v) => v is uint u && Has(u);
 	public virtual void _set_ObjectComparison(bool a) => jyy = a;
+	public virtual bool Extendible() => true;
+	public virtual bool IsInserted([In] uint v) => Has(v);
+	public virtual IxbeNix.Library.Base.Kernel.IntegerInterval IndexSet() => IxbeNix.Library.Base.Kernel.Create.IntegerInterval.Make(1, jyx);
 	public virtual void Put([In] uint v) => kba(this, v);
 	public virtual void Extend([In] uint v) => kba(this, v);
 	public virtual void Prune([In] uint v) { int i = kde(this, v, 1); if (i > 0) kbg(this, i, i); }
