@@ -71,13 +71,12 @@ public class StructuresTests
 	}
 
 	/// <summary>Key whose HashCode is the same for every key, so all keys collide.</summary>
-	class Key
+	class Key : IxbeNix.Library.Base.Kernel.Impl.Any, IxbeNix.Library.Base.Kernel.Hashable
 	{
 		public readonly string name;
 		public Key(string name) { this.name = name; }
 		public int HashCode() => 7;
-		public override bool Equals(object other) => other is Key k && k.name == name;
-		public override int GetHashCode() => 7;
+		public override bool IsEqual(object other) => other is Key k && k.name == name;
 	}
 
 	[Fact]
@@ -105,7 +104,7 @@ public class StructuresTests
 	[Fact]
 	public void HashTableKeyNotPresent()
 	{
-		var table = new Create.Table.Impl.HashTableInteger_32Reference(Type<object>());
+		var table = new Create.Table.Impl.HashTableReferenceInteger_32(Type<object>());
 		table.Make(4);
 		table.Put("a", 1);
 		Assert.Null(table.Item(2));

@@ -3,17 +3,17 @@ using System.Runtime.InteropServices;
 
 namespace IxbeNix.Library.Base.Structures.Table
 {
-/// <summary>HASH_TABLE [G, K] of the key and item types the factories make: items stored under keys.</summary>
+/// <summary>HASH_TABLE [G, K] of the item (G) and key (K) types the factories make, named item type first: items stored under keys.</summary>
 public interface HashTableReferenceReference : Kernel.Any
 {
 	void Make([In] int n);
 	int Count();
-	object Item([In] object key);
-	bool Has([In] object key);
-	void Put([In] object v, [In] object key);
-	void Force([In] object v, [In] object key);
-	void Remove([In] object key);
-	void Search([In] object key);
+	object Item([In] Kernel.Hashable key);
+	bool Has([In] Kernel.Hashable key);
+	void Put([In] object v, [In] Kernel.Hashable key);
+	void Force([In] object v, [In] Kernel.Hashable key);
+	void Remove([In] Kernel.Hashable key);
+	void Search([In] Kernel.Hashable key);
 	bool Found();
 	object FoundItem();
 	bool Inserted();
@@ -24,12 +24,37 @@ public interface HashTableReferenceReference : Kernel.Any
 	bool After();
 	bool Off();
 	object ItemForIteration();
-	object KeyForIteration();
+	Kernel.Hashable KeyForIteration();
 	Cursors.Cursor Cursor();
 	void GoTo([In] Cursors.Cursor c);
 }
 
 public interface HashTableInteger_32Reference : Kernel.Any
+{
+	void Make([In] int n);
+	int Count();
+	int Item([In] Kernel.Hashable key);
+	bool Has([In] Kernel.Hashable key);
+	void Put([In] int v, [In] Kernel.Hashable key);
+	void Force([In] int v, [In] Kernel.Hashable key);
+	void Remove([In] Kernel.Hashable key);
+	void Search([In] Kernel.Hashable key);
+	bool Found();
+	int FoundItem();
+	bool Inserted();
+	bool Conflict();
+	bool Removed();
+	void Start();
+	void Forth();
+	bool After();
+	bool Off();
+	int ItemForIteration();
+	Kernel.Hashable KeyForIteration();
+	Cursors.Cursor Cursor();
+	void GoTo([In] Cursors.Cursor c);
+}
+
+public interface HashTableReferenceInteger_32 : Kernel.Any
 {
 	void Make([In] int n);
 	int Count();
@@ -50,31 +75,6 @@ public interface HashTableInteger_32Reference : Kernel.Any
 	bool Off();
 	object ItemForIteration();
 	int KeyForIteration();
-	Cursors.Cursor Cursor();
-	void GoTo([In] Cursors.Cursor c);
-}
-
-public interface HashTableReferenceInteger_32 : Kernel.Any
-{
-	void Make([In] int n);
-	int Count();
-	int Item([In] object key);
-	bool Has([In] object key);
-	void Put([In] int v, [In] object key);
-	void Force([In] int v, [In] object key);
-	void Remove([In] object key);
-	void Search([In] object key);
-	bool Found();
-	int FoundItem();
-	bool Inserted();
-	bool Conflict();
-	bool Removed();
-	void Start();
-	void Forth();
-	bool After();
-	bool Off();
-	int ItemForIteration();
-	object KeyForIteration();
 	Cursors.Cursor Cursor();
 	void GoTo([In] Cursors.Cursor c);
 }

@@ -8,7 +8,7 @@ using IxbeNix.Runtime.Types;
 namespace IxbeNix.Library.Base.Structures.Table.Impl
 {
 /// <summary>
-/// HASH_TABLE [V, K] for every key and item type: open addressing over the slots of keys and
+/// HASH_TABLE [V, K] for every item and key type: open addressing over the slots of keys and
 /// content; a removed entry leaves a deleted mark that searches walk past. The last operation's
 /// outcome is kept in control (found, not found, inserted, conflict, replaced, removed).
 /// </summary>
@@ -151,15 +151,15 @@ public abstract class HashTable<K, V> : Kernel.Impl.Any
 	public RT_GENERIC_TYPE ____type() => generic_type;
 }
 
-[Serializable, TORDADOR_NAME_ATTRIBUTE("HASH_TABLE", new Type[] {typeof(Kernel.Any), typeof(Kernel.Any)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(Table.HashTableReferenceReference))]
-public class HashTableReferenceReference : HashTable<object, object>, Table.HashTableReferenceReference
+[Serializable, TORDADOR_NAME_ATTRIBUTE("HASH_TABLE", new Type[] {typeof(Kernel.Any), typeof(Kernel.Hashable)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(Table.HashTableReferenceReference))]
+public class HashTableReferenceReference : HashTable<Kernel.Hashable, object>, Table.HashTableReferenceReference
 { public HashTableReferenceReference(RT_GENERIC_TYPE type) : base(type) {} }
 
-[Serializable, TORDADOR_NAME_ATTRIBUTE("HASH_TABLE", new Type[] {typeof(Kernel.Any), typeof(int)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(Table.HashTableInteger_32Reference))]
-public class HashTableInteger_32Reference : HashTable<int, object>, Table.HashTableInteger_32Reference
+[Serializable, TORDADOR_NAME_ATTRIBUTE("HASH_TABLE", new Type[] {typeof(int), typeof(Kernel.Hashable)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(Table.HashTableInteger_32Reference))]
+public class HashTableInteger_32Reference : HashTable<Kernel.Hashable, int>, Table.HashTableInteger_32Reference
 { public HashTableInteger_32Reference(RT_GENERIC_TYPE type) : base(type) {} }
 
-[Serializable, TORDADOR_NAME_ATTRIBUTE("HASH_TABLE", new Type[] {typeof(int), typeof(Kernel.Any)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(Table.HashTableReferenceInteger_32))]
-public class HashTableReferenceInteger_32 : HashTable<object, int>, Table.HashTableReferenceInteger_32
+[Serializable, TORDADOR_NAME_ATTRIBUTE("HASH_TABLE", new Type[] {typeof(Kernel.Any), typeof(int)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(Table.HashTableReferenceInteger_32))]
+public class HashTableReferenceInteger_32 : HashTable<int, object>, Table.HashTableReferenceInteger_32
 { public HashTableReferenceInteger_32(RT_GENERIC_TYPE type) : base(type) {} }
 }
