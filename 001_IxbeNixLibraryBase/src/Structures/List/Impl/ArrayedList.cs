@@ -83,8 +83,6 @@ public abstract class ArrayedList<G> : Kernel.Impl.Any
 	public virtual bool ObjectComparison() => object_comparison;
 	[CLSCompliant(false)]
 	public virtual void _set_ObjectComparison(bool a) => object_comparison = a;
-	public virtual void CompareObjects() => object_comparison = true;
-	public virtual void CompareReferences() => object_comparison = false;
 
 	public virtual Cursors.Cursor Cursor() => Cursors.Create.ArrayedListCursor.Make(index);
 	public virtual void GoTo([In] Cursors.Cursor p) => GoITh(((Cursors.ArrayedListCursor)p).Index());

@@ -106,11 +106,8 @@ public abstract class LinkedList<G> : Kernel.Impl.Any
 	/// <summary>Remove the first occurrence of v at or after the cursor.</summary>
 	public virtual void Prune([In] G v) { Search(v); if (!Off()) Remove(); }
 
-	public virtual bool ObjectComparison() => object_comparison;
 	[CLSCompliant(false)]
 	public virtual void _set_ObjectComparison(bool a) => object_comparison = a;
-	public virtual void CompareObjects() => object_comparison = true;
-	public virtual void CompareReferences() => object_comparison = false;
 
 	/// <summary>Put the cursor back where a cursor of this list was taken.</summary>
 	protected void GoToCell(Linkable<G> a, bool af, bool be) { active = a; after = af; before = be; }
