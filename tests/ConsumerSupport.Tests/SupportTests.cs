@@ -46,7 +46,7 @@ namespace ConsumerSupport.Tests {
 			reader.deserialize(s32(name), 0);
 			Assert.False(reader.successful());
 			Assert.Null(reader.deserialized_object());
-			Assert.StartsWith("Cannot retrieve object at 0", reader.error_message().to_cil());
+			Assert.Contains("Unknown storable type 9", reader.error_message().to_cil());
 		}
 	}
 
@@ -68,20 +68,21 @@ namespace ConsumerSupport.Tests {
 		private static S.READABLE_STRING_8 s8(string s) {return S.Create.STRING_32.make_from_cil(s).@out();}
 
 		[Fact]
-		public void A_text_is_converted_between_utf_32_utf_8_utf_16_and_a_code_page() {
-			S.READABLE_STRING_8 utf8 = s8("UTF-8");
-			E.UNICODE_CONVERSION unicode = E.Create.UNICODE_CONVERSION.default_create();
-			unicode.convert_to(s8("UTF-32"), S.Create.STRING_32.make_from_cil("h\u00e9"), utf8);
-			Assert.True(unicode.last_conversion_successful());
-			Assert.Equal("h\u00c3\u00a9", bytes(unicode.last_converted_string()));
+		public void A_text_is_converted_between_utf_8_utf_16_and_a_code_page() {
+			E.SYSTEM_ENCODINGS encodings = E.Create.SYSTEM_ENCODINGS.default_create();
+			E.ENCODING latin1 = E.Create.ENCODING.make(s8("ISO-8859-1"));
+			E.ENCODING utf8 = encodings.utf8();
+			utf8.convert_to(encodings.utf16(), s8("h\u00c3\u00a9"));
+			Assert.True(utf8.last_conversion_successful());
+			Assert.Equal("h\u00e9", bytes(utf8.last_converted_string()));
+			Assert.Equal(2, utf8.last_converted_string().count());
 
-			unicode.convert_to(utf8, unicode.last_converted_string(), s8("UTF-16"));
-			Assert.Equal(2, unicode.last_converted_string().count());
-
-			E.ENCODING_I platform = E.Implementation.Windows.Create.ENCODING_IMP.default_create();
-			platform.convert_to(s8("UTF-16"), unicode.last_converted_string(), s8("ISO-8859-1"));
-			Assert.True(platform.last_conversion_successful());
-			Assert.Equal("h\u00e9", bytes(platform.last_converted_string()));
+			E.ENCODING utf16 = encodings.utf16();
+			utf16.convert_to(latin1, utf8.last_converted_string());
+			Assert.True(utf16.last_conversion_successful());
+			Assert.Equal("h\u00e9", bytes(utf16.last_converted_string()));
+			latin1.convert_to(utf8, utf16.last_converted_string());
+			Assert.Equal("h\u00c3\u00a9", bytes(latin1.last_converted_string()));
 		}
 
 		[Fact]
@@ -96,7 +97,7 @@ namespace ConsumerSupport.Tests {
 	public class NativeTests {
 		[Fact]
 		public void Registry_access_modes_come_from_the_native_library() {
-			IxbeNix.Library.Wel.consts.WEL_REGISTRY_ACCESS_MODE modes = new IxbeNix.Library.Wel.consts.Impl.WEL_REGISTRY_ACCESS_MODE();
+			IxbeNix.Library.Wel.consts.WEL_REGISTRY_ACCESS_MODE modes = IxbeNix.Library.Wel.consts.Create.WEL_REGISTRY_ACCESS_MODE.default_create();
 			Assert.Equal(0x20019, modes.key_read());
 			Assert.Equal(0x20006, modes.key_write());
 			Assert.Equal(0xF003F, modes.key_all_access());

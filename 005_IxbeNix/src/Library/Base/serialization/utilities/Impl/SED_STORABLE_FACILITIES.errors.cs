@@ -31,7 +31,8 @@ public partial class SED_STORABLE_FACILITIES
 
 	static partial void first_error(utilities.SED_STORABLE_FACILITIES Current, ref errors.SED_ERROR a_result) {
 		structures.list.ARRAYED_LIST_REFERENCE l = Current.retrieved_errors();
-		if (l != null && !l.is_empty()) a_result = (errors.SED_ERROR)l.first();
+		kernel.ITERATION_CURSOR_REFERENCE c = l != null ? l.new_cursor() : null;
+		if (c != null && !c.after()) a_result = (errors.SED_ERROR)c.item();
 	}
 }
 }
