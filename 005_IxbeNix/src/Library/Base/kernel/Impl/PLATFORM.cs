@@ -8,7 +8,7 @@ namespace IxbeNix.Library.Base.kernel.Impl {
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(kernel.PLATFORM))]
 public class PLATFORM : ANY, kernel.PLATFORM
 {
-	/// <summary>This library runs on the CLR.</summary>
+	// This library runs on the .NET runtime.
 	public virtual bool is_dotnet() {return true;}
 }
 }
