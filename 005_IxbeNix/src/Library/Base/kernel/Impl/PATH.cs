@@ -48,7 +48,7 @@ public class PATH : ANY, kernel.PATH
 		while (Marshal.ReadByte(p, n) != 0) n++;
 		byte[] bytes = new byte[n];
 		Marshal.Copy(p, bytes, 0, n);
-		storage = normalized(Encoding.UTF8.GetString(bytes));
+		storage = normalized(global::System.Text.Encoding.UTF8.GetString(bytes));
 	}
 
 	public virtual void make_from_separate([In] kernel.PATH other) {
