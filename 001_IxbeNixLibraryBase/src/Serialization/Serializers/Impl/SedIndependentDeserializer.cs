@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 using IxbeNix.Runtime.CA;
 using S = IxbeNix.Library.Base.Serialization.Serializers.Impl.SedSessionSerializer;
 
@@ -15,9 +14,10 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Serialization.Serializers.SedIndependentDeserializer))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	public class SedIndependentDeserializer : SedBasicDeserializer, IxbeNix.Library.Base.Serialization.Serializers.SedIndependentDeserializer {
-		protected override FieldInfo read_field(List<FieldInfo> fields, int k) {
+		/// <summary>Index of the field of `o' named as the stored one, or 0.</summary>
+		protected override int read_field(object o, List<int> fields, int k) {
 			string name = S.ReadString(reader);
-			return fields.Find(x => x.Name == name);
+			return fields.Find(f => S.reflection.FieldName(f, o).ToCil() == name);
 		}
 	}
 

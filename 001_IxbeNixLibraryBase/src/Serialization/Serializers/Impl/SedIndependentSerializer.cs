@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using IxbeNix.Runtime.CA;
 
 namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
@@ -13,7 +12,7 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Serialization.Serializers.SedIndependentSerializer))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	public class SedIndependentSerializer : SedBasicSerializer, IxbeNix.Library.Base.Serialization.Serializers.SedIndependentSerializer {
-		protected override void write_field_name(FieldInfo f) => WriteString(writer, f.Name);
+		protected override void write_field_name(int k, object o) => WriteString(writer, reflection.FieldName(k, o).ToCil());
 	}
 
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
 using IxbeNix.Runtime.CA;
@@ -42,12 +41,12 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 					}
 				} else {
 					uint n = reader.ReadNatural_32();
-					List<FieldInfo> fields = S.Fields(o.GetType());
+					List<int> fields = S.Fields(o);
 					for (int k = 0; k < n; k++) {
-						FieldInfo f = read_field(fields, k);
+						int f = read_field(o, fields, k);
 						object v = read_value();
-						if (f != null) {
-							f.SetValue(o, v);
+						if (f > 0) {
+							S.reflection.SetReferenceField(f, o, v);
 						}
 					}
 				}
@@ -59,8 +58,8 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 
 		protected virtual Type read_type() => S.SessionType(reader.ReadNatural_32());
 
-		/// <summary>Field the `k'-th stored value goes to: the `k'-th of the class.</summary>
-		protected virtual FieldInfo read_field(List<FieldInfo> fields, int k) {
+		/// <summary>Index of the field of `o' the `k'-th stored value goes to: the `k'-th of the class.</summary>
+		protected virtual int read_field(object o, List<int> fields, int k) {
 			if (k >= fields.Count) {
 				IxbeNix.Runtime.PELRIVIK_RUNTIME.raise_code(7, "stored object has more fields than its class");
 			}

@@ -62,11 +62,11 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 						write_value(v);
 					}
 				} else {
-					List<FieldInfo> fields = Fields(o.GetType());
+					List<int> fields = Fields(o);
 					writer.WriteNatural_32((uint)fields.Count);
-					foreach (FieldInfo f in fields) {
-						write_field_name(f);
-						write_value(f.GetValue(o));
+					foreach (int k in fields) {
+						write_field_name(k, o);
+						write_value(reflection.Field(k, o));
 					}
 				}
 			}
@@ -100,7 +100,7 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 
 		protected virtual void write_type(Type t) => writer.WriteNatural_32(SessionTypeId(t));
 
-		protected virtual void write_field_name(FieldInfo f) {}
+		protected virtual void write_field_name(int k, object o) {}
 
 		private void write_value(object v) {
 			switch (v) {
@@ -137,20 +137,22 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 					yield return v;
 				}
 			} else {
-				foreach (FieldInfo f in Fields(o.GetType())) {
-					yield return f.GetValue(o);
+				foreach (int k in Fields(o)) {
+					yield return reflection.Field(k, o);
 				}
 			}
 		}
 
-		/// <summary>Instance fields of `t' and its ancestors, less those marked NonSerialized.</summary>
-		internal static List<FieldInfo> Fields(Type t) {
-			List<FieldInfo> result = new List<FieldInfo>();
-			for (; t != null; t = t.BaseType) {
-				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) {
-					if (!f.IsNotSerialized) {
-						result.Add(f);
-					}
+		/// <summary>The library's reflection, through which the fields are read and set.</summary>
+		internal static readonly IxbeNix.Library.Base.Support.Impl.EcmaInternal reflection = (IxbeNix.Library.Base.Support.Impl.EcmaInternal)IxbeNix.Library.Base.Support.Create.EcmaInternal.DefaultCreate();
+
+		/// <summary>Indexes, as INTERNAL numbers them, of the fields of `o', less those marked NonSerialized.</summary>
+		internal static List<int> Fields(object o) {
+			List<int> result = new List<int>();
+			FieldInfo[] all = reflection.GetMembers(reflection.DynamicType(o));
+			for (int k = 1; k <= all.Length; k++) {
+				if (!all[k - 1].IsNotSerialized) {
+					result.Add(k);
 				}
 			}
 			return result;
