@@ -472,13 +472,13 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
 		private static RT_CLASS_TYPE string_8_type => class_type(typeof(IxbeNix.Library.Base.Kernel.Impl.String_8));
 		private static RT_CLASS_TYPE any_type => class_type(typeof(IxbeNix.Library.Base.Kernel.Impl.Any));
 
-		/// <summary>Name of each type id, keyed by id.</summary>
+		/// <summary>Id of each type, keyed by its name.</summary>
 		public static IxbeNix.Library.Base.Structures.Table.HashTableInteger_32Reference bry([In] I Current) {
 			RT_CLASS_TYPE[] types = snapshot();
 			IxbeNix.Library.Base.Structures.Table.Impl.HashTableInteger_32Reference Result = new IxbeNix.Library.Base.Structures.Table.Impl.HashTableInteger_32Reference(generic(typeof(IxbeNix.Library.Base.Structures.Table.Impl.HashTableInteger_32Reference), new RT_BASIC_TYPE(typeof(int).TypeHandle), string_8_type));
 			Result.Make(types.Length);
 			for (int k = 0; k < types.Length; k++) {
-				Result.Force(buy(Current, k), k);
+				Result.Force(k, buy(Current, k));
 			}
 			return Result;
 		}
