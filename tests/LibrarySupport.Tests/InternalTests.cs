@@ -18,17 +18,14 @@ namespace LibrarySupport.Tests {
 		}
 
 		[Fact]
-		public void FieldsReadAndWrittenByIndex() {
+		public void FieldsByIndexTypesByIdAndNewInstances() {
 			Impl.Internal i = (Impl.Internal)IxbeNix.Library.Base.Support.Dotnet.Create.Internal.DefaultCreate();
 			IxbeNix.Library.Base.Kernel.Impl.IntegerInterval o = Interval();
 			Assert.Equal(2, i.FieldCount(o));
 			Assert.Equal(9, i.Integer_32Field(2, o));
 			i.SetInteger_32Field(1, o, 5);
 			Assert.Equal(5, o.Lower());
-		}
 
-		[Fact]
-		public void TypesByIdNameAndNewInstance() {
 			IxbeNix.Library.Base.Support.Impl.EcmaInternal e = (IxbeNix.Library.Base.Support.Impl.EcmaInternal)IxbeNix.Library.Base.Support.Create.EcmaInternal.DefaultCreate();
 			int id = e.DynamicType(Interval());
 			Assert.Equal("INTEGER_INTERVAL", e.TypeName(Interval()).ToCil());
