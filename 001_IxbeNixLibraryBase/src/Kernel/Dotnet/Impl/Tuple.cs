@@ -38,7 +38,7 @@ namespace IxbeNix.Library.Base.Kernel.Dotnet.Impl
 		[System.CLSCompliant(false)]
 		[ComVisible(false)]
 		public virtual IxbeNix.Runtime.Types.RT_TYPE __n0d6010c94228eca5593468d0() {
-			RT_TYPE result = new RT_BASIC_TYPE() { type = typeof(IxbeNix.Library.Base.Kernel.Dotnet.Natural_8).TypeHandle };
+			RT_TYPE result = new RT_BASIC_TYPE() { type = typeof(IxbeNix.Library.Base.Kernel.Natural_8).TypeHandle };
 			return result;
 		}
 
