@@ -132,6 +132,7 @@ namespace IxbeNix.Library.Base.Support {
 public  interface MismatchCorrector : IxbeNix.Library.Base.Kernel.Any
 {
 	void CorrectMismatch();
+	IxbeNix.Library.Base.Support.Dotnet.MismatchInformation MismatchInformation();
 }
 
 public  interface CString : IxbeNix.Library.Base.Kernel.Any

@@ -75,6 +75,7 @@ public  interface SpecialBoolean : AbstractSpecial, SpecialReference
 	bool SameItems([In]SpecialBoolean other,[In]int upper_bound);
 
 	void CopyData([In]SpecialBoolean other,[In]int source_index,[In]int destination_index,[In]int n);
+	int Count();
 
 	void MoveData([In]int source_index,[In]int destination_index,[In]int n);
 
@@ -279,6 +280,7 @@ public  interface SpecialInteger_32 : AbstractSpecial, SpecialReference
 	bool SameItems([In]SpecialInteger_32 other,[In]int upper_bound);
 
 	void CopyData([In]SpecialInteger_32 other,[In]int source_index,[In]int destination_index,[In]int n);
+	int Count();
 
 	void MoveData([In]int source_index,[In]int destination_index,[In]int n);
 

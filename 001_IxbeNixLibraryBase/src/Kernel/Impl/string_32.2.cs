@@ -14,6 +14,7 @@ namespace IxbeNix.Library.Base.Kernel.Impl
 /// </summary>
 public partial class String_32 : Any
 {
+	public virtual IxbeNix.Library.Base.Support.Dotnet.MismatchInformation MismatchInformation() => IxbeNix.Library.Base.Support.Impl.MismatchCorrector.bnl(this);
 	static CultureInfo inv = CultureInfo.InvariantCulture;
 	static uint[] a(String_32 c) => ((IxbeNix.Library.Base.Kernel.Dotnet.Impl.SpecialCharacter_32)c.jyz).native_array;
 	/// <summary>Codes of any string, in order.</summary>

@@ -10,6 +10,7 @@ namespace IxbeNix.Library.Base.Support.Impl
 public class MismatchCorrector : IxbeNix.Library.Base.Kernel.Impl.Any, IxbeNix.Library.Base.Support.MismatchCorrector
 {
 	public virtual void CorrectMismatch() => bnk(this);
+	public virtual IxbeNix.Library.Base.Support.Dotnet.MismatchInformation MismatchInformation() => bnl(this);
 
 	/// <summary>An object whose stored form does not match its class, and which knows no correction: the retrieval fails.</summary>
 	public static void bnk([In] IxbeNix.Library.Base.Support.MismatchCorrector Current) => IxbeNix.Runtime.PELRIVIK_RUNTIME.raise_code(7, "mismatch not corrected: " + Current.GetType().Name);

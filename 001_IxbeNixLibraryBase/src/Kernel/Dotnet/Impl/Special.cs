@@ -40,6 +40,7 @@ public abstract class Special<T, I> : IxbeNix.Library.Base.Kernel.Impl.AbstractS
 	public virtual T Item([In] int i) => native_array[i];
 	public virtual void Put([In] T v, [In] int i) => native_array[i] = v;
 	public virtual int Capacity() => native_array.Length;
+	public virtual int Count() => native_array.Length;
 	public virtual int Lower() => 0;
 	public virtual int Upper() => native_array.Length - 1;
 	public virtual bool ValidIndex([In] int i) => i >= 0 && i < native_array.Length;
