@@ -6,6 +6,7 @@ namespace IxbeNix.Library.Base.Structures.Access
 /// <summary>BAG, CURSOR_STRUCTURE, TABLE and INDEXABLE structures of each element type.</summary>
 public interface BagReference : CollectionReference
 {
+	int Occurrences([In] object v);
 }
 
 public interface BagBoolean : CollectionBoolean, CollectionReference
@@ -78,6 +79,14 @@ public interface CursorStructureReal_64 : ActiveReal_64, CollectionReference
 
 public interface TableReferenceInteger_32 : BagReference
 {
+	void Put([In] object v, [In] int k);
+}
+
+public interface TableInteger_32Reference : BagReference
+{
+	int Item([In] object k);
+	bool ValidKey([In] object k);
+	void Put([In] int v, [In] object k);
 }
 
 public interface TableCharacter_32Integer_32 : BagCharacter_32
@@ -110,6 +119,9 @@ public interface TableReal_64Integer_32 : BagReal_64
 
 public interface TableReferenceReference : BagReference
 {
+	object Item([In] object k);
+	bool ValidKey([In] object k);
+	void Put([In] object v, [In] object k);
 }
 
 public interface IndexableReferenceInteger_32 : TableReferenceInteger_32

@@ -31,6 +31,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 	public abstract void Remove();
 	public abstract void Extend(object v);
 	public abstract void Prune(object v);
+	public abstract int Occurrences(object v);
 	public abstract void Put(object v);
 	public abstract bool Has(object v);
 	public abstract bool IsEmpty();

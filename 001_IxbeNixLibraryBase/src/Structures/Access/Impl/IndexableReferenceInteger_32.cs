@@ -16,6 +16,8 @@ public abstract class IndexableReferenceInteger_32 : Structures.Access.TableRefe
 	public abstract IxbeNix.Library.Base.Kernel.IntegerInterval IndexSet();
 	public abstract void Extend(object v);
 	public abstract void Prune(object v);
+	public abstract void Put(object v, int k);
+	public abstract int Occurrences(object v);
 	public abstract void Put(object v);
 	public abstract bool Has(object v);
 	public abstract bool IsEmpty();

@@ -10,6 +10,8 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 	// Deferred features.
 	public abstract void Extend(object v);
 	public abstract void Prune(object v);
+	public abstract void Put(object v, int k);
+	public abstract int Occurrences(object v);
 	public abstract void Put(object v);
 	public abstract bool Has(object v);
 	public abstract bool IsEmpty();

@@ -10,6 +10,10 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 	// Deferred features.
 	public abstract void Extend(object v);
 	public abstract void Prune(object v);
+	public abstract void Put(object v, object k);
+	public abstract object Item(object k);
+	public abstract bool ValidKey(object k);
+	public abstract int Occurrences(object v);
 	public abstract void Put(object v);
 	public abstract bool Has(object v);
 	public abstract bool IsEmpty();

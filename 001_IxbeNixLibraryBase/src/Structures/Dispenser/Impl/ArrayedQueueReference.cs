@@ -29,12 +29,14 @@ public class ArrayedQueueReference : QueueReference, Dispenser.ArrayedQueueRefer
 	public override void Remove() { if (IsEmpty()) throw new TORDADOR_EXCEPTION(3, "writable"); area.Dequeue(); }
 	/// <summary>Items leave a queue only through Remove.</summary>
 	public override void Prune([In] object v) => throw new TORDADOR_EXCEPTION(3, "prunable");
-	public override bool Has([In] object v)
+	public override bool Has([In] object v) => Occurrences(v) > 0;
+	public override int Occurrences([In] object v)
 	{
+		int n = 0;
 		foreach (object w in area) {
-			if (ObjectComparison() ? Kernel.Impl.Any.Equal(this, v, w) : ReferenceEquals(v, w)) return true;
+			if (ObjectComparison() ? Kernel.Impl.Any.Equal(this, v, w) : ReferenceEquals(v, w)) n++;
 		}
-		return false;
+		return n;
 	}
 	/// <summary>The items, oldest first.</summary>
 	public override Traversing.LinearReference LinearRepresentation()

@@ -33,6 +33,7 @@ public abstract partial class StackReference
 	public abstract void Put([In] object v);
 	public abstract void Extend([In] object v);
 	public abstract void Prune([In] object v);
+	public abstract int Occurrences([In] object v);
 	public abstract object Item();
 	public abstract void Remove();
 	public abstract int Count();
@@ -65,6 +66,7 @@ public abstract partial class QueueReference
 	public abstract void Put([In] object v);
 	public abstract void Extend([In] object v);
 	public abstract void Prune([In] object v);
+	public abstract int Occurrences([In] object v);
 	public abstract object Item();
 	public abstract void Remove();
 	public abstract int Count();

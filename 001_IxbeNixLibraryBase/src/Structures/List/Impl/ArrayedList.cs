@@ -67,6 +67,7 @@ public abstract class ArrayedList<G> : Kernel.Impl.Any
 		typeof(G).IsValueType ? EqualityComparer<G>.Default.Equals(v, w) :
 		object_comparison ? Kernel.Impl.Any.Equal(this, v, w) : ReferenceEquals(v, w);
 	public virtual bool Has([In] G v) => area.Exists(w => Same(v, w));
+	public virtual int Occurrences([In] G v) => area.FindAll(w => Same(v, w)).Count;
 	public virtual bool IsInserted([In] G v) => Has(v);
 	public virtual bool Extendible() => true;
 	/// <summary>Move to the first position at or after the cursor where v stands, or after.</summary>

@@ -95,6 +95,12 @@ public abstract class LinkedList<G> : Kernel.Impl.Any
 		for (Linkable<G> p = first_element; p != null; p = p.right) if (Same(v, p.item)) return true;
 		return false;
 	}
+	public virtual int Occurrences([In] G v)
+	{
+		int n = 0;
+		for (Linkable<G> p = first_element; p != null; p = p.right) if (Same(v, p.item)) n++;
+		return n;
+	}
 	public virtual bool IsInserted([In] G v) => Has(v);
 	public virtual bool Extendible() => true;
 	/// <summary>Move to the first position at or after the cursor where v stands, or after.</summary>
