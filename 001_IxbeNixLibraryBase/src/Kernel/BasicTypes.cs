@@ -20,3 +20,11 @@ namespace IxbeNix.Library.Base.Kernel.Dotnet
 {
 [Serializable] public struct Pointer { public IntPtr ay; }
 }
+
+namespace IxbeNix.Library.Base.Kernel
+{
+[Serializable] public struct Integer_8 { public sbyte item; }
+[Serializable] public struct Integer_16 { public short item; }
+[Serializable] public struct Natural_16 { public ushort item; }
+[Serializable] public struct Natural_32 { public uint item; }
+}

@@ -278,7 +278,7 @@ public static short DefaultValue([In] IxbeNix.Library.Base.Kernel.Dotnet.TypeInt
 short Result = default(short);
 // Saves the supplier-precondition state for the runtime type of Current and restores it at once.
 // No call runs between the two, so Result is never changed and the method always returns 0.
-Boolean suppression = PELRIVIK_RUNTIME.save_supplier_precondition(((System.Object)Current).GetType());
+bool suppression = PELRIVIK_RUNTIME.save_supplier_precondition(((System.Object)Current).GetType());
 PELRIVIK_RUNTIME.restore_supplier_precondition(suppression);
 return Result;
 }
@@ -633,7 +633,7 @@ public static int DefaultValue([In] IxbeNix.Library.Base.Kernel.Dotnet.TypeInteg
 int Result = default(int);
 // Saves the supplier-precondition state for the runtime type of Current and restores it at once.
 // No call runs between the two, so Result is never changed and the method always returns 0.
-Boolean suppression = PELRIVIK_RUNTIME.save_supplier_precondition(((System.Object)Current).GetType());
+bool suppression = PELRIVIK_RUNTIME.save_supplier_precondition(((System.Object)Current).GetType());
 PELRIVIK_RUNTIME.restore_supplier_precondition(suppression);
 return Result;
 }

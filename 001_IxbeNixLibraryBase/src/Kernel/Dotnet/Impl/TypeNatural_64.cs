@@ -26,7 +26,7 @@ namespace IxbeNix.Library.Base.Kernel.Dotnet.Impl {
 		public virtual IxbeNix.Runtime.Types.RT_TYPE __n97c8cdf94ef615bb64a90d30()
 		{
 			IxbeNix.Runtime.Types.RT_BASIC_TYPE rt_type = new IxbeNix.Runtime.Types.RT_BASIC_TYPE();
-			rt_type.type = typeof(IxbeNix.Library.Base.Kernel.Impl.Natural_64).TypeHandle;
+			rt_type.type = typeof(IxbeNix.Library.Base.Kernel.Natural_64).TypeHandle;
 			return rt_type;
 		}
 
@@ -214,7 +214,7 @@ namespace IxbeNix.Library.Base.Kernel.Dotnet.Impl {
 
 		[DebuggerHidden]
 		[DebuggerStepThrough]
-		public virtual IxbeNix.Library.Base.Kernel.Impl.StdFiles Io()
+		public virtual IxbeNix.Library.Base.Kernel.StdFiles Io()
 		{
 			return IxbeNix.Library.Base.Kernel.Impl.Any.bu((TypeNatural_64)this);
 		}

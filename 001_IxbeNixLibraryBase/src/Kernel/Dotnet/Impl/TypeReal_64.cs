@@ -324,7 +324,7 @@ return a is IxbeNix.Library.Base.Kernel.Dotnet.TypeReal_64 TUPLE_1 ? ((Any) (thi
 public override string ToString(
 ) {
 // Goes through Out, so the platform text and the language's printed form stay the same.
-return ((global::StringGeneral)(((Any) (this)).Out())).ToCil();
+return ((IxbeNix.Library.Base.Kernel.StringGeneral)(((Any) (this)).Out())).ToCil();
 }
 #pragma warning restore 109
 #pragma warning disable 109

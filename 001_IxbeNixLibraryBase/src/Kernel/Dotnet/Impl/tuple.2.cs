@@ -72,6 +72,7 @@ public partial class Tuple
 			t[typeof(K.Boolean)] = ihx(Current); t[typeof(K.Character_8)] = ihy(Current); t[typeof(K.Character_32)] = iil(Current);
 			t[typeof(K.Integer_32)] = iif(Current); t[typeof(K.Natural_8)] = iih(Current); t[typeof(K.Natural_64)] = iik(Current);
 			t[typeof(K.Real_32)] = iib(Current); t[typeof(K.Real_64)] = iia(Current); t[typeof(Pointer)] = iic(Current);
+			t[typeof(K.Integer_8)] = iid(Current); t[typeof(K.Integer_16)] = iie(Current); t[typeof(K.Natural_16)] = iii(Current); t[typeof(K.Natural_32)] = iij(Current);
 			reverse_lookup = t;
 		}
 		return reverse_lookup;
