@@ -15,5 +15,14 @@ namespace LibraryKernel.Tests
 			Assert.Equal(0, t.Attempt("7"));
 			Assert.True(t.IsEqual(new D.Impl.TypeInteger_32(null)));
 		}
+
+		[Fact]
+		public void Bits_made_from_an_integer_area()
+		{
+			D.SpecialInteger_32 area = D.Create.SpecialInteger_32.MakeFromNativeArray(new[] { 5, 15 }, null);
+			var bits = (D.Impl.BitRef)D.Create.BitRef.MakeInitialized(area, 1);
+			Assert.Equal(32, bits.count);
+			Assert.Equal(15, bits.values.Item(0));
+		}
 	}
 }

@@ -96,3 +96,11 @@ public  interface PredicateReferenceReference : IxbeNix.Library.Base.Kernel.Dotn
 {
 }
 }
+
+namespace IxbeNix.Library.Base.Kernel.Dotnet {
+
+/// <summary>BIT_REF: a sequence of bits.</summary>
+public  interface BitRef : Any
+{
+}
+}
