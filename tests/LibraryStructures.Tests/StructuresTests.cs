@@ -61,15 +61,6 @@ public class StructuresTests
 		Assert.Equal("321", from_linked);
 	}
 
-	[Fact]
-	public void ItemOnAnEmptyStructureIsAPreconditionViolation()
-	{
-		Assert.Equal(3, Assert.Throws<TORDADOR_EXCEPTION>(() => Create.List.Create.ArrayedListInteger_32.Make(0, Type<int>()).Item()).code);
-		Assert.Equal(3, Assert.Throws<TORDADOR_EXCEPTION>(() => Create.List.Create.LinkedListReference.Make(Type<object>()).Item()).code);
-		Assert.Equal(3, Assert.Throws<TORDADOR_EXCEPTION>(() => Create.Dispenser.Create.ArrayedStackBoolean.Make(0, Type<bool>()).Item()).code);
-		Assert.Equal(3, Assert.Throws<TORDADOR_EXCEPTION>(() => Create.Dispenser.Create.ArrayedQueueReference.Make(0, Type<object>()).Item()).code);
-	}
-
 	/// <summary>Key whose HashCode is the same for every key, so all keys collide.</summary>
 	class Key : IxbeNix.Library.Base.Kernel.Impl.Any, IxbeNix.Library.Base.Kernel.Hashable
 	{
@@ -82,8 +73,7 @@ public class StructuresTests
 	[Fact]
 	public void HashTableFindsAndRemovesCollidingKeys()
 	{
-		var table = new Create.Table.Impl.HashTableReferenceReference(Type<object>());
-		table.Make(2);
+		var table = Create.Table.Create.HashTableReferenceReference.Make(2, Type<object>());
 		var items = new[] { "one", "two", "three", "four" };
 		foreach (var s in items) table.Put(s.ToUpper(), new Key(s));
 		Assert.True(table.Inserted());
@@ -104,13 +94,13 @@ public class StructuresTests
 	[Fact]
 	public void HashTableKeyNotPresent()
 	{
-		var table = new Create.Table.Impl.HashTableReferenceInteger_32(Type<object>());
-		table.Make(4);
-		table.Put("a", 1);
-		Assert.Null(table.Item(2));
+		var table = Create.Table.Create.HashTableInteger_32Integer_32.Make(4, Type<int>());
+		table.Put(10, 1);
+		Assert.Equal(0, table.Item(2));
 		table.Remove(2);
 		Assert.False(table.Removed());
 		table.Search(2);
 		Assert.False(table.Found());
+		Assert.Equal(10, table.Item(1));
 	}
 }

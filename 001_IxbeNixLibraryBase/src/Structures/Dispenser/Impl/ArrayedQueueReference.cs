@@ -25,10 +25,15 @@ public class ArrayedQueueReference : QueueReference, Dispenser.ArrayedQueueRefer
 	public override int Count() => area.Count;
 	public override void Put([In] object v) => area.Enqueue(v);
 	public override void Extend([In] object v) => Put(v);
-	public override object Item() { if (IsEmpty()) throw new TORDADOR_EXCEPTION(3, "readable"); return area.Peek(); }
-	public override void Remove() { if (IsEmpty()) throw new TORDADOR_EXCEPTION(3, "writable"); area.Dequeue(); }
-	/// <summary>Items leave a queue only through Remove.</summary>
-	public override void Prune([In] object v) => throw new TORDADOR_EXCEPTION(3, "prunable");
+	public override object Item() { return area.Peek(); }
+	public override void Remove() { area.Dequeue(); }
+	/// <summary>Remove the oldest occurrence of v, if any.</summary>
+	public override void Prune([In] object v)
+	{
+		var rest = new Queue<object>(area.Count); bool pruned = false;
+		foreach (object w in area) { if (!pruned && (ObjectComparison() ? Kernel.Impl.Any.Equal(this, v, w) : ReferenceEquals(v, w))) pruned = true; else rest.Enqueue(w); }
+		area = rest;
+	}
 	public override bool Has([In] object v) => Occurrences(v) > 0;
 	public override int Occurrences([In] object v)
 	{

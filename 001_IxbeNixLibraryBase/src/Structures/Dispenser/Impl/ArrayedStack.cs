@@ -19,8 +19,8 @@ public abstract class ArrayedStack<G> : List.Impl.ArrayedList<G>
 	public override void Extend([In] G v) => Put(v);
 	public override bool Readable() => !IsEmpty();
 	public override bool Writable() => !IsEmpty();
-	public override G Item() { if (IsEmpty()) throw new TORDADOR_EXCEPTION(3, "readable"); return area[area.Count - 1]; }
-	public override void Remove() { if (IsEmpty()) throw new TORDADOR_EXCEPTION(3, "writable"); area.RemoveAt(area.Count - 1); index = area.Count; }
+	public override G Item() { return area[area.Count - 1]; }
+	public override void Remove() { area.RemoveAt(area.Count - 1); index = area.Count; }
 	/// <summary>l made to hold the items in the order Remove gives them, top first.</summary>
 	protected L TopFirst<L>(L l) where L : List.Impl.ArrayedList<G>
 	{

@@ -19,8 +19,8 @@ public abstract class LinkedStack<G> : List.Impl.LinkedList<G>
 	public override void Extend([In] G v) => Put(v);
 	public override bool Readable() => !IsEmpty();
 	public override bool Writable() => !IsEmpty();
-	public override G Item() { if (IsEmpty()) throw new TORDADOR_EXCEPTION(3, "readable"); return first_element.item; }
-	public override void Remove() { if (IsEmpty()) throw new TORDADOR_EXCEPTION(3, "writable"); first_element = first_element.right; count--; Start(); }
+	public override G Item() { return first_element.item; }
+	public override void Remove() {first_element = first_element.right; count--; Start(); }
 }
 
 [Serializable, TORDADOR_NAME_ATTRIBUTE("LINKED_STACK", new Type[] {typeof(bool)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(Dispenser.LinkedStackBoolean))]

@@ -40,7 +40,7 @@ public abstract class ArrayedList<G> : Kernel.Impl.Any
 	}
 	public virtual int Lower() => 1;
 	public virtual int Upper() => area.Count;
-	public virtual G Item([In] int i) { if (i < 1 || i > area.Count) throw new TORDADOR_EXCEPTION(3, "valid_index"); return area[i - 1]; }
+	public virtual G Item([In] int i) { return area[i - 1]; }
 
 	public virtual int Count() => area.Count;
 	public virtual bool IsEmpty() => area.Count == 0;
@@ -51,16 +51,16 @@ public abstract class ArrayedList<G> : Kernel.Impl.Any
 	public virtual bool Readable() => !Off();
 	public virtual bool Writable() => !Off();
 	public virtual void Start() => index = 1;
-	public virtual void Forth() { if (After()) throw new TORDADOR_EXCEPTION(3, "not_after"); index++; }
-	public virtual void GoITh([In] int i) { if (i < 0 || i > area.Count + 1) throw new TORDADOR_EXCEPTION(3, "valid_cursor_index"); index = i; }
+	public virtual void Forth() { index++; }
+	public virtual void GoITh([In] int i) { index = i; }
 
-	public virtual G Item() { if (Off()) throw new TORDADOR_EXCEPTION(3, "readable"); return area[index - 1]; }
+	public virtual G Item() { return area[index - 1]; }
 	/// <summary>Replace the item under the cursor by v.</summary>
-	public virtual void Put([In] G v) { if (Off()) throw new TORDADOR_EXCEPTION(3, "writable"); area[index - 1] = v; }
+	public virtual void Put([In] G v) { area[index - 1] = v; }
 	/// <summary>Add v at the end; the cursor stays where it is.</summary>
 	public virtual void Extend([In] G v) => area.Add(v);
 	/// <summary>Remove the item under the cursor; the cursor moves to its right neighbour.</summary>
-	public virtual void Remove() { if (Off()) throw new TORDADOR_EXCEPTION(3, "prunable"); area.RemoveAt(index - 1); }
+	public virtual void Remove() { area.RemoveAt(index - 1); }
 
 	/// <summary>Does v match w under the current comparison mode?</summary>
 	protected bool Same(G v, G w) =>

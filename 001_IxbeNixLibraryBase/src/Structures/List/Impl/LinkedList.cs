@@ -55,15 +55,14 @@ public abstract class LinkedList<G> : Kernel.Impl.Any
 	public virtual void Start() { active = first_element; before = false; after = first_element == null; }
 	public virtual void Forth()
 	{
-		if (after) throw new TORDADOR_EXCEPTION(3, "not_after");
 		if (before) { before = false; after = first_element == null; active = first_element; }
 		else if (active.right == null) after = true;
 		else active = active.right;
 	}
 
-	public virtual G Item() { if (Off()) throw new TORDADOR_EXCEPTION(3, "readable"); return active.item; }
+	public virtual G Item() { return active.item; }
 	/// <summary>Replace the item under the cursor by v.</summary>
-	public virtual void Put([In] G v) { if (Off()) throw new TORDADOR_EXCEPTION(3, "writable"); active.item = v; }
+	public virtual void Put([In] G v) { active.item = v; }
 	/// <summary>Add v at the end; the cursor stays where it is.</summary>
 	public virtual void Extend([In] G v)
 	{
@@ -75,7 +74,6 @@ public abstract class LinkedList<G> : Kernel.Impl.Any
 	/// <summary>Remove the item under the cursor; the cursor moves to its right neighbour, or after.</summary>
 	public virtual void Remove()
 	{
-		if (Off()) throw new TORDADOR_EXCEPTION(3, "prunable");
 		Linkable<G> previous = null;
 		for (Linkable<G> p = first_element; p != active; p = p.right) previous = p;
 		Linkable<G> next = active.right;

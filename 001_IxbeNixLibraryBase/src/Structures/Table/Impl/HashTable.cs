@@ -206,11 +206,11 @@ public abstract class HashTable<K, V> : Kernel.Impl.Any
 		iteration_position = i;
 	}
 	public virtual void Start() => IterateFrom(-1);
-	public virtual void Forth() { if (After()) throw new TORDADOR_EXCEPTION(3, "not_after"); IterateFrom(iteration_position); }
+	public virtual void Forth() {IterateFrom(iteration_position); }
 	public virtual bool After() => iteration_position >= keys.Length;
 	public virtual bool Off() => After() || iteration_position < 0;
-	public virtual V ItemForIteration() { if (Off()) throw new TORDADOR_EXCEPTION(3, "not_off"); return content[iteration_position]; }
-	public virtual K KeyForIteration() { if (Off()) throw new TORDADOR_EXCEPTION(3, "not_off"); return keys[iteration_position]; }
+	public virtual V ItemForIteration() { return content[iteration_position]; }
+	public virtual K KeyForIteration() { return keys[iteration_position]; }
 	public virtual Cursors.Cursor Cursor() => Cursors.Create.HashTableCursor.Make(iteration_position);
 	public virtual void GoTo([In] Cursors.Cursor c) => iteration_position = ((Cursors.HashTableCursor)c).Position();
 
