@@ -27,5 +27,15 @@ namespace LibraryKernel.Tests
 			Assert.False(s.IsInteger());
 			Assert.Throws<FormatException>(() => s.ToInteger());
 		}
+
+		[Fact]
+		public void String_8_given_as_characters_and_as_a_C_string()
+		{
+			var s = (K.Impl.String_8)K.Create.String_8.MakeFromCil("abc");
+			var chars = (K.ArrayCharacter_8)s.LinearRepresentation();
+			Assert.Equal(3, chars.Upper());
+			Assert.Equal('c', chars.Item(3));
+			Assert.Equal(3, ((IxbeNix.Library.Base.Support.Impl.CString)s.CStringProvider()).count);
+		}
 	}
 }

@@ -90,7 +90,7 @@ public class StringGeneral
 
 	public static IxbeNix.Library.Base.Kernel.StringSearcher jyq([In] IxbeNix.Library.Base.Kernel.StringGeneral Current) => IxbeNix.Library.Base.Kernel.Create.StringSearcher.Make();
 
-	public static IxbeNix.Library.Base.Support.CString jyr([In] IxbeNix.Library.Base.Kernel.StringGeneral Current) => throw new TORDADOR_EXCEPTION(7, "c_string_not_built");
+	public static IxbeNix.Library.Base.Support.CString jyr([In] IxbeNix.Library.Base.Kernel.StringGeneral Current) => IxbeNix.Library.Base.Support.Create.CString.Make(Current);
 
 	public static IxbeNix.Library.Base.Kernel.StringToIntegerConvertor jys([In] IxbeNix.Library.Base.Kernel.StringGeneral Current) => IxbeNix.Library.Base.Kernel.Create.StringToIntegerConvertor.Make();
 

@@ -256,7 +256,8 @@ public partial class String_8
 	public static bool kkv([In] IxbeNix.Library.Base.Kernel.String_8 Current) => false;
 
 	/// <summary>A linear representation needs a list class of characters, which is not built yet.</summary>
-	public static IxbeNix.Library.Base.Structures.Traversing.LinearCharacter_8 kkw([In] IxbeNix.Library.Base.Kernel.String_8 Current) => throw new TORDADOR_EXCEPTION(7, "linear_representation_not_built");
+	/// <summary>The characters of Current, in order, as a list of their own.</summary>
+	public static IxbeNix.Library.Base.Structures.Traversing.LinearCharacter_8 kkw([In] IxbeNix.Library.Base.Kernel.String_8 Current) => (IxbeNix.Library.Base.Structures.Traversing.LinearCharacter_8)IxbeNix.Library.Base.Structures.List.Create.ArrayedListCharacter_8.MakeFromArray(IxbeNix.Library.Base.Kernel.Create.ArrayCharacter_8.MakeFromCil(Current.ToCil().ToCharArray(), null), null);
 
 	public static void kkx([In] IxbeNix.Library.Base.Kernel.String_8 Current, [In] int i)
 	{
