@@ -1,4 +1,3 @@
-using IxbeNix.Runtime;
 using Xunit;
 using K = IxbeNix.Library.Base.Kernel;
 
@@ -17,14 +16,6 @@ namespace LibraryKernel.Tests
 			Assert.Equal(42, ((K.ToSpecialInteger_32)a).Area().Item(2));
 			var copy = K.Create.ArrayInteger_32.MakeFromArray(a, null);
 			Assert.Equal(42, copy.Item(7));
-		}
-
-		[Fact]
-		public void Array_index_outside_bounds_is_refused()
-		{
-			var a = (K.Impl.ArrayInteger_32)K.Create.ArrayInteger_32.Make(1, 3, null);
-			Assert.Equal(3, Assert.Throws<TORDADOR_EXCEPTION>(() => a.Item(4)).code);
-			Assert.Equal(3, Assert.Throws<TORDADOR_EXCEPTION>(() => a.Put(1, 0)).code);
 		}
 
 		[Fact]

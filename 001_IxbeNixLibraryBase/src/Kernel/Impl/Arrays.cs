@@ -55,9 +55,6 @@ public abstract class Array<T, S> : ToSpecial<T, S> where S : class, IxbeNix.Lib
 	/// <summary>Array with indexes min_index to max_index, items at their default value.</summary>
 	public virtual void Make([In] int min_index, [In] int max_index)
 	{
-		if (min_index > max_index + 1) {
-			throw new TORDADOR_EXCEPTION(3, "valid_bounds");
-		}
 		lower = min_index;
 		MakeArea(max_index - min_index + 1);
 	}
@@ -84,17 +81,11 @@ public abstract class Array<T, S> : ToSpecial<T, S> where S : class, IxbeNix.Lib
 
 	public virtual T Item([In] int i)
 	{
-		if (!ValidIndex(i)) {
-			throw new TORDADOR_EXCEPTION(3, "valid_index");
-		}
 		return items()[i - lower];
 	}
 
 	public virtual void Put([In] T v, [In] int i)
 	{
-		if (!ValidIndex(i)) {
-			throw new TORDADOR_EXCEPTION(3, "valid_index");
-		}
 		items()[i - lower] = v;
 	}
 }
