@@ -42,16 +42,17 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 				if (t == null) {
 					IxbeNix.Runtime.PELRIVIK_RUNTIME.raise_code(7, "stored type " + name + " not found");
 				}
-				stored_types[id] = t;
+				stored_types[id] = S.reflection.DynamicTypeFromRtClassType(S.reflection.AssociatedRuntimeType(t));
 			}
 		}
 
-		protected override Type read_type() {
+		/// <summary>Type id in this session of the stored type the next object names.</summary>
+		protected override int read_type() {
 			uint id = reader.ReadNatural_32();
 			if (!stored_types.ContainsKey(id)) {
 				IxbeNix.Runtime.PELRIVIK_RUNTIME.raise_code(7, "type " + id + " not in the stored type table");
 			}
-			return (Type)stored_types[id];
+			return (int)stored_types[id];
 		}
 	}
 }

@@ -25,17 +25,15 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	public class SedBasicSerializer : SedSessionSerializer, IxbeNix.Library.Base.Serialization.Serializers.SedBasicSerializer {
 		protected override void write_type_table() {
-			List<Type> types = new List<Type>();
+			Dictionary<int, Type> types = new Dictionary<int, Type>();
 			for (uint i = 1; i <= object_indexes.Count(); i++) {
-				Type t = object_indexes.Item(i).GetType();
-				if (!types.Contains(t)) {
-					types.Add(t);
-				}
+				object o = object_indexes.Item(i);
+				types[reflection.DynamicType(o)] = o.GetType();
 			}
 			writer.WriteNatural_32((uint)types.Count);
-			foreach (Type t in types) {
-				writer.WriteNatural_32(SessionTypeId(t));
-				WriteString(writer, t.FullName + ", " + t.Assembly.GetName().Name);
+			foreach (KeyValuePair<int, Type> t in types) {
+				writer.WriteNatural_32((uint)t.Key);
+				WriteString(writer, t.Value.FullName + ", " + t.Value.Assembly.GetName().Name);
 			}
 		}
 	}

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using System.Runtime.Serialization;
 using IxbeNix.Runtime.CA;
 using IxbeNix.Library.Base.Serialization.ReaderWriter;
 using S = IxbeNix.Library.Base.Serialization.Serializers.Impl.SedSessionSerializer;
@@ -31,8 +30,9 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 			objects = new object[reader.ReadNatural_32()];
 			read_type_table();
 			for (int i = 0; i < objects.Length; i++) {
-				Type t = read_type();
-				objects[i] = t.IsArray ? Array.CreateInstance(t.GetElementType(), (int)reader.ReadNatural_32()) : FormatterServices.GetUninitializedObject(t);
+				int id = read_type();
+				Type t = S.reflection.PureImplementationType(id).dotnet_type();
+				objects[i] = t.IsArray ? Array.CreateInstance(t.GetElementType(), (int)reader.ReadNatural_32()) : S.reflection.NewInstanceOf(id);
 			}
 			foreach (object o in objects) {
 				if (o is Array a) {
@@ -56,7 +56,8 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 
 		protected virtual void read_type_table() {}
 
-		protected virtual Type read_type() => S.SessionType(reader.ReadNatural_32());
+		/// <summary>Dynamic type id, in this session, of the next stored object.</summary>
+		protected virtual int read_type() => (int)reader.ReadNatural_32();
 
 		/// <summary>Index of the field of `o' the `k'-th stored value goes to: the `k'-th of the class.</summary>
 		protected virtual int read_field(object o, List<int> fields, int k) {

@@ -50,7 +50,7 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 			write_type_table();
 			for (uint i = 1; i <= count; i++) {
 				object o = object_indexes.Item(i);
-				write_type(o.GetType());
+				write_type(o);
 				if (o is Array a) {
 					writer.WriteNatural_32((uint)a.Length);
 				}
@@ -72,33 +72,11 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 			}
 		}
 
-		/// <summary>Types of the running session, numbered from 0 in the order first written or read.</summary>
-		private static readonly List<Type> session_types = new List<Type>();
-
-		internal static uint SessionTypeId(Type t) {
-			lock (session_types) {
-				int k = session_types.IndexOf(t);
-				if (k < 0) {
-					session_types.Add(t);
-					k = session_types.Count - 1;
-				}
-				return (uint)k;
-			}
-		}
-
-		internal static Type SessionType(uint id) {
-			lock (session_types) {
-				if (id >= session_types.Count) {
-					IxbeNix.Runtime.PELRIVIK_RUNTIME.raise_code(7, "type " + id + " not known in this session");
-				}
-				return session_types[(int)id];
-			}
-		}
-
 		/// <summary>Written before the objects' types; nothing for a session.</summary>
 		protected virtual void write_type_table() {}
 
-		protected virtual void write_type(Type t) => writer.WriteNatural_32(SessionTypeId(t));
+		/// <summary>The dynamic type id INTERNAL gives the type of `o' in this session.</summary>
+		protected virtual void write_type(object o) => writer.WriteNatural_32((uint)reflection.DynamicType(o));
 
 		protected virtual void write_field_name(int k, object o) {}
 
