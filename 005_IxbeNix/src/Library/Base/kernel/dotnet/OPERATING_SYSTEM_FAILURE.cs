@@ -12,7 +12,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet {
 	/// dotnet_exception must itself be serializable.
 	/// </summary>
 	[global::System.Serializable, IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("OPERATING_SYSTEM_FAILURE"), IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.kernel.dotnet.OPERATING_SYSTEM_FAILURE))]
-	public class OPERATING_SYSTEM_FAILURE : IxbeNix.Library.Base.kernel.exceptions.OPERATING_SYSTEM_EXCEPTION, IxbeNix.Library.Base.kernel.dotnet.DOTNET_EXCEPTION_WRAPPER {
+	public class OPERATING_SYSTEM_FAILURE : IxbeNix.Library.Base.kernel.exceptions.OPERATING_SYSTEM_EXCEPTION, IxbeNix.Library.Base.kernel.dotnet.DOTNET_EXCEPTION_WRAPPER, System.Runtime.InteropServices._Exception {
 		/// <summary>
 		/// Set only through set_error_code. It is not tied to code().
 		/// </summary>
@@ -61,7 +61,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet {
 		[System.Runtime.InteropServices.ComVisibleAttribute(false)]
 		public override IxbeNix.Runtime.Types.RT_TYPE __nca88611e9f93846284b99d71() {
 			RT_CLASS_TYPE cl = new IxbeNix.Runtime.Types.RT_CLASS_TYPE();
-			cl.type = typeof(IxbeNix.Library.Base.kernel.exceptions.EXCEPTION).TypeHandle;
+			cl.type = typeof(IxbeNix.Library.Base.kernel.dotnet.EXCEPTION).TypeHandle;
 			return cl;
 		}
 		[System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -93,10 +93,10 @@ namespace IxbeNix.Library.Base.kernel.dotnet {
 			int Result = 22;
 			return Result;
 		}
-		public override IxbeNix.Library.Base.kernel.exceptions.EXCEPTION original() {
+		public override IxbeNix.Library.Base.kernel.dotnet.EXCEPTION original() {
 			return base.original();
 		}
-		public override IxbeNix.Library.Base.kernel.exceptions.EXCEPTION cause() {
+		public override IxbeNix.Library.Base.kernel.dotnet.EXCEPTION cause() {
 			return base.cause();
 		}
 		public override IxbeNix.Library.Base.kernel.@string.STRING_8 trace_as_string() {
@@ -120,7 +120,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet {
 		public override bool is_caught() {
 			return base.is_caught();
 		}
-		public override void set_throwing_exception([System.Runtime.InteropServices.InAttribute] IxbeNix.Library.Base.kernel.exceptions.EXCEPTION a_exception) {
+		public override void set_throwing_exception([System.Runtime.InteropServices.InAttribute] IxbeNix.Library.Base.kernel.dotnet.EXCEPTION a_exception) {
 			base.set_throwing_exception(a_exception);
 		}
 		public override void set_type_name([System.Runtime.InteropServices.InAttribute] IxbeNix.Library.Base.kernel.@string.STRING_8 a_type) {
@@ -156,15 +156,15 @@ namespace IxbeNix.Library.Base.kernel.dotnet {
 			// The flag is static, so the tag is built once for every instance, and it is set
 			// before the build so that any later call never rebuilds it, even one made while the
 			// build is still running.
-			if (!Data.OPERATING_SYSTEM_FAILURE.tag_done) {
-				Data.OPERATING_SYSTEM_FAILURE.tag_done = true;
+			if (!dotnet.Data.OPERATING_SYSTEM_FAILURE.tag_done) {
+				dotnet.Data.OPERATING_SYSTEM_FAILURE.tag_done = true;
 				try {
 					IxbeNix.Library.Base.kernel.@string.Impl.IMMUTABLE_STRING_32 Result = new IxbeNix.Library.Base.kernel.@string.Impl.IMMUTABLE_STRING_32();
 					IxbeNix.Library.Base.kernel.@string.Impl.IMMUTABLE_STRING_32 target = Result;
 					IxbeNix.Library.Base.kernel.@string.Impl.STRING_8 text = new IxbeNix.Library.Base.kernel.@string.Impl.STRING_8();
 					text.make_from_cil("Operating system error.");
 					((IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32) target).make_from_string_8(text);
-					Data.OPERATING_SYSTEM_FAILURE.tag_result = Result;
+					dotnet.Data.OPERATING_SYSTEM_FAILURE.tag_result = Result;
 				}
 				catch (global::System.Exception ex) {
 					// A thrown object that is not a System.Exception comes wrapped in a
@@ -172,7 +172,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet {
 					object wrapped = ex is RuntimeWrappedException ? ((RuntimeWrappedException) ex).WrappedException : ex;
 					// The failure is recorded so that every later call fails the same way instead
 					// of returning a tag that was never set.
-					Data.OPERATING_SYSTEM_FAILURE.tag_exception = wrapped;
+					dotnet.Data.OPERATING_SYSTEM_FAILURE.tag_exception = wrapped;
 					// The first caller gets the original exception with its stack intact. Later
 					// callers get the stored one through the check below.
 					throw;
@@ -180,11 +180,11 @@ namespace IxbeNix.Library.Base.kernel.dotnet {
 			}
 			// This is reached on every call after the first. It either rethrows the recorded
 			// failure or returns the shared result.
-			if (Data.OPERATING_SYSTEM_FAILURE.tag_exception != null)
-				throw (global::System.Exception) Data.OPERATING_SYSTEM_FAILURE.tag_exception;
+			if (dotnet.Data.OPERATING_SYSTEM_FAILURE.tag_exception != null)
+				throw (global::System.Exception) dotnet.Data.OPERATING_SYSTEM_FAILURE.tag_exception;
 			// All instances get the same object, so a caller that changes the returned string
 			// would change the tag for every instance.
-			return Data.OPERATING_SYSTEM_FAILURE.tag_result;
+			return dotnet.Data.OPERATING_SYSTEM_FAILURE.tag_result;
 		}
 		public override IxbeNix.Library.Base.kernel.@string.STRING_8 message() {
 			return base.message();
@@ -192,7 +192,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet {
 		public override IxbeNix.Library.Base.kernel.@string.STRING_8 generator() {
 			return IxbeNix.Library.Base.kernel.Impl.ANY.ha(this);
 		}
-		public override IxbeNix.Library.Base.kernel.TYPE_REFERENCE generating_type() {
+		public override IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type() {
 			return IxbeNix.Library.Base.kernel.Impl.ANY.hb(this);
 		}
 		public override bool conforms_to([System.Runtime.InteropServices.InAttribute] object other) {
@@ -383,7 +383,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet {
 		/// </summary>
 		public static void _invariant(IxbeNix.Library.Base.kernel.dotnet.OPERATING_SYSTEM_FAILURE Current) {
 			if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.kernel.dotnet.OPERATING_SYSTEM_FAILURE).TypeHandle)) {
-				IxbeNix.Library.Base.kernel.exceptions.OPERATING_SYSTEM_EXCEPTION._invariant(Current);
+				IxbeNix.Library.Base.kernel.exceptions.OPERATING_SYSTEM_EXCEPTION.fb(Current);
 				IxbeNix.Library.Base.kernel.dotnet.Impl.DOTNET_EXCEPTION_WRAPPER.cnj(Current);
 			}
 		}

@@ -25,7 +25,7 @@ namespace IxbeNix.Library.Base.kernel.exceptions {
     [Serializable]
     [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(DATA_EXCEPTION))]
     [TORDADOR_NAME_ATTRIBUTE("DATA_EXCEPTION")]
-    public abstract class DATA_EXCEPTION : TORDADOR_RUNTIME_EXCEPTION {
+    public abstract class DATA_EXCEPTION : TORDADOR_RUNTIME_EXCEPTION, System.Runtime.InteropServices._Exception {
         #region Type
 
         /// <summary>
@@ -717,7 +717,7 @@ namespace IxbeNix.Library.Base.kernel.exceptions {
         /// </summary>
         public static void _invariant(IxbeNix.Library.Base.kernel.exceptions.DATA_EXCEPTION Current) {
             if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.kernel.exceptions.DATA_EXCEPTION).TypeHandle)) {
-                TORDADOR_RUNTIME_EXCEPTION._invariant(Current);
+                TORDADOR_RUNTIME_EXCEPTION.fr(Current);
             }
         }
 

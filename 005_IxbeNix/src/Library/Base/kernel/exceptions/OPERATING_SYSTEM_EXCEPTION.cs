@@ -14,7 +14,7 @@ namespace IxbeNix.Library.Base.kernel.exceptions {
 	[Serializable()]
 	[TORDADOR_NAME_ATTRIBUTE("OPERATING_SYSTEM_EXCEPTION")]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(OPERATING_SYSTEM_EXCEPTION))]
-	public abstract class OPERATING_SYSTEM_EXCEPTION : MACHINE_EXCEPTION {
+	public abstract class OPERATING_SYSTEM_EXCEPTION : MACHINE_EXCEPTION, System.Runtime.InteropServices._Exception {
 		[ComVisible (false)]
 		public override RT_TYPE __n5dd538890884200535bb43f0 () {
 			// Each call builds a new descriptor object instead of returning a cached one, so

@@ -23,7 +23,7 @@ namespace IxbeNix.Library.Base.kernel.exceptions {
     [Serializable]
     [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(SERIALIZATION_FAILURE))]
     [TORDADOR_NAME_ATTRIBUTE("SERIALIZATION_FAILURE")]
-    public class SERIALIZATION_FAILURE : DATA_EXCEPTION {
+    public class SERIALIZATION_FAILURE : DATA_EXCEPTION, System.Runtime.InteropServices._Exception {
         #region Type
 
         /// <summary>

@@ -199,8 +199,8 @@ public class POSTCONDITION_VIOLATION : IxbeNix.Library.Base.kernel.exceptions.AS
 		// The tag is computed at most once per static Data storage and shared by all instances.
 		// The flag is set before the work starts, so a reentrant call sees the flag and does not
 		// start the computation again.
-		if (!Data.POSTCONDITION_VIOLATION.tag_done) {
-			Data.POSTCONDITION_VIOLATION.tag_done = true;
+		if (!exceptions.Data.POSTCONDITION_VIOLATION.tag_done) {
+			exceptions.Data.POSTCONDITION_VIOLATION.tag_done = true;
 			// Builds an immutable 32-bit string from an 8-bit one. The text passes through
 			// STRING_8 because make_from_cil fills an 8-bit string.
 			try {
@@ -210,25 +210,25 @@ public class POSTCONDITION_VIOLATION : IxbeNix.Library.Base.kernel.exceptions.AS
 				((IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32) l_result).make_from_string_8 (l_text);
 				// The result is stored only after the string is fully built. A reentrant call made
 				// earlier would have received the previous (unset) value.
-				Data.POSTCONDITION_VIOLATION.tag_result = l_result;
+				exceptions.Data.POSTCONDITION_VIOLATION.tag_result = l_result;
 			} catch (System.Exception l_ex) {
 				// A non-Exception object thrown from other CLR languages arrives wrapped in
 				// RuntimeWrappedException. The wrapped object is stored, not the wrapper.
 				System.Object l_exception = l_ex is System.Runtime.CompilerServices.RuntimeWrappedException ? ((System.Runtime.CompilerServices.RuntimeWrappedException) l_ex).WrappedException : l_ex;
 				// The failure is remembered because tag_done is already true. Later calls never
 				// retry; they rethrow this stored object instead.
-				Data.POSTCONDITION_VIOLATION.tag_exception = l_exception;
+				exceptions.Data.POSTCONDITION_VIOLATION.tag_exception = l_exception;
 				// The bare throw keeps the original stack trace for the first caller.
 				throw;
 			}
 		}
 		// Every call after a failed first computation ends here and throws the stored object
 		// again, rather than returning an empty tag.
-		if (Data.POSTCONDITION_VIOLATION.tag_exception != null) {
-			throw (System.Exception) Data.POSTCONDITION_VIOLATION.tag_exception;
+		if (exceptions.Data.POSTCONDITION_VIOLATION.tag_exception != null) {
+			throw (System.Exception) exceptions.Data.POSTCONDITION_VIOLATION.tag_exception;
 		}
 		// Returns the shared instance. All callers get the same IMMUTABLE_STRING_32 object.
-		return Data.POSTCONDITION_VIOLATION.tag_result;
+		return exceptions.Data.POSTCONDITION_VIOLATION.tag_result;
 	}
 
 	/// <summary>Text that describes the problem.</summary>
