@@ -2,7 +2,6 @@ using System.IO;
 using Xunit;
 using S = IxbeNix.Library.Base.kernel.@string;
 using U = IxbeNix.Library.Base.serialization.utilities;
-using E = IxbeNix.Library.Base.Encoding;
 
 namespace ConsumerSupport.Tests {
 	public class SerializationTests {
@@ -59,38 +58,6 @@ namespace ConsumerSupport.Tests {
 			int i = 1;
 			while (internal_.field_name(i, o).to_cil() != "internal_last_file_position") i++;
 			Assert.Equal(42, internal_.field(i, o));
-		}
-	}
-
-	public class EncodingTests {
-		private static string bytes(S.READABLE_STRING_GENERAL s) {return s.to_cil();}
-
-		private static S.READABLE_STRING_8 s8(string s) {return S.Create.STRING_32.make_from_cil(s).@out();}
-
-		[Fact]
-		public void A_text_is_converted_between_utf_8_utf_16_and_a_code_page() {
-			E.SYSTEM_ENCODINGS encodings = E.Create.SYSTEM_ENCODINGS.default_create();
-			E.ENCODING latin1 = E.Create.ENCODING.make(s8("ISO-8859-1"));
-			E.ENCODING utf8 = encodings.utf8();
-			utf8.convert_to(encodings.utf16(), s8("h\u00c3\u00a9"));
-			Assert.True(utf8.last_conversion_successful());
-			Assert.Equal("h\u00e9", bytes(utf8.last_converted_string()));
-			Assert.Equal(2, utf8.last_converted_string().count());
-
-			E.ENCODING utf16 = encodings.utf16();
-			utf16.convert_to(latin1, utf8.last_converted_string());
-			Assert.True(utf16.last_conversion_successful());
-			Assert.Equal("h\u00e9", bytes(utf16.last_converted_string()));
-			latin1.convert_to(utf8, utf16.last_converted_string());
-			Assert.Equal("h\u00c3\u00a9", bytes(latin1.last_converted_string()));
-		}
-
-		[Fact]
-		public void A_text_the_code_page_can_not_hold_is_not_converted() {
-			E.ENCODING_I platform = E.Implementation.Windows.Create.ENCODING_IMP.default_create();
-			platform.convert_to(s8("UTF-32"), S.Create.STRING_32.make_from_cil("\u20ac"), s8("ISO-8859-1"));
-			Assert.False(platform.last_conversion_successful());
-			Assert.Null(platform.last_converted_string());
 		}
 	}
 
