@@ -10,7 +10,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 	TORDADOR_CLASS_TYPE_MARK_ATTRIBUTE((IxbeNix.Runtime.Enums.CLASS_TYPE_MARK_ENUM)2),
 	TORDADOR_CONSUMABLE_ATTRIBUTE(false),
 	Serializable()]
-	public sealed partial class REFERENCE_INTEGER_16 : IxbeNix.Library.Base.kernel.INTEGER_16_REF, IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16
+	public sealed partial class REFERENCE_INTEGER_16 : IxbeNix.Library.Base.kernel.Impl.INTEGER_16_REF, IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16
 	{
 		/// <summary>
 		/// This is the boxed 16-bit value. Every arithmetic and conversion routine reads it through
@@ -589,7 +589,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public  System.Double __quotient8422([In] IxbeNix.Library.Base.kernel.INTEGER_16_REF other)
 		{
-			return quotient(((IxbeNix.Library.Base.kernel.Impl.INTEGER_16) other).cx);
+			return quotient(((IxbeNix.Library.Base.kernel.INTEGER_16) other).cx);
 		}
 		
 		/// <summary>
@@ -686,7 +686,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public static  System.Int16 taq([In] IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16 Current)
 		{
-			System.Int16 a = ((IxbeNix.Library.Base.kernel.Impl.INTEGER_16) (IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16) INTEGER_16_REF.syx(Current)).cx;
+			System.Int16 a = ((IxbeNix.Library.Base.kernel.INTEGER_16) (IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16) INTEGER_16_REF.syx(Current)).cx;
 			return a;
 		}
 
@@ -696,13 +696,13 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public static  System.Int16 tar([In] IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16 Current, [In] System.Int32 n)
 		{
-			System.Int16 a = ((IxbeNix.Library.Base.kernel.Impl.INTEGER_16) (IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16) INTEGER_16_REF.syz(Current, n)).cx;
+			System.Int16 a = ((IxbeNix.Library.Base.kernel.INTEGER_16) (IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16) INTEGER_16_REF.syz(Current, n)).cx;
 			return a;
 		}
 
 		public static  System.Int16 tas([In] IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16 Current, [In] System.Int32 n)
 		{
-			System.Int16 a = ((IxbeNix.Library.Base.kernel.Impl.INTEGER_16) (IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16) INTEGER_16_REF.sza(Current, n)).cx;
+			System.Int16 a = ((IxbeNix.Library.Base.kernel.INTEGER_16) (IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16) INTEGER_16_REF.sza(Current, n)).cx;
 			return a;
 		}
 
@@ -760,13 +760,13 @@ namespace IxbeNix.Library.Base.kernel.Impl
 
 		public static  System.Int16 taw([In] IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16 Current)
 		{
-			System.Int16 a = ((IxbeNix.Library.Base.kernel.Impl.INTEGER_16) (IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16) INTEGER_16_REF.szm(Current)).cx;
+			System.Int16 a = ((IxbeNix.Library.Base.kernel.INTEGER_16) (IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16) INTEGER_16_REF.szm(Current)).cx;
 			return a;
 		}
 
 		public static  System.Int16 tax([In] IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16 Current)
 		{
-			System.Int16 a = ((IxbeNix.Library.Base.kernel.Impl.INTEGER_16) (IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16) INTEGER_16_REF.szn(Current)).cx;
+			System.Int16 a = ((IxbeNix.Library.Base.kernel.INTEGER_16) (IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_16) INTEGER_16_REF.szn(Current)).cx;
 			return a;
 		}
 
@@ -929,7 +929,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		/// </summary>
 		public  System.Boolean __is_less8455([In] IxbeNix.Library.Base.kernel.PART_COMPARABLE other)
 		{
-			return is_less(((IxbeNix.Library.Base.kernel.Impl.INTEGER_16) other).cx);
+			return is_less(((IxbeNix.Library.Base.kernel.INTEGER_16) other).cx);
 		}
 		
 		System.Boolean IxbeNix.Library.Base.kernel.PART_COMPARABLE.is_less(IxbeNix.Library.Base.kernel.PART_COMPARABLE other)

@@ -9,7 +9,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 	[IxbeNix.Runtime.CA.TORDADOR_CLASS_TYPE_MARK_ATTRIBUTE(
 		IxbeNix.Runtime.Enums.CLASS_TYPE_MARK_ENUM.reference)]
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public sealed partial class REFERENCE_INTEGER_8 : IxbeNix.Library.Base.kernel.INTEGER_8_REF, IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_8
+	public sealed partial class REFERENCE_INTEGER_8 : IxbeNix.Library.Base.kernel.Impl.INTEGER_8_REF, IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_8
 	{
 		/// <summary>
 		/// This public field holds the 8-bit value itself. The attribute exposes it to the runtime

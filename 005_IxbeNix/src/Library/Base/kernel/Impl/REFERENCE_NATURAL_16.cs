@@ -10,7 +10,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 	[Serializable, TORDADOR_NAME_ATTRIBUTE("NATURAL_16"), TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.kernel.REFERENCE_NATURAL_16))]
 	[TORDADOR_CLASS_TYPE_MARK_ATTRIBUTE(CLASS_TYPE_MARK_ENUM.INTERFACE)]
-	public sealed partial class REFERENCE_NATURAL_16 : IxbeNix.Library.Base.kernel.NATURAL_16_REF, IxbeNix.Library.Base.kernel.REFERENCE_NATURAL_16 {
+	public sealed partial class REFERENCE_NATURAL_16 : IxbeNix.Library.Base.kernel.Impl.NATURAL_16_REF, IxbeNix.Library.Base.kernel.REFERENCE_NATURAL_16 {
 		#region Fields
 		/// <summary>
 		/// The wrapped 16-bit value. item and _set_item read and write it directly, with no runtime

@@ -20,7 +20,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 	[TORDADOR_NAME_ATTRIBUTE("NATURAL_32")]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof (IxbeNix.Library.Base.kernel.REFERENCE_NATURAL_32))]
-	public sealed partial class REFERENCE_NATURAL_32 : NATURAL_32_REF, IxbeNix.Library.Base.kernel.REFERENCE_NATURAL_32
+	public sealed partial class REFERENCE_NATURAL_32 : IxbeNix.Library.Base.kernel.Impl.NATURAL_32_REF, IxbeNix.Library.Base.kernel.REFERENCE_NATURAL_32
 	{
 		/// <summary>
 		/// The stored number. item and _set_item read and write it directly, while set_item goes

@@ -11,7 +11,7 @@ namespace IxbeNix.Library.Base.kernel.Impl{
 [TORDADOR_NAME_ATTRIBUTE("NATURAL_8")]
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 [TORDADOR_CLASS_TYPE_MARK_ATTRIBUTE(CLASS_TYPE_MARK_ENUM.REFERENCE)]
-public sealed partial class REFERENCE_NATURAL_8 : NATURAL_8_REF, 
+public sealed partial class REFERENCE_NATURAL_8 : IxbeNix.Library.Base.kernel.Impl.NATURAL_8_REF, 
 				kernel.REFERENCE_NATURAL_8
 {
 	/// <summary>

@@ -4,7 +4,7 @@ namespace IxbeNix.Library.Base.kernel.Impl {
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("INTEGER_32")]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_32))]
 	[IxbeNix.Runtime.CA.TORDADOR_CLASS_TYPE_MARK_ATTRIBUTE(IxbeNix.Runtime.Enums.CLASS_TYPE_MARK_ENUM.expanded_mark)]
-	public sealed partial class REFERENCE_INTEGER_32 : IxbeNix.Library.Base.kernel.INTEGER_32_REF, IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_32 
+	public sealed partial class REFERENCE_INTEGER_32 : IxbeNix.Library.Base.kernel.Impl.INTEGER_32_REF, IxbeNix.Library.Base.kernel.REFERENCE_INTEGER_32 
 	{
 	
 	

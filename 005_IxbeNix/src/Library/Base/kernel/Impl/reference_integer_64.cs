@@ -23,7 +23,7 @@ namespace IxbeNix.Library.Base.kernel.Impl {
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(kernel.REFERENCE_INTEGER_64))]
 	[TORDADOR_CLASS_TYPE_MARK_ATTRIBUTE(CLASS_TYPE_MARK_ENUM.MUTABLE_CLASS)]
 	[Serializable]
-	public sealed partial class REFERENCE_INTEGER_64 : kernel.INTEGER_64_REF, kernel.REFERENCE_INTEGER_64
+	public sealed partial class REFERENCE_INTEGER_64 : IxbeNix.Library.Base.kernel.Impl.INTEGER_64_REF, kernel.REFERENCE_INTEGER_64
 	{
 		/// <summary>
 		/// This is the wrapped value and the only numeric state of the object. A fresh instance
