@@ -26,6 +26,8 @@ public interface NATIVE_STRING : NATIVE_STRING_HANDLER
 	/// </summary>
 	void make_empty([In] Int32 a_length);
 
+	void make_from_pointer([In] IntPtr a_ptr);
+
 	void make_from_raw_string([In] STRING_8 a_raw_string);
 
 	support.dotnet.MANAGED_POINTER managed_data();
@@ -55,12 +57,6 @@ public interface NATIVE_STRING : NATIVE_STRING_HANDLER
 	STRING_32 substring([In] Int32 start_pos, [In] Int32 end_pos);
 
 	structures.list.CELL_INTEGER_32 upper_cell();
-
-	[ComVisible(false)]
-	RT_TYPE __nf2da46e1cb1290cd7ac20df0();
-
-	[ComVisible(false)]
-	RT_TYPE __n29315f6dbcbea388328a47f2();
 }
 
 }
