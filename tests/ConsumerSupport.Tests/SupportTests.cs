@@ -61,6 +61,24 @@ namespace ConsumerSupport.Tests {
 		}
 	}
 
+	public class NativeStringTests {
+		[Fact]
+		public void A_native_string_holds_its_text_as_utf_8_bytes() {
+			S.NATIVE_STRING n = S.Create.NATIVE_STRING.make(S.Create.STRING_32.make_from_cil("h\u00e9 \u20ac"));
+			Assert.Equal(7, n.bytes_count());
+			Assert.Equal("h\u00c3\u00a9 \u00e2\u0082\u00ac", n.raw_string().to_cil());
+			Assert.Equal("h\u00e9 \u20ac", n.@string().to_cil());
+			Assert.Equal("\u00e9 ", n.substring(2, 3).to_cil());
+		}
+
+		[Fact]
+		public void A_wel_string_made_with_newline_conversion_ends_its_lines_with_cr_lf() {
+			IxbeNix.Library.Wel.structs.WEL_STRING w = IxbeNix.Library.Wel.structs.Create.WEL_STRING.make_with_newline_conversion(S.Create.STRING_32.make_from_cil("a\nb\r\nc"));
+			Assert.Equal("a\r\nb\r\nc", w.@string().to_cil());
+			Assert.Equal(System.Runtime.InteropServices.Marshal.PtrToStringAnsi(w.item()), w.raw_string().to_cil());
+		}
+	}
+
 	public class NativeTests {
 		[Fact]
 		public void Registry_access_modes_come_from_the_native_library() {

@@ -48,4 +48,28 @@ public interface WEL_SYSTEM_TIME : WEL_STRUCTURE
 {
 	void make_by_current_time();
 }
+
+/// <summary>
+/// A native string for the platform's calls.
+/// </summary>
+public interface WEL_STRING : IxbeNix.Library.Base.kernel.@string.NATIVE_STRING
+{
+	void make_from_path([In] IxbeNix.Library.Base.kernel.PATH a_path);
+
+	void make_by_pointer_and_count([In] IntPtr a_ptr, [In] int a_count);
+
+	/// <summary>Like make, with each line feed not after a carriage return written as CR LF.</summary>
+	void make_with_newline_conversion([In] IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL a_string);
+
+	void share_from_pointer([In] IntPtr a_ptr);
+
+	void share_from_pointer_and_count([In] IntPtr a_ptr, [In] int a_count);
+}
+
+/// <summary>
+/// A registry value: its type (REG_*) and its data.
+/// </summary>
+public interface WEL_REGISTRY_KEY_VALUE : IxbeNix.Library.Base.kernel.ANY
+{
+}
 }
