@@ -8,6 +8,7 @@ public static class HASHABLE
 {
 	public static bool is_hashable([In] object Current) {return true;}
 	public static bool pyz([In] object Current) {return is_hashable(Current);}
+	public static bool ppi([In] object Current) {return is_hashable(Current);}
 
 	// Invariant of HASHABLE: that of ANY.
 	public static void pza([In] object Current) {ANY._invariant(Current);}

@@ -16,7 +16,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 	[TORDADOR_NAME_ATTRIBUTE("BOOLEAN")]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[TORDADOR_CLASS_TYPE_MARK_ATTRIBUTE(CLASS_TYPE_MARK_ENUM.mark_expanded)]
-	public sealed partial class REFERENCE_BOOLEAN : IxbeNix.Library.Base.kernel.BOOLEAN_REF, IxbeNix.Library.Base.kernel.REFERENCE_BOOLEAN
+	public sealed partial class REFERENCE_BOOLEAN : IxbeNix.Library.Base.kernel.Impl.BOOLEAN_REF, IxbeNix.Library.Base.kernel.REFERENCE_BOOLEAN
 	{
 		/// <summary>
 		/// snj is the stored value, exposed to the runtime under the name item. item and _set_item

@@ -12,7 +12,7 @@ namespace IxbeNix.Library.Base.kernel.Impl {
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.kernel.REFERENCE_REAL_32))]
 [TORDADOR_NAME_ATTRIBUTE("REAL_32")]
-public sealed partial class REFERENCE_REAL_32 : IxbeNix.Library.Base.kernel.dotnet.REAL_32_REF, IxbeNix.Library.Base.kernel.REFERENCE_REAL_32 {
+public sealed partial class REFERENCE_REAL_32 : IxbeNix.Library.Base.kernel.dotnet.Impl.REAL_32_REF, IxbeNix.Library.Base.kernel.REFERENCE_REAL_32 {
 		/// <summary>
 		/// The Tordador-visible name of this field is "item". item() reads it directly.
 		/// </summary>

@@ -23,7 +23,7 @@ namespace IxbeNix.Library.Base.kernel.Impl {
 	[TORDADOR_NAME_ATTRIBUTE("REAL_64")]
 	[TORDADOR_CLASS_TYPE_MARK_ATTRIBUTE(CLASS_TYPE_MARK_ENUM.REFERENCE)]
 	public sealed class REFERENCE_REAL_64 :
-		IxbeNix.Library.Base.kernel.dotnet.REAL_64_REF,
+		IxbeNix.Library.Base.kernel.dotnet.Impl.REAL_64_REF,
 		IxbeNix.Library.Base.kernel.REFERENCE_REAL_64
 	{
 		/// <summary>
