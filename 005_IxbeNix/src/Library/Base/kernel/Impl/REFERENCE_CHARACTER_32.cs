@@ -5,7 +5,7 @@ namespace IxbeNix.Library.Base.kernel.Impl {
 [IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.kernel.REFERENCE_CHARACTER_32))]
 [IxbeNix.Runtime.CA.TORDADOR_CLASS_TYPE_MARK_ATTRIBUTE(IxbeNix.Runtime.Enums.CLASS_TYPE_MARK_ENUM.expanded)]
 [IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-public sealed class REFERENCE_CHARACTER_32 : IxbeNix.Library.Base.kernel.CHARACTER_32_REF, IxbeNix.Library.Base.kernel.REFERENCE_CHARACTER_32 {
+public sealed class REFERENCE_CHARACTER_32 : IxbeNix.Library.Base.kernel.Impl.CHARACTER_32_REF, IxbeNix.Library.Base.kernel.REFERENCE_CHARACTER_32 {
 [IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("item")]
 public uint spf;
 protected IxbeNix.Runtime.Types.RT_GENERIC_TYPE spg;

@@ -19,7 +19,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 	[TORDADOR_NAME_ATTRIBUTE("CHARACTER_8")]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.kernel.REFERENCE_CHARACTER_8))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public sealed class REFERENCE_CHARACTER_8 : IxbeNix.Library.Base.kernel.CHARACTER_8_REF, IxbeNix.Library.Base.kernel.REFERENCE_CHARACTER_8
+	public sealed class REFERENCE_CHARACTER_8 : IxbeNix.Library.Base.kernel.Impl.CHARACTER_8_REF, IxbeNix.Library.Base.kernel.REFERENCE_CHARACTER_8
 	{
 		/// <summary>
 		/// The runtime exposes this public field under the name "item". Writing it directly, or
