@@ -34,11 +34,28 @@ public  interface StringGeneral : Comparable, Hashable
 	string ToCil();
 }
 
-public  interface String_32 : StringGeneral
+/// <summary>
+/// Sequence of 32-bit characters, with the creation routines of Kernel.Create.String_32.
+/// </summary>
+public  interface String_32 : StringGeneral, IxbeNix.Library.Base.Structures.Access.IndexableCharacter_32Integer_32, IxbeNix.Library.Base.Structures.Storage.ResizableCharacter_32, ToSpecialCharacter_32, IxbeNix.Library.Base.Support.MismatchCorrector
 {
+	void Make([In] int n);
+	void MakeEmpty();
+	void MakeFilled([In] uint c, [In] int n);
+	void MakeFromC([In] IntPtr c_string);
+	void MakeFromCil([In] string s);
+	void MakeFromString([In] String_32 s);
 }
 
 public  interface StringSearcher : Any
+{
+	void Make();
+}
+
+/// <summary>
+/// A String_8 made with a capacity; SEQ_STRING adds nothing the callers use.
+/// </summary>
+public  interface SeqString : String_8
 {
 }
 
@@ -119,6 +136,12 @@ public  interface MismatchCorrector : IxbeNix.Library.Base.Kernel.Any
 
 public  interface CString : IxbeNix.Library.Base.Kernel.Any
 {
+	void MakeEmpty([In] int capacity);
+	void Make([In] IxbeNix.Library.Base.Kernel.StringGeneral text);
+	void MakeByPointer([In] IntPtr pointer);
+	void MakeByPointerAndCount([In] IntPtr pointer, [In] int count);
+	void ShareFromPointer([In] IntPtr pointer);
+	void ShareFromPointerAndCount([In] IntPtr pointer, [In] int count);
 }
 }
 

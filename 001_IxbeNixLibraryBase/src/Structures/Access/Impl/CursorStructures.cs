@@ -13,6 +13,22 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl {
 [Serializable]
 public abstract class @CursorStructureBoolean : IxbeNix.Library.Base.Structures.Access.ActiveBoolean, IxbeNix.Library.Base.Structures.Access.CursorStructureBoolean
 {
+	// Deferred features.
+	public abstract bool Item();
+	public abstract void Remove();
+	public abstract void Extend(bool v);
+	public abstract void Put(bool v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(bool v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearBoolean LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(bool v);
+	public abstract bool Extendible();
+
 	// Backing flag for ObjectComparison; it starts false, so a new instance compares by reference
 	// until CompareObjects or the setter changes it.
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")]
@@ -56,7 +72,7 @@ public abstract class @CursorStructureBoolean : IxbeNix.Library.Base.Structures.
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override bool Empty()
+	public virtual bool Empty()
 		{
 			return IxbeNix.Library.Base.Structures.Access.Impl.@ContainerBoolean.@cbb(this);
 		}
@@ -65,7 +81,7 @@ public abstract class @CursorStructureBoolean : IxbeNix.Library.Base.Structures.
 /// <summary>
 /// Whether comparisons use object equality rather than reference equality
 /// </summary>
-	public override bool @ObjectComparison()
+	public virtual bool @ObjectComparison()
 		{
 			return object_comparison;
 		}
@@ -77,7 +93,7 @@ public abstract class @CursorStructureBoolean : IxbeNix.Library.Base.Structures.
 /// </summary>
 /// <param name="a">whether to compare by objects</param>
 	[System.CLSCompliant(false)]
-	public override void _set_ObjectComparison(bool a)
+	public virtual void _set_ObjectComparison(bool a)
 		{
 			object_comparison = a;
 		}
@@ -86,21 +102,21 @@ public abstract class @CursorStructureBoolean : IxbeNix.Library.Base.Structures.
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override bool ChangeableComparisonCriterion()
+	public virtual bool ChangeableComparisonCriterion()
 		{
 			return IxbeNix.Library.Base.Structures.Access.Impl.@ContainerBoolean.@cbc(this);
 		}
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void CompareObjects()
+	public virtual void CompareObjects()
 		{
 			IxbeNix.Library.Base.Structures.Access.Impl.@ContainerBoolean.@cbd(this);
 		}
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void CompareReferences()
+	public virtual void CompareReferences()
 		{
 			IxbeNix.Library.Base.Structures.Access.Impl.@ContainerBoolean.@cbe(this);
 		}
@@ -317,7 +333,7 @@ public abstract class @CursorStructureBoolean : IxbeNix.Library.Base.Structures.
 	// Unboxes the argument as a Natural-free Boolean wrapper and forwards its boolean_value, so
 	// the reference-typed collection entry point reaches the typed IsInserted; any argument that
 	// is not that wrapper fails the cast before the helper is reached.
-	public virtual bool _IsInserted557([System.Runtime.InteropServices.In]object v) { return IsInserted(((IxbeNix.Library.Base.Kernel.@Boolean)(v)).boolean_value); }
+	public virtual bool _IsInserted557([System.Runtime.InteropServices.In]object v) { return IsInserted(((IxbeNix.Library.Base.Kernel.@Boolean)(v)).aj); }
 	// Explicit interface implementations route calls made through CollectionReference into the
 	// overridable bridge methods, so a subclass that overrides a bridge also changes what
 	// interface callers get.
@@ -328,7 +344,7 @@ public abstract class @CursorStructureBoolean : IxbeNix.Library.Base.Structures.
 	void IxbeNix.Library.Base.Structures.Access.CollectionReference.Fill(IxbeNix.Library.Base.Structures.Access.@ContainerReference other) { this._Fill558(other); }
 	// Same unboxing as the insertion bridge: the wrapper's boolean_value is what gets pruned, and
 	// a non-Boolean argument fails the cast.
-	public virtual void _PruneAll559([System.Runtime.InteropServices.In]object v) { PruneAll(((IxbeNix.Library.Base.Kernel.@Boolean)(v)).boolean_value); }
+	public virtual void _PruneAll559([System.Runtime.InteropServices.In]object v) { PruneAll(((IxbeNix.Library.Base.Kernel.@Boolean)(v)).aj); }
 	void IxbeNix.Library.Base.Structures.Access.CollectionReference.PruneAll(object v) { this._PruneAll559(v); }
 	[System.CLSCompliant(false)]
 	public string ____class_name()
@@ -400,6 +416,22 @@ public @CursorStructureBoolean(IxbeNix.Runtime.Types.RT_GENERIC_TYPE t) {
 [Serializable]
 public abstract class @CursorStructureNatural_8 : IxbeNix.Library.Base.Structures.Access.ActiveNatural_8, IxbeNix.Library.Base.Structures.Access.CursorStructureNatural_8
 {
+	// Deferred features.
+	public abstract byte Item();
+	public abstract void Remove();
+	public abstract void Extend(byte v);
+	public abstract void Put(byte v);
+	public abstract void Extend(object v);
+	public abstract void Prune(object v);
+	public abstract void Put(object v);
+	public abstract bool Has(byte v);
+	public abstract bool IsEmpty();
+	public abstract bool Has(object v);
+	public abstract IxbeNix.Library.Base.Structures.Traversing.LinearNatural_8 LinearRepresentation();
+	IxbeNix.Library.Base.Structures.Traversing.LinearReference IxbeNix.Library.Base.Structures.Access.ContainerReference.LinearRepresentation() => (IxbeNix.Library.Base.Structures.Traversing.LinearReference)(object)LinearRepresentation();
+	public abstract void Prune(byte v);
+	public abstract bool Extendible();
+
 	// Starts false, so comparisons are by reference until it is set.
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")]
 	public bool object_comparison;
@@ -440,7 +472,7 @@ public abstract class @CursorStructureNatural_8 : IxbeNix.Library.Base.Structure
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override bool Empty()
+	public virtual bool Empty()
 		{
 			return IxbeNix.Library.Base.Structures.Access.Impl.@ContainerNatural_8.@cbi(this);
 		}
@@ -449,7 +481,7 @@ public abstract class @CursorStructureNatural_8 : IxbeNix.Library.Base.Structure
 /// <summary>
 /// Whether comparisons use object equality rather than reference equality
 /// </summary>
-	public override bool @ObjectComparison()
+	public virtual bool @ObjectComparison()
 		{
 			return object_comparison;
 		}
@@ -461,7 +493,7 @@ public abstract class @CursorStructureNatural_8 : IxbeNix.Library.Base.Structure
 /// </summary>
 /// <param name="a">whether to compare by objects</param>
 	[System.CLSCompliant(false)]
-	public override void _set_ObjectComparison(bool a)
+	public virtual void _set_ObjectComparison(bool a)
 		{
 			object_comparison = a;
 		}
@@ -470,21 +502,21 @@ public abstract class @CursorStructureNatural_8 : IxbeNix.Library.Base.Structure
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override bool ChangeableComparisonCriterion()
+	public virtual bool ChangeableComparisonCriterion()
 		{
 			return IxbeNix.Library.Base.Structures.Access.Impl.@ContainerNatural_8.@cbj(this);
 		}
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void CompareObjects()
+	public virtual void CompareObjects()
 		{
 			IxbeNix.Library.Base.Structures.Access.Impl.@ContainerNatural_8.@cbk(this);
 		}
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Diagnostics.DebuggerHidden]
-	public override void CompareReferences()
+	public virtual void CompareReferences()
 		{
 			IxbeNix.Library.Base.Structures.Access.Impl.@ContainerNatural_8.@cbl(this);
 		}
@@ -701,7 +733,7 @@ public abstract class @CursorStructureNatural_8 : IxbeNix.Library.Base.Structure
 	// Unboxes a Natural_8 wrapper and forwards its natural_8_value, so callers going through the
 	// reference-typed collection interface reach the byte IsInserted; any other argument type
 	// fails the cast.
-	public virtual bool _IsInserted560([System.Runtime.InteropServices.In]object v) { return IsInserted(((IxbeNix.Library.Base.Kernel.@Natural_8)(v)).natural_8_value); }
+	public virtual bool _IsInserted560([System.Runtime.InteropServices.In]object v) { return IsInserted(((IxbeNix.Library.Base.Kernel.@Natural_8)(v)).ab); }
 	// Interface calls through CollectionReference land on the overridable bridges above, so
 	// overriding a bridge also changes interface behaviour.
 	bool IxbeNix.Library.Base.Structures.Access.CollectionReference.IsInserted(object v) { return this._IsInserted560(v); }
@@ -710,7 +742,7 @@ public abstract class @CursorStructureNatural_8 : IxbeNix.Library.Base.Structure
 	public virtual void _Fill561([System.Runtime.InteropServices.In]IxbeNix.Library.Base.Structures.Access.@ContainerReference other) { Fill((IxbeNix.Library.Base.Structures.Access.@ContainerNatural_8)(other)); }
 	void IxbeNix.Library.Base.Structures.Access.CollectionReference.Fill(IxbeNix.Library.Base.Structures.Access.@ContainerReference other) { this._Fill561(other); }
 	// Unboxes the wrapper to its byte before pruning; a non-Natural_8 argument fails the cast.
-	public virtual void _PruneAll562([System.Runtime.InteropServices.In]object v) { PruneAll(((IxbeNix.Library.Base.Kernel.@Natural_8)(v)).natural_8_value); }
+	public virtual void _PruneAll562([System.Runtime.InteropServices.In]object v) { PruneAll(((IxbeNix.Library.Base.Kernel.@Natural_8)(v)).ab); }
 	void IxbeNix.Library.Base.Structures.Access.CollectionReference.PruneAll(object v) { this._PruneAll562(v); }
 	[System.CLSCompliant(false)]
 	public string ____class_name()
