@@ -23,7 +23,7 @@ namespace IxbeNix
                                     typeof(System.Int32)
                                 })]
 						[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.BAG_INTEGER_32))]
-						public abstract class BAG_INTEGER_32 : IxbeNix.Library.Base.structures.access.COLLECTION_INTEGER_32, IxbeNix.Library.Base.structures.access.BAG_INTEGER_32
+						public abstract class BAG_INTEGER_32 : IxbeNix.Library.Base.structures.access.Impl.COLLECTION_INTEGER_32, IxbeNix.Library.Base.structures.access.BAG_INTEGER_32
 						{
 							// Backing store for object_comparison. It is public and serialized, so
 							// a change to its name or type affects persisted instances.

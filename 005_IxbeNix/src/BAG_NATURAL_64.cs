@@ -23,7 +23,7 @@ namespace IxbeNix
                                     typeof(System.UInt64)
                                 })]
 						[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.BAG_NATURAL_64))]
-						public abstract class BAG_NATURAL_64 : IxbeNix.Library.Base.structures.access.COLLECTION_NATURAL_64, IxbeNix.Library.Base.structures.access.BAG_NATURAL_64
+						public abstract class BAG_NATURAL_64 : IxbeNix.Library.Base.structures.access.Impl.COLLECTION_NATURAL_64, IxbeNix.Library.Base.structures.access.BAG_NATURAL_64
 						{
 							// Backing store for object_comparison. It is public and serialized, so
 							// a change to its name or type affects persisted instances.

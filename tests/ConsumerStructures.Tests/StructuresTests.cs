@@ -61,5 +61,17 @@ namespace ConsumerStructures.Tests {
 			Assert.Equal("seven", t.item(70));
 			Assert.Equal(new[] { 70, 8 }, ((IxbeNix.Library.Base.kernel.dotnet.Impl.SPECIAL_INTEGER_32)t.keys()).native_array);
 		}
+	
+		[Fact]
+		public void Hash_table_as_a_collection_prunes_every_entry_holding_an_item() {
+			var t = TC.HASH_TABLE_REFERENCE_REFERENCE.make_equal(2, T());
+			var c = (IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE)t;
+			t.extend("x", S32.make_from_cil("k1")); t.extend("y", S32.make_from_cil("k2")); t.extend("x", S32.make_from_cil("k3"));
+			Assert.True(c.is_inserted("x"));
+			c.prune_all("x");
+			Assert.False(c.is_inserted("x"));
+			Assert.Equal("y", t.item(S32.make_from_cil("k2")));
+			Assert.Null(t.item(S32.make_from_cil("k3")));
+		}
 	}
 }

@@ -13,5 +13,9 @@ namespace IxbeNix.Library.Base.structures.access
 		/// accepts.
 		/// </summary>
 		int estimated_count_of([In] kernel.ITERABLE_NATURAL_8 other);
+		bool is_empty();
+		bool has([In] byte v);
+		bool object_comparison();
+		void _set_object_comparison(bool a);
 	}
 }

@@ -13,5 +13,9 @@ namespace IxbeNix.Library.Base.structures.access
 		/// accepts.
 		/// </summary>
 		int estimated_count_of([In] kernel.ITERABLE_POINTER other);
+		bool is_empty();
+		bool has([In] System.IntPtr v);
+		bool object_comparison();
+		void _set_object_comparison(bool a);
 	}
 }

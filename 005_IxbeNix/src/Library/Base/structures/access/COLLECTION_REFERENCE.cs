@@ -5,6 +5,9 @@ namespace IxbeNix.Library.Base.structures.access
 	/// </summary>
 	public interface COLLECTION_REFERENCE : CONTAINER_REFERENCE
 	{
+		bool is_inserted(object v);
+		void fill(CONTAINER_REFERENCE other);
+		void prune_all(object v);
 	}
 
 	/// <summary>

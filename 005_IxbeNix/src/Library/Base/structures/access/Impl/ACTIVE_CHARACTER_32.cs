@@ -17,7 +17,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.ACTIVE_CHARACTER_32))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE (false)]
 	[TORDADOR_NAME_ATTRIBUTE("ACTIVE",new Type[] {typeof(System.UInt32)})]
-	public abstract class ACTIVE_CHARACTER_32  : IxbeNix.Library.Base.structures.access.BAG_CHARACTER_32 , IxbeNix.Library.Base.structures.access.ACTIVE_CHARACTER_32{
+	public abstract class ACTIVE_CHARACTER_32  : IxbeNix.Library.Base.structures.access.Impl.BAG_CHARACTER_32 , IxbeNix.Library.Base.structures.access.ACTIVE_CHARACTER_32{
 
 
 	

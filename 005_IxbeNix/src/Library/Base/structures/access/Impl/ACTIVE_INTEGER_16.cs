@@ -21,7 +21,7 @@ using IxbeNix.Library.Base.support.dotnet;
 [TORDADOR_NAME_ATTRIBUTE("ACTIVE",new System.Type[] { typeof(System.Int16) })]
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.ACTIVE_INTEGER_16))]
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-public abstract class ACTIVE_INTEGER_16 : IxbeNix.Library.Base.structures.access.BAG_INTEGER_16, IxbeNix.Library.Base.structures.access.ACTIVE_INTEGER_16
+public abstract class ACTIVE_INTEGER_16 : IxbeNix.Library.Base.structures.access.Impl.BAG_INTEGER_16, IxbeNix.Library.Base.structures.access.ACTIVE_INTEGER_16
 {
 	// Backing field for object_comparison. Both the override and the setter below must keep using
 	// this field.

@@ -22,7 +22,7 @@ using IxbeNix.Library.Base.support.dotnet;
 [TORDADOR_NAME_ATTRIBUTE("ACTIVE",new System.Type[] { typeof(System.Int64) })]
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.ACTIVE_INTEGER_64))]
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-public abstract class ACTIVE_INTEGER_64 : IxbeNix.Library.Base.structures.access.BAG_INTEGER_64, IxbeNix.Library.Base.structures.access.ACTIVE_INTEGER_64
+public abstract class ACTIVE_INTEGER_64 : IxbeNix.Library.Base.structures.access.Impl.BAG_INTEGER_64, IxbeNix.Library.Base.structures.access.ACTIVE_INTEGER_64
 {
 	// Backing field for object_comparison. The override below reads it and _set_object_comparison
 	// writes it, so both must keep using this one field.

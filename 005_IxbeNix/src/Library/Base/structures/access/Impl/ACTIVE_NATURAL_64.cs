@@ -18,7 +18,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.ACTIVE_NATURAL_64))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE (false)]
 	[TORDADOR_NAME_ATTRIBUTE("ACTIVE",new Type[] {typeof(System.UInt64)})]
-	public abstract class ACTIVE_NATURAL_64  : IxbeNix.Library.Base.structures.access.BAG_NATURAL_64 , IxbeNix.Library.Base.structures.access.ACTIVE_NATURAL_64{
+	public abstract class ACTIVE_NATURAL_64  : IxbeNix.Library.Base.structures.access.Impl.BAG_NATURAL_64 , IxbeNix.Library.Base.structures.access.ACTIVE_NATURAL_64{
 
 
 	

@@ -13,7 +13,7 @@ using IxbeNix.Library.Base.support.dotnet;
 namespace IxbeNix.Library.Base.structures.access.Impl
 {
 	[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.BAG_BOOLEAN)), TORDADOR_NAME_ATTRIBUTE("BAG", new System.Type[] {typeof(bool)})]
-	public abstract partial class BAG_BOOLEAN: IxbeNix.Library.Base.structures.access.COLLECTION_BOOLEAN, IxbeNix.Library.Base.structures.access.BAG_BOOLEAN
+	public abstract partial class BAG_BOOLEAN: IxbeNix.Library.Base.structures.access.Impl.COLLECTION_BOOLEAN, IxbeNix.Library.Base.structures.access.BAG_BOOLEAN
 	{
 		[ComVisible(false)]
 		public virtual IxbeNix.Runtime.Types.RT_TYPE __nb0c0c1aaa0ad1beac014f3b1()

@@ -19,7 +19,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.BAG_INTEGER_16))]
 	[TORDADOR_NAME_ATTRIBUTE("BAG", new Type[] { typeof(short) })]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class BAG_INTEGER_16 : IxbeNix.Library.Base.structures.access.COLLECTION_INTEGER_16, IxbeNix.Library.Base.structures.access.BAG_INTEGER_16 
+	public abstract class BAG_INTEGER_16 : IxbeNix.Library.Base.structures.access.Impl.COLLECTION_INTEGER_16, IxbeNix.Library.Base.structures.access.BAG_INTEGER_16 
 	{
 		// Backing field for object_comparison. It starts false, so a new instance compares by
 		// reference until compare_objects or _set_object_comparison changes it.

@@ -13,7 +13,7 @@ using IxbeNix.Library.Base.support.dotnet;
 namespace IxbeNix.Library.Base.structures.access.Impl
 {
 	[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.BAG_INTEGER_64)), TORDADOR_NAME_ATTRIBUTE("BAG", new System.Type[] {typeof(long)})]
-	public abstract partial class BAG_INTEGER_64: IxbeNix.Library.Base.structures.access.COLLECTION_INTEGER_64, IxbeNix.Library.Base.structures.access.BAG_INTEGER_64
+	public abstract partial class BAG_INTEGER_64: IxbeNix.Library.Base.structures.access.Impl.COLLECTION_INTEGER_64, IxbeNix.Library.Base.structures.access.BAG_INTEGER_64
 	{
 		[ComVisible(false)]
 		public virtual IxbeNix.Runtime.Types.RT_TYPE __nb0c0c1aaa0ad1beac014f3b1()

@@ -17,7 +17,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[TORDADOR_NAME_ATTRIBUTE("BAG", new Type[] { typeof(sbyte) })]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.BAG_INTEGER_8))]
-	public abstract class BAG_INTEGER_8 : IxbeNix.Library.Base.structures.access.COLLECTION_INTEGER_8, IxbeNix.Library.Base.structures.access.BAG_INTEGER_8 
+	public abstract class BAG_INTEGER_8 : IxbeNix.Library.Base.structures.access.Impl.COLLECTION_INTEGER_8, IxbeNix.Library.Base.structures.access.BAG_INTEGER_8 
 	{
 		// Backing field for object_comparison. It starts false, so reference comparison applies
 		// until it is switched.

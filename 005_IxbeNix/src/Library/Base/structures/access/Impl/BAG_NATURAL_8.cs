@@ -19,7 +19,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[TORDADOR_NAME_ATTRIBUTE("BAG", new Type[]{typeof(byte)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(EA.BAG_NATURAL_8))]
-	public abstract class BAG_NATURAL_8 : EA.COLLECTION_NATURAL_8, EA.BAG_NATURAL_8
+	public abstract class BAG_NATURAL_8 : EA.Impl.COLLECTION_NATURAL_8, EA.BAG_NATURAL_8
 	{
 				
 		// Holds the comparison mode read by object_comparison and written by

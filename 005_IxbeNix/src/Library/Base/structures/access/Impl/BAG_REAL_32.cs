@@ -11,7 +11,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
             typeof(System.Single)})]
     [IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.BAG_REAL_32))]
     [IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-    public abstract class BAG_REAL_32 : IxbeNix.Library.Base.structures.access.COLLECTION_REAL_32, IxbeNix.Library.Base.structures.access.BAG_REAL_32 {
+    public abstract class BAG_REAL_32 : IxbeNix.Library.Base.structures.access.Impl.COLLECTION_REAL_32, IxbeNix.Library.Base.structures.access.BAG_REAL_32 {
 
         [System.Runtime.InteropServices.ComVisible(false)]
         public virtual IxbeNix.Runtime.Types.RT_TYPE __nb0c0c1aaa0ad1beac014f3b1() {

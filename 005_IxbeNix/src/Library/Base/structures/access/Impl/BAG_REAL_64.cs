@@ -19,7 +19,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[TORDADOR_NAME_ATTRIBUTE("BAG", new Type[]{typeof(double)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(EA.BAG_REAL_64))]
-	public abstract class BAG_REAL_64 : EA.COLLECTION_REAL_64, EA.BAG_REAL_64
+	public abstract class BAG_REAL_64 : EA.Impl.COLLECTION_REAL_64, EA.BAG_REAL_64
 	{
 				
 		// Holds the comparison mode read by object_comparison and written by

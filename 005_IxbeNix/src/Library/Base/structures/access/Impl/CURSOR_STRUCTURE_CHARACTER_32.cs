@@ -8,7 +8,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_CHARACTER_32))]
 	[global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("CURSOR_STRUCTURE", new global::System.Type[] {typeof(uint)})]
 	[global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class CURSOR_STRUCTURE_CHARACTER_32 : global::IxbeNix.Library.Base.structures.access.ACTIVE_CHARACTER_32, global::IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_CHARACTER_32
+	public abstract class CURSOR_STRUCTURE_CHARACTER_32 : global::IxbeNix.Library.Base.structures.access.Impl.ACTIVE_CHARACTER_32, global::IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_CHARACTER_32
 	{	
 		// Reports the element type as the runtime's basic type for uint, the storage type of
 		// 32-bit characters, built fresh on each call.

@@ -8,7 +8,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("CURSOR_STRUCTURE", new System.Type[] {typeof(int)})]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_INTEGER_32))]
-	public abstract class CURSOR_STRUCTURE_INTEGER_32 : IxbeNix.Library.Base.structures.access.ACTIVE_INTEGER_32, IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_INTEGER_32 {
+	public abstract class CURSOR_STRUCTURE_INTEGER_32 : IxbeNix.Library.Base.structures.access.Impl.ACTIVE_INTEGER_32, IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_INTEGER_32 {
 		#region Access
 		[System.Runtime.InteropServices.ComVisible(false)]
 		public virtual IxbeNix.Runtime.Types.RT_TYPE __nb0c0c1aaa0ad1beac014f3b1() {

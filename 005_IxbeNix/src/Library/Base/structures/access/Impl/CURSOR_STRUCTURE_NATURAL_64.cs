@@ -8,7 +8,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_NATURAL_64))]
 	[global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("CURSOR_STRUCTURE", new global::System.Type[] {typeof(ulong)})]
-	public abstract class CURSOR_STRUCTURE_NATURAL_64 : global::IxbeNix.Library.Base.structures.access.ACTIVE_NATURAL_64, global::IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_NATURAL_64
+	public abstract class CURSOR_STRUCTURE_NATURAL_64 : global::IxbeNix.Library.Base.structures.access.Impl.ACTIVE_NATURAL_64, global::IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_NATURAL_64
 	{	
 		// Reports the element type as the runtime's basic type for ulong, built fresh on each
 		// call.

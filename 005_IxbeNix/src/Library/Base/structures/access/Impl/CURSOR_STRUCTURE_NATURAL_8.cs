@@ -21,7 +21,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_NATURAL_8))]
 	[TORDADOR_NAME_ATTRIBUTE("CURSOR_STRUCTURE", new System.Type[] { typeof(System.Byte)})]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class CURSOR_STRUCTURE_NATURAL_8 : IxbeNix.Library.Base.structures.access.ACTIVE_NATURAL_8, IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_NATURAL_8 {
+	public abstract class CURSOR_STRUCTURE_NATURAL_8 : IxbeNix.Library.Base.structures.access.Impl.ACTIVE_NATURAL_8, IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_NATURAL_8 {
 
 		// Metaname: CURSOR_STRUCTURE [NATURAL_8]
 

@@ -21,7 +21,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[TORDADOR_NAME_ATTRIBUTE("CURSOR_STRUCTURE", new System.Type[] { typeof(System.Single)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_REAL_32))]
-	public abstract class CURSOR_STRUCTURE_REAL_32 : IxbeNix.Library.Base.structures.access.ACTIVE_REAL_32, IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_REAL_32 {
+	public abstract class CURSOR_STRUCTURE_REAL_32 : IxbeNix.Library.Base.structures.access.Impl.ACTIVE_REAL_32, IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_REAL_32 {
 
 		// Metaname: CURSOR_STRUCTURE [REAL_32]
 

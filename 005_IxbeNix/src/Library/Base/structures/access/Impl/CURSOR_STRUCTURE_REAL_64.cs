@@ -28,7 +28,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 	[Serializable]
 	[TORDADOR_NAME_ATTRIBUTE("CURSOR_STRUCTURE", new Type[] { typeof(System.Double) })]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class CURSOR_STRUCTURE_REAL_64 : IxbeNix.Library.Base.structures.access.ACTIVE_REAL_64, IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_REAL_64 {
+	public abstract class CURSOR_STRUCTURE_REAL_64 : IxbeNix.Library.Base.structures.access.Impl.ACTIVE_REAL_64, IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_REAL_64 {
 		// Backs object_comparison() and _set_object_comparison(), so a memberwise copy keeps the
 		// same comparison setting as its source.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]

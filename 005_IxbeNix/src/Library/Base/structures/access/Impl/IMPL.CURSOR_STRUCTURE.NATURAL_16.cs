@@ -11,7 +11,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	using global::IxbeNix.Runtime.Types;
 	
 	[global::System.Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_NATURAL_16)), TORDADOR_NAME_ATTRIBUTE("CURSOR_STRUCTURE", new Type[]{typeof(ushort)})]
-	public abstract class CURSOR_STRUCTURE_NATURAL_16 : global::IxbeNix.Library.Base.structures.access.ACTIVE_NATURAL_16, global::IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_NATURAL_16 {
+	public abstract class CURSOR_STRUCTURE_NATURAL_16 : global::IxbeNix.Library.Base.structures.access.Impl.ACTIVE_NATURAL_16, global::IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_NATURAL_16 {
 		#region Implementation of RT_TYPED_OBJECT
 		
 		// ComVisible(false) keeps this runtime type hook out of the COM interface.

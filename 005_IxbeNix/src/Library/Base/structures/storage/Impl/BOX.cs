@@ -8,7 +8,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE (typeof(IxbeNix.Library.Base.structures.storage.BOX_INTEGER_32))]
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE (false)]
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE ("BOX", new System.Type [] { typeof (int) })]
-	public  abstract class BOX_INTEGER_32 : IxbeNix.Library.Base.structures.access.CONTAINER_INTEGER_32, IxbeNix.Library.Base.structures.storage.BOX_INTEGER_32
+	public  abstract class BOX_INTEGER_32 : IxbeNix.Library.Base.structures.access.Impl.CONTAINER_INTEGER_32, IxbeNix.Library.Base.structures.storage.BOX_INTEGER_32
 	{
 		#region Access
 		// Backing field for object_comparison; it starts false, so a new box compares elements by
@@ -307,7 +307,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE ("BOX", new System.Type [] { typeof (ulong) })]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE (typeof(IxbeNix.Library.Base.structures.storage.BOX_NATURAL_64))]
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE (false)]
-	public  abstract class BOX_NATURAL_64 : IxbeNix.Library.Base.structures.access.CONTAINER_NATURAL_64, IxbeNix.Library.Base.structures.storage.BOX_NATURAL_64
+	public  abstract class BOX_NATURAL_64 : IxbeNix.Library.Base.structures.access.Impl.CONTAINER_NATURAL_64, IxbeNix.Library.Base.structures.storage.BOX_NATURAL_64
 	{
 		#region Access
 		// Backing field for object_comparison; it starts false, so a new box compares elements by
@@ -606,7 +606,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE (false)]
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE ("BOX", new System.Type [] { typeof (uint) })]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE (typeof(IxbeNix.Library.Base.structures.storage.BOX_CHARACTER_32))]
-	public  abstract class BOX_CHARACTER_32 : IxbeNix.Library.Base.structures.access.CONTAINER_CHARACTER_32, IxbeNix.Library.Base.structures.storage.BOX_CHARACTER_32
+	public  abstract class BOX_CHARACTER_32 : IxbeNix.Library.Base.structures.access.Impl.CONTAINER_CHARACTER_32, IxbeNix.Library.Base.structures.storage.BOX_CHARACTER_32
 	{
 		#region Access
 		// Backing field for object_comparison; it starts false, so a new box compares elements by

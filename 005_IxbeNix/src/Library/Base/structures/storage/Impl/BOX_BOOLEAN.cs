@@ -24,7 +24,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(storage.BOX_BOOLEAN))]
-	public abstract class BOX_BOOLEAN : CONTAINER_BOOLEAN, storage.BOX_BOOLEAN
+	public abstract class BOX_BOOLEAN : access.Impl.CONTAINER_BOOLEAN, storage.BOX_BOOLEAN
 	{
 		// Backing store for object_comparison. object_comparison and _set_object_comparison read
 		// and write it directly, with no helper call.

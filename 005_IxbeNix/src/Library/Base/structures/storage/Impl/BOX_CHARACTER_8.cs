@@ -14,7 +14,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl {
 	/// </summary>
 	[System.Serializable]
 	[TORDADOR_NAME_ATTRIBUTE("BOX", new Type[] {typeof(char)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(structures.storage.BOX_CHARACTER_8)), TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class BOX_CHARACTER_8 : structures.access.CONTAINER_CHARACTER_8, structures.storage.BOX_CHARACTER_8 {
+	public abstract class BOX_CHARACTER_8 : structures.access.Impl.CONTAINER_CHARACTER_8, structures.storage.BOX_CHARACTER_8 {
 		// Backing field for object_comparison; the attribute keeps the Tordador name so reflection
 		// and storage see it as that feature rather than by its field name.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]

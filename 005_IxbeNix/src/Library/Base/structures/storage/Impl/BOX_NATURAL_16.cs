@@ -13,7 +13,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl {
 	/// </summary>
 	[System.Serializable]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(structures.storage.BOX_NATURAL_16)), TORDADOR_NAME_ATTRIBUTE("BOX", new Type[] {typeof(ushort)}), TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class BOX_NATURAL_16 : structures.access.CONTAINER_NATURAL_16, structures.storage.BOX_NATURAL_16 {
+	public abstract class BOX_NATURAL_16 : structures.access.Impl.CONTAINER_NATURAL_16, structures.storage.BOX_NATURAL_16 {
 		// Backing field exposed to the runtime as object_comparison.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]
 		public bool gxj;

@@ -22,7 +22,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl {
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[TORDADOR_NAME_ATTRIBUTE("BOX", new System.Type[]{typeof(System.UInt32)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.storage.BOX_NATURAL_32))]
-	public abstract class BOX_NATURAL_32 : IxbeNix.Library.Base.structures.access.CONTAINER_NATURAL_32, IxbeNix.Library.Base.structures.storage.BOX_NATURAL_32 {
+	public abstract class BOX_NATURAL_32 : IxbeNix.Library.Base.structures.access.Impl.CONTAINER_NATURAL_32, IxbeNix.Library.Base.structures.storage.BOX_NATURAL_32 {
 		// Holds the comparison mode that object_comparison reports. It is public and marked with
 		// its Tordador name so the runtime can find the attribute under that name.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]

@@ -21,7 +21,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl {
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[TORDADOR_NAME_ATTRIBUTE("BOX", new System.Type[]{typeof(System.Byte)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.storage.BOX_NATURAL_8))]
-	public abstract class BOX_NATURAL_8 : IxbeNix.Library.Base.structures.access.CONTAINER_NATURAL_8, IxbeNix.Library.Base.structures.storage.BOX_NATURAL_8 {
+	public abstract class BOX_NATURAL_8 : IxbeNix.Library.Base.structures.access.Impl.CONTAINER_NATURAL_8, IxbeNix.Library.Base.structures.storage.BOX_NATURAL_8 {
 		// Backs object_comparison. It is public and marked with its Tordador name so the runtime can
 		// locate the attribute.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]

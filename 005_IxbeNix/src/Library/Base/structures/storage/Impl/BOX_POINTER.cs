@@ -13,7 +13,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl {
 	/// </summary>
 	[System.Serializable]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(structures.storage.BOX_POINTER)), TORDADOR_NAME_ATTRIBUTE("BOX", new Type[] {typeof(nint)}), TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class BOX_POINTER : structures.access.CONTAINER_POINTER, structures.storage.BOX_POINTER {
+	public abstract class BOX_POINTER : structures.access.Impl.CONTAINER_POINTER, structures.storage.BOX_POINTER {
 		// Backing field for object_comparison, kept under the Tordador feature name for the runtime.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]
 		public bool gxg;

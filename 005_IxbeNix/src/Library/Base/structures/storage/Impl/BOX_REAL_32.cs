@@ -22,7 +22,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl {
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[TORDADOR_NAME_ATTRIBUTE("BOX", new System.Type[]{typeof(System.Single)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.storage.BOX_REAL_32))]
-	public abstract class BOX_REAL_32 : IxbeNix.Library.Base.structures.access.CONTAINER_REAL_32, IxbeNix.Library.Base.structures.storage.BOX_REAL_32 {
+	public abstract class BOX_REAL_32 : IxbeNix.Library.Base.structures.access.Impl.CONTAINER_REAL_32, IxbeNix.Library.Base.structures.storage.BOX_REAL_32 {
 		// Stores the flag behind object_comparison. It is public and carries its Tordador name so
 		// the runtime can find it under that name.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]

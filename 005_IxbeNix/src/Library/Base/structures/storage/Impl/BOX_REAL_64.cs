@@ -24,7 +24,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(storage.BOX_REAL_64))]
-	public abstract class BOX_REAL_64 : CONTAINER_REAL_64, storage.BOX_REAL_64
+	public abstract class BOX_REAL_64 : access.Impl.CONTAINER_REAL_64, storage.BOX_REAL_64
 	{
 		// Backing store for object_comparison. object_comparison and _set_object_comparison read
 		// and write it directly, with no helper call.

@@ -8,7 +8,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl {
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.storage.UNBOUNDED_BOOLEAN))]
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("UNBOUNDED",new System.Type[]{typeof(bool)})]
-	public abstract class UNBOUNDED_BOOLEAN : IxbeNix.Library.Base.structures.storage.FINITE_BOOLEAN
+	public abstract class UNBOUNDED_BOOLEAN : IxbeNix.Library.Base.structures.storage.Impl.FINITE_BOOLEAN
 		, IxbeNix.Library.Base.structures.storage.UNBOUNDED_BOOLEAN {
 		
 		// Backing field for object_comparison; when true, searches compare items by value rather

@@ -8,7 +8,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl {
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.storage.UNBOUNDED_CHARACTER_32))]
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("UNBOUNDED",new System.Type[]{typeof(uint)})]
-	public abstract class UNBOUNDED_CHARACTER_32 : IxbeNix.Library.Base.structures.storage.FINITE_CHARACTER_32
+	public abstract class UNBOUNDED_CHARACTER_32 : IxbeNix.Library.Base.structures.storage.Impl.FINITE_CHARACTER_32
 		, IxbeNix.Library.Base.structures.storage.UNBOUNDED_CHARACTER_32 {
 		
 		// Backing field for object_comparison; when true, searches compare characters by value

@@ -10,7 +10,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
     [TORDADOR_CONSUMABLE_ATTRIBUTE (false)]
     public abstract class
                           UNBOUNDED_CHARACTER_8
-                          : IxbeNix.Library.Base.structures.storage.FINITE_CHARACTER_8
+                          : IxbeNix.Library.Base.structures.storage.Impl.FINITE_CHARACTER_8
                             , IxbeNix.Library.Base.structures.storage.UNBOUNDED_CHARACTER_8
     {
       // Exposed under the library name object_comparison. object_comparison and

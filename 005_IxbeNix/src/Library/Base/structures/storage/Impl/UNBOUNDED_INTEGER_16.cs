@@ -10,7 +10,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
     [RT_INTERFACE_TYPE_ATTRIBUTE(typeof (IxbeNix.Library.Base.structures.storage.UNBOUNDED_INTEGER_16))]
     public abstract class
                           UNBOUNDED_INTEGER_16
-                          : IxbeNix.Library.Base.structures.storage.FINITE_INTEGER_16
+                          : IxbeNix.Library.Base.structures.storage.Impl.FINITE_INTEGER_16
                             , IxbeNix.Library.Base.structures.storage.UNBOUNDED_INTEGER_16
     {
       // Exposed under the library name object_comparison. object_comparison and

@@ -10,7 +10,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
     [TORDADOR_NAME_ATTRIBUTE("UNBOUNDED", new System.Type[] {typeof (long)})]
     public abstract class
                           UNBOUNDED_INTEGER_64
-                          : IxbeNix.Library.Base.structures.storage.FINITE_INTEGER_64
+                          : IxbeNix.Library.Base.structures.storage.Impl.FINITE_INTEGER_64
                             , IxbeNix.Library.Base.structures.storage.UNBOUNDED_INTEGER_64
     {
       // Exposed under the library name object_comparison. object_comparison and

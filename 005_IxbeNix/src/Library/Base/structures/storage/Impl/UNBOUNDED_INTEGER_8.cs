@@ -20,7 +20,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl {
 	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.structures.storage.UNBOUNDED_INTEGER_8))]
 	[global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("UNBOUNDED", new global::System.Type[] {typeof(global::System.SByte)})]
 	[global::System.Serializable()]
-	public abstract class UNBOUNDED_INTEGER_8: global::IxbeNix.Library.Base.structures.storage.FINITE_INTEGER_8, global::IxbeNix.Library.Base.structures.storage.UNBOUNDED_INTEGER_8 {
+	public abstract class UNBOUNDED_INTEGER_8: global::IxbeNix.Library.Base.structures.storage.Impl.FINITE_INTEGER_8, global::IxbeNix.Library.Base.structures.storage.UNBOUNDED_INTEGER_8 {
 		// The backing field for object_comparison. It is public and has no check of its own, so
 		// the other members here read and write it only through object_comparison and
 		// _set_object_comparison.

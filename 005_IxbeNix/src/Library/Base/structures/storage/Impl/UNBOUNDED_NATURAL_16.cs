@@ -11,7 +11,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl {
     [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
     [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.storage.UNBOUNDED_NATURAL_16))]
     [TORDADOR_NAME_ATTRIBUTE("UNBOUNDED", new Type[] { typeof(ushort) })]
-    public abstract class UNBOUNDED_NATURAL_16 : IxbeNix.Library.Base.structures.storage.FINITE_NATURAL_16, IxbeNix.Library.Base.structures.storage.UNBOUNDED_NATURAL_16 {
+    public abstract class UNBOUNDED_NATURAL_16 : IxbeNix.Library.Base.structures.storage.Impl.FINITE_NATURAL_16, IxbeNix.Library.Base.structures.storage.UNBOUNDED_NATURAL_16 {
         [TORDADOR_NAME_ATTRIBUTE("object_comparison")]
         public bool him;
         // This is the runtime generic type given to the constructor. ____type returns it

@@ -10,7 +10,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl {
 	using ancestor = IxbeNix.Library.Base.structures.storage.UNBOUNDED_NATURAL_8;
 	using descendants = IxbeNix.Library.Base.structures.storage.Impl.UNBOUNDED_NATURAL_8;
 
-	using parent_0 = IxbeNix.Library.Base.structures.storage.FINITE_NATURAL_8;
+	using parent_0 = IxbeNix.Library.Base.structures.storage.Impl.FINITE_NATURAL_8;
 
 	using parent_1 = IxbeNix.Library.Base.kernel.ANY;
 

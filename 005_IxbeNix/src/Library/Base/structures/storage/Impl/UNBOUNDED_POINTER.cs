@@ -11,7 +11,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl {
     [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.storage.UNBOUNDED_POINTER))]
     [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
     [TORDADOR_NAME_ATTRIBUTE("UNBOUNDED", new Type[] { typeof(System.IntPtr) })]
-    public abstract class UNBOUNDED_POINTER : IxbeNix.Library.Base.structures.storage.FINITE_POINTER, IxbeNix.Library.Base.structures.storage.UNBOUNDED_POINTER {
+    public abstract class UNBOUNDED_POINTER : IxbeNix.Library.Base.structures.storage.Impl.FINITE_POINTER, IxbeNix.Library.Base.structures.storage.UNBOUNDED_POINTER {
         [TORDADOR_NAME_ATTRIBUTE("object_comparison")]
         public bool hij;
         // This is the runtime generic type given to the constructor. ____type returns it

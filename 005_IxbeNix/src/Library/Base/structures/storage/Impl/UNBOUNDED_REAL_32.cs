@@ -10,7 +10,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl {
 	using ancestor = IxbeNix.Library.Base.structures.storage.UNBOUNDED_REAL_32;
 	using descendants = IxbeNix.Library.Base.structures.storage.Impl.UNBOUNDED_REAL_32;
 
-	using parent_0 = IxbeNix.Library.Base.structures.storage.FINITE_REAL_32;
+	using parent_0 = IxbeNix.Library.Base.structures.storage.Impl.FINITE_REAL_32;
 
 	using parent_1 = IxbeNix.Library.Base.kernel.ANY;
 

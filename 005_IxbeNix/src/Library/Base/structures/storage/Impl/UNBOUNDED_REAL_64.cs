@@ -8,7 +8,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl {
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.storage.UNBOUNDED_REAL_64))]
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("UNBOUNDED",new System.Type[]{typeof(double)})]
-	public abstract class UNBOUNDED_REAL_64 : IxbeNix.Library.Base.structures.storage.FINITE_REAL_64
+	public abstract class UNBOUNDED_REAL_64 : IxbeNix.Library.Base.structures.storage.Impl.FINITE_REAL_64
 		, IxbeNix.Library.Base.structures.storage.UNBOUNDED_REAL_64 {
 		
 		// Backing field for object_comparison; when true, container searches compare items by

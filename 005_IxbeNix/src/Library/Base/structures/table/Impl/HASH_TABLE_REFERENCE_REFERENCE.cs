@@ -110,6 +110,25 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 			for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) n++;
 			return n;
 		}
+		// COLLECTION over the items: whether v is one (by is_equal under object_comparison), every
+		// item of other put under itself as key, every entry holding v taken out.
+		protected bool holds(object a, object v) {return a == v || object_comparison && a is kernel.ANY && ((kernel.ANY)a).is_equal(v);}
+		public virtual bool is_inserted([In] object v) {
+			for (int i = 0; i < count; i++) if (holds(items()[i], v)) return true;
+			return false;
+		}
+		public virtual void fill([In] access.CONTAINER_REFERENCE other) {
+			for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) replace_by(c.item(), c.item());
+		}
+		public virtual void prune_all([In] object v) {
+			object[] a = items();
+			int n = 0;
+			for (int i = 0; i < count; i++) if (!holds(a[i], v)) {a[n] = a[i]; key_area[n] = key_area[i]; n++;}
+			for (int i = n; i < count; i++) {a[i] = null; key_area[i] = null;}
+			count = n; positions.Clear(); void_key_position = -1;
+			for (int i = 0; i < n; i++) if (key_area[i] == null) void_key_position = i; else positions[key_area[i]] = i;
+			((kernel.dotnet.Impl.SPECIAL_REFERENCE)content_value).count_value = count;
+		}
 		[ComVisible(false)]
 		public virtual RT_TYPE __nf4405fbbb74e4686b684d678() {return new RT_FORMAL_TYPE {position = 2};}
 		public virtual kernel.ITERATION_CURSOR_REFERENCE new_cursor() {
