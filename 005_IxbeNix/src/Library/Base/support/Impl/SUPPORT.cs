@@ -26,6 +26,41 @@ public class MISMATCH_CORRECTOR : kernel.Impl.ANY, support.MISMATCH_CORRECTOR
 [Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("REFLECTOR_CONSTANTS"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(support.REFLECTOR_CONSTANTS))]
 public class REFLECTOR_CONSTANTS : kernel.Impl.ANY, support.REFLECTOR_CONSTANTS
 {
+	// Codes of the abstract field types, the same as the base library's INTERNAL.
+	private const int none_code = 0, pointer_code = 1, reference_code = 2, character_8_code = 3, boolean_code = 4,
+		integer_32_code = 5, real_32_code = 6, real_64_code = 7, expanded_code = 8, bit_code = 9, integer_8_code = 10,
+		integer_16_code = 11, integer_64_code = 12, character_32_code = 13, natural_8_code = 14, natural_16_code = 15,
+		natural_32_code = 16, natural_64_code = 17;
+
+	public static int cnl([In] object Current) {return none_code;}
+	public static int cnm([In] object Current) {return pointer_code;}
+	public static int cnn([In] object Current) {return reference_code;}
+	public static int cno([In] object Current) {return character_8_code;}
+	public static int cnp([In] object Current) {return cno(Current);}
+	public static int cnq([In] object Current) {return boolean_code;}
+	public static int cnr([In] object Current) {return integer_32_code;}
+	public static int cns([In] object Current) {return cnr(Current);}
+	public static int cnt([In] object Current) {return real_32_code;}
+	public static int cnu([In] object Current) {return cnt(Current);}
+	public static int cnv([In] object Current) {return real_64_code;}
+	public static int cnw([In] object Current) {return cnv(Current);}
+	public static int cnx([In] object Current) {return expanded_code;}
+	public static int cny([In] object Current) {return bit_code;}
+	public static int cnz([In] object Current) {return integer_8_code;}
+	public static int coa([In] object Current) {return integer_16_code;}
+	public static int cob([In] object Current) {return integer_64_code;}
+	public static int coc([In] object Current) {return character_32_code;}
+	public static int cod([In] object Current) {return coc(Current);}
+	public static int coe([In] object Current) {return natural_8_code;}
+	public static int cof([In] object Current) {return natural_16_code;}
+	public static int cog([In] object Current) {return natural_32_code;}
+	public static int coh([In] object Current) {return natural_64_code;}
+	public static int coi([In] object Current) {return cnl(Current);}
+	public static int coj([In] object Current) {return coh(Current);}
+
+	public static void cok([In] object Current) {
+		if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(support.REFLECTOR_CONSTANTS).TypeHandle)) kernel.Impl.ANY._invariant(Current);
+	}
 }
 
 [Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("REFLECTOR_HELPER"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(support.REFLECTOR_HELPER))]
