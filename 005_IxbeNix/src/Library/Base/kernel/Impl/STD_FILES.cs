@@ -6,7 +6,7 @@ namespace IxbeNix.Library.Base.kernel.Impl {
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 [TORDADOR_NAME_ATTRIBUTE("STD_FILES")]
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(kernel.STD_FILES))]
-public class STD_FILES : ANY, kernel.STD_FILES
+public class STD_FILES : ANY, kernel.STD_FILES, global::IxbeNix.MetadataConsumer.STD_FILES
 {
 	[NonSerialized]
 	private static dotnet.Impl.PLAIN_TEXT_FILE error_file;

@@ -12,7 +12,7 @@ namespace IxbeNix.Library.Base.kernel.@string.Impl {
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 [TORDADOR_NAME_ATTRIBUTE("STRING_8")]
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(@string.STRING_8))]
-public class STRING_8 : kernel.Impl.ANY, @string.STRING_8
+public class STRING_8 : kernel.Impl.ANY, @string.STRING_8, global::IxbeNix.MetadataConsumer.STRING_8
 {
 	[TORDADOR_NAME_ATTRIBUTE("area")]
 	public StringBuilder area = new StringBuilder();
