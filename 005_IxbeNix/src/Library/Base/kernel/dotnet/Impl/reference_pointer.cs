@@ -14,7 +14,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[TORDADOR_CLASS_TYPE_MARK_ATTRIBUTE(Runtime.Enums.CLASS_TYPE_MARK_ENUM.reference_mark)]
 	[TORDADOR_NAME_ATTRIBUTE("POINTER")]
-	public sealed class REFERENCE_POINTER: IxbeNix.Library.Base.kernel.dotnet.POINTER_REF, IxbeNix.Library.Base.kernel.dotnet.REFERENCE_POINTER
+	public sealed class REFERENCE_POINTER: IxbeNix.Library.Base.kernel.dotnet.Impl.POINTER_REF, IxbeNix.Library.Base.kernel.dotnet.REFERENCE_POINTER
 	{
 		/// <summary>
 		/// This is the wrapped address. It is public and exposed under the name "item". Code that
@@ -350,7 +350,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 		/// This explicit interface member lets callers that hold an ANY reach the typed is_equal
 		/// overload. The same pattern repeats for the members below.
 		/// </summary>
-		bool IxbeNix.Library.Base.kernel.Impl.ANY.is_equal(object other) 
+		bool IxbeNix.Library.Base.kernel.ANY.is_equal(object other) 
 		{
 			return this.__is_equal9041(other);
 		}
@@ -362,7 +362,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 			;
 		} // __standard_is_equal9042
 
-		bool IxbeNix.Library.Base.kernel.Impl.ANY.standard_is_equal(object other) 
+		bool IxbeNix.Library.Base.kernel.ANY.standard_is_equal(object other) 
 		{
 			return this.__standard_is_equal9042(other);
 		}
@@ -374,7 +374,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 			;
 		} // __is_deep_equal9043
 
-		bool IxbeNix.Library.Base.kernel.Impl.ANY.is_deep_equal(object other) 
+		bool IxbeNix.Library.Base.kernel.ANY.is_deep_equal(object other) 
 		{
 			return this.__is_deep_equal9043(other);
 		}
@@ -387,7 +387,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 			return twin();
 		} // __twin9044
 
-		object IxbeNix.Library.Base.kernel.Impl.ANY.twin() 
+		object IxbeNix.Library.Base.kernel.ANY.twin() 
 		{
 			return this.__twin9044();
 		}
@@ -401,7 +401,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 			copy((IxbeNix.Library.Base.kernel.dotnet.REFERENCE_POINTER)other);
 		} // __copy9045
 
-		void IxbeNix.Library.Base.kernel.Impl.ANY.copy(object other) 
+		void IxbeNix.Library.Base.kernel.ANY.copy(object other) 
 		{
 			this.__copy9045(other);
 		}
@@ -411,7 +411,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 			standard_copy((IxbeNix.Library.Base.kernel.dotnet.REFERENCE_POINTER)other);
 		} // __standard_copy9046
 
-		void IxbeNix.Library.Base.kernel.Impl.ANY.standard_copy(object other) 
+		void IxbeNix.Library.Base.kernel.ANY.standard_copy(object other) 
 		{
 			this.__standard_copy9046(other);
 		}
@@ -421,7 +421,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 			return standard_twin();
 		} // __standard_twin9047
 
-		object IxbeNix.Library.Base.kernel.Impl.ANY.standard_twin() 
+		object IxbeNix.Library.Base.kernel.ANY.standard_twin() 
 		{
 			return this.__standard_twin9047();
 		}
@@ -431,7 +431,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 			return deep_twin();
 		} // __deep_twin9048
 
-		object IxbeNix.Library.Base.kernel.Impl.ANY.deep_twin() 
+		object IxbeNix.Library.Base.kernel.ANY.deep_twin() 
 		{
 			return this.__deep_twin9048();
 		}
@@ -441,7 +441,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 			deep_copy((IxbeNix.Library.Base.kernel.dotnet.REFERENCE_POINTER)other);
 		} // __deep_copy9049
 
-		void IxbeNix.Library.Base.kernel.Impl.ANY.deep_copy(object other) 
+		void IxbeNix.Library.Base.kernel.ANY.deep_copy(object other) 
 		{
 			this.__deep_copy9049(other);
 		}
@@ -451,7 +451,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 			return @default();
 		} // __default9050
 
-		object IxbeNix.Library.Base.kernel.Impl.ANY.@default() 
+		object IxbeNix.Library.Base.kernel.ANY.@default() 
 		{
 			return this.__default9050();
 		}
@@ -461,7 +461,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 			return as_attached();
 		} // __as_attached9051
 
-		object IxbeNix.Library.Base.kernel.Impl.ANY.as_attached() 
+		object IxbeNix.Library.Base.kernel.ANY.as_attached() 
 		{
 			return this.__as_attached9051();
 		}
@@ -525,7 +525,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((IxbeNix.Library.Base.kernel.Impl.HASHABLE) this).hash_code();
+			return ((IxbeNix.Library.Base.kernel.HASHABLE) this).hash_code();
 		}
 		
 		public override string ToString()
