@@ -48,14 +48,6 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	[TORDADOR_NAME_ATTRIBUTE("ACTIVE", new System.Type[] {typeof(bool)})]
-	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.ACTIVE_BOOLEAN))]
-	public abstract class ACTIVE_BOOLEAN : BAG_BOOLEAN, access.ACTIVE_BOOLEAN
-	{
-		public virtual bool replaceable() {return true;}
-	}
-	[System.Serializable]
-	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[TORDADOR_NAME_ATTRIBUTE("CONTAINER", new System.Type[] {typeof(char)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.CONTAINER_CHARACTER_8))]
 	public abstract class CONTAINER_CHARACTER_8 : kernel.Impl.ANY, access.CONTAINER_CHARACTER_8
@@ -91,14 +83,6 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public virtual bool is_inserted([In] char v) {return has(v);}
 		public virtual void fill([In] access.CONTAINER_CHARACTER_8 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) extend((char)c.item());}
 		public virtual void prune_all([In] char v) {while (has(v)) prune(v);}
-	}
-	[System.Serializable]
-	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	[TORDADOR_NAME_ATTRIBUTE("ACTIVE", new System.Type[] {typeof(char)})]
-	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.ACTIVE_CHARACTER_8))]
-	public abstract class ACTIVE_CHARACTER_8 : BAG_CHARACTER_8, access.ACTIVE_CHARACTER_8
-	{
-		public virtual bool replaceable() {return true;}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -194,14 +178,6 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	[TORDADOR_NAME_ATTRIBUTE("ACTIVE", new System.Type[] {typeof(sbyte)})]
-	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.ACTIVE_INTEGER_8))]
-	public abstract class ACTIVE_INTEGER_8 : BAG_INTEGER_8, access.ACTIVE_INTEGER_8
-	{
-		public virtual bool replaceable() {return true;}
-	}
-	[System.Serializable]
-	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[TORDADOR_NAME_ATTRIBUTE("CONTAINER", new System.Type[] {typeof(short)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.CONTAINER_INTEGER_16))]
 	public abstract class CONTAINER_INTEGER_16 : kernel.Impl.ANY, access.CONTAINER_INTEGER_16
@@ -292,16 +268,6 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void hkc([In] access.COLLECTION_INTEGER_32 Current, [In] access.CONTAINER_INTEGER_32 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) Current.extend((int)c.item());}
 		public static void hkd([In] access.COLLECTION_INTEGER_32 Current, [In] int v) {while (Current.has(v)) Current.prune(v);}
 		public static void hke([In] access.COLLECTION_INTEGER_32 Current) {}
-	}
-	[System.Serializable]
-	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	[TORDADOR_NAME_ATTRIBUTE("ACTIVE", new System.Type[] {typeof(int)})]
-	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.ACTIVE_INTEGER_32))]
-	public abstract class ACTIVE_INTEGER_32 : BAG_INTEGER_32, access.ACTIVE_INTEGER_32
-	{
-		public virtual bool replaceable() {return huw(this);}
-		public static bool huw([In] access.ACTIVE_INTEGER_32 Current) {return true;}
-		public static void hux([In] access.ACTIVE_INTEGER_32 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -402,14 +368,6 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	[TORDADOR_NAME_ATTRIBUTE("ACTIVE", new System.Type[] {typeof(byte)})]
-	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.ACTIVE_NATURAL_8))]
-	public abstract class ACTIVE_NATURAL_8 : BAG_NATURAL_8, access.ACTIVE_NATURAL_8
-	{
-		public virtual bool replaceable() {return true;}
-	}
-	[System.Serializable]
-	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[TORDADOR_NAME_ATTRIBUTE("CONTAINER", new System.Type[] {typeof(ushort)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.CONTAINER_NATURAL_16))]
 	public abstract class CONTAINER_NATURAL_16 : kernel.Impl.ANY, access.CONTAINER_NATURAL_16
@@ -445,14 +403,6 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public virtual bool is_inserted([In] ushort v) {return has(v);}
 		public virtual void fill([In] access.CONTAINER_NATURAL_16 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) extend((ushort)c.item());}
 		public virtual void prune_all([In] ushort v) {while (has(v)) prune(v);}
-	}
-	[System.Serializable]
-	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	[TORDADOR_NAME_ATTRIBUTE("ACTIVE", new System.Type[] {typeof(ushort)})]
-	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.ACTIVE_NATURAL_16))]
-	public abstract class ACTIVE_NATURAL_16 : BAG_NATURAL_16, access.ACTIVE_NATURAL_16
-	{
-		public virtual bool replaceable() {return true;}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -497,14 +447,6 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public virtual bool is_inserted([In] uint v) {return has(v);}
 		public virtual void fill([In] access.CONTAINER_NATURAL_32 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) extend((uint)c.item());}
 		public virtual void prune_all([In] uint v) {while (has(v)) prune(v);}
-	}
-	[System.Serializable]
-	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	[TORDADOR_NAME_ATTRIBUTE("ACTIVE", new System.Type[] {typeof(uint)})]
-	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.ACTIVE_NATURAL_32))]
-	public abstract class ACTIVE_NATURAL_32 : BAG_NATURAL_32, access.ACTIVE_NATURAL_32
-	{
-		public virtual bool replaceable() {return true;}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -589,14 +531,6 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	[TORDADOR_NAME_ATTRIBUTE("ACTIVE", new System.Type[] {typeof(System.IntPtr)})]
-	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.ACTIVE_POINTER))]
-	public abstract class ACTIVE_POINTER : BAG_POINTER, access.ACTIVE_POINTER
-	{
-		public virtual bool replaceable() {return true;}
-	}
-	[System.Serializable]
-	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[TORDADOR_NAME_ATTRIBUTE("CONTAINER", new System.Type[] {typeof(float)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.CONTAINER_REAL_32))]
 	public abstract class CONTAINER_REAL_32 : kernel.Impl.ANY, access.CONTAINER_REAL_32
@@ -641,14 +575,6 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static bool hlr([In] access.COLLECTION_REAL_32 Current, [In] float v) {return Current.has(v);}
 		public static void hls([In] access.COLLECTION_REAL_32 Current, [In] access.CONTAINER_REAL_32 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) Current.extend((float)c.item());}
 		public static void hlt([In] access.COLLECTION_REAL_32 Current, [In] float v) {while (Current.has(v)) Current.prune(v);}
-	}
-	[System.Serializable]
-	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	[TORDADOR_NAME_ATTRIBUTE("ACTIVE", new System.Type[] {typeof(float)})]
-	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.ACTIVE_REAL_32))]
-	public abstract class ACTIVE_REAL_32 : BAG_REAL_32, access.ACTIVE_REAL_32
-	{
-		public virtual bool replaceable() {return true;}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -698,14 +624,5 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void hvt([In] access.COLLECTION_REAL_64 Current, [In] access.CONTAINER_REAL_64 other) {hme(Current, other);}
 		public static void hmf([In] access.COLLECTION_REAL_64 Current, [In] double v) {while (Current.has(v)) Current.prune(v);}
 		public static void hvu([In] access.COLLECTION_REAL_64 Current, [In] double v) {hmf(Current, v);}
-	}
-	[System.Serializable]
-	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	[TORDADOR_NAME_ATTRIBUTE("ACTIVE", new System.Type[] {typeof(double)})]
-	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.ACTIVE_REAL_64))]
-	public abstract class ACTIVE_REAL_64 : BAG_REAL_64, access.ACTIVE_REAL_64
-	{
-		public virtual bool replaceable() {return true;}
-		public static void ify([In] access.ACTIVE_REAL_64 Current) {}
 	}
 }
