@@ -8,6 +8,7 @@ using ConsumerCore.Tests.Sample;
 namespace ConsumerCore.Tests {
 	public class WaitingTests {
 		static K.@string.STRING_8 s8(string s) { return K.@string.Create.STRING_8.make_from_cil(s); }
+		static object second(K.ARRAY_REFERENCE a) { return ((K.dotnet.Impl.SPECIAL_REFERENCE)a.area()).native_array[1]; }
 
 		[Fact]
 		public void CacheManagerKeepsItsFolderOrTakesTheDefault() {
@@ -38,12 +39,12 @@ namespace ConsumerCore.Tests {
 			Assert.False(m.is_static);
 			MC.Impl.CONSUMED_ARRAY_TYPE result = Assert.IsType<MC.Impl.CONSUMED_ARRAY_TYPE>(m.return_type);
 			Assert.Equal("System.String", ((MC.Impl.CONSUMED_REFERENCED_TYPE)result.element_type).name.to_cil());
-			MC.Impl.CONSUMED_ARGUMENT grid = (MC.Impl.CONSUMED_ARGUMENT)m.arguments.item(2);
+			MC.Impl.CONSUMED_ARGUMENT grid = (MC.Impl.CONSUMED_ARGUMENT)second(m.arguments);
 			Assert.Equal("grid", grid.name.to_cil());
 			Assert.Equal(2, ((MC.Impl.CONSUMED_ARRAY_TYPE)grid.type).array_rank);
 			Assert.Null(MC.Create.METHOD_SOLVER.make(typeof(Outer.Inner).GetMethod("Reset"), false).return_type);
 			MC.CONSTRUCTOR_SOLVER c = MC.Create.CONSTRUCTOR_SOLVER.make(typeof(Outer).GetConstructors()[0]);
-			Assert.Equal("label", ((MC.Impl.CONSUMED_ARGUMENT)c.arguments.item(2)).name.to_cil());
+			Assert.Equal("label", ((MC.Impl.CONSUMED_ARGUMENT)second(c.arguments)).name.to_cil());
 		}
 
 		[Fact]
