@@ -19,7 +19,7 @@ namespace IxbeNix.MetadataConsumer.Data {
 		public static object log_source_exception;
 		
 		[ThreadStatic]
-		public static IxbeNix.MetadataConsumer.STRING_8 log_source_result;
+		public static IxbeNix.Library.Base.kernel.@string.STRING_8 log_source_result;
 		
 		[ThreadStatic]
 		public static bool log_name_done;
@@ -28,7 +28,7 @@ namespace IxbeNix.MetadataConsumer.Data {
 		public static object log_name_exception;
 		
 		[ThreadStatic]
-		public static IxbeNix.MetadataConsumer.STRING_8 log_name_result;
+		public static IxbeNix.Library.Base.kernel.@string.STRING_8 log_name_result;
 		
 		[ThreadStatic]
 		public static bool create_source_done;
