@@ -15,5 +15,19 @@ namespace ConsumerCore.Tests {
 			Assert.Equal(7, e.code);
 			Assert.Equal(42, MC.Impl.FIELD_CONSUMER_HELPER.field_value(null, typeof(Outer).GetField("Answer")));
 		}
+
+		[Fact]
+		public void ConsumedTypeStoredBySedIsReadBackDeepEqual() {
+			object consumed = MC.Create.TYPE_CONSUMER.make(typeof(Outer.Inner), K.@string.Create.STRING_8.make_from_cil("INNER")).consumed_type;
+			K.@string.STRING_8 path = K.@string.Create.STRING_8.make_from_cil(System.IO.Path.GetTempFileName());
+			MC.TORDADOR_SERIALIZER writer = MC.Create.TORDADOR_SED_SERIALIZER.default_create();
+			writer.serialize(consumed, path, false);
+			Assert.True(writer.successful());
+			MC.TORDADOR_DESERIALIZER reader = MC.Create.TORDADOR_SED_DESERIALIZER.default_create();
+			reader.deserialize(path, writer.last_file_position());
+			Assert.True(reader.successful());
+			Assert.NotSame(consumed, reader.deserialized_object());
+			Assert.True(((K.ANY)consumed).is_deep_equal(reader.deserialized_object()));
+		}
 	}
 }
