@@ -1,5 +1,5 @@
 /* Native part of IxbeNix.MetadataConsumer: the entry points its DllImports name
-   (PLATFORM_CONSTANTS, WEL_REGISTRY_ACCESS_MODE, NATIVE_STRING_HANDLER).
+   (PLATFORM, PLATFORM_CONSTANTS, WEL_REGISTRY_ACCESS_MODE, NATIVE_STRING_HANDLER).
    Built by the project into libIxbeNix.MetadataConsumer.so (gcc -shared -fPIC). */
 #include <string.h>
 #include <stdint.h>
@@ -22,6 +22,15 @@
 #define KEY_WRITE 0x20006
 #define KEY_ALL_ACCESS 0xF003F
 #endif
+
+/* PLATFORM: is_windows of the machine this was built for. */
+EXPORT unsigned char CALL Fa94cge(void) {
+#if defined(_WIN32)
+	return 1;
+#else
+	return 0;
+#endif
+}
 
 /* PLATFORM_CONSTANTS: is_windows_64_bits, is_unix, is_vms of the machine this was built for. */
 EXPORT unsigned char CALL Fba37sy(void) {
