@@ -17,6 +17,14 @@ namespace ConsumerCore.Tests {
 		}
 
 		[Fact]
+		public void PlatformConstantsAnswerForThisMachine() {
+			// Its factory stands in Create/NamespaceDeclarations.cs, which is left out of the build.
+			MC.PLATFORM_CONSTANTS platform = new MC.Impl.PLATFORM_CONSTANTS();
+			Assert.True(platform.is_unix());
+			Assert.False(platform.is_windows() || platform.is_vms() || platform.is_windows_64_bits());
+		}
+
+		[Fact]
 		public void ConsumedTypeStoredBySedIsReadBackDeepEqual() {
 			object consumed = MC.Create.TYPE_CONSUMER.make(typeof(Outer.Inner), K.@string.Create.STRING_8.make_from_cil("INNER")).consumed_type;
 			K.@string.STRING_8 path = K.@string.Create.STRING_8.make_from_cil(System.IO.Path.GetTempFileName());

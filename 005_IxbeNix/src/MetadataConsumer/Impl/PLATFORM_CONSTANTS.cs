@@ -321,11 +321,11 @@ namespace IxbeNix.MetadataConsumer.Impl
 	#line 260 "PLATFORM_CONSTANTS.e"
 	}
 	
-virtual public IxbeNix.MetadataConsumer.STRING_8 generator() {
+virtual public IxbeNix.Library.Base.kernel.@string.STRING_8 generator() {
 	return ANY.bj(this);
 }
 
-virtual public IxbeNix.MetadataConsumer.STRING_8 generating_type() {
+virtual public IxbeNix.Library.Base.kernel.@string.STRING_8 generating_type() {
 	return ANY.bk(this);
 }
 
@@ -401,15 +401,15 @@ virtual public void internal_correct_mismatch() {
 	ANY.cb(this);
 }
 
-virtual public IxbeNix.MetadataConsumer.STD_FILES io() {
+virtual public IxbeNix.Library.Base.kernel.STD_FILES io() {
 	return ANY.cc(this);
 }
 
-virtual public IxbeNix.MetadataConsumer.STRING_8 @out() {
+virtual public IxbeNix.Library.Base.kernel.@string.STRING_8 @out() {
 	return ANY.cd(this);
 }
 
-virtual public IxbeNix.MetadataConsumer.STRING_8 tagged_out() {
+virtual public IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out() {
 	return ANY.ce(this);
 }
 
@@ -417,7 +417,7 @@ virtual public void print([In] object some) {
 	ANY.cf(this, some);
 }
 
-virtual public IxbeNix.MetadataConsumer.OPERATING_ENVIRONMENT operating_environment() {
+virtual public IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment() {
 	return ANY.cg(this);
 }
 
