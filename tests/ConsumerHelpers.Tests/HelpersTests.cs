@@ -94,6 +94,7 @@ namespace ConsumerHelpers.Tests {
 			Assert.IsAssignableFrom<EC.EC_CHECKED_MEMBER_PROPERTY>(IxbeNix.MetadataConsumer.Create.EC_CHECKED_MEMBER_PROPERTY.make(t.GetProperty("Size")));
 			Assert.IsAssignableFrom<EC.EC_CHECKED_MEMBER_EVENT>(IxbeNix.MetadataConsumer.Create.EC_CHECKED_MEMBER_EVENT.make(t.GetEvent("Changed")));
 			Assert.IsAssignableFrom<EC.EC_CHECKED_MEMBER_CONSTRUCTOR>(IxbeNix.MetadataConsumer.Create.EC_CHECKED_MEMBER_CONSTRUCTOR.make(t.GetConstructor(Type.EmptyTypes)));
+			Assert.NotNull(IxbeNix.MetadataConsumer.Create.EC_CHECKED_CACHE.default_create());
 			precondition(() => EC.Create.EC_CHECKED_TYPE.make(null));
 			precondition(() => EC.Create.EC_CHECKED_MEMBER.make(null));
 		}
@@ -109,6 +110,15 @@ namespace ConsumerHelpers.Tests {
 			Assert.Same(b, Assembly.Load(name));
 			precondition(() => AR.Create.AR_SUBSCRIPTION.make(null, AR.Create.AR_RESOLVER.make()));
 			precondition(() => AR.Create.AR_SUBSCRIPTION.make(AppDomain.CurrentDomain, null));
+		}
+
+		[Fact]
+		public void Logger_writes_under_its_source_which_has_no_text() {
+			IxbeNix.Helpers.logger.SHARED_LOGGER l = IxbeNix.Helpers.logger.Create.SHARED_LOGGER.default_create();
+			Assert.True(l.log_source().is_empty());
+			Assert.False(l.source_ready());
+			ArgumentException e = Assert.Throws<ArgumentException>(() => l.log_message(s8("m")));
+			Assert.Same(e, Assert.Throws<ArgumentException>(() => l.create_source()));
 		}
 	}
 }

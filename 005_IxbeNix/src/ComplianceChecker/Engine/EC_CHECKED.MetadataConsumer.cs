@@ -16,8 +16,8 @@ public interface EC_CHECKED_MEMBER_METHOD : global::IxbeNix.ComplianceChecker.En
 public interface EC_CHECKED_MEMBER_PROPERTY : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_PROPERTY, EC_CHECKED_MEMBER {}
 public interface EC_CHECKED_MEMBER_EVENT : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_EVENT, EC_CHECKED_MEMBER {}
 public interface EC_CHECKED_MEMBER_CONSTRUCTOR : global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_CONSTRUCTOR, EC_CHECKED_MEMBER {}
-public interface EC_CHECKED_CACHE : global::IxbeNix.ComplianceChecker.Engine.cache.EC_CHECKED_CACHE {}
-public interface EC_CHECKED_ENTITY_FACTORY : global::IxbeNix.ComplianceChecker.Engine.entities.factories.EC_CHECKED_ENTITY_FACTORY {}
+public interface EC_CHECKED_CACHE : global::IxbeNix.ComplianceChecker.Engine.cache.EC_CHECKED_CACHE, global::IxbeNix.MetadataConsumer.ANY {}
+public interface EC_CHECKED_ENTITY_FACTORY : global::IxbeNix.ComplianceChecker.Engine.entities.factories.EC_CHECKED_ENTITY_FACTORY, global::IxbeNix.MetadataConsumer.ANY {}
 public interface EC_CHECKED_REASON_CONSTANTS : global::IxbeNix.ComplianceChecker.Engine.EC_CHECKED_REASON_CONSTANTS {}
 }
 
