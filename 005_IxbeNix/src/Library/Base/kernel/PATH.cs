@@ -6,6 +6,8 @@ public interface PATH : ANY
 {
 	bool is_empty();
 
+	@string.READABLE_STRING_32 name();
+
 	PATH canonical_path();
 }
 }

@@ -74,6 +74,8 @@ public class PATH : ANY, kernel.PATH
 
 	public virtual bool is_empty() {return storage.Length == 0;}
 
+	public virtual @string.READABLE_STRING_32 name() {return @string.Create.STRING_32.make_from_cil(storage);}
+
 	// The same path with "." entries removed and each ".." taking away the entry before it.
 	public virtual kernel.PATH canonical_path() {
 		bool absolute = storage.Length > 0 && storage[0] == separator;

@@ -10,5 +10,7 @@ public class PLATFORM : ANY, kernel.PLATFORM
 {
 	// This library runs on the .NET runtime.
 	public virtual bool is_dotnet() {return true;}
+
+	public virtual bool is_windows() {return Environment.OSVersion.Platform == PlatformID.Win32NT || Environment.OSVersion.Platform == PlatformID.Win32Windows;}
 }
 }

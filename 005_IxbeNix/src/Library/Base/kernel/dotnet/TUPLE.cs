@@ -4,5 +4,6 @@ namespace IxbeNix.Library.Base.kernel.dotnet {
 /// </summary>
 public interface TUPLE : ANY
 {
+	void put([System.Runtime.InteropServices.In] object v, [System.Runtime.InteropServices.In] int index);
 }
 }

@@ -25,6 +25,15 @@ public class TUPLE : kernel.Impl.ANY, dotnet.TUPLE
 
 	public override void default_create() {make();}
 
+	// Puts v at position index (1-based).
+	public virtual void put([System.Runtime.InteropServices.In] object v, [System.Runtime.InteropServices.In] int index) {
+		if (index < 1 || index > native_array.Length) {
+			IxbeNix.Runtime.PELRIVIK_RUNTIME.in_assertion = false;
+			throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(IxbeNix.Runtime.PELRIVIK_RUNTIME.EN_PRE, "valid_index");
+		}
+		native_array[index - 1] = v;
+	}
+
 	public override bool is_equal(object other) {
 		TUPLE o = other as TUPLE;
 		if (o == null || !same_type(this, o) || o.native_array.Length != native_array.Length) return false;
