@@ -45,9 +45,29 @@ public interface SHARED_COMPILER_PROFILE : IxbeNix.Library.Base.kernel.ANY
 {
 	COMPILER_PROFILE compiler_profile();
 }
+
+/// <summary>
+/// The installation's layout: its directories and the environment variables that locate it.
+/// </summary>
+public interface TORDADOR_ENV : IxbeNix.Library.Base.kernel.ANY
+{
+	bool is_unix_layout();
+	bool is_user_files_supported();
+	STRING_8 version_name();
+	IxbeNix.Library.Base.kernel.PATH lib_path();
+	IxbeNix.Library.Base.kernel.PATH iron_path();
+	IxbeNix.Library.Base.kernel.PATH user_directory_name();
+	IxbeNix.Library.Base.kernel.PATH user_files_path();
+	IxbeNix.Library.Base.kernel.PATH hidden_files_path();
+	IxbeNix.Library.Base.kernel.PATH projects_data_path();
+	READABLE_STRING_GENERAL path_under_compiler_profile([In] READABLE_STRING_GENERAL a_path);
+	READABLE_STRING_32 get_environment_32([In] READABLE_STRING_GENERAL a_name);
+	void set_environment([In] READABLE_STRING_GENERAL a_value, [In] READABLE_STRING_GENERAL a_name);
+}
 }
 
 namespace IxbeNix.Framework.Environment.@interface.Data {
+using IxbeNix.Library.Base.kernel.@string;
 /// <summary>
 /// Once-per-process state of compiler_profile: done flag, exception and result.
 /// </summary>
@@ -56,5 +76,24 @@ public sealed class SHARED_COMPILER_PROFILE
 	public static bool compiler_profile_done;
 	public static object compiler_profile_exception;
 	public static IxbeNix.Framework.Environment.@interface.COMPILER_PROFILE compiler_profile_result;
+}
+
+/// <summary>
+/// Per-thread once-state of TORDADOR_ENV's queries: done flag, exception and result.
+/// </summary>
+public sealed class TORDADOR_ENV
+{
+	[System.ThreadStatic] public static bool required_environment_variables_done;
+	[System.ThreadStatic] public static object required_environment_variables_exception;
+	[System.ThreadStatic] public static IxbeNix.Library.Base.structures.list.ARRAYED_LIST_REFERENCE required_environment_variables_result;
+	[System.ThreadStatic] public static bool creatable_directories_done;
+	[System.ThreadStatic] public static object creatable_directories_exception;
+	[System.ThreadStatic] public static IxbeNix.Library.Base.structures.list.ARRAYED_LIST_REFERENCE creatable_directories_result;
+	[System.ThreadStatic] public static bool release_suffix_done;
+	[System.ThreadStatic] public static object release_suffix_exception;
+	[System.ThreadStatic] public static STRING_8 release_suffix_result;
+	[System.ThreadStatic] public static bool is_user_files_supported_done;
+	[System.ThreadStatic] public static object is_user_files_supported_exception;
+	[System.ThreadStatic] public static bool is_user_files_supported_result;
 }
 }

@@ -103,7 +103,49 @@ public class COMPILER_PROFILE : IxbeNix.Library.Base.kernel.Impl.ANY, @interface
 public class PRODUCT_NAMES : IxbeNix.Library.Base.kernel.Impl.ANY, @interface.PRODUCT_NAMES {}
 
 [Serializable] [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(@interface.TORDADOR_CONSTANTS))] [TORDADOR_CONSUMABLE_ATTRIBUTE(false)] [TORDADOR_NAME_ATTRIBUTE("TORDADOR_CONSTANTS")]
-public class TORDADOR_CONSTANTS : IxbeNix.Library.Base.kernel.Impl.ANY, @interface.TORDADOR_CONSTANTS {}
+public class TORDADOR_CONSTANTS : IxbeNix.Library.Base.kernel.Impl.ANY, @interface.TORDADOR_CONSTANTS
+{
+	// Names of the environment variables TORDADOR_ENV reads and writes. Their text is in no file, so each stays empty.
+	public static STRING_8 aiy([In] object Current) {return IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("");}
+	public static STRING_8 aiz([In] object Current) {return IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("");}
+	public static STRING_8 aja([In] object Current) {return IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("");}
+	public static STRING_8 ajb([In] object Current) {return IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("");}
+	public static STRING_8 ajc([In] object Current) {return IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("");}
+	public static STRING_8 aje([In] object Current) {return IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("");}
+	public static STRING_8 ajf([In] object Current) {return IxbeNix.Library.Base.kernel.@string.Impl.STRING_8.from_cil("");}
+}
+
+/// <summary>
+/// The layout's directories, version and compiler profile are given by the class that effects it;
+/// the environment read and written is this process's.
+/// </summary>
+[Serializable] [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(@interface.TORDADOR_ENV))] [TORDADOR_CONSUMABLE_ATTRIBUTE(false)] [TORDADOR_NAME_ATTRIBUTE("TORDADOR_ENV")]
+public abstract partial class TORDADOR_ENV : IxbeNix.Library.Base.kernel.Impl.ANY
+{
+	public abstract bool is_unix_layout();
+	public abstract STRING_8 version_name();
+	public abstract IxbeNix.Library.Base.kernel.PATH lib_path();
+	public abstract IxbeNix.Library.Base.kernel.PATH iron_path();
+	public abstract IxbeNix.Library.Base.kernel.PATH user_directory_name();
+	public abstract IxbeNix.Library.Base.kernel.PATH user_files_path();
+	public abstract IxbeNix.Library.Base.kernel.PATH hidden_files_path();
+	public abstract IxbeNix.Library.Base.kernel.PATH projects_data_path();
+	public abstract READABLE_STRING_GENERAL path_under_compiler_profile([In] READABLE_STRING_GENERAL a_path);
+
+	public virtual bool is_user_files_supported() {return vsp(this);}
+
+	public virtual @interface.COMPILER_PROFILE compiler_profile() {return SHARED_COMPILER_PROFILE.aiv(this);}
+
+	/// <summary>Value of the variable a_name in this process's environment, or null when unset.</summary>
+	public virtual READABLE_STRING_32 get_environment_32([In] READABLE_STRING_GENERAL a_name) {
+		string v = System.Environment.GetEnvironmentVariable(a_name.to_cil());
+		return v == null ? null : IxbeNix.Library.Base.kernel.@string.Create.STRING_32.make_from_cil(v);
+	}
+
+	public virtual void set_environment([In] READABLE_STRING_GENERAL a_value, [In] READABLE_STRING_GENERAL a_name) {
+		System.Environment.SetEnvironmentVariable(a_name.to_cil(), a_value.to_cil());
+	}
+}
 
 [Serializable] [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(@interface.TORDADOR_LAYOUT))] [TORDADOR_CONSUMABLE_ATTRIBUTE(false)] [TORDADOR_NAME_ATTRIBUTE("TORDADOR_LAYOUT")]
 public class TORDADOR_LAYOUT : IxbeNix.Library.Base.kernel.Impl.ANY, @interface.TORDADOR_LAYOUT {}
