@@ -113,12 +113,15 @@ namespace ConsumerHelpers.Tests {
 		}
 
 		[Fact]
-		public void Logger_writes_under_its_source_which_has_no_text() {
+		public void Logger_without_a_source_writes_to_standard_error() {
 			IxbeNix.Helpers.logger.SHARED_LOGGER l = IxbeNix.Helpers.logger.Create.SHARED_LOGGER.default_create();
-			Assert.True(l.log_source().is_empty());
+			Assert.Null(l.log_source());
 			Assert.False(l.source_ready());
-			ArgumentException e = Assert.Throws<ArgumentException>(() => l.log_message(s8("m")));
-			Assert.Same(e, Assert.Throws<ArgumentException>(() => l.create_source()));
+			System.IO.TextWriter old = Console.Error;
+			var w = new System.IO.StringWriter();
+			Console.SetError(w);
+			try {l.log_message(s8("record m"));} finally {Console.SetError(old);}
+			Assert.Contains("record m", w.ToString());
 		}
 	}
 }
