@@ -1,5 +1,4 @@
 using IxbeNix.Library.Base.kernel;
-using K = IxbeNix.Library.Base.kernel.KERNEL_EXTERNALS;
 
 namespace IxbeNix.MetadataConsumer.Create {
     /// <summary>
