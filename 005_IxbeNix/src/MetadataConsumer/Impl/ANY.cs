@@ -3,43 +3,54 @@ namespace IxbeNix.MetadataConsumer {
 	/// ANY as the consumer's generic instances name it: the kernel ANY.
 	/// </summary>
 	public interface ANY : IxbeNix.Library.Base.kernel.ANY { }
+
+	/// <summary>
+	/// The consumer's names of the kernel's STRING_8, STD_FILES and OPERATING_ENVIRONMENT.
+	/// </summary>
+	public interface STRING_8 : IxbeNix.Library.Base.kernel.@string.STRING_8 { }
+	public interface STD_FILES : IxbeNix.Library.Base.kernel.STD_FILES { }
+	public interface OPERATING_ENVIRONMENT : IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT { }
 }
 
 namespace IxbeNix.MetadataConsumer.Impl {
+	using System;
+	using System.Runtime.InteropServices;
+	using K = IxbeNix.Library.Base.kernel.Impl.ANY;
+
 	/// <summary>
-	/// The kernel's ANY services under the consumer's name.
+	/// The kernel's ANY services under the consumer's name, also under the short names the
+	/// consumer's classes call (each forwards to the kernel's routine).
 	/// </summary>
 	[System.Serializable]
 	public class ANY : IxbeNix.Library.Base.kernel.Impl.ANY, IxbeNix.MetadataConsumer.ANY {
-		// bj..cm: the kernel ANY routines under the short names the consumer's classes call (bk, the
-		// generating type's name, is the class name: the kernel names a type by its class).
-		public static global::IxbeNix.Library.Base.kernel.@string.STRING_8 bj(object Current) {return generator(Current);}
-		public static global::IxbeNix.Library.Base.kernel.@string.STRING_8 bk(object Current) {return generator(Current);}
-		public static bool bl(object Current, object other) {return conforms_to(Current, other);}
-		public static bool bm(object Current, object other) {return same_type(Current, other);}
-		public static bool bn(object Current, object other) {return is_equal(Current, other);}
-		public static bool bo(object Current, object other) {return standard_is_equal(Current, other);}
-		public static bool bp(object Current, object some, object other) {return equal(Current, some, other);}
-		public static bool bq(object Current, object some, object other) {return standard_equal(Current, some, other);}
-		public static bool br(object Current, object some, object other) {return deep_equal(Current, some, other);}
-		public static object bs(object Current) {return twin(Current);}
-		public static void bt(object Current, object other) {copy(Current, other);}
-		public static void bu(object Current, object other) {standard_copy(Current, other);}
-		public static object bv(object Current, object other) {return clone(Current, other);}
-		public static object bw(object Current, object other) {return standard_clone(Current, other);}
-		public static object bx(object Current) {return deep_twin(Current);}
-		public static object bz(object Current, object other) {return deep_clone(Current, other);}
-		public static void ca(object Current, object other) {deep_copy(Current, other);}
-		public static void cb(object Current) {internal_correct_mismatch(Current);}
-		public static global::IxbeNix.Library.Base.kernel.STD_FILES cc(object Current) {return io(Current);}
-		public static global::IxbeNix.Library.Base.kernel.@string.STRING_8 cd(object Current) {return @out(Current);}
-		public static global::IxbeNix.Library.Base.kernel.@string.STRING_8 ce(object Current) {return tagged_out(Current);}
-		public static void cf(object Current, object some) {print(Current, some);}
-		public static global::IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT cg(object Current) {return operating_environment(Current);}
-		public static void ch(object Current) {default_create(Current);}
-		public static void ci(object Current) {default_rescue(Current);}
-		public static void cj(object Current) {do_nothing(Current);}
-		public static object ck(object Current) {return @default(Current);}
-		public static System.IntPtr cm(object Current) {return default_pointer(Current);}
+		public static STRING_8 bj([In] object Current) {return (STRING_8)K.generator(Current);}
+		// The generating type as the consumer reads it: its name.
+		public static STRING_8 bk([In] object Current) {return (STRING_8)K.generator(Current);}
+		public static bool bl([In] object Current, [In] object other) {return K.conforms_to(Current, other);}
+		public static bool bm([In] object Current, [In] object other) {return K.same_type(Current, other);}
+		public static bool bn([In] object Current, [In] object other) {return K.is_equal(Current, other);}
+		public static bool bo([In] object Current, [In] object other) {return K.standard_is_equal(Current, other);}
+		public static bool bp([In] object Current, [In] object a, [In] object b) {return K.equal(Current, a, b);}
+		public static bool bq([In] object Current, [In] object a, [In] object b) {return K.standard_equal(Current, a, b);}
+		public static bool br([In] object Current, [In] object a, [In] object b) {return K.deep_equal(Current, a, b);}
+		public static object bs([In] object Current) {return K.twin(Current);}
+		public static void bt([In] object Current, [In] object other) {K.copy(Current, other);}
+		public static void bu([In] object Current, [In] object other) {K.standard_copy(Current, other);}
+		public static object bv([In] object Current, [In] object other) {return K.clone(Current, other);}
+		public static object bw([In] object Current, [In] object other) {return K.standard_clone(Current, other);}
+		public static object bx([In] object Current) {return K.deep_twin(Current);}
+		public static object bz([In] object Current, [In] object other) {return K.deep_clone(Current, other);}
+		public static void ca([In] object Current, [In] object other) {K.deep_copy(Current, other);}
+		public static void cb([In] object Current) {K.internal_correct_mismatch(Current);}
+		public static STD_FILES cc([In] object Current) {return (STD_FILES)K.io(Current);}
+		public static STRING_8 cd([In] object Current) {return (STRING_8)K.@out(Current);}
+		public static STRING_8 ce([In] object Current) {return (STRING_8)K.tagged_out(Current);}
+		public static void cf([In] object Current, [In] object o) {K.print(Current, o);}
+		public static OPERATING_ENVIRONMENT cg([In] object Current) {return (OPERATING_ENVIRONMENT)K.operating_environment(Current);}
+		public static void ch([In] object Current) {K.default_create(Current);}
+		public static void ci([In] object Current) {K.default_rescue(Current);}
+		public static void cj([In] object Current) {K.do_nothing(Current);}
+		public static object ck([In] object Current) {return K.@default(Current);}
+		public static IntPtr cm([In] object Current) {return K.default_pointer(Current);}
 	}
 }
