@@ -9,7 +9,7 @@ namespace IxbeNix.MetadataConsumer.Create {
         /// The CLR type and the name go to make unchanged, and the concrete class itself is
         /// constructed.
         /// </summary>
-        public static global::IxbeNix.MetadataConsumer.TYPE_CONSUMER make(Type type, STRING_8 name) {
+        public static global::IxbeNix.MetadataConsumer.TYPE_CONSUMER make(Type type, global::IxbeNix.Library.Base.kernel.@string.STRING_8 name) {
             global::IxbeNix.MetadataConsumer.TYPE_CONSUMER result = new global::IxbeNix.MetadataConsumer.TYPE_CONSUMER();
             result.make(type, name);
             return result;
