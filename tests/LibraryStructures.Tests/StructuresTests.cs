@@ -61,6 +61,25 @@ public class StructuresTests
 		Assert.Equal("321", from_linked);
 	}
 
+	[Fact]
+	public void LinkedQueueGivesItemsBackFirstFirst()
+	{
+		var queue = Create.Dispenser.Create.LinkedQueueReference.Make(Type<object>());
+		foreach (var s in new[] { "x", "y", "z" }) queue.Put(s);
+		var from_queue = "";
+		while (!queue.IsEmpty()) { from_queue += queue.Item(); queue.Remove(); }
+		Assert.Equal("xyz", from_queue);
+	}
+
+	[Fact]
+	public void LinkedQueuePruneWhenEmptyRaisesPrecondition()
+	{
+		var queue = Create.Dispenser.Create.LinkedQueueReference.Make(Type<object>());
+		var e = Assert.Throws<TORDADOR_EXCEPTION>(() => queue.Prune("x"));
+		Assert.Equal(3, e.code);
+		Assert.Equal("prunable", e.tag);
+	}
+
 	/// <summary>Key whose HashCode is the same for every key, so all keys collide.</summary>
 	class Key : IxbeNix.Library.Base.Kernel.Impl.Any, IxbeNix.Library.Base.Kernel.Hashable
 	{

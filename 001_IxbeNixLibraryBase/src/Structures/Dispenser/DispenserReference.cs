@@ -16,6 +16,11 @@ public interface QueueReference : DispenserReference
 {
 }
 
+public interface LinkedQueueReference : QueueReference, List.LinkedListReference
+{
+	bool Prunable();
+}
+
 public interface ArrayedQueueReference : QueueReference
 {
 	void Make([In] int n);

@@ -12,11 +12,33 @@ public interface CellReference : Kernel.Any
 
 public interface LinkableReference : CellReference
 {
+	LinkableReference Right();
+	void PutRight([In] LinkableReference r);
 }
 
-public interface LinkedListReference : ListReference
+/// <summary>CHAIN and DYNAMIC_CHAIN: lists whose items are reached by index.</summary>
+public interface ChainReference : ListReference
+{
+	void GoITh([In] int i);
+	void Replace([In] object v);
+}
+
+public interface DynamicChainReference : ChainReference
+{
+}
+
+public interface LinkedListReference : DynamicChainReference
 {
 	void Make();
+	LinkableReference Active();
+	LinkableReference FirstElement();
+	LinkableReference NewCell([In] object v);
+	[CLSCompliant(false)] void _set_Active(LinkableReference a);
+	[CLSCompliant(false)] void _set_FirstElement(LinkableReference a);
+	[CLSCompliant(false)] void _set_Count(int a);
+	[CLSCompliant(false)] void _set_Before(bool a);
+	[CLSCompliant(false)] void _set_After(bool a);
+	[CLSCompliant(false)] IxbeNix.Runtime.Types.RT_GENERIC_TYPE ____type();
 }
 
 public interface CellBoolean : Kernel.Any

@@ -9,11 +9,9 @@ public interface SequenceReference : Access.ActiveReference, Storage.FiniteRefer
 	new object Item();
 }
 
-public interface ListReference : SequenceReference
+public interface ListReference : SequenceReference, Traversing.BilinearReference
 {
 	int Index();
-	bool Before();
-	bool After();
 	void Search([In] object v);
 	Cursors.Cursor Cursor();
 	void GoTo([In] Cursors.Cursor p);

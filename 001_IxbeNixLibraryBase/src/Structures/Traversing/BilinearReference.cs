@@ -6,5 +6,7 @@ namespace IxbeNix.Library.Base.Structures.Traversing
 /// <summary>Structures of references that may also be traversed backwards.</summary>
 public interface BilinearReference : LinearReference
 {
+	bool Before();
+	bool After();
 }
 }

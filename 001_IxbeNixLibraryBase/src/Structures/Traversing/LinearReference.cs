@@ -4,11 +4,17 @@ using System.Runtime.InteropServices;
 namespace IxbeNix.Library.Base.Structures.Traversing
 {
 /// <summary>Structures of each element type that may be traversed from Start while not Off.</summary>
-public interface LinearReference : Access.ContainerReference
+/// <summary>TRAVERSABLE: Item is the item at the current position.</summary>
+public interface TraversableReference : Access.ContainerReference
+{
+	object Item();
+	bool ObjectComparison();
+}
+
+public interface LinearReference : TraversableReference
 {
 	void Start();
 	bool Off();
-	object Item();
 	void Forth();
 }
 

@@ -7,7 +7,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 public abstract partial class TableReferenceInteger_32
 {
 	/// <summary>Put v into the structure as a bag does: one more occurrence of it.</summary>
-	public static void cqo([In] Access.TableReferenceInteger_32 Current, [In] object v) => Current.Extend(v);
+	public static void cqo([In] Access.BagReference Current, [In] object v) => Current.Extend(v);
 }
 
 /// <summary>Body of TABLE's bag_put for references indexed by references.</summary>

@@ -371,7 +371,7 @@ namespace IxbeNix.Library.Base.Structures.Dispenser.Impl
 				// The in_assertion flag stays set while Prunable is evaluated. It is cleared on
 				// both the failing and the passing path.
 				PELRIVIK_RUNTIME.in_assertion = true;
-				Boolean __result3481 = ((Access.CollectionReference) Current).Prunable();
+				Boolean __result3481 = ((Dispenser.LinkedQueueReference) Current).Prunable();
 				// The tag names the failed clause and is passed to the exception, so a violation
 				// reports "prunable".
 				PELRIVIK_RUNTIME.assertion_tag = "prunable";

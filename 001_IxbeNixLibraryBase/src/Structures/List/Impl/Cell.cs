@@ -43,7 +43,11 @@ public class CellInteger_32 : Cell<int>, List.CellInteger_32
 
 [Serializable, TORDADOR_NAME_ATTRIBUTE("LINKABLE", new Type[] {typeof(Kernel.Any)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(List.LinkableReference))]
 public class LinkableReference : Linkable<object>, List.LinkableReference
-{ public LinkableReference(RT_GENERIC_TYPE type) : base(type) {} }
+{
+	public LinkableReference(RT_GENERIC_TYPE type) : base(type) {}
+	public virtual List.LinkableReference Right() => (List.LinkableReference)right;
+	public virtual void PutRight([In] List.LinkableReference r) => right = (Linkable<object>)r;
+}
 
 [Serializable, TORDADOR_NAME_ATTRIBUTE("LINKABLE", new Type[] {typeof(bool)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(List.LinkableBoolean))]
 public class LinkableBoolean : Linkable<bool>, List.LinkableBoolean

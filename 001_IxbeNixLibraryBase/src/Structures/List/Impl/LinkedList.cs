@@ -123,7 +123,7 @@ public abstract class LinkedList<G> : Kernel.Impl.Any
 }
 
 [Serializable, TORDADOR_NAME_ATTRIBUTE("LINKED_LIST", new Type[] {typeof(Kernel.Any)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(List.LinkedListReference))]
-public class LinkedListReference : LinkedList<object>, List.LinkedListReference
+public partial class LinkedListReference : LinkedList<object>, List.LinkedListReference
 {
 	public LinkedListReference(RT_GENERIC_TYPE type) : base(type) {}
 	protected override Linkable<object> NewCell(object v) { var c = new LinkableReference(TypeOf(typeof(LinkableReference))); c.Put(v); return c; }
