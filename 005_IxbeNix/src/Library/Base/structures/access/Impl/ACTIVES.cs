@@ -9,7 +9,9 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.ACTIVE_BOOLEAN))]
 	public abstract class ACTIVE_BOOLEAN : BAG_BOOLEAN, access.ACTIVE_BOOLEAN
 	{
-		public virtual bool replaceable() {return true;}
+		public virtual bool replaceable() {return hwk(this);}
+		public static bool hwk([In] access.ACTIVE_BOOLEAN Current) {return true;}
+		public static void hwl([In] access.ACTIVE_BOOLEAN Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -43,7 +45,9 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.ACTIVE_NATURAL_8))]
 	public abstract class ACTIVE_NATURAL_8 : BAG_NATURAL_8, access.ACTIVE_NATURAL_8
 	{
-		public virtual bool replaceable() {return true;}
+		public virtual bool replaceable() {return hwc(this);}
+		public static bool hwc([In] access.ACTIVE_NATURAL_8 Current) {return true;}
+		public static void hwd([In] access.ACTIVE_NATURAL_8 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -51,7 +55,9 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.ACTIVE_NATURAL_16))]
 	public abstract class ACTIVE_NATURAL_16 : BAG_NATURAL_16, access.ACTIVE_NATURAL_16
 	{
-		public virtual bool replaceable() {return true;}
+		public virtual bool replaceable() {return hvq(this);}
+		public static bool hvq([In] access.ACTIVE_NATURAL_16 Current) {return true;}
+		public static void hvr([In] access.ACTIVE_NATURAL_16 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -59,7 +65,9 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.ACTIVE_NATURAL_32))]
 	public abstract class ACTIVE_NATURAL_32 : BAG_NATURAL_32, access.ACTIVE_NATURAL_32
 	{
-		public virtual bool replaceable() {return true;}
+		public virtual bool replaceable() {return hvu(this);}
+		public static bool hvu([In] access.ACTIVE_NATURAL_32 Current) {return true;}
+		public static void hvv([In] access.ACTIVE_NATURAL_32 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -75,7 +83,9 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.ACTIVE_REAL_32))]
 	public abstract class ACTIVE_REAL_32 : BAG_REAL_32, access.ACTIVE_REAL_32
 	{
-		public virtual bool replaceable() {return true;}
+		public virtual bool replaceable() {return hvy(this);}
+		public static bool hvy([In] access.ACTIVE_REAL_32 Current) {return true;}
+		public static void hvz([In] access.ACTIVE_REAL_32 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -83,7 +93,10 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.ACTIVE_REAL_64))]
 	public abstract class ACTIVE_REAL_64 : BAG_REAL_64, access.ACTIVE_REAL_64
 	{
-		public virtual bool replaceable() {return true;}
-		public static void ify([In] access.ACTIVE_REAL_64 Current) {}
+		public virtual bool replaceable() {return hwg(this);}
+		public static bool hwg([In] access.ACTIVE_REAL_64 Current) {return true;}
+		public static bool ifx([In] access.ACTIVE_REAL_64 Current) {return hwg(Current);}
+		public static void hwh([In] access.ACTIVE_REAL_64 Current) {}
+		public static void ify([In] access.ACTIVE_REAL_64 Current) {hwh(Current);}
 	}
 }

@@ -15,16 +15,26 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract void _set_object_comparison(bool a);
 		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_BOOLEAN)other);}
-		public virtual bool empty() {return gfy(this);}
-		public virtual bool changeable_comparison_criterion() {return gfz(this);}
-		public virtual void compare_objects() {gga(this);}
-		public virtual void compare_references() {ggb(this);}
-		public virtual int estimated_count_of([In] kernel.ITERABLE_BOOLEAN other) {return ggc(this, other);}
-		public static bool gfy([In] access.CONTAINER_BOOLEAN Current) {return Current.is_empty();}
-		public static bool gfz([In] access.CONTAINER_BOOLEAN Current) {return true;}
-		public static void gga([In] access.CONTAINER_BOOLEAN Current) {Current._set_object_comparison(true);}
-		public static void ggb([In] access.CONTAINER_BOOLEAN Current) {Current._set_object_comparison(false);}
-		public static int ggc([In] access.CONTAINER_BOOLEAN Current, [In] kernel.ITERABLE_BOOLEAN other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
+		public virtual bool empty() {return empty(this);}
+		public virtual bool changeable_comparison_criterion() {return changeable_comparison_criterion(this);}
+		public virtual void compare_objects() {compare_objects(this);}
+		public virtual void compare_references() {compare_references(this);}
+		public virtual int estimated_count_of([In] kernel.ITERABLE_BOOLEAN other) {return estimated_count_of(this, other);}
+		public static bool changeable_comparison_criterion([In] access.CONTAINER_BOOLEAN Current) {return true;}
+		public static bool gfz([In] access.CONTAINER_BOOLEAN Current) {return changeable_comparison_criterion(Current);}
+		public static bool hba([In] access.CONTAINER_BOOLEAN Current) {return changeable_comparison_criterion(Current);}
+		public static void compare_objects([In] access.CONTAINER_BOOLEAN Current) {Current._set_object_comparison(true);}
+		public static void gga([In] access.CONTAINER_BOOLEAN Current) {compare_objects(Current);}
+		public static void hbb([In] access.CONTAINER_BOOLEAN Current) {compare_objects(Current);}
+		public static void compare_references([In] access.CONTAINER_BOOLEAN Current) {Current._set_object_comparison(false);}
+		public static void ggb([In] access.CONTAINER_BOOLEAN Current) {compare_references(Current);}
+		public static void hbc([In] access.CONTAINER_BOOLEAN Current) {compare_references(Current);}
+		public static bool empty([In] access.CONTAINER_BOOLEAN Current) {return Current.is_empty();}
+		public static bool gfy([In] access.CONTAINER_BOOLEAN Current) {return empty(Current);}
+		public static bool haz([In] access.CONTAINER_BOOLEAN Current) {return empty(Current);}
+		public static int estimated_count_of([In] access.CONTAINER_BOOLEAN Current, [In] kernel.ITERABLE_BOOLEAN other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
+		public static int ggc([In] access.CONTAINER_BOOLEAN Current, [In] kernel.ITERABLE_BOOLEAN other) {return estimated_count_of(Current, other);}
+		public static int hay([In] access.CONTAINER_BOOLEAN Current, [In] kernel.ITERABLE_BOOLEAN other) {return estimated_count_of(Current, other);}
 		public static void ggd([In] access.CONTAINER_BOOLEAN Current) {}
 	}
 	[System.Serializable]
@@ -39,11 +49,17 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_BOOLEAN)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((bool)v);}
 		public virtual bool is_inserted([In] bool v) {return hmj(this, v);}
-		public virtual void fill([In] access.CONTAINER_BOOLEAN other) {hmk(this, other);}
+		public virtual void fill([In] access.CONTAINER_BOOLEAN other) {fill(this, other);}
 		public virtual void prune_all([In] bool v) {hml(this, v);}
+		public static void fill([In] access.COLLECTION_BOOLEAN Current, [In] access.CONTAINER_BOOLEAN other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) Current.extend((bool)c.item());}
+		public static void hmk([In] access.COLLECTION_BOOLEAN Current, [In] access.CONTAINER_BOOLEAN other) {fill(Current, other);}
+		public static void huv([In] access.COLLECTION_BOOLEAN Current, [In] access.CONTAINER_BOOLEAN other) {fill(Current, other);}
 		public static bool hmj([In] access.COLLECTION_BOOLEAN Current, [In] bool v) {return Current.has(v);}
-		public static void hmk([In] access.COLLECTION_BOOLEAN Current, [In] access.CONTAINER_BOOLEAN other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) Current.extend((bool)c.item());}
+		public static bool huu([In] access.COLLECTION_BOOLEAN Current, [In] bool v) {return hmj(Current, v);}
+		public static bool is_inserted([In] access.COLLECTION_BOOLEAN Current, [In] bool v) {return hmj(Current, v);}
 		public static void hml([In] access.COLLECTION_BOOLEAN Current, [In] bool v) {while (Current.has(v)) Current.prune(v);}
+		public static void huw([In] access.COLLECTION_BOOLEAN Current, [In] bool v) {hml(Current, v);}
+		public static void prune_all([In] access.COLLECTION_BOOLEAN Current, [In] bool v) {hml(Current, v);}
 		public static void hmm([In] access.COLLECTION_BOOLEAN Current) {}
 	}
 	[System.Serializable]
@@ -64,10 +80,16 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public virtual void compare_references() {gdw(this);}
 		public virtual int estimated_count_of([In] kernel.ITERABLE_CHARACTER_8 other) {return gdx(this, other);}
 		public static bool gdt([In] access.CONTAINER_CHARACTER_8 Current) {return Current.is_empty();}
+		public static bool hai([In] access.CONTAINER_CHARACTER_8 Current) {return gdt(Current);}
 		public static bool gdu([In] access.CONTAINER_CHARACTER_8 Current) {return true;}
+		public static bool haj([In] access.CONTAINER_CHARACTER_8 Current) {return gdu(Current);}
 		public static void gdv([In] access.CONTAINER_CHARACTER_8 Current) {Current._set_object_comparison(true);}
+		public static void hak([In] access.CONTAINER_CHARACTER_8 Current) {gdv(Current);}
 		public static void gdw([In] access.CONTAINER_CHARACTER_8 Current) {Current._set_object_comparison(false);}
+		public static void hal([In] access.CONTAINER_CHARACTER_8 Current) {gdw(Current);}
 		public static int gdx([In] access.CONTAINER_CHARACTER_8 Current, [In] kernel.ITERABLE_CHARACTER_8 other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
+		public static int hah([In] access.CONTAINER_CHARACTER_8 Current, [In] kernel.ITERABLE_CHARACTER_8 other) {return gdx(Current, other);}
+		public static void gdy([In] access.CONTAINER_CHARACTER_8 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -80,9 +102,16 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((char)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_CHARACTER_8)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((char)v);}
-		public virtual bool is_inserted([In] char v) {return has(v);}
-		public virtual void fill([In] access.CONTAINER_CHARACTER_8 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) extend((char)c.item());}
-		public virtual void prune_all([In] char v) {while (has(v)) prune(v);}
+		public virtual bool is_inserted([In] char v) {return hkt(this, v);}
+		public virtual void fill([In] access.CONTAINER_CHARACTER_8 other) {hku(this, other);}
+		public virtual void prune_all([In] char v) {hkv(this, v);}
+		public static bool hkt([In] access.COLLECTION_CHARACTER_8 Current, [In] char v) {return Current.has(v);}
+		public static bool hui([In] access.COLLECTION_CHARACTER_8 Current, [In] char v) {return hkt(Current, v);}
+		public static void hku([In] access.COLLECTION_CHARACTER_8 Current, [In] access.CONTAINER_CHARACTER_8 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) Current.extend((char)c.item());}
+		public static void huj([In] access.COLLECTION_CHARACTER_8 Current, [In] access.CONTAINER_CHARACTER_8 other) {hku(Current, other);}
+		public static void hkv([In] access.COLLECTION_CHARACTER_8 Current, [In] char v) {while (Current.has(v)) Current.prune(v);}
+		public static void huk([In] access.COLLECTION_CHARACTER_8 Current, [In] char v) {hkv(Current, v);}
+		public static void hkw([In] access.COLLECTION_CHARACTER_8 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -102,10 +131,15 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public virtual void compare_references() {gdo(this);}
 		public virtual int estimated_count_of([In] kernel.ITERABLE_CHARACTER_32 other) {return gdp(this, other);}
 		public static bool gdl([In] access.CONTAINER_CHARACTER_32 Current) {return Current.is_empty();}
+		public static bool haa([In] access.CONTAINER_CHARACTER_32 Current) {return gdl(Current);}
 		public static bool gdm([In] access.CONTAINER_CHARACTER_32 Current) {return true;}
+		public static bool hab([In] access.CONTAINER_CHARACTER_32 Current) {return gdm(Current);}
 		public static void gdn([In] access.CONTAINER_CHARACTER_32 Current) {Current._set_object_comparison(true);}
+		public static void hac([In] access.CONTAINER_CHARACTER_32 Current) {gdn(Current);}
 		public static void gdo([In] access.CONTAINER_CHARACTER_32 Current) {Current._set_object_comparison(false);}
+		public static void had([In] access.CONTAINER_CHARACTER_32 Current) {gdo(Current);}
 		public static int gdp([In] access.CONTAINER_CHARACTER_32 Current, [In] kernel.ITERABLE_CHARACTER_32 other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
+		public static int gzz([In] access.CONTAINER_CHARACTER_32 Current, [In] kernel.ITERABLE_CHARACTER_32 other) {return gdp(Current, other);}
 		public static void gdq([In] access.CONTAINER_CHARACTER_32 Current) {}
 	}
 	[System.Serializable]
@@ -123,8 +157,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public virtual void fill([In] access.CONTAINER_CHARACTER_32 other) {hko(this, other);}
 		public virtual void prune_all([In] uint v) {hkp(this, v);}
 		public static bool hkn([In] access.COLLECTION_CHARACTER_32 Current, [In] uint v) {return Current.has(v);}
+		public static bool huc([In] access.COLLECTION_CHARACTER_32 Current, [In] uint v) {return hkn(Current, v);}
 		public static void hko([In] access.COLLECTION_CHARACTER_32 Current, [In] access.CONTAINER_CHARACTER_32 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) Current.extend((uint)c.item());}
+		public static void hud([In] access.COLLECTION_CHARACTER_32 Current, [In] access.CONTAINER_CHARACTER_32 other) {hko(Current, other);}
 		public static void hkp([In] access.COLLECTION_CHARACTER_32 Current, [In] uint v) {while (Current.has(v)) Current.prune(v);}
+		public static void hue([In] access.COLLECTION_CHARACTER_32 Current, [In] uint v) {hkp(Current, v);}
+		public static void hkq([In] access.COLLECTION_CHARACTER_32 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -138,21 +176,26 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract void _set_object_comparison(bool a);
 		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_INTEGER_8)other);}
-		public virtual bool empty() {return ggw(this);}
-		public virtual bool changeable_comparison_criterion() {return ggx(this);}
-		public virtual void compare_objects() {ggy(this);}
-		public virtual void compare_references() {ggz(this);}
-		public virtual int estimated_count_of([In] kernel.ITERABLE_INTEGER_8 other) {return gha(this, other);}
-		public static bool ggw([In] access.CONTAINER_INTEGER_8 Current) {return Current.is_empty();}
-		public static bool hcv([In] access.CONTAINER_INTEGER_8 Current) {return ggw(Current);}
-		public static bool ggx([In] access.CONTAINER_INTEGER_8 Current) {return true;}
-		public static bool hcw([In] access.CONTAINER_INTEGER_8 Current) {return ggx(Current);}
-		public static void ggy([In] access.CONTAINER_INTEGER_8 Current) {Current._set_object_comparison(true);}
-		public static void hcx([In] access.CONTAINER_INTEGER_8 Current) {ggy(Current);}
-		public static void ggz([In] access.CONTAINER_INTEGER_8 Current) {Current._set_object_comparison(false);}
-		public static void hcy([In] access.CONTAINER_INTEGER_8 Current) {ggz(Current);}
-		public static int gha([In] access.CONTAINER_INTEGER_8 Current, [In] kernel.ITERABLE_INTEGER_8 other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
-		public static int hcu([In] access.CONTAINER_INTEGER_8 Current, [In] kernel.ITERABLE_INTEGER_8 other) {return gha(Current, other);}
+		public virtual bool empty() {return empty(this);}
+		public virtual bool changeable_comparison_criterion() {return changeable_comparison_criterion(this);}
+		public virtual void compare_objects() {compare_objects(this);}
+		public virtual void compare_references() {compare_references(this);}
+		public virtual int estimated_count_of([In] kernel.ITERABLE_INTEGER_8 other) {return estimated_count_of(this, other);}
+		public static bool changeable_comparison_criterion([In] access.CONTAINER_INTEGER_8 Current) {return true;}
+		public static bool ggx([In] access.CONTAINER_INTEGER_8 Current) {return changeable_comparison_criterion(Current);}
+		public static bool hcw([In] access.CONTAINER_INTEGER_8 Current) {return changeable_comparison_criterion(Current);}
+		public static void compare_objects([In] access.CONTAINER_INTEGER_8 Current) {Current._set_object_comparison(true);}
+		public static void ggy([In] access.CONTAINER_INTEGER_8 Current) {compare_objects(Current);}
+		public static void hcx([In] access.CONTAINER_INTEGER_8 Current) {compare_objects(Current);}
+		public static void compare_references([In] access.CONTAINER_INTEGER_8 Current) {Current._set_object_comparison(false);}
+		public static void ggz([In] access.CONTAINER_INTEGER_8 Current) {compare_references(Current);}
+		public static void hcy([In] access.CONTAINER_INTEGER_8 Current) {compare_references(Current);}
+		public static bool empty([In] access.CONTAINER_INTEGER_8 Current) {return Current.is_empty();}
+		public static bool ggw([In] access.CONTAINER_INTEGER_8 Current) {return empty(Current);}
+		public static bool hcv([In] access.CONTAINER_INTEGER_8 Current) {return empty(Current);}
+		public static int estimated_count_of([In] access.CONTAINER_INTEGER_8 Current, [In] kernel.ITERABLE_INTEGER_8 other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
+		public static int gha([In] access.CONTAINER_INTEGER_8 Current, [In] kernel.ITERABLE_INTEGER_8 other) {return estimated_count_of(Current, other);}
+		public static int hcu([In] access.CONTAINER_INTEGER_8 Current, [In] kernel.ITERABLE_INTEGER_8 other) {return estimated_count_of(Current, other);}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -166,14 +209,17 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_INTEGER_8)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((sbyte)v);}
 		public virtual bool is_inserted([In] sbyte v) {return hnb(this, v);}
-		public virtual void fill([In] access.CONTAINER_INTEGER_8 other) {hnc(this, other);}
+		public virtual void fill([In] access.CONTAINER_INTEGER_8 other) {fill(this, other);}
 		public virtual void prune_all([In] sbyte v) {hnd(this, v);}
+		public static void fill([In] access.COLLECTION_INTEGER_8 Current, [In] access.CONTAINER_INTEGER_8 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) Current.extend((sbyte)c.item());}
+		public static void hnc([In] access.COLLECTION_INTEGER_8 Current, [In] access.CONTAINER_INTEGER_8 other) {fill(Current, other);}
+		public static void hwf([In] access.COLLECTION_INTEGER_8 Current, [In] access.CONTAINER_INTEGER_8 other) {fill(Current, other);}
 		public static bool hnb([In] access.COLLECTION_INTEGER_8 Current, [In] sbyte v) {return Current.has(v);}
 		public static bool hwe([In] access.COLLECTION_INTEGER_8 Current, [In] sbyte v) {return hnb(Current, v);}
-		public static void hnc([In] access.COLLECTION_INTEGER_8 Current, [In] access.CONTAINER_INTEGER_8 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) Current.extend((sbyte)c.item());}
-		public static void hwf([In] access.COLLECTION_INTEGER_8 Current, [In] access.CONTAINER_INTEGER_8 other) {hnc(Current, other);}
+		public static bool is_inserted([In] access.COLLECTION_INTEGER_8 Current, [In] sbyte v) {return hnb(Current, v);}
 		public static void hnd([In] access.COLLECTION_INTEGER_8 Current, [In] sbyte v) {while (Current.has(v)) Current.prune(v);}
 		public static void hwg([In] access.COLLECTION_INTEGER_8 Current, [In] sbyte v) {hnd(Current, v);}
+		public static void prune_all([In] access.COLLECTION_INTEGER_8 Current, [In] sbyte v) {hnd(Current, v);}
 		public static void hne([In] access.COLLECTION_INTEGER_8 Current) {}
 	}
 	[System.Serializable]
@@ -225,6 +271,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void hmx([In] access.COLLECTION_INTEGER_16 Current, [In] short v) {while (Current.has(v)) Current.prune(v);}
 		public static void hwa([In] access.COLLECTION_INTEGER_16 Current, [In] short v) {hmx(Current, v);}
 		public static void hmy([In] access.COLLECTION_INTEGER_16 Current) {}
+		public static void hwb([In] access.COLLECTION_INTEGER_16 Current) {hmy(Current);}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -296,6 +343,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void hdg([In] access.CONTAINER_INTEGER_64 Current) {ggj(Current);}
 		public static int ggk([In] access.CONTAINER_INTEGER_64 Current, [In] kernel.ITERABLE_INTEGER_64 other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
 		public static int hdc([In] access.CONTAINER_INTEGER_64 Current, [In] kernel.ITERABLE_INTEGER_64 other) {return ggk(Current, other);}
+		public static void ggl([In] access.CONTAINER_INTEGER_64 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -339,14 +387,19 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void _invariant([In] access.CONTAINER_NATURAL_8 Current) {}
 		public static bool changeable_comparison_criterion([In] access.CONTAINER_NATURAL_8 Current) {return true;}
 		public static bool gfj([In] access.CONTAINER_NATURAL_8 Current) {return changeable_comparison_criterion(Current);}
+		public static bool hdv([In] access.CONTAINER_NATURAL_8 Current) {return changeable_comparison_criterion(Current);}
 		public static void compare_objects([In] access.CONTAINER_NATURAL_8 Current) {Current._set_object_comparison(true);}
 		public static void gfk([In] access.CONTAINER_NATURAL_8 Current) {compare_objects(Current);}
+		public static void hdw([In] access.CONTAINER_NATURAL_8 Current) {compare_objects(Current);}
 		public static void compare_references([In] access.CONTAINER_NATURAL_8 Current) {Current._set_object_comparison(false);}
 		public static void gfl([In] access.CONTAINER_NATURAL_8 Current) {compare_references(Current);}
+		public static void hdx([In] access.CONTAINER_NATURAL_8 Current) {compare_references(Current);}
 		public static bool empty([In] access.CONTAINER_NATURAL_8 Current) {return Current.is_empty();}
 		public static bool gfi([In] access.CONTAINER_NATURAL_8 Current) {return empty(Current);}
+		public static bool hdu([In] access.CONTAINER_NATURAL_8 Current) {return empty(Current);}
 		public static int estimated_count_of([In] access.CONTAINER_NATURAL_8 Current, [In] kernel.ITERABLE_NATURAL_8 other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
 		public static int gfm([In] access.CONTAINER_NATURAL_8 Current, [In] kernel.ITERABLE_NATURAL_8 other) {return estimated_count_of(Current, other);}
+		public static int hdt([In] access.CONTAINER_NATURAL_8 Current, [In] kernel.ITERABLE_NATURAL_8 other) {return estimated_count_of(Current, other);}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -363,8 +416,13 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public virtual void fill([In] access.CONTAINER_NATURAL_8 other) {hly(this, other);}
 		public virtual void prune_all([In] byte v) {hlz(this, v);}
 		public static bool hlx([In] access.COLLECTION_NATURAL_8 Current, [In] byte v) {return Current.has(v);}
+		public static bool hww([In] access.COLLECTION_NATURAL_8 Current, [In] byte v) {return hlx(Current, v);}
 		public static void hly([In] access.COLLECTION_NATURAL_8 Current, [In] access.CONTAINER_NATURAL_8 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) Current.extend((byte)c.item());}
+		public static void hwx([In] access.COLLECTION_NATURAL_8 Current, [In] access.CONTAINER_NATURAL_8 other) {hly(Current, other);}
 		public static void hlz([In] access.COLLECTION_NATURAL_8 Current, [In] byte v) {while (Current.has(v)) Current.prune(v);}
+		public static void hwy([In] access.COLLECTION_NATURAL_8 Current, [In] byte v) {hlz(Current, v);}
+		public static void hma([In] access.COLLECTION_NATURAL_8 Current) {}
+		public static void hwz([In] access.COLLECTION_NATURAL_8 Current) {hma(Current);}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -384,10 +442,16 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public virtual void compare_references() {gem(this);}
 		public virtual int estimated_count_of([In] kernel.ITERABLE_NATURAL_16 other) {return gen(this, other);}
 		public static bool gej([In] access.CONTAINER_NATURAL_16 Current) {return Current.is_empty();}
+		public static bool hdm([In] access.CONTAINER_NATURAL_16 Current) {return gej(Current);}
 		public static bool gek([In] access.CONTAINER_NATURAL_16 Current) {return true;}
+		public static bool hdn([In] access.CONTAINER_NATURAL_16 Current) {return gek(Current);}
 		public static void gel([In] access.CONTAINER_NATURAL_16 Current) {Current._set_object_comparison(true);}
+		public static void hdo([In] access.CONTAINER_NATURAL_16 Current) {gel(Current);}
 		public static void gem([In] access.CONTAINER_NATURAL_16 Current) {Current._set_object_comparison(false);}
+		public static void hdp([In] access.CONTAINER_NATURAL_16 Current) {gem(Current);}
 		public static int gen([In] access.CONTAINER_NATURAL_16 Current, [In] kernel.ITERABLE_NATURAL_16 other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
+		public static int hdk([In] access.CONTAINER_NATURAL_16 Current, [In] kernel.ITERABLE_NATURAL_16 other) {return gen(Current, other);}
+		public static void geo([In] access.CONTAINER_NATURAL_16 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -400,9 +464,16 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((ushort)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_NATURAL_16)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((ushort)v);}
-		public virtual bool is_inserted([In] ushort v) {return has(v);}
-		public virtual void fill([In] access.CONTAINER_NATURAL_16 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) extend((ushort)c.item());}
-		public virtual void prune_all([In] ushort v) {while (has(v)) prune(v);}
+		public virtual bool is_inserted([In] ushort v) {return hlf(this, v);}
+		public virtual void fill([In] access.CONTAINER_NATURAL_16 other) {hlg(this, other);}
+		public virtual void prune_all([In] ushort v) {hlh(this, v);}
+		public static bool hlf([In] access.COLLECTION_NATURAL_16 Current, [In] ushort v) {return Current.has(v);}
+		public static bool hwq([In] access.COLLECTION_NATURAL_16 Current, [In] ushort v) {return hlf(Current, v);}
+		public static void hlg([In] access.COLLECTION_NATURAL_16 Current, [In] access.CONTAINER_NATURAL_16 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) Current.extend((ushort)c.item());}
+		public static void hwr([In] access.COLLECTION_NATURAL_16 Current, [In] access.CONTAINER_NATURAL_16 other) {hlg(Current, other);}
+		public static void hlh([In] access.COLLECTION_NATURAL_16 Current, [In] ushort v) {while (Current.has(v)) Current.prune(v);}
+		public static void hws([In] access.COLLECTION_NATURAL_16 Current, [In] ushort v) {hlh(Current, v);}
+		public static void hwt([In] access.COLLECTION_NATURAL_16 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -424,14 +495,19 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void _invariant([In] access.CONTAINER_NATURAL_32 Current) {}
 		public static bool changeable_comparison_criterion([In] access.CONTAINER_NATURAL_32 Current) {return true;}
 		public static bool ges([In] access.CONTAINER_NATURAL_32 Current) {return changeable_comparison_criterion(Current);}
+		public static bool hbi([In] access.CONTAINER_NATURAL_32 Current) {return changeable_comparison_criterion(Current);}
 		public static void compare_objects([In] access.CONTAINER_NATURAL_32 Current) {Current._set_object_comparison(true);}
 		public static void geu([In] access.CONTAINER_NATURAL_32 Current) {compare_objects(Current);}
+		public static void hbj([In] access.CONTAINER_NATURAL_32 Current) {compare_objects(Current);}
 		public static void compare_references([In] access.CONTAINER_NATURAL_32 Current) {Current._set_object_comparison(false);}
 		public static void gev([In] access.CONTAINER_NATURAL_32 Current) {compare_references(Current);}
+		public static void hbk([In] access.CONTAINER_NATURAL_32 Current) {compare_references(Current);}
 		public static bool empty([In] access.CONTAINER_NATURAL_32 Current) {return Current.is_empty();}
 		public static bool ger([In] access.CONTAINER_NATURAL_32 Current) {return empty(Current);}
+		public static bool hbh([In] access.CONTAINER_NATURAL_32 Current) {return empty(Current);}
 		public static int estimated_count_of([In] access.CONTAINER_NATURAL_32 Current, [In] kernel.ITERABLE_NATURAL_32 other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
 		public static int gew([In] access.CONTAINER_NATURAL_32 Current, [In] kernel.ITERABLE_NATURAL_32 other) {return estimated_count_of(Current, other);}
+		public static int hbg([In] access.CONTAINER_NATURAL_32 Current, [In] kernel.ITERABLE_NATURAL_32 other) {return estimated_count_of(Current, other);}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -444,9 +520,16 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((uint)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_NATURAL_32)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((uint)v);}
-		public virtual bool is_inserted([In] uint v) {return has(v);}
-		public virtual void fill([In] access.CONTAINER_NATURAL_32 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) extend((uint)c.item());}
-		public virtual void prune_all([In] uint v) {while (has(v)) prune(v);}
+		public virtual bool is_inserted([In] uint v) {return hll(this, v);}
+		public virtual void fill([In] access.CONTAINER_NATURAL_32 other) {hlm(this, other);}
+		public virtual void prune_all([In] uint v) {hln(this, v);}
+		public static bool hll([In] access.COLLECTION_NATURAL_32 Current, [In] uint v) {return Current.has(v);}
+		public static bool hva([In] access.COLLECTION_NATURAL_32 Current, [In] uint v) {return hll(Current, v);}
+		public static void hlm([In] access.COLLECTION_NATURAL_32 Current, [In] access.CONTAINER_NATURAL_32 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) Current.extend((uint)c.item());}
+		public static void hvb([In] access.COLLECTION_NATURAL_32 Current, [In] access.CONTAINER_NATURAL_32 other) {hlm(Current, other);}
+		public static void hln([In] access.COLLECTION_NATURAL_32 Current, [In] uint v) {while (Current.has(v)) Current.prune(v);}
+		public static void hvc([In] access.COLLECTION_NATURAL_32 Current, [In] uint v) {hln(Current, v);}
+		public static void hlo([In] access.COLLECTION_NATURAL_32 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -466,10 +549,15 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public virtual void compare_references() {gdg(this);}
 		public virtual int estimated_count_of([In] kernel.ITERABLE_NATURAL_64 other) {return gdh(this, other);}
 		public static bool gdd([In] access.CONTAINER_NATURAL_64 Current) {return Current.is_empty();}
+		public static bool haq([In] access.CONTAINER_NATURAL_64 Current) {return gdd(Current);}
 		public static bool gde([In] access.CONTAINER_NATURAL_64 Current) {return true;}
+		public static bool har([In] access.CONTAINER_NATURAL_64 Current) {return gde(Current);}
 		public static void gdf([In] access.CONTAINER_NATURAL_64 Current) {Current._set_object_comparison(true);}
+		public static void hat([In] access.CONTAINER_NATURAL_64 Current) {gdf(Current);}
 		public static void gdg([In] access.CONTAINER_NATURAL_64 Current) {Current._set_object_comparison(false);}
+		public static void hau([In] access.CONTAINER_NATURAL_64 Current) {gdg(Current);}
 		public static int gdh([In] access.CONTAINER_NATURAL_64 Current, [In] kernel.ITERABLE_NATURAL_64 other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
+		public static int hap([In] access.CONTAINER_NATURAL_64 Current, [In] kernel.ITERABLE_NATURAL_64 other) {return gdh(Current, other);}
 		public static void gdi([In] access.CONTAINER_NATURAL_64 Current) {}
 	}
 	[System.Serializable]
@@ -487,8 +575,11 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public virtual void fill([In] access.CONTAINER_NATURAL_64 other) {hki(this, other);}
 		public virtual void prune_all([In] ulong v) {hkj(this, v);}
 		public static bool hkh([In] access.COLLECTION_NATURAL_64 Current, [In] ulong v) {return Current.has(v);}
+		public static bool huo([In] access.COLLECTION_NATURAL_64 Current, [In] ulong v) {return hkh(Current, v);}
 		public static void hki([In] access.COLLECTION_NATURAL_64 Current, [In] access.CONTAINER_NATURAL_64 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) Current.extend((ulong)c.item());}
+		public static void hup([In] access.COLLECTION_NATURAL_64 Current, [In] access.CONTAINER_NATURAL_64 other) {hki(Current, other);}
 		public static void hkj([In] access.COLLECTION_NATURAL_64 Current, [In] ulong v) {while (Current.has(v)) Current.prune(v);}
+		public static void huq([In] access.COLLECTION_NATURAL_64 Current, [In] ulong v) {hkj(Current, v);}
 		public static void hkk([In] access.COLLECTION_NATURAL_64 Current) {}
 	}
 	[System.Serializable]
@@ -509,10 +600,16 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public virtual void compare_references() {gee(this);}
 		public virtual int estimated_count_of([In] kernel.ITERABLE_POINTER other) {return gef(this, other);}
 		public static bool geb([In] access.CONTAINER_POINTER Current) {return Current.is_empty();}
+		public static bool hbp([In] access.CONTAINER_POINTER Current) {return geb(Current);}
 		public static bool gec([In] access.CONTAINER_POINTER Current) {return true;}
+		public static bool hbq([In] access.CONTAINER_POINTER Current) {return gec(Current);}
 		public static void ged([In] access.CONTAINER_POINTER Current) {Current._set_object_comparison(true);}
+		public static void hbr([In] access.CONTAINER_POINTER Current) {ged(Current);}
 		public static void gee([In] access.CONTAINER_POINTER Current) {Current._set_object_comparison(false);}
+		public static void hbs([In] access.CONTAINER_POINTER Current) {gee(Current);}
 		public static int gef([In] access.CONTAINER_POINTER Current, [In] kernel.ITERABLE_POINTER other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
+		public static int hbo([In] access.CONTAINER_POINTER Current, [In] kernel.ITERABLE_POINTER other) {return gef(Current, other);}
+		public static void geg([In] access.CONTAINER_POINTER Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -525,9 +622,15 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((System.IntPtr)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_POINTER)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((System.IntPtr)v);}
-		public virtual bool is_inserted([In] System.IntPtr v) {return has(v);}
-		public virtual void fill([In] access.CONTAINER_POINTER other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) extend((System.IntPtr)c.item());}
-		public virtual void prune_all([In] System.IntPtr v) {while (has(v)) prune(v);}
+		public virtual bool is_inserted([In] System.IntPtr v) {return hkz(this, v);}
+		public virtual void fill([In] access.CONTAINER_POINTER other) {hla(this, other);}
+		public virtual void prune_all([In] System.IntPtr v) {hlb(this, v);}
+		public static bool hkz([In] access.COLLECTION_POINTER Current, [In] System.IntPtr v) {return Current.has(v);}
+		public static bool hvg([In] access.COLLECTION_POINTER Current, [In] System.IntPtr v) {return hkz(Current, v);}
+		public static void hla([In] access.COLLECTION_POINTER Current, [In] access.CONTAINER_POINTER other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) Current.extend((System.IntPtr)c.item());}
+		public static void hvh([In] access.COLLECTION_POINTER Current, [In] access.CONTAINER_POINTER other) {hla(Current, other);}
+		public static void hlb([In] access.COLLECTION_POINTER Current, [In] System.IntPtr v) {while (Current.has(v)) Current.prune(v);}
+		public static void hvi([In] access.COLLECTION_POINTER Current, [In] System.IntPtr v) {hlb(Current, v);}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -575,6 +678,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static bool hlr([In] access.COLLECTION_REAL_32 Current, [In] float v) {return Current.has(v);}
 		public static void hls([In] access.COLLECTION_REAL_32 Current, [In] access.CONTAINER_REAL_32 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) Current.extend((float)c.item());}
 		public static void hlt([In] access.COLLECTION_REAL_32 Current, [In] float v) {while (Current.has(v)) Current.prune(v);}
+		public static void hlu([In] access.COLLECTION_REAL_32 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -603,6 +707,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void hci([In] access.CONTAINER_REAL_64 Current) {gft(Current);}
 		public static int gfu([In] access.CONTAINER_REAL_64 Current, [In] kernel.ITERABLE_REAL_64 other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
 		public static int hce([In] access.CONTAINER_REAL_64 Current, [In] kernel.ITERABLE_REAL_64 other) {return gfu(Current, other);}
+		public static void gfv([In] access.CONTAINER_REAL_64 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -624,5 +729,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void hvt([In] access.COLLECTION_REAL_64 Current, [In] access.CONTAINER_REAL_64 other) {hme(Current, other);}
 		public static void hmf([In] access.COLLECTION_REAL_64 Current, [In] double v) {while (Current.has(v)) Current.prune(v);}
 		public static void hvu([In] access.COLLECTION_REAL_64 Current, [In] double v) {hmf(Current, v);}
+		public static void hmg([In] access.COLLECTION_REAL_64 Current) {}
+		public static void hvv([In] access.COLLECTION_REAL_64 Current) {hmg(Current);}
 	}
 }

@@ -21,7 +21,9 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
 	public abstract class FINITE_CHARACTER_8 : access.Impl.CONTAINER_CHARACTER_8, storage.FINITE_CHARACTER_8
 	{
 		public abstract int count();
-		public override bool is_empty() {return count() == 0;}
+		public override bool is_empty() {return gzk(this);}
+		public static bool gzk([In] storage.FINITE_CHARACTER_8 Current) {return Current.count() == 0;}
+		public static void gzl([In] storage.FINITE_CHARACTER_8 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -52,7 +54,9 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
 	public abstract class FINITE_INTEGER_16 : access.Impl.CONTAINER_INTEGER_16, storage.FINITE_INTEGER_16
 	{
 		public abstract int count();
-		public override bool is_empty() {return count() == 0;}
+		public override bool is_empty() {return hav(this);}
+		public static bool hav([In] storage.FINITE_INTEGER_16 Current) {return Current.count() == 0;}
+		public static void haw([In] storage.FINITE_INTEGER_16 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -70,7 +74,9 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
 	public abstract class FINITE_INTEGER_64 : access.Impl.CONTAINER_INTEGER_64, storage.FINITE_INTEGER_64
 	{
 		public abstract int count();
-		public override bool is_empty() {return count() == 0;}
+		public override bool is_empty() {return haq(this);}
+		public static bool haq([In] storage.FINITE_INTEGER_64 Current) {return Current.count() == 0;}
+		public static void har([In] storage.FINITE_INTEGER_64 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -79,7 +85,9 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
 	public abstract class FINITE_NATURAL_8 : access.Impl.CONTAINER_NATURAL_8, storage.FINITE_NATURAL_8
 	{
 		public abstract int count();
-		public override bool is_empty() {return count() == 0;}
+		public override bool is_empty() {return hae(this);}
+		public static bool hae([In] storage.FINITE_NATURAL_8 Current) {return Current.count() == 0;}
+		public static void haf([In] storage.FINITE_NATURAL_8 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -88,7 +96,8 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
 	public abstract class FINITE_NATURAL_16 : access.Impl.CONTAINER_NATURAL_16, storage.FINITE_NATURAL_16
 	{
 		public abstract int count();
-		public override bool is_empty() {return count() == 0;}
+		public override bool is_empty() {return gzs(this);}
+		public static bool gzs([In] storage.FINITE_NATURAL_16 Current) {return Current.count() == 0;}
 		public static void gzt([In] storage.FINITE_NATURAL_16 Current) {}
 	}
 	[System.Serializable]
@@ -98,7 +107,9 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
 	public abstract class FINITE_NATURAL_32 : access.Impl.CONTAINER_NATURAL_32, storage.FINITE_NATURAL_32
 	{
 		public abstract int count();
-		public override bool is_empty() {return count() == 0;}
+		public override bool is_empty() {return gzw(this);}
+		public static bool gzw([In] storage.FINITE_NATURAL_32 Current) {return Current.count() == 0;}
+		public static void gzx([In] storage.FINITE_NATURAL_32 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -107,7 +118,8 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
 	public abstract class FINITE_NATURAL_64 : access.Impl.CONTAINER_NATURAL_64, storage.FINITE_NATURAL_64
 	{
 		public abstract int count();
-		public override bool is_empty() {return count() == 0;}
+		public override bool is_empty() {return gzc(this);}
+		public static bool gzc([In] storage.FINITE_NATURAL_64 Current) {return Current.count() == 0;}
 		public static void gzd([In] storage.FINITE_NATURAL_64 Current) {}
 	}
 	[System.Serializable]
@@ -117,7 +129,8 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
 	public abstract class FINITE_POINTER : access.Impl.CONTAINER_POINTER, storage.FINITE_POINTER
 	{
 		public abstract int count();
-		public override bool is_empty() {return count() == 0;}
+		public override bool is_empty() {return gzo(this);}
+		public static bool gzo([In] storage.FINITE_POINTER Current) {return Current.count() == 0;}
 		public static void gzp([In] storage.FINITE_POINTER Current) {}
 	}
 	[System.Serializable]
@@ -127,7 +140,9 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
 	public abstract class FINITE_REAL_32 : access.Impl.CONTAINER_REAL_32, storage.FINITE_REAL_32
 	{
 		public abstract int count();
-		public override bool is_empty() {return count() == 0;}
+		public override bool is_empty() {return haa(this);}
+		public static bool haa([In] storage.FINITE_REAL_32 Current) {return Current.count() == 0;}
+		public static void hab([In] storage.FINITE_REAL_32 Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
