@@ -16,7 +16,11 @@ namespace IxbeNix.Library.Base.structures.access
 		void prune([In] bool v);
 	}
 	public interface BAG_BOOLEAN : COLLECTION_BOOLEAN, BAG_REFERENCE {}
-	public interface ACTIVE_BOOLEAN : BAG_BOOLEAN {}
+	public interface ACTIVE_BOOLEAN : BAG_BOOLEAN
+	{
+		bool readable();
+		bool writable();
+	}
 	public interface CURSOR_STRUCTURE_BOOLEAN : ACTIVE_BOOLEAN {}
 	public interface CONTAINER_CHARACTER_8 : kernel.ITERABLE_CHARACTER_8, CONTAINER_REFERENCE
 	{
@@ -32,7 +36,11 @@ namespace IxbeNix.Library.Base.structures.access
 		void prune([In] char v);
 	}
 	public interface BAG_CHARACTER_8 : COLLECTION_CHARACTER_8, BAG_REFERENCE {}
-	public interface ACTIVE_CHARACTER_8 : BAG_CHARACTER_8 {}
+	public interface ACTIVE_CHARACTER_8 : BAG_CHARACTER_8
+	{
+		bool readable();
+		bool writable();
+	}
 	public interface CURSOR_STRUCTURE_CHARACTER_8 : ACTIVE_CHARACTER_8 {}
 	public interface CONTAINER_CHARACTER_32 : kernel.ITERABLE_CHARACTER_32, CONTAINER_REFERENCE
 	{
@@ -48,7 +56,11 @@ namespace IxbeNix.Library.Base.structures.access
 		void prune([In] uint v);
 	}
 	public interface BAG_CHARACTER_32 : COLLECTION_CHARACTER_32, BAG_REFERENCE {}
-	public interface ACTIVE_CHARACTER_32 : BAG_CHARACTER_32 {}
+	public interface ACTIVE_CHARACTER_32 : BAG_CHARACTER_32
+	{
+		bool readable();
+		bool writable();
+	}
 	public interface CURSOR_STRUCTURE_CHARACTER_32 : ACTIVE_CHARACTER_32 {}
 	public interface CONTAINER_INTEGER_8 : kernel.ITERABLE_INTEGER_8, CONTAINER_REFERENCE
 	{
@@ -64,7 +76,11 @@ namespace IxbeNix.Library.Base.structures.access
 		void prune([In] sbyte v);
 	}
 	public interface BAG_INTEGER_8 : COLLECTION_INTEGER_8, BAG_REFERENCE {}
-	public interface ACTIVE_INTEGER_8 : BAG_INTEGER_8 {}
+	public interface ACTIVE_INTEGER_8 : BAG_INTEGER_8
+	{
+		bool readable();
+		bool writable();
+	}
 	public interface CURSOR_STRUCTURE_INTEGER_8 : ACTIVE_INTEGER_8 {}
 	public interface CONTAINER_INTEGER_16 : kernel.ITERABLE_INTEGER_16, CONTAINER_REFERENCE
 	{
@@ -80,7 +96,11 @@ namespace IxbeNix.Library.Base.structures.access
 		void prune([In] short v);
 	}
 	public interface BAG_INTEGER_16 : COLLECTION_INTEGER_16, BAG_REFERENCE {}
-	public interface ACTIVE_INTEGER_16 : BAG_INTEGER_16 {}
+	public interface ACTIVE_INTEGER_16 : BAG_INTEGER_16
+	{
+		bool readable();
+		bool writable();
+	}
 	public interface CURSOR_STRUCTURE_INTEGER_16 : ACTIVE_INTEGER_16 {}
 	public interface CONTAINER_INTEGER_32 : kernel.ITERABLE_INTEGER_32, CONTAINER_REFERENCE
 	{
@@ -96,7 +116,11 @@ namespace IxbeNix.Library.Base.structures.access
 		void prune([In] int v);
 	}
 	public interface BAG_INTEGER_32 : COLLECTION_INTEGER_32, BAG_REFERENCE {}
-	public interface ACTIVE_INTEGER_32 : BAG_INTEGER_32 {}
+	public interface ACTIVE_INTEGER_32 : BAG_INTEGER_32
+	{
+		bool readable();
+		bool writable();
+	}
 	public interface CURSOR_STRUCTURE_INTEGER_32 : ACTIVE_INTEGER_32 {}
 	public interface CONTAINER_INTEGER_64 : kernel.ITERABLE_INTEGER_64, CONTAINER_REFERENCE
 	{
@@ -112,7 +136,11 @@ namespace IxbeNix.Library.Base.structures.access
 		void prune([In] long v);
 	}
 	public interface BAG_INTEGER_64 : COLLECTION_INTEGER_64, BAG_REFERENCE {}
-	public interface ACTIVE_INTEGER_64 : BAG_INTEGER_64 {}
+	public interface ACTIVE_INTEGER_64 : BAG_INTEGER_64
+	{
+		bool readable();
+		bool writable();
+	}
 	public interface CURSOR_STRUCTURE_INTEGER_64 : ACTIVE_INTEGER_64 {}
 	public interface COLLECTION_NATURAL_8 : CONTAINER_NATURAL_8, COLLECTION_REFERENCE
 	{
@@ -120,7 +148,11 @@ namespace IxbeNix.Library.Base.structures.access
 		void prune([In] byte v);
 	}
 	public interface BAG_NATURAL_8 : COLLECTION_NATURAL_8, BAG_REFERENCE {}
-	public interface ACTIVE_NATURAL_8 : BAG_NATURAL_8 {}
+	public interface ACTIVE_NATURAL_8 : BAG_NATURAL_8
+	{
+		bool readable();
+		bool writable();
+	}
 	public interface CURSOR_STRUCTURE_NATURAL_8 : ACTIVE_NATURAL_8 {}
 	public interface CONTAINER_NATURAL_16 : kernel.ITERABLE_NATURAL_16, CONTAINER_REFERENCE
 	{
@@ -136,7 +168,11 @@ namespace IxbeNix.Library.Base.structures.access
 		void prune([In] ushort v);
 	}
 	public interface BAG_NATURAL_16 : COLLECTION_NATURAL_16, BAG_REFERENCE {}
-	public interface ACTIVE_NATURAL_16 : BAG_NATURAL_16 {}
+	public interface ACTIVE_NATURAL_16 : BAG_NATURAL_16
+	{
+		bool readable();
+		bool writable();
+	}
 	public interface CURSOR_STRUCTURE_NATURAL_16 : ACTIVE_NATURAL_16 {}
 	public interface CONTAINER_NATURAL_32 : kernel.ITERABLE_NATURAL_32, CONTAINER_REFERENCE
 	{
@@ -152,7 +188,11 @@ namespace IxbeNix.Library.Base.structures.access
 		void prune([In] uint v);
 	}
 	public interface BAG_NATURAL_32 : COLLECTION_NATURAL_32, BAG_REFERENCE {}
-	public interface ACTIVE_NATURAL_32 : BAG_NATURAL_32 {}
+	public interface ACTIVE_NATURAL_32 : BAG_NATURAL_32
+	{
+		bool readable();
+		bool writable();
+	}
 	public interface CURSOR_STRUCTURE_NATURAL_32 : ACTIVE_NATURAL_32 {}
 	public interface COLLECTION_NATURAL_64 : CONTAINER_NATURAL_64, COLLECTION_REFERENCE
 	{
@@ -160,7 +200,11 @@ namespace IxbeNix.Library.Base.structures.access
 		void prune([In] ulong v);
 	}
 	public interface BAG_NATURAL_64 : COLLECTION_NATURAL_64, BAG_REFERENCE {}
-	public interface ACTIVE_NATURAL_64 : BAG_NATURAL_64 {}
+	public interface ACTIVE_NATURAL_64 : BAG_NATURAL_64
+	{
+		bool readable();
+		bool writable();
+	}
 	public interface CURSOR_STRUCTURE_NATURAL_64 : ACTIVE_NATURAL_64 {}
 	public interface COLLECTION_POINTER : CONTAINER_POINTER, COLLECTION_REFERENCE
 	{
@@ -168,7 +212,11 @@ namespace IxbeNix.Library.Base.structures.access
 		void prune([In] System.IntPtr v);
 	}
 	public interface BAG_POINTER : COLLECTION_POINTER, BAG_REFERENCE {}
-	public interface ACTIVE_POINTER : BAG_POINTER {}
+	public interface ACTIVE_POINTER : BAG_POINTER
+	{
+		bool readable();
+		bool writable();
+	}
 	public interface CURSOR_STRUCTURE_POINTER : ACTIVE_POINTER {}
 	public interface COLLECTION_REAL_32 : CONTAINER_REAL_32, COLLECTION_REFERENCE
 	{
@@ -176,7 +224,11 @@ namespace IxbeNix.Library.Base.structures.access
 		void prune([In] float v);
 	}
 	public interface BAG_REAL_32 : COLLECTION_REAL_32, BAG_REFERENCE {}
-	public interface ACTIVE_REAL_32 : BAG_REAL_32 {}
+	public interface ACTIVE_REAL_32 : BAG_REAL_32
+	{
+		bool readable();
+		bool writable();
+	}
 	public interface CURSOR_STRUCTURE_REAL_32 : ACTIVE_REAL_32 {}
 	public interface COLLECTION_REAL_64 : CONTAINER_REAL_64, COLLECTION_REFERENCE
 	{
@@ -184,6 +236,10 @@ namespace IxbeNix.Library.Base.structures.access
 		void prune([In] double v);
 	}
 	public interface BAG_REAL_64 : COLLECTION_REAL_64, BAG_REFERENCE {}
-	public interface ACTIVE_REAL_64 : BAG_REAL_64 {}
+	public interface ACTIVE_REAL_64 : BAG_REAL_64
+	{
+		bool readable();
+		bool writable();
+	}
 	public interface CURSOR_STRUCTURE_REAL_64 : ACTIVE_REAL_64 {}
 }

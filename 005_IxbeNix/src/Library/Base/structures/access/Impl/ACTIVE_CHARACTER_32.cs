@@ -18,6 +18,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 	[TORDADOR_CONSUMABLE_ATTRIBUTE (false)]
 	[TORDADOR_NAME_ATTRIBUTE("ACTIVE",new Type[] {typeof(System.UInt32)})]
 	public abstract class ACTIVE_CHARACTER_32  : IxbeNix.Library.Base.structures.access.Impl.BAG_CHARACTER_32 , IxbeNix.Library.Base.structures.access.ACTIVE_CHARACTER_32{
+		public abstract bool readable();
+		public abstract bool writable();
 
 
 	
@@ -469,7 +471,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		
 		// Stores the caller's runtime generic type without any null check, and ____type returns
 		// it.
-		public ACTIVE_CHARACTER_32(ETS.RT_GENERIC_TYPE a) { 
+		public ACTIVE_CHARACTER_32(ETS.RT_GENERIC_TYPE a) : base(a) { 
 			hvd  = a;
 		}
 

@@ -23,6 +23,8 @@ using IxbeNix.Library.Base.support.dotnet;
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 public abstract class ACTIVE_INTEGER_16 : IxbeNix.Library.Base.structures.access.Impl.BAG_INTEGER_16, IxbeNix.Library.Base.structures.access.ACTIVE_INTEGER_16
 {
+		public abstract bool readable();
+		public abstract bool writable();
 	// Backing field for object_comparison. Both the override and the setter below must keep using
 	// this field.
 	[TORDADOR_NAME_ATTRIBUTE("object_comparison")]
@@ -400,7 +402,7 @@ public abstract class ACTIVE_INTEGER_16 : IxbeNix.Library.Base.structures.access
 			BAG_INTEGER_16.hoy(Current);
 		}
 	}
-	public ACTIVE_INTEGER_16(RT_GENERIC_TYPE a)
+	public ACTIVE_INTEGER_16(RT_GENERIC_TYPE a) : base(a)
 	{
 		this.hwr = a;
 	}

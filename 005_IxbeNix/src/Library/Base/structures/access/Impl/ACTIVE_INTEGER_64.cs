@@ -24,6 +24,8 @@ using IxbeNix.Library.Base.support.dotnet;
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 public abstract class ACTIVE_INTEGER_64 : IxbeNix.Library.Base.structures.access.Impl.BAG_INTEGER_64, IxbeNix.Library.Base.structures.access.ACTIVE_INTEGER_64
 {
+		public abstract bool readable();
+		public abstract bool writable();
 	// Backing field for object_comparison. The override below reads it and _set_object_comparison
 	// writes it, so both must keep using this one field.
 	[TORDADOR_NAME_ATTRIBUTE("object_comparison")]
@@ -410,7 +412,7 @@ public abstract class ACTIVE_INTEGER_64 : IxbeNix.Library.Base.structures.access
 			BAG_INTEGER_64.hov(Current);
 		}
 	}
-	public ACTIVE_INTEGER_64(RT_GENERIC_TYPE a)
+	public ACTIVE_INTEGER_64(RT_GENERIC_TYPE a) : base(a)
 	{
 		this.hwn = a;
 	}

@@ -19,6 +19,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 	[TORDADOR_CONSUMABLE_ATTRIBUTE (false)]
 	[TORDADOR_NAME_ATTRIBUTE("ACTIVE",new Type[] {typeof(System.UInt64)})]
 	public abstract class ACTIVE_NATURAL_64  : IxbeNix.Library.Base.structures.access.Impl.BAG_NATURAL_64 , IxbeNix.Library.Base.structures.access.ACTIVE_NATURAL_64{
+		public abstract bool readable();
+		public abstract bool writable();
 
 
 	
@@ -469,7 +471,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 	#endregion
 		
 		// The caller supplies the runtime generic type, which is stored without any null check.
-		public ACTIVE_NATURAL_64(ETS.RT_GENERIC_TYPE a) { 
+		public ACTIVE_NATURAL_64(ETS.RT_GENERIC_TYPE a) : base(a) { 
 			huz  = a;
 		}
 

@@ -473,7 +473,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void hwr([In] access.COLLECTION_NATURAL_16 Current, [In] access.CONTAINER_NATURAL_16 other) {hlg(Current, other);}
 		public static void hlh([In] access.COLLECTION_NATURAL_16 Current, [In] ushort v) {while (Current.has(v)) Current.prune(v);}
 		public static void hws([In] access.COLLECTION_NATURAL_16 Current, [In] ushort v) {hlh(Current, v);}
-		public static void hwt([In] access.COLLECTION_NATURAL_16 Current) {}
+		public static void hli([In] access.COLLECTION_NATURAL_16 Current) {}
+		public static void hwt([In] access.COLLECTION_NATURAL_16 Current) {hli(Current);}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -631,6 +632,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void hvh([In] access.COLLECTION_POINTER Current, [In] access.CONTAINER_POINTER other) {hla(Current, other);}
 		public static void hlb([In] access.COLLECTION_POINTER Current, [In] System.IntPtr v) {while (Current.has(v)) Current.prune(v);}
 		public static void hvi([In] access.COLLECTION_POINTER Current, [In] System.IntPtr v) {hlb(Current, v);}
+		public static void hlc([In] access.COLLECTION_POINTER Current) {}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]

@@ -246,7 +246,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		{
 			return hys;
 		}
-		public CURSOR_STRUCTURE_CHARACTER_32(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE a)
+		public CURSOR_STRUCTURE_CHARACTER_32(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a)
 		{
 			hys = a;
 		}

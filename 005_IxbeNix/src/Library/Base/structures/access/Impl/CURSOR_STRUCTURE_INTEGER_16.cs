@@ -291,7 +291,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		
 		// The generic type is kept for ____type; subclasses must pass it because there is no
 		// parameterless constructor.
-		public CURSOR_STRUCTURE_INTEGER_16(RT_GENERIC_TYPE a) {
+		public CURSOR_STRUCTURE_INTEGER_16(RT_GENERIC_TYPE a) : base(a) {
 			generic_type = a;
 		}
 	}

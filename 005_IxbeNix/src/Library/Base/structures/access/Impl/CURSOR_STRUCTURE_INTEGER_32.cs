@@ -325,7 +325,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 			}
 		}
 		// The runtime type is kept exactly as passed and is never checked for null.
-		public CURSOR_STRUCTURE_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a)
+		public CURSOR_STRUCTURE_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a)
 		{
 			this.runtime_type = a;
 		}

@@ -243,7 +243,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		{
 			return hyp;
 		}
-		public CURSOR_STRUCTURE_NATURAL_64(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE a)
+		public CURSOR_STRUCTURE_NATURAL_64(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a)
 		{
 			hyp = a;
 		}

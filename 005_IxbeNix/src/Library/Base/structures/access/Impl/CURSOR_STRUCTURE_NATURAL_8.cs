@@ -515,7 +515,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 
 		// Subclasses must pass the descriptor of their concrete generic type, because ____type
 		// returns exactly this value.
-		public CURSOR_STRUCTURE_NATURAL_8 (IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) {
+		public CURSOR_STRUCTURE_NATURAL_8 (IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a) {
 			this.hzk = a;
 		}
 

@@ -517,7 +517,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 
 		// Stores the runtime type for ____type(). Subclasses must pass it because there is no
 		// parameterless constructor.
-		public CURSOR_STRUCTURE_REAL_64(RT_GENERIC_TYPE rtype) {
+		public CURSOR_STRUCTURE_REAL_64(RT_GENERIC_TYPE rtype) : base(rtype) {
 			this.hzn = rtype;
 		}
 

@@ -292,7 +292,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		}
 		
 		// Only the runtime generic type is stored here. It is what ____type returns later.
-		public CURSOR_STRUCTURE_NATURAL_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a){
+		public CURSOR_STRUCTURE_NATURAL_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a){
 			hze = a;
 		}
 		

@@ -28,7 +28,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
         return result;
       }
       public override bool is_empty() {
-        return IxbeNix.Library.Base.structures.storage.FINITE_CHARACTER_8.gzk((IxbeNix.Library.Base.structures.storage.FINITE_CHARACTER_8) this);
+        return IxbeNix.Library.Base.structures.storage.Impl.FINITE_CHARACTER_8.gzk((IxbeNix.Library.Base.structures.storage.FINITE_CHARACTER_8) this);
       }
       public override bool empty() {
         return IxbeNix.Library.Base.structures.access.Impl.CONTAINER_CHARACTER_8.gdt(this);
@@ -286,7 +286,7 @@ namespace IxbeNix.Library.Base.structures.storage.Impl
         // type; when it returns true the method does nothing further.
         if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.structures.storage.UNBOUNDED_CHARACTER_8).TypeHandle))
         {
-          IxbeNix.Library.Base.structures.storage.FINITE_CHARACTER_8.gzl(current);
+          IxbeNix.Library.Base.structures.storage.Impl.FINITE_CHARACTER_8.gzl(current);
           return;
         }
       }
