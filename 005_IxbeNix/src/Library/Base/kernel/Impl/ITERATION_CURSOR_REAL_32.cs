@@ -136,7 +136,7 @@ namespace IxbeNix.Library.Base.kernel.Impl{
 			ANY.hs(this);
 		}
 		
-		public virtual STD_FILES io ()
+		public virtual kernel.STD_FILES io ()
 		{
 			return ANY.ht(this);
 		}

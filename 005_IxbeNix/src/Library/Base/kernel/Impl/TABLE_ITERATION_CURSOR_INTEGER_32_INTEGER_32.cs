@@ -201,7 +201,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 			// checking, which stops recursion through the parent invariant.
 			if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.Library.Base.kernel.TABLE_ITERATION_CURSOR_INTEGER_32_INTEGER_32).TypeHandle))
 			{
-				ITERATION_CURSOR_INTEGER_32._invariant(Current);
+				ITERATION_CURSOR_INTEGER_32.djp(Current);
 			}
 		}
 		// The generic type must be passed here, since dlf is assigned nowhere else.

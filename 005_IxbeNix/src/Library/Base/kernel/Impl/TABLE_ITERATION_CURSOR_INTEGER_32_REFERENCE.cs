@@ -202,7 +202,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 			// checked. This keeps the check from re-entering itself.
 			if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.Library.Base.kernel.TABLE_ITERATION_CURSOR_INTEGER_32_REFERENCE).TypeHandle))
 			{
-				ITERATION_CURSOR_INTEGER_32._invariant(Current);
+				ITERATION_CURSOR_INTEGER_32.djp(Current);
 			}
 		}
 		// The generic type must be supplied here, because nothing else in this class sets dld.

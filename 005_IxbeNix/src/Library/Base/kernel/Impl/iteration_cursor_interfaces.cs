@@ -22,6 +22,10 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		// Runtime generic type given to the constructor. ____type hands it out unchanged, so it is
 		// null if the constructor was given null.
 		protected RT_GENERIC_TYPE djm;
+		// Deferred: the descendants give the item at the cursor, whether it is past the last, and the move.
+		public abstract object item();
+		public abstract bool after();
+		public abstract void forth();
 
 		// Returns the element type. For a reference element it is formal parameter 1 rather than a
 		// concrete handle, because the actual type is only known from the derivation. Each call
