@@ -1,19 +1,6 @@
 namespace IxbeNix.Library.Base.kernel {
-// Iterables and their cursors for the basic item types (members as far as called through them).
-public interface ITERABLE_BOOLEAN : ANY {}
-public interface ITERABLE_CHARACTER_32 : ANY {}
-public interface ITERABLE_CHARACTER_8 : ANY {}
-public interface ITERABLE_INTEGER_16 : ANY {}
-public interface ITERABLE_INTEGER_32 : ANY {}
-public interface ITERABLE_INTEGER_64 : ANY {}
-public interface ITERABLE_INTEGER_8 : ANY {}
-public interface ITERABLE_NATURAL_16 : ANY {}
-public interface ITERABLE_NATURAL_32 : ANY {}
-public interface ITERABLE_NATURAL_64 : ANY {}
-public interface ITERABLE_NATURAL_8 : ANY {}
-public interface ITERABLE_POINTER : ANY {}
-public interface ITERABLE_REAL_32 : ANY {}
-public interface ITERABLE_REAL_64 : ANY {}
+// Cursors of the iterables of the basic item types and the tables' iterables (members as far as called
+// through them; the ITERABLE_* themselves are in ITERABLES.cs).
 
 // The runtime asks a cursor for its item type through __n85a8d01353cf540d72ae367d.
 public interface ITERATION_CURSOR_BOOLEAN : ANY {[System.Runtime.InteropServices.ComVisible(false)] IxbeNix.Runtime.Types.RT_TYPE __n85a8d01353cf540d72ae367d();}

@@ -21,6 +21,8 @@ namespace IxbeNix.Library.Base.kernel.Impl
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.kernel.TABLE_ITERABLE_INTEGER_32_INTEGER_32))]
 	public abstract class TABLE_ITERABLE_INTEGER_32_INTEGER_32 : IxbeNix.Library.Base.kernel.ITERABLE_INTEGER_32, IxbeNix.Library.Base.kernel.TABLE_ITERABLE_INTEGER_32_INTEGER_32
 	{
+		// Deferred: the descendants give a fresh cursor.
+		public abstract IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE new_cursor();
 		[ComVisible(false)]
 		public virtual RT_TYPE __nb0c0c1aaa0ad1beac014f3b1 ()
 		{

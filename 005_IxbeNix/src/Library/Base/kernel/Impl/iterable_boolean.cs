@@ -18,6 +18,8 @@ using IxbeNix.Runtime.CA;
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.kernel.ITERABLE_BOOLEAN))]
 public abstract class ITERABLE_BOOLEAN : IxbeNix.Library.Base.kernel.ANY, IxbeNix.Library.Base.kernel.ITERABLE_BOOLEAN {
+		// Deferred: the descendants give a fresh cursor.
+		public abstract IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE new_cursor();
 	// Describes the element type as bool and builds a new descriptor on every call. dzi holds the
 	// full generic type given to the constructor.
 	[ComVisible(false)] public virtual RT_TYPE __nb0c0c1aaa0ad1beac014f3b1() { return new RT_BASIC_TYPE(){type = typeof(bool).TypeHandle}; } protected RT_GENERIC_TYPE dzi;

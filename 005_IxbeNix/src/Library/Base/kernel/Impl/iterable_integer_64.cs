@@ -18,6 +18,8 @@ using IxbeNix.Runtime.CA;
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.kernel.ITERABLE_INTEGER_64))]
 [TORDADOR_NAME_ATTRIBUTE("ITERABLE", new Type[] { typeof(long) })]
 public abstract class ITERABLE_INTEGER_64 : IxbeNix.Library.Base.kernel.ANY, IxbeNix.Library.Base.kernel.ITERABLE_INTEGER_64 {
+		// Deferred: the descendants give a fresh cursor.
+		public abstract IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE new_cursor();
 	// Describes the element type as long (64-bit) and builds a new descriptor on every call. dzk
 	// holds the full generic type given to the constructor.
 	[ComVisible(false)] public virtual RT_TYPE __nb0c0c1aaa0ad1beac014f3b1() { return new RT_BASIC_TYPE(){type = typeof(long).TypeHandle}; } protected RT_GENERIC_TYPE dzk;

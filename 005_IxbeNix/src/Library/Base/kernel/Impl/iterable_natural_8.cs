@@ -24,6 +24,8 @@ namespace IxbeNix.Library.Base.kernel.Impl
 	[Serializable]
 	public abstract class ITERABLE_NATURAL_8 : IxbeNix.Library.Base.kernel.ANY, IxbeNix.Library.Base.kernel.ITERABLE_NATURAL_8
 	{
+		// Deferred: the descendants give a fresh cursor.
+		public abstract IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE new_cursor();
 		// Set once by the constructor and returned unchanged by ____type; subclasses must pass the
 		// runtime generic type they were built for.
 		protected RT_GENERIC_TYPE generic_type;

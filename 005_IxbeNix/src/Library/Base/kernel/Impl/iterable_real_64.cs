@@ -18,6 +18,8 @@ using IxbeNix.Runtime.CA;
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.kernel.ITERABLE_REAL_64))]
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 public abstract class ITERABLE_REAL_64 : IxbeNix.Library.Base.kernel.ANY, IxbeNix.Library.Base.kernel.ITERABLE_REAL_64 {
+		// Deferred: the descendants give a fresh cursor.
+		public abstract IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE new_cursor();
 	// Describes the element type as double and builds a new descriptor on every call. dzg holds
 	// the full generic type given to the constructor.
 	[ComVisible(false)] public virtual RT_TYPE __nb0c0c1aaa0ad1beac014f3b1() { return new RT_BASIC_TYPE(){type = typeof(double).TypeHandle}; } protected RT_GENERIC_TYPE dzg;
