@@ -110,6 +110,8 @@ namespace ConsumerHelpers.Tests {
 			Assert.Same(b, Assembly.Load(name));
 			precondition(() => AR.Create.AR_SUBSCRIPTION.make(null, AR.Create.AR_RESOLVER.make()));
 			precondition(() => AR.Create.AR_SUBSCRIPTION.make(AppDomain.CurrentDomain, null));
+			precondition(() => IxbeNix.MetadataConsumer.Create.AR_SUBSCRIPTION.make(AppDomain.CurrentDomain, null));
+			Assert.NotNull(IxbeNix.MetadataConsumer.Create.KEY_ENCODER.default_create());
 		}
 
 		[Fact]
