@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 using IxbeNix.Runtime.CA;
 using S = IxbeNix.Library.Base.Serialization.Serializers.Impl.SedSessionSerializer;
 
@@ -15,9 +14,10 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.Serialization.Serializers.SedIndependentDeserializer))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	public class SedIndependentDeserializer : SedBasicDeserializer, IxbeNix.Library.Base.Serialization.Serializers.SedIndependentDeserializer {
-		protected override FieldInfo read_field(List<FieldInfo> fields, int k) {
+		/// <summary>Index of the field of `o' named as the stored one, or 0.</summary>
+		protected override int read_field(object o, List<int> fields, int k) {
 			string name = S.ReadString(reader);
-			return fields.Find(x => x.Name == name);
+			return fields.Find(f => S.reflection.FieldName(f, o).ToCil() == name);
 		}
 	}
 
@@ -42,16 +42,17 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 				if (t == null) {
 					IxbeNix.Runtime.PELRIVIK_RUNTIME.raise_code(7, "stored type " + name + " not found");
 				}
-				stored_types[id] = t;
+				stored_types[id] = S.reflection.DynamicTypeFromRtClassType(S.reflection.AssociatedRuntimeType(t));
 			}
 		}
 
-		protected override Type read_type() {
+		/// <summary>Type id in this session of the stored type the next object names.</summary>
+		protected override int read_type() {
 			uint id = reader.ReadNatural_32();
 			if (!stored_types.ContainsKey(id)) {
 				IxbeNix.Runtime.PELRIVIK_RUNTIME.raise_code(7, "type " + id + " not in the stored type table");
 			}
-			return (Type)stored_types[id];
+			return (int)stored_types[id];
 		}
 	}
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Runtime.InteropServices;
-using System.Runtime.Serialization;
 using IxbeNix.Runtime.CA;
 using IxbeNix.Library.Base.Serialization.ReaderWriter;
 using S = IxbeNix.Library.Base.Serialization.Serializers.Impl.SedSessionSerializer;
@@ -32,8 +30,9 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 			objects = new object[reader.ReadNatural_32()];
 			read_type_table();
 			for (int i = 0; i < objects.Length; i++) {
-				Type t = read_type();
-				objects[i] = t.IsArray ? Array.CreateInstance(t.GetElementType(), (int)reader.ReadNatural_32()) : FormatterServices.GetUninitializedObject(t);
+				int id = read_type();
+				Type t = S.reflection.PureImplementationType(id).dotnet_type();
+				objects[i] = t.IsArray ? Array.CreateInstance(t.GetElementType(), (int)reader.ReadNatural_32()) : S.reflection.NewInstanceOf(id);
 			}
 			foreach (object o in objects) {
 				if (o is Array a) {
@@ -42,12 +41,12 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 					}
 				} else {
 					uint n = reader.ReadNatural_32();
-					List<FieldInfo> fields = S.Fields(o.GetType());
+					List<int> fields = S.Fields(o);
 					for (int k = 0; k < n; k++) {
-						FieldInfo f = read_field(fields, k);
+						int f = read_field(o, fields, k);
 						object v = read_value();
-						if (f != null) {
-							f.SetValue(o, v);
+						if (f > 0) {
+							S.reflection.SetReferenceField(f, o, v);
 						}
 					}
 				}
@@ -57,10 +56,11 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 
 		protected virtual void read_type_table() {}
 
-		protected virtual Type read_type() => S.SessionType(reader.ReadNatural_32());
+		/// <summary>Dynamic type id, in this session, of the next stored object.</summary>
+		protected virtual int read_type() => (int)reader.ReadNatural_32();
 
-		/// <summary>Field the `k'-th stored value goes to: the `k'-th of the class.</summary>
-		protected virtual FieldInfo read_field(List<FieldInfo> fields, int k) {
+		/// <summary>Index of the field of `o' the `k'-th stored value goes to: the `k'-th of the class.</summary>
+		protected virtual int read_field(object o, List<int> fields, int k) {
 			if (k >= fields.Count) {
 				IxbeNix.Runtime.PELRIVIK_RUNTIME.raise_code(7, "stored object has more fields than its class");
 			}

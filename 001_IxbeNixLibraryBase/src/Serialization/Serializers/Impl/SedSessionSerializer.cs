@@ -50,7 +50,7 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 			write_type_table();
 			for (uint i = 1; i <= count; i++) {
 				object o = object_indexes.Item(i);
-				write_type(o.GetType());
+				write_type(o);
 				if (o is Array a) {
 					writer.WriteNatural_32((uint)a.Length);
 				}
@@ -62,45 +62,23 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 						write_value(v);
 					}
 				} else {
-					List<FieldInfo> fields = Fields(o.GetType());
+					List<int> fields = Fields(o);
 					writer.WriteNatural_32((uint)fields.Count);
-					foreach (FieldInfo f in fields) {
-						write_field_name(f);
-						write_value(f.GetValue(o));
+					foreach (int k in fields) {
+						write_field_name(k, o);
+						write_value(reflection.Field(k, o));
 					}
 				}
-			}
-		}
-
-		/// <summary>Types of the running session, numbered from 0 in the order first written or read.</summary>
-		private static readonly List<Type> session_types = new List<Type>();
-
-		internal static uint SessionTypeId(Type t) {
-			lock (session_types) {
-				int k = session_types.IndexOf(t);
-				if (k < 0) {
-					session_types.Add(t);
-					k = session_types.Count - 1;
-				}
-				return (uint)k;
-			}
-		}
-
-		internal static Type SessionType(uint id) {
-			lock (session_types) {
-				if (id >= session_types.Count) {
-					IxbeNix.Runtime.PELRIVIK_RUNTIME.raise_code(7, "type " + id + " not known in this session");
-				}
-				return session_types[(int)id];
 			}
 		}
 
 		/// <summary>Written before the objects' types; nothing for a session.</summary>
 		protected virtual void write_type_table() {}
 
-		protected virtual void write_type(Type t) => writer.WriteNatural_32(SessionTypeId(t));
+		/// <summary>The dynamic type id INTERNAL gives the type of `o' in this session.</summary>
+		protected virtual void write_type(object o) => writer.WriteNatural_32((uint)reflection.DynamicType(o));
 
-		protected virtual void write_field_name(FieldInfo f) {}
+		protected virtual void write_field_name(int k, object o) {}
 
 		private void write_value(object v) {
 			switch (v) {
@@ -137,20 +115,22 @@ namespace IxbeNix.Library.Base.Serialization.Serializers.Impl {
 					yield return v;
 				}
 			} else {
-				foreach (FieldInfo f in Fields(o.GetType())) {
-					yield return f.GetValue(o);
+				foreach (int k in Fields(o)) {
+					yield return reflection.Field(k, o);
 				}
 			}
 		}
 
-		/// <summary>Instance fields of `t' and its ancestors, less those marked NonSerialized.</summary>
-		internal static List<FieldInfo> Fields(Type t) {
-			List<FieldInfo> result = new List<FieldInfo>();
-			for (; t != null; t = t.BaseType) {
-				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) {
-					if (!f.IsNotSerialized) {
-						result.Add(f);
-					}
+		/// <summary>The library's reflection, through which the fields are read and set.</summary>
+		internal static readonly IxbeNix.Library.Base.Support.Impl.EcmaInternal reflection = (IxbeNix.Library.Base.Support.Impl.EcmaInternal)IxbeNix.Library.Base.Support.Create.EcmaInternal.DefaultCreate();
+
+		/// <summary>Indexes, as INTERNAL numbers them, of the fields of `o', less those marked NonSerialized.</summary>
+		internal static List<int> Fields(object o) {
+			List<int> result = new List<int>();
+			FieldInfo[] all = reflection.GetMembers(reflection.DynamicType(o));
+			for (int k = 1; k <= all.Length; k++) {
+				if (!all[k - 1].IsNotSerialized) {
+					result.Add(k);
 				}
 			}
 			return result;
