@@ -110,7 +110,9 @@ namespace ConsumerHelpers.Tests {
 			Assert.Same(b, Assembly.Load(name));
 			precondition(() => AR.Create.AR_SUBSCRIPTION.make(null, AR.Create.AR_RESOLVER.make()));
 			precondition(() => AR.Create.AR_SUBSCRIPTION.make(AppDomain.CurrentDomain, null));
-			precondition(() => IxbeNix.MetadataConsumer.Create.AR_SUBSCRIPTION.make(AppDomain.CurrentDomain, null));
+			IxbeNix.MetadataConsumer.AR_RESOLVER named = IxbeNix.MetadataConsumer.Create.AR_RESOLVER.make_with_name((IxbeNix.MetadataConsumer.STRING_8)s8("r"));
+			Assert.Equal("r", ((AR.Impl.AR_RESOLVER)named).name.to_cil());
+			precondition(() => IxbeNix.MetadataConsumer.Create.AR_SUBSCRIPTION.make(null, named));
 			Assert.NotNull(IxbeNix.MetadataConsumer.Create.KEY_ENCODER.default_create());
 		}
 
