@@ -21,6 +21,11 @@ public interface ChainReference : ListReference
 {
 	void GoITh([In] int i);
 	void Replace([In] object v);
+	bool SequentialHas([In] object v);
+	int SequentialIndexOf([In] object v, [In] int i);
+	void BagPut([In] object v);
+	void SequencePut([In] object v);
+	int SequentialOccurrences([In] object v);
 }
 
 public interface DynamicChainReference : ChainReference

@@ -7,17 +7,28 @@ namespace IxbeNix.Library.Base.Structures.List
 public interface SequenceReference : Access.ActiveReference, Storage.FiniteReference, Traversing.LinearReference
 {
 	new object Item();
+	void Force([In] object v);
+	void Append([In] SequenceReference s);
 }
 
 public interface ListReference : SequenceReference, Traversing.BilinearReference
 {
 	int Index();
-	void Search([In] object v);
 	Cursors.Cursor Cursor();
 	void GoTo([In] Cursors.Cursor p);
 }
 
 public interface ArrayedListReference : ListReference
+{
+}
+
+public interface SequenceBoolean : Access.ActiveBoolean, Storage.FiniteBoolean, Traversing.LinearBoolean
+{
+	new bool Item();
+}
+
+/// <summary>CHAIN [BOOLEAN], also seen as a chain of boxed Kernel.Boolean items.</summary>
+public interface ChainBoolean : SequenceBoolean, Traversing.BilinearBoolean, ChainReference, Access.TableReferenceInteger_32
 {
 }
 

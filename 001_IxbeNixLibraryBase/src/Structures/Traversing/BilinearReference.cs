@@ -8,5 +8,11 @@ public interface BilinearReference : LinearReference
 {
 	bool Before();
 	bool After();
+	void SequentialSearch([In] object v);
+}
+
+public interface BilinearBoolean : LinearBoolean
+{
+	bool Before();
 }
 }

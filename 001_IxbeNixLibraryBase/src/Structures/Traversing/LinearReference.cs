@@ -16,6 +16,9 @@ public interface LinearReference : TraversableReference
 	void Start();
 	bool Off();
 	void Forth();
+	int IndexOf([In] object v, [In] int i);
+	void Search([In] object v);
+	int Occurrences([In] object v);
 }
 
 public interface LinearBoolean : Access.ContainerBoolean
@@ -24,6 +27,8 @@ public interface LinearBoolean : Access.ContainerBoolean
 	bool Off();
 	bool Item();
 	void Forth();
+	int Index();
+	bool After();
 }
 
 public interface LinearCharacter_32 : Access.ContainerCharacter_32

@@ -49,6 +49,12 @@ public class CollectionBoolean
 	}
 }
 
+/// <summary>Bodies of TABLE [BOOLEAN, INTEGER_32] features.</summary>
+public class TableBooleanInteger_32
+{
+	public static void cre([In] Access.CollectionBoolean Current, [In] bool v) => Current.Extend(v);
+}
+
 /// <summary>Bodies of ACTIVE features for Boolean.</summary>
 public class ActiveBoolean
 {

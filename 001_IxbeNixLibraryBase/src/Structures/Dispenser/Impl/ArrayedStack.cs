@@ -36,6 +36,7 @@ public class ArrayedStackReference : ArrayedStack<object>, Dispenser.ArrayedStac
 	public ArrayedStackReference(RT_GENERIC_TYPE type) : base(type) {}
 	public virtual void Fill([In] Access.ContainerReference other) => Access.Impl.CollectionReference.cmz(this, other);
 	public virtual void PruneAll([In] object v) => Access.Impl.CollectionReference.cna(this, v);
+	public virtual void Append([In] Structures.List.SequenceReference s) => List.Impl.SequenceReference.Append(this, s);
 	/// <summary>The items in the order Remove gives them, top first.</summary>
 	public virtual Traversing.LinearReference LinearRepresentation() => TopFirst(new List.Impl.ArrayedListReference(____type()));
 }

@@ -80,6 +80,15 @@ public abstract class ArrayedList<G> : Kernel.Impl.Any
 	/// <summary>Remove the first occurrence of v at or after the cursor; the cursor ends on its right
 	/// neighbour, or after when there is none.</summary>
 	public virtual void Prune([In] G v) { Search(v); if (!After()) area.RemoveAt(index - 1); }
+	/// <summary>Move to the first position at or after the cursor where v stands, or off.</summary>
+	public virtual void SequentialSearch([In] G v) { while (!Off() && !Same(v, area[index - 1])) index++; }
+	/// <summary>Index of the i-th occurrence of v, 0 if none; the cursor stays.</summary>
+	public virtual int IndexOf([In] G v, [In] int i)
+	{
+		for (int j = 0, n = 0; j < area.Count; j++) if (Same(v, area[j]) && ++n == i) return j + 1;
+		return 0;
+	}
+	public virtual void Force([In] G v) => Extend(v);
 
 	public virtual bool ObjectComparison() => object_comparison;
 	[CLSCompliant(false)]
@@ -100,6 +109,7 @@ public class ArrayedListReference : ArrayedList<object>, List.ArrayedListReferen
 	public virtual Traversing.LinearReference LinearRepresentation() => this;
 	public virtual void Fill([In] Access.ContainerReference other) => Access.Impl.CollectionReference.cmz(this, other);
 	public virtual void PruneAll([In] object v) => Access.Impl.CollectionReference.cna(this, v);
+	public virtual void Append([In] List.SequenceReference s) => SequenceReference.Append(this, s);
 }
 
 [Serializable, TORDADOR_NAME_ATTRIBUTE("ARRAYED_LIST", new Type[] {typeof(bool)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(List.ArrayedListBoolean))]

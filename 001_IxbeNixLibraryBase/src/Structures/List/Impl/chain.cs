@@ -23,6 +23,15 @@ public partial class LinkedListReference
 	void L.LinkedListReference._set_After(bool a) => after = a;
 	void L.ChainReference.GoITh(int i) => eaz(this, i);
 	void L.ChainReference.Replace(object v) => ebh(this, v);
+	int Traversing.LinearReference.IndexOf(object v, int i) => ChainReference.dhn(this, v, i);
+	void Traversing.BilinearReference.SequentialSearch(object v) => Traversing.Impl.LinearReference.cfr(this, v);
+	void L.SequenceReference.Force(object v) => Extend(v);
+	void L.SequenceReference.Append(L.SequenceReference s) => SequenceReference.Append(this, s);
+	bool L.ChainReference.SequentialHas(object v) => Traversing.Impl.LinearReference.cfz(this, v);
+	int L.ChainReference.SequentialIndexOf(object v, int i) => Traversing.Impl.LinearReference.cfq(this, v, i);
+	void L.ChainReference.BagPut(object v) => Access.Impl.TableReferenceInteger_32.cqo(this, v);
+	void L.ChainReference.SequencePut(object v) => SequenceReference.ddc(this, v);
+	int L.ChainReference.SequentialOccurrences(object v) => Traversing.Impl.LinearReference.cfs(this, v);
 
 	/// <summary>make: empty, cursor before.</summary>
 	public static void eap([In] L.LinkedListReference Current)
@@ -353,5 +362,11 @@ public class ListReference
 public class SequenceReference
 {
 	public static void ddc([In] L.SequenceReference Current, [In] object v) => Current.Extend(v);
+
+	/// <summary>Add the items of s at the end, in order.</summary>
+	public static void Append([In] L.SequenceReference Current, [In] L.SequenceReference s)
+	{
+		for (s.Start(); !s.Off(); s.Forth()) Current.Extend(s.Item());
+	}
 }
 }

@@ -9,7 +9,7 @@ namespace IxbeNix.Library.Base.Structures.List.Impl {
 [IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE ("LIST", new System.Type[] {typeof(bool)})]
 [IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE (false)]
 [IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE (typeof(IxbeNix.Library.Base.Structures.List.ListBoolean))]
-public abstract class ListBoolean : IxbeNix.Library.Base.Structures.List.ChainBoolean, IxbeNix.Library.Base.Structures.List.ListBoolean {
+public abstract partial class ListBoolean : IxbeNix.Library.Base.Structures.List.ChainBoolean, IxbeNix.Library.Base.Structures.List.ListBoolean {
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE ("object_comparison")]
 	public bool drk;
 	// Holds the generic type descriptor passed to the constructor, and ____type returns it.
