@@ -122,4 +122,44 @@ public class StructuresTests
 		Assert.False(table.Found());
 		Assert.Equal(10, table.Item(1));
 	}
+
+	/// <summary>A Boolean list over a System list: only the storage members ChainBoolean leaves deferred.</summary>
+	class BooleanList : Create.List.Impl.ListBoolean
+	{
+		readonly System.Collections.Generic.List<bool> items = new System.Collections.Generic.List<bool>();
+		int index;
+		public BooleanList() : base(null) {}
+		public override bool Item() => items[index - 1];
+		public override int Count() => items.Count;
+		public override int Index() => index;
+		public override void Forth() => index++;
+		public override void Back() => index--;
+		public override void Replace(bool v) => items[index - 1] = v;
+		public override void Extend(bool v) => items.Add(v);
+		public override void RemoveLast() => items.RemoveAt(items.Count - 1);
+		public override bool Extendible() => true;
+		public override Create.Cursors.Cursor Cursor() => Create.Cursors.Create.ArrayedListCursor.Make(index);
+		public override void GoTo(Create.Cursors.Cursor p) => index = ((Create.Cursors.ArrayedListCursor)p).Index();
+	}
+
+	[Fact]
+	public void BooleanListTraversedInOrderRemovesUnderCursor()
+	{
+		var list = new BooleanList();
+		foreach (var v in new[] { true, false, true, false }) list.Extend(v);
+		var seen = new System.Collections.Generic.List<bool>();
+		for (list.Start(); !list.Off(); list.Forth()) seen.Add(list.Item());
+		Assert.Equal(new[] { true, false, true, false }, seen);
+		Assert.True(list.After());
+		list.GoITh(2);
+		list.Remove();
+		Assert.Equal(2, list.Index());
+		Assert.True(list.Item());
+		Assert.Equal(1, list.Occurrences(false));
+		Assert.Equal(2, list.Index());
+		Assert.False(list.ITh(3));
+		list.PruneAll(true);
+		Assert.Equal(1, list.Count());
+		Assert.False(list.First());
+	}
 }
