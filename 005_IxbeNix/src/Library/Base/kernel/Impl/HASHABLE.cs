@@ -12,5 +12,6 @@ public static class HASHABLE
 
 	// Invariant of HASHABLE: that of ANY.
 	public static void pza([In] object Current) {ANY._invariant(Current);}
+	public static void ppj([In] object Current) {pza(Current);}
 }
 }

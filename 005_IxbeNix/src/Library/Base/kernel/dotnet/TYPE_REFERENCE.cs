@@ -14,5 +14,7 @@ public interface TYPE_REFERENCE : ANY
 	object attempt([In] object obj);
 
 	object default_detachable_value();
+
+	new object @default();
 }
 }

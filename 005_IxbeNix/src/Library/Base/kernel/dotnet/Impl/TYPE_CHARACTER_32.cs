@@ -190,7 +190,7 @@ public virtual IMMUTABLE_STRING_32 internal_name_32()
 	return internal_name_32_value; 
 }
 
-public override void _set_internal_name_32(IMMUTABLE_STRING_32 a)
+public virtual void _set_internal_name_32(IMMUTABLE_STRING_32 a)
 {
 	internal_name_32_value = (IMMUTABLE_STRING_32)a;
 }
@@ -200,7 +200,7 @@ public virtual IMMUTABLE_STRING_8 internal_name()
 	return internal_name_value; 
 }
 
-public override void _set_internal_name(IMMUTABLE_STRING_8 a)
+public virtual void _set_internal_name(IMMUTABLE_STRING_8 a)
 {
 	internal_name_value = (IMMUTABLE_STRING_8)a;
 }
@@ -424,22 +424,29 @@ public virtual bool is_less_equal([global::System.Runtime.InteropServices.InAttr
 	return is_conforming_to((Interface__TYPE_CHARACTER_32) other);
 }
 
-public override bool __is_strictly_conforming_to7747([global::System.Runtime.InteropServices.InAttribute] dotnet.TYPE_REFERENCE other)
+public virtual bool __is_strictly_conforming_to7747([global::System.Runtime.InteropServices.InAttribute] dotnet.TYPE_REFERENCE other)
 {
 	// The TYPE_REFERENCE overrides forward to the typed checks; a non-matching argument fails the
 	// cast.
 	return is_strictly_conforming_to((Interface__TYPE_CHARACTER_32) other);
 }
 
-public override bool __is_conforming_to7748([global::System.Runtime.InteropServices.InAttribute] dotnet.TYPE_REFERENCE other)
+public virtual bool __is_conforming_to7748([global::System.Runtime.InteropServices.InAttribute] dotnet.TYPE_REFERENCE other)
 {
 	return is_conforming_to((Interface__TYPE_CHARACTER_32) other);
 }
 
-public override dotnet.TYPE_REFERENCE __any_default7749()
+public virtual dotnet.TYPE_REFERENCE __any_default7749()
 {
 	return (dotnet.TYPE_REFERENCE) any_default();
 }
+
+// Untyped bridges of TYPE_REFERENCE to the typed routines.
+object dotnet.TYPE_REFERENCE.adapt(object g) { return adapt((uint) g); }
+object dotnet.TYPE_REFERENCE.attempted(object obj) { return attempted(obj); }
+object dotnet.TYPE_REFERENCE.attempt(object obj) { return attempt(obj); }
+object dotnet.TYPE_REFERENCE.default_detachable_value() { return default_detachable_value(); }
+object dotnet.TYPE_REFERENCE.@default() { return @default(); }
 
 public string ____class_name()
 {

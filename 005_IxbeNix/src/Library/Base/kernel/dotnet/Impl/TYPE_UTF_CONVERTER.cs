@@ -158,7 +158,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 			return this.qmd;
 		}
 
-		public override void _set_internal_name_32(global::IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 a)
+		public virtual void _set_internal_name_32(global::IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 a)
 		{
 			this.qmd = (global::IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32)a;
 		}
@@ -168,7 +168,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 			return this.qme;
 		}
 
-		public override void _set_internal_name(global::IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_8 a)
+		public virtual void _set_internal_name(global::IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_8 a)
 		{
 			this.qme = (global::IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_8)a;
 		}
@@ -752,7 +752,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 
 		// Bridges the TYPE_REFERENCE signature to the typed version. An argument of another
 		// descriptor type fails the cast.
-		public override bool __is_strictly_conforming_to7758
+		public virtual bool __is_strictly_conforming_to7758
 		([global::System.Runtime.InteropServices.In] global::IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE other)
 		{
 			bool result__ = this.is_strictly_conforming_to((global::IxbeNix.Library.Base.kernel.dotnet.TYPE_UTF_CONVERTER)other);
@@ -761,14 +761,14 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 
 		// Bridges the TYPE_REFERENCE signature to the typed version, with the same cast rule as
 		// above.
-		public override bool __is_conforming_to7759
+		public virtual bool __is_conforming_to7759
 		([global::System.Runtime.InteropServices.In] global::IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE other)
 		{
 			bool result__ = this.is_conforming_to((global::IxbeNix.Library.Base.kernel.dotnet.TYPE_UTF_CONVERTER)other);
 			return result__;
 		}
 
-		public override global::IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE __any_default7760()
+		public virtual global::IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE __any_default7760()
 		{
 			global::IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE result__ = (global::IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE)this.any_default();
 			return result__;
