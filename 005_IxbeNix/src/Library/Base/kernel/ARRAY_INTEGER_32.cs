@@ -18,5 +18,9 @@ public interface ARRAY_INTEGER_32 : TO_SPECIAL_INTEGER_32
 	void make_from_special([In] dotnet.SPECIAL_INTEGER_32 a);
 
 	void make_from_cil([In] int[] na);
+
+	int item([In] int i);
+
+	void put([In] int v, [In] int i);
 }
 }

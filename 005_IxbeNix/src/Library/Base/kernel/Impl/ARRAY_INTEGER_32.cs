@@ -58,6 +58,10 @@ public class ARRAY_INTEGER_32 : TO_SPECIAL_INTEGER_32, kernel.ARRAY_INTEGER_32
 		upper_value = na.Length;
 	}
 
+	public virtual int item([In] int i) {return ((dotnet.Impl.SPECIAL_INTEGER_32)internal_area).native_array[i - lower_value];}
+
+	public virtual void put([In] int v, [In] int i) {((dotnet.Impl.SPECIAL_INTEGER_32)internal_area).native_array[i - lower_value] = v;}
+
 	public override bool is_equal([In] object other) {
 		ARRAY_INTEGER_32 o = other as ARRAY_INTEGER_32;
 		return o != null && o.lower_value == lower_value && o.upper_value == upper_value && base.is_equal(other);

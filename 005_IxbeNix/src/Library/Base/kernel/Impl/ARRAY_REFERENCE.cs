@@ -58,6 +58,19 @@ public class ARRAY_REFERENCE : TO_SPECIAL_REFERENCE, kernel.ARRAY_REFERENCE
 		upper_value = na.Length;
 	}
 
+	public virtual object item([In] int i) {return ((dotnet.Impl.SPECIAL_REFERENCE)internal_area).native_array[i - lower_value];}
+
+	// The area is indexed from 0 for item lower.
+	public override void put([In] object v, [In] int i) {base.put(v, i - lower_value);}
+
+	// Items kept at their indexes; new places hold a_default_value.
+	public virtual void conservative_resize_with_default([In] object a_default_value, [In] int min_index, [In] int max_index) {
+		object[] old = ((dotnet.Impl.SPECIAL_REFERENCE)internal_area).native_array;
+		int old_lower = lower_value, old_upper = upper_value;
+		make_filled(a_default_value, min_index, max_index);
+		for (int i = Math.Max(min_index, old_lower); i <= Math.Min(max_index, old_upper); i++) put(old[i - old_lower], i);
+	}
+
 	public override bool is_equal([In] object other) {
 		ARRAY_REFERENCE o = other as ARRAY_REFERENCE;
 		return o != null && o.lower_value == lower_value && o.upper_value == upper_value && base.is_equal(other);

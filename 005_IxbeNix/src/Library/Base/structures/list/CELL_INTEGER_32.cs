@@ -7,6 +7,8 @@ namespace IxbeNix.Library.Base.structures.list
 	/// </summary>
 	public interface CELL_INTEGER_32 : kernel.ANY
 	{
+		int item();
+
 		void put([In] int v);
 	}
 }

@@ -13,11 +13,13 @@ namespace IxbeNix.Library.Base.structures.list.Impl
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(list.CELL_INTEGER_32))]
 	public class CELL_INTEGER_32 : kernel.Impl.ANY, list.CELL_INTEGER_32
 	{
-		public int item;
+		[TORDADOR_NAME_ATTRIBUTE("item")]
+		public int item_value;
 		protected RT_GENERIC_TYPE generic_type;
 
 		public CELL_INTEGER_32(RT_GENERIC_TYPE a) {generic_type = a;}
 		public override RT_GENERIC_TYPE ____type() {return generic_type;}
-		public virtual void put([In] int v) {item = v;}
+		public virtual int item() {return item_value;}
+		public virtual void put([In] int v) {item_value = v;}
 	}
 }
