@@ -33,7 +33,7 @@ namespace IxbeNix.Library.Base.structures.list.Create
 		/// Wraps the existing cells from other_first to other_last with number_of_items as its
 		/// count, so that count has to be correct.
 		/// </summary>
-		public static IxbeNix.Library.Base.structures.list.SORTED_TWO_WAY_LIST_REFERENCE make_sublist (BI_LINKABLE_REFERENCE other_first, BI_LINKABLE_REFERENCE other_last, int number_of_items, RT_GENERIC_TYPE type)
+		public static IxbeNix.Library.Base.structures.list.SORTED_TWO_WAY_LIST_REFERENCE make_sublist (IxbeNix.Library.Base.structures.list.BI_LINKABLE_REFERENCE other_first, IxbeNix.Library.Base.structures.list.BI_LINKABLE_REFERENCE other_last, int number_of_items, RT_GENERIC_TYPE type)
 		{
 			IxbeNix.Library.Base.structures.list.SORTED_TWO_WAY_LIST_REFERENCE result = new IxbeNix.Library.Base.structures.list.Impl.SORTED_TWO_WAY_LIST_REFERENCE (type);
 			result.make_sublist (other_first, other_last, number_of_items);

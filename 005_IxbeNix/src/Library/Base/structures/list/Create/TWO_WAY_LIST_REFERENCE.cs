@@ -29,7 +29,7 @@ namespace IxbeNix.Library.Base.structures.list.Create
 		/// The sublist starts at other_first and ends at other_last; number_of_items is taken as
 		/// given, so it has to match the length of that chain.
 		/// </summary>
-		public static IxbeNix.Library.Base.structures.list.TWO_WAY_LIST_REFERENCE make_sublist (BI_LINKABLE_REFERENCE other_first, BI_LINKABLE_REFERENCE other_last, int number_of_items, RT_GENERIC_TYPE type)
+		public static IxbeNix.Library.Base.structures.list.TWO_WAY_LIST_REFERENCE make_sublist (IxbeNix.Library.Base.structures.list.BI_LINKABLE_REFERENCE other_first, IxbeNix.Library.Base.structures.list.BI_LINKABLE_REFERENCE other_last, int number_of_items, RT_GENERIC_TYPE type)
 		{
 			IxbeNix.Library.Base.structures.list.TWO_WAY_LIST_REFERENCE result = new IxbeNix.Library.Base.structures.list.Impl.TWO_WAY_LIST_REFERENCE (type);
 			result.make_sublist (other_first, other_last, number_of_items);
