@@ -24,6 +24,8 @@ namespace IxbeNix.Library.Base.kernel.dotnet {
 		new IxbeNix.Library.Base.support.dotnet.DOTNET_REFLECTOR @internal();
 		new IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_8 internal_name();
 		new IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 internal_name_32();
+		void _set_internal_name([System.Runtime.InteropServices.In] IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_8 a);
+		void _set_internal_name_32([System.Runtime.InteropServices.In] IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 a);
 		bool is_attached();
 		bool is_case_insensitive_equal([System.Runtime.InteropServices.In] IxbeNix.Library.Base.kernel.@string.STRING_8 other);
 		/// <summary>

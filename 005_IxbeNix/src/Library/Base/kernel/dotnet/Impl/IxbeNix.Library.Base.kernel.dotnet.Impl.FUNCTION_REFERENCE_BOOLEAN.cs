@@ -61,7 +61,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
             // returned descriptor.
             global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE v_rt_gt1 = (rt_type);
             global::IxbeNix.Runtime.Types.RT_CLASS_TYPE v_rt_ct1 = (new global::IxbeNix.Runtime.Types.RT_CLASS_TYPE());
-            v_rt_ct1.type = typeof(global::IxbeNix.Library.Base.kernel.@string.Impl.READABLE_STRING_32).TypeHandle;
+            v_rt_ct1.type = typeof(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_32).TypeHandle;
             // The descriptor has exactly one generic: ARRAYED_LIST_REFERENCE of
             // READABLE_STRING_32.
             v_rt_gt1.generics = (new global::IxbeNix.Runtime.Types.RT_TYPE[] {v_rt_ct1});

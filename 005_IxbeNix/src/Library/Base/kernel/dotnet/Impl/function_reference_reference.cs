@@ -61,7 +61,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 		[System.Runtime.InteropServices.ComVisible(false)]
 		public virtual RT_TYPE __nd813ac4718457b5d9f5c4b5b ()
 		{
-			return new RT_GENERIC_TYPE() { type = typeof(IxbeNix.Library.Base.structures.list.Impl.ARRAYED_LIST_REFERENCE).TypeHandle, generics = new RT_TYPE[] { new RT_CLASS_TYPE() { type = typeof(IxbeNix.Library.Base.kernel.@string.Impl.READABLE_STRING_32).TypeHandle } } };
+			return new RT_GENERIC_TYPE() { type = typeof(IxbeNix.Library.Base.structures.list.Impl.ARRAYED_LIST_REFERENCE).TypeHandle, generics = new RT_TYPE[] { new RT_CLASS_TYPE() { type = typeof(IxbeNix.Library.Base.kernel.@string.READABLE_STRING_32).TypeHandle } } };
 		}
 		[System.Runtime.InteropServices.ComVisible(false)]
 		public virtual RT_TYPE __n84bfe2a9c3775be81f7eab90 ()

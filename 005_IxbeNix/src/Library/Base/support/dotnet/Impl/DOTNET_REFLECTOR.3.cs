@@ -11,6 +11,8 @@ using I = IxbeNix.Library.Base.support.dotnet.DOTNET_REFLECTOR;
 using D = IxbeNix.Library.Base.support.dotnet.Data.DOTNET_REFLECTOR;
 using K = IxbeNix.Library.Base.kernel;
 using S = IxbeNix.Library.Base.structures;
+using RC = IxbeNix.Library.Base.support.Impl.REFLECTOR_CONSTANTS;
+using RH = IxbeNix.Library.Base.support.Impl.REFLECTOR_HELPER;
 
 namespace IxbeNix.Library.Base.support.dotnet.Impl
 {
@@ -49,7 +51,7 @@ namespace IxbeNix.Library.Base.support.dotnet.Impl
 				try {
 					result = make();
 				} catch (Exception e) {
-					exception = e is RuntimeWrappedException w ? w.WrappedException : e;
+					exception = e is System.Runtime.CompilerServices.RuntimeWrappedException w ? w.WrappedException : e;
 					throw;
 				}
 			}
@@ -108,20 +110,20 @@ namespace IxbeNix.Library.Base.support.dotnet.Impl
 		/// <summary>Abstract type code of a field of .NET type `t', as REFLECTOR_CONSTANTS numbers them.</summary>
 		private static int code_of(I Current, Type t)
 		{
-			if (t == typeof(IntPtr) || t == typeof(UIntPtr)) return REFLECTOR_CONSTANTS.cnm(Current);
-			if (t == typeof(char)) return REFLECTOR_CONSTANTS.cno(Current);
-			if (t == typeof(bool)) return REFLECTOR_CONSTANTS.cnq(Current);
-			if (t == typeof(int)) return REFLECTOR_CONSTANTS.cnr(Current);
-			if (t == typeof(float)) return REFLECTOR_CONSTANTS.cnt(Current);
-			if (t == typeof(double)) return REFLECTOR_CONSTANTS.cnv(Current);
-			if (t == typeof(sbyte)) return REFLECTOR_CONSTANTS.cnz(Current);
-			if (t == typeof(short)) return REFLECTOR_CONSTANTS.coa(Current);
-			if (t == typeof(long)) return REFLECTOR_CONSTANTS.cob(Current);
-			if (t == typeof(byte)) return REFLECTOR_CONSTANTS.coe(Current);
-			if (t == typeof(ushort)) return REFLECTOR_CONSTANTS.cof(Current);
-			if (t == typeof(uint)) return REFLECTOR_CONSTANTS.cog(Current);
-			if (t == typeof(ulong)) return REFLECTOR_CONSTANTS.coh(Current);
-			return t.IsValueType ? REFLECTOR_CONSTANTS.cnx(Current) : REFLECTOR_CONSTANTS.cnn(Current);
+			if (t == typeof(IntPtr) || t == typeof(UIntPtr)) return RC.cnm(Current);
+			if (t == typeof(char)) return RC.cno(Current);
+			if (t == typeof(bool)) return RC.cnq(Current);
+			if (t == typeof(int)) return RC.cnr(Current);
+			if (t == typeof(float)) return RC.cnt(Current);
+			if (t == typeof(double)) return RC.cnv(Current);
+			if (t == typeof(sbyte)) return RC.cnz(Current);
+			if (t == typeof(short)) return RC.coa(Current);
+			if (t == typeof(long)) return RC.cob(Current);
+			if (t == typeof(byte)) return RC.coe(Current);
+			if (t == typeof(ushort)) return RC.cof(Current);
+			if (t == typeof(uint)) return RC.cog(Current);
+			if (t == typeof(ulong)) return RC.coh(Current);
+			return t.IsValueType ? RC.cnx(Current) : RC.cnn(Current);
 		}
 
 		private static string name_of(RT_CLASS_TYPE t, bool with_generics)
@@ -187,7 +189,7 @@ namespace IxbeNix.Library.Base.support.dotnet.Impl
 			cqv(Current);
 			if (s.Length == 0 || s.EndsWith(cqk(Current))) return null;
 			int open = s.IndexOf('[');
-			string name = ((K.@string.READABLE_STRING_GENERAL)REFLECTOR_HELPER.blo(Current, text((open < 0 ? s : s.Substring(0, open)).Trim()))).to_cil();
+			string name = ((K.@string.READABLE_STRING_GENERAL)RH.blo(Current, text((open < 0 ? s : s.Substring(0, open)).Trim()))).to_cil();
 			List<RT_CLASS_TYPE> actuals = new List<RT_CLASS_TYPE>();
 			if (open >= 0) {
 				if (!s.EndsWith("]")) return null;
@@ -385,7 +387,7 @@ namespace IxbeNix.Library.Base.support.dotnet.Impl
 				string key = name.generics == null || name.generics.Length == 0 ? name.name : name.name + "[" + string.Join(",", Array.ConvertAll(name.generics, g => g.FullName)) + "]";
 				if (!name_to_type.ContainsKey(key)) name_to_type[key] = a_type;
 				if (!name_to_type.ContainsKey(name.name)) name_to_type[name.name] = a_type;
-				if (name.name == REFLECTOR_HELPER.blx(Current).to_cil() && name.generics != null && name.generics.Length == 1 && name.generics[0] != typeof(object) && !descriptor_of.ContainsKey(name.generics[0])) {
+				if (name.name == RH.blx(Current).to_cil() && name.generics != null && name.generics.Length == 1 && name.generics[0] != typeof(object) && !descriptor_of.ContainsKey(name.generics[0])) {
 					descriptor_of[name.generics[0]] = a_type;
 				}
 			}

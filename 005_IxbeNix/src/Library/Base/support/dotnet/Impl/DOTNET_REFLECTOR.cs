@@ -34,7 +34,7 @@ namespace IxbeNix.Library.Base.support.dotnet.Impl
       // class type and not a basic type.
       return new RT_GENERIC_TYPE()
       {
-        generics = new RT_TYPE[] { new RT_CLASS_TYPE() { type = typeof(IxbeNix.Library.Base.kernel.@string.Impl.READABLE_STRING_32).TypeHandle } },
+        generics = new RT_TYPE[] { new RT_CLASS_TYPE() { type = typeof(IxbeNix.Library.Base.kernel.@string.READABLE_STRING_32).TypeHandle } },
         type = typeof(IxbeNix.Library.Base.structures.list.Impl.ARRAYED_LIST_REFERENCE).TypeHandle,
       };
     }
