@@ -21,6 +21,10 @@ public interface ARRAY_INTEGER_32 : TO_SPECIAL_INTEGER_32
 
 	int item([In] int i);
 
+	int lower();
+
+	int upper();
+
 	void put([In] int v, [In] int i);
 }
 }

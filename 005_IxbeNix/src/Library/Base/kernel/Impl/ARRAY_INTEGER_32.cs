@@ -58,6 +58,10 @@ public class ARRAY_INTEGER_32 : TO_SPECIAL_INTEGER_32, kernel.ARRAY_INTEGER_32
 		upper_value = na.Length;
 	}
 
+	public virtual int lower() {return lower_value;}
+
+	public virtual int upper() {return upper_value;}
+
 	public virtual int item([In] int i) {return ((dotnet.Impl.SPECIAL_INTEGER_32)internal_area).native_array[i - lower_value];}
 
 	public virtual void put([In] int v, [In] int i) {((dotnet.Impl.SPECIAL_INTEGER_32)internal_area).native_array[i - lower_value] = v;}

@@ -1,9 +1,55 @@
+using System.Runtime.InteropServices;
+
 namespace IxbeNix.Library.Base.kernel.dotnet {
 /// <summary>
-/// Agents: a procedure, and a function with a BOOLEAN result, over operands held in a TUPLE
-/// (members as far as called through them; the structures take them as arguments).
+/// Agents: a .NET method called on operands held in a TUPLE, some closed when the agent is made,
+/// the others (the open ones, at the positions of open_map) given to each call (members as far as
+/// called through them).
 /// </summary>
-public interface PROCEDURE_REFERENCE : ANY
+public interface ROUTINE_REFERENCE : ANY
+{
+	object target_object();
+
+	void _set_target_object(object a);
+
+	object[] internal_operands();
+
+	void _set_internal_operands(object[] a);
+
+	int[] open_map();
+
+	void _set_open_map(int[] a);
+
+	System.Reflection.MethodBase rout_disp();
+
+	void _set_rout_disp(System.Reflection.MethodBase a);
+
+	bool is_cleanup_needed();
+
+	void _set_is_cleanup_needed(bool a);
+
+	bool is_inline_agent();
+
+	void _set_is_inline_agent(bool a);
+
+	ARRAY_REFERENCE open_types();
+
+	void _set_open_types(ARRAY_REFERENCE a);
+
+	int open_count();
+
+	void set_operands([In] TUPLE args);
+
+	void compute_is_cleanup_needed([In] TUPLE args);
+
+	void remove_gc_reference();
+
+	void apply();
+
+	void call([In] TUPLE args);
+}
+
+public interface PROCEDURE_REFERENCE : ROUTINE_REFERENCE
 {
 }
 

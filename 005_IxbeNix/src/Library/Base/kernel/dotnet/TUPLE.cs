@@ -5,5 +5,9 @@ namespace IxbeNix.Library.Base.kernel.dotnet {
 public interface TUPLE : ANY
 {
 	void put([System.Runtime.InteropServices.In] object v, [System.Runtime.InteropServices.In] int index);
+
+	object item([System.Runtime.InteropServices.In] int index);
+
+	int count();
 }
 }

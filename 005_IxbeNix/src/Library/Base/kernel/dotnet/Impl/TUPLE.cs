@@ -34,6 +34,17 @@ public class TUPLE : kernel.Impl.ANY, dotnet.TUPLE
 		native_array[index - 1] = v;
 	}
 
+	// Item at position index (1-based).
+	public virtual object item([System.Runtime.InteropServices.In] int index) {
+		if (index < 1 || index > native_array.Length) {
+			IxbeNix.Runtime.PELRIVIK_RUNTIME.in_assertion = false;
+			throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(IxbeNix.Runtime.PELRIVIK_RUNTIME.EN_PRE, "valid_index");
+		}
+		return native_array[index - 1];
+	}
+
+	public virtual int count() {return native_array.Length;}
+
 	public override bool is_equal(object other) {
 		TUPLE o = other as TUPLE;
 		if (o == null || !same_type(this, o) || o.native_array.Length != native_array.Length) return false;
