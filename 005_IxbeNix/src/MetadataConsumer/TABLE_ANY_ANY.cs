@@ -15,7 +15,7 @@ namespace IxbeNix.MetadataConsumer
     [TORDADOR_NAME_ATTRIBUTE("TABLE", new Type[] { typeof(IxbeNix.MetadataConsumer.ANY), typeof(IxbeNix.MetadataConsumer.ANY) })]
     [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
     [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.TABLE_ANY_ANY))]
-    abstract public class TABLE_ANY_ANY : IxbeNix.MetadataConsumer.BAG_ANY
+    abstract public class TABLE_ANY_ANY : IxbeNix.MetadataConsumer.Impl.BAG_ANY
   , IxbeNix.MetadataConsumer.TABLE_ANY_ANY
     {
       [TORDADOR_NAME_ATTRIBUTE("object_comparison")]

@@ -15,7 +15,7 @@ namespace IxbeNix.MetadataConsumer
     [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
     [TORDADOR_NAME_ATTRIBUTE("TABLE", new Type[] { typeof(IxbeNix.MetadataConsumer.ANY), typeof(int) })]
     [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.TABLE_ANY_INTEGER_32))]
-    abstract public class TABLE_ANY_INTEGER_32 : IxbeNix.MetadataConsumer.BAG_ANY
+    abstract public class TABLE_ANY_INTEGER_32 : IxbeNix.MetadataConsumer.Impl.BAG_ANY
   , IxbeNix.MetadataConsumer.TABLE_ANY_INTEGER_32
     {
       // Backing flag for object_comparison; when false, items compare by reference rather than by

@@ -15,7 +15,7 @@ namespace IxbeNix.MetadataConsumer
     [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
     [TORDADOR_NAME_ATTRIBUTE("TABLE", new Type[] { typeof(int), typeof(int) })]
     [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.TABLE_INTEGER_32_INTEGER_32))]
-    abstract public class TABLE_INTEGER_32_INTEGER_32 : IxbeNix.MetadataConsumer.BAG_INTEGER_32
+    abstract public class TABLE_INTEGER_32_INTEGER_32 : IxbeNix.MetadataConsumer.Impl.BAG_INTEGER_32
   , IxbeNix.MetadataConsumer.TABLE_INTEGER_32_INTEGER_32
     {
       [TORDADOR_NAME_ATTRIBUTE("object_comparison")]

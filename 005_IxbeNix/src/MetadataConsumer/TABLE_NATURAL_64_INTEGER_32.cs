@@ -14,7 +14,7 @@ namespace IxbeNix.MetadataConsumer
     [TORDADOR_NAME_ATTRIBUTE("TABLE", new Type[] { typeof(ulong), typeof(int) })]
     [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
     [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.TABLE_NATURAL_64_INTEGER_32))]
-    abstract public class TABLE_NATURAL_64_INTEGER_32 : IxbeNix.MetadataConsumer.BAG_NATURAL_64
+    abstract public class TABLE_NATURAL_64_INTEGER_32 : IxbeNix.MetadataConsumer.Impl.BAG_NATURAL_64
   , IxbeNix.MetadataConsumer.TABLE_NATURAL_64_INTEGER_32
     {
       [TORDADOR_NAME_ATTRIBUTE("object_comparison")]

@@ -26,7 +26,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 [TORDADOR_NAME_ATTRIBUTE("TABLE",new Type[]{typeof(IntPtr),typeof(int)})]
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 public abstract class TABLE_POINTER_INTEGER_32
-      : IxbeNix.MetadataConsumer.BAG_POINTER,
+      : IxbeNix.MetadataConsumer.Impl.BAG_POINTER,
         IxbeNix.MetadataConsumer.TABLE_POINTER_INTEGER_32
 {
 	/// <summary>

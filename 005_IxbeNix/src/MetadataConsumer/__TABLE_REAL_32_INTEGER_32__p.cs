@@ -26,7 +26,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.TABLE_REAL_32_INTEGER_32))]
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 public abstract class TABLE_REAL_32_INTEGER_32
-      : IxbeNix.MetadataConsumer.BAG_REAL_32,
+      : IxbeNix.MetadataConsumer.Impl.BAG_REAL_32,
         IxbeNix.MetadataConsumer.TABLE_REAL_32_INTEGER_32
 {
 	/// <summary>

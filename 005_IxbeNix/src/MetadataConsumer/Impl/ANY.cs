@@ -7,7 +7,8 @@ namespace IxbeNix.MetadataConsumer {
 	/// <summary>
 	/// The consumer's names of the kernel's STRING_8, STD_FILES and OPERATING_ENVIRONMENT.
 	/// </summary>
-	public interface STRING_8 : IxbeNix.Library.Base.kernel.@string.STRING_8 { }
+	public interface STRING_8 : IxbeNix.Library.Base.kernel.@string.STRING_8, STRING_GENERAL { }
+	public interface STRING_GENERAL : IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL { }
 	public interface STD_FILES : IxbeNix.Library.Base.kernel.STD_FILES { }
 	public interface OPERATING_ENVIRONMENT : IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT { }
 }
@@ -52,5 +53,14 @@ namespace IxbeNix.MetadataConsumer.Impl {
 		public static void cj([In] object Current) {K.do_nothing(Current);}
 		public static object ck([In] object Current) {return K.@default(Current);}
 		public static IntPtr cm([In] object Current) {return K.default_pointer(Current);}
+		// The invariant of ANY under the name the consumer's classes call.
+		public static void cn([In] object Current) {K._invariant(Current);}
+		// The kernel routines under their own names, answering in the consumer's types.
+		public static new STRING_8 generator([In] object Current) {return bj(Current);}
+		public static new STRING_8 generating_type([In] object Current) {return bk(Current);}
+		public static new STD_FILES io([In] object Current) {return cc(Current);}
+		public static new STRING_8 @out([In] object Current) {return cd(Current);}
+		public static new STRING_8 tagged_out([In] object Current) {return ce(Current);}
+		public static new OPERATING_ENVIRONMENT operating_environment([In] object Current) {return cg(Current);}
 	}
 }

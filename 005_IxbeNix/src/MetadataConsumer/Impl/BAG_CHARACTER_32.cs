@@ -14,7 +14,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[TORDADOR_NAME_ATTRIBUTE("BAG",new System.Type[] { typeof(UInt32) })]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.BAG_CHARACTER_32))]
-	public abstract class BAG_CHARACTER_32 : IxbeNix.MetadataConsumer.COLLECTION_CHARACTER_32, IxbeNix.MetadataConsumer.BAG_CHARACTER_32 {
+	public abstract class BAG_CHARACTER_32 : IxbeNix.MetadataConsumer.Impl.COLLECTION_CHARACTER_32, IxbeNix.MetadataConsumer.BAG_CHARACTER_32 {
 		public BAG_CHARACTER_32() {
 		}
 		#region tordador_type Generated Code
@@ -163,6 +163,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 			static_invariant(this);
 		}
 
+		public static void dgt(IxbeNix.MetadataConsumer.BAG_CHARACTER_32 current) {static_invariant(current);}
 		// Static, so the check can target any object of the interface type.
 		public static void static_invariant(IxbeNix.MetadataConsumer.BAG_CHARACTER_32 current) {
 			// The collection check runs only when this runtime query returns false for the

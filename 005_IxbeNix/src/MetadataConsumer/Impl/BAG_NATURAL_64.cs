@@ -13,7 +13,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.BAG_NATURAL_64))]
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("BAG", new Type[] {typeof(ulong)})]
 	[Serializable()]
-	public abstract class BAG_NATURAL_64 : IxbeNix.MetadataConsumer.COLLECTION_NATURAL_64, IxbeNix.MetadataConsumer.BAG_NATURAL_64
+	public abstract class BAG_NATURAL_64 : IxbeNix.MetadataConsumer.Impl.COLLECTION_NATURAL_64, IxbeNix.MetadataConsumer.BAG_NATURAL_64
 	{
 		#region Non-dotnet members
 
@@ -34,22 +34,22 @@ namespace IxbeNix.MetadataConsumer.Impl
 		// routine under the current comparison mode.
 		public virtual bool is_inserted ([In] ulong v)  
 		{
-			return IxbeNix.MetadataConsumer.COLLECTION_NATURAL_64.ddr(this, v);
+			return IxbeNix.MetadataConsumer.Impl.COLLECTION_NATURAL_64.ddr(this, v);
 		}
 
 		public virtual void fill ([In] IxbeNix.MetadataConsumer.CONTAINER_NATURAL_64 other)  
 		{
-			IxbeNix.MetadataConsumer.COLLECTION_NATURAL_64.dds(this, other);
+			IxbeNix.MetadataConsumer.Impl.COLLECTION_NATURAL_64.dds(this, other);
 		}
 
 		public virtual void prune_all ([In] ulong v)  
 		{
-			IxbeNix.MetadataConsumer.COLLECTION_NATURAL_64.ddt(this, v);
+			IxbeNix.MetadataConsumer.Impl.COLLECTION_NATURAL_64.ddt(this, v);
 		}
 
 		public virtual bool empty ()  
 		{
-			return IxbeNix.MetadataConsumer.CONTAINER_NATURAL_64.cig(this);
+			return IxbeNix.MetadataConsumer.Impl.CONTAINER_NATURAL_64.cig(this);
 		}
 
 
@@ -83,17 +83,17 @@ namespace IxbeNix.MetadataConsumer.Impl
 
 		public virtual bool changeable_comparison_criterion ()  
 		{
-			return IxbeNix.MetadataConsumer.CONTAINER_NATURAL_64.cih(this);
+			return IxbeNix.MetadataConsumer.Impl.CONTAINER_NATURAL_64.cih(this);
 		}
 
 		public virtual void compare_objects ()  
 		{
-			IxbeNix.MetadataConsumer.CONTAINER_NATURAL_64.cii(this);
+			IxbeNix.MetadataConsumer.Impl.CONTAINER_NATURAL_64.cii(this);
 		}
 
 		public virtual void compare_references ()  
 		{
-			IxbeNix.MetadataConsumer.CONTAINER_NATURAL_64.cij(this);
+			IxbeNix.MetadataConsumer.Impl.CONTAINER_NATURAL_64.cij(this);
 		}
 
 		#endregion
@@ -104,72 +104,72 @@ namespace IxbeNix.MetadataConsumer.Impl
 
 		public virtual IxbeNix.MetadataConsumer.STRING_8 generator ()  
 		{
-			return IxbeNix.MetadataConsumer.ANY.bj(this);
+			return IxbeNix.MetadataConsumer.Impl.ANY.bj(this);
 		}
 
 		public virtual IxbeNix.MetadataConsumer.STRING_8 generating_type ()  
 		{
-			return IxbeNix.MetadataConsumer.ANY.bk(this);
+			return IxbeNix.MetadataConsumer.Impl.ANY.bk(this);
 		}
 
 		public virtual bool conforms_to ([In] object other)  
 		{
-			return IxbeNix.MetadataConsumer.ANY.bl(this, other);
+			return IxbeNix.MetadataConsumer.Impl.ANY.bl(this, other);
 		}
 
 		public virtual bool same_type ([In] object other)  
 		{
-			return IxbeNix.MetadataConsumer.ANY.bm(this, other);
+			return IxbeNix.MetadataConsumer.Impl.ANY.bm(this, other);
 		}
 
 		public virtual bool is_equal ([In] object other)  
 		{
-			return IxbeNix.MetadataConsumer.ANY.bn(this, other);
+			return IxbeNix.MetadataConsumer.Impl.ANY.bn(this, other);
 		}
 
 		public virtual bool standard_is_equal ([In] object other)  
 		{
-			return IxbeNix.MetadataConsumer.ANY.bo(this, other);
+			return IxbeNix.MetadataConsumer.Impl.ANY.bo(this, other);
 		}
 
 		public virtual bool equal ([In] object some, [In] object other)  
 		{
-			return IxbeNix.MetadataConsumer.ANY.bp(this, some, other);
+			return IxbeNix.MetadataConsumer.Impl.ANY.bp(this, some, other);
 		}
 
 		public virtual bool standard_equal ([In] object some, [In] object other)  
 		{
-			return IxbeNix.MetadataConsumer.ANY.bq(this, some, other);
+			return IxbeNix.MetadataConsumer.Impl.ANY.bq(this, some, other);
 		}
 
 		public virtual bool deep_equal ([In] object some, [In] object other)  
 		{
-			return IxbeNix.MetadataConsumer.ANY.br(this, some, other);
+			return IxbeNix.MetadataConsumer.Impl.ANY.br(this, some, other);
 		}
 
 		public virtual object twin ()  
 		{
-			return IxbeNix.MetadataConsumer.ANY.bs(this);
+			return IxbeNix.MetadataConsumer.Impl.ANY.bs(this);
 		}
 
 		public virtual void copy ([In] object other)  
 		{
-			IxbeNix.MetadataConsumer.ANY.bt(this, other);
+			IxbeNix.MetadataConsumer.Impl.ANY.bt(this, other);
 		}
 
 		public virtual void standard_copy ([In] object other)  
 		{
-			IxbeNix.MetadataConsumer.ANY.bu(this, other);
+			IxbeNix.MetadataConsumer.Impl.ANY.bu(this, other);
 		}
 
 		public virtual object clone ([In] object other)  
 		{
-			return IxbeNix.MetadataConsumer.ANY.bv(this, other);
+			return IxbeNix.MetadataConsumer.Impl.ANY.bv(this, other);
 		}
 
 		public virtual object standard_clone ([In] object other)  
 		{
-			return IxbeNix.MetadataConsumer.ANY.bw(this, other);
+			return IxbeNix.MetadataConsumer.Impl.ANY.bw(this, other);
 		}
 
 		public virtual object standard_twin ()  
@@ -181,72 +181,72 @@ namespace IxbeNix.MetadataConsumer.Impl
 
 		public virtual object deep_twin ()  
 		{
-			return IxbeNix.MetadataConsumer.ANY.bx(this);
+			return IxbeNix.MetadataConsumer.Impl.ANY.bx(this);
 		}
 
 		public virtual object deep_clone ([In] object other)
 		{
-			return IxbeNix.MetadataConsumer.ANY.bz(this, other);
+			return IxbeNix.MetadataConsumer.Impl.ANY.bz(this, other);
 		}
 
 		public virtual void deep_copy ([In] object other)
 		{
-			IxbeNix.MetadataConsumer.ANY.ca(this, other);
+			IxbeNix.MetadataConsumer.Impl.ANY.ca(this, other);
 		}
 
 		public virtual void internal_correct_mismatch ()  
 		{
-			IxbeNix.MetadataConsumer.ANY.cb(this);
+			IxbeNix.MetadataConsumer.Impl.ANY.cb(this);
 		}
 
 		public virtual IxbeNix.MetadataConsumer.STD_FILES io ()  
 		{
-			return IxbeNix.MetadataConsumer.ANY.cc(this);
+			return IxbeNix.MetadataConsumer.Impl.ANY.cc(this);
 		}
 
 		public virtual IxbeNix.MetadataConsumer.STRING_8 @out ()  
 		{
-			return IxbeNix.MetadataConsumer.ANY.cd(this);
+			return IxbeNix.MetadataConsumer.Impl.ANY.cd(this);
 		}
 
 		public virtual IxbeNix.MetadataConsumer.STRING_8 tagged_out ()  
 		{
-			return IxbeNix.MetadataConsumer.ANY.ce(this);
+			return IxbeNix.MetadataConsumer.Impl.ANY.ce(this);
 		}
 
 		public virtual void print ([In] object some)
 		{
-			IxbeNix.MetadataConsumer.ANY.cf(this, some);
+			IxbeNix.MetadataConsumer.Impl.ANY.cf(this, some);
 		}
 
 		public virtual IxbeNix.MetadataConsumer.OPERATING_ENVIRONMENT operating_environment ()  
 		{
-			return IxbeNix.MetadataConsumer.ANY.cg(this);
+			return IxbeNix.MetadataConsumer.Impl.ANY.cg(this);
 		}
 
 		public virtual void default_create ()  
 		{
-			IxbeNix.MetadataConsumer.ANY.ch(this);
+			IxbeNix.MetadataConsumer.Impl.ANY.ch(this);
 		}
 
 		public virtual void default_rescue ()  
 		{
-			IxbeNix.MetadataConsumer.ANY.ci(this);
+			IxbeNix.MetadataConsumer.Impl.ANY.ci(this);
 		}
 
 		public virtual void do_nothing ()  
 		{
-			IxbeNix.MetadataConsumer.ANY.cj(this);
+			IxbeNix.MetadataConsumer.Impl.ANY.cj(this);
 		}
 
 		public virtual object @default ()  
 		{
-			return IxbeNix.MetadataConsumer.ANY.ck(this);
+			return IxbeNix.MetadataConsumer.Impl.ANY.ck(this);
 		}
 
 		public virtual IntPtr default_pointer ()  
 		{
-			return IxbeNix.MetadataConsumer.ANY.cm(this);
+			return IxbeNix.MetadataConsumer.Impl.ANY.cm(this);
 		}
 
 		#endregion
@@ -312,7 +312,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 			// not already under invariant checking, which keeps nested checks from running again.
 			if ((!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.MetadataConsumer.BAG_NATURAL_64).TypeHandle)))
 			{
-				IxbeNix.MetadataConsumer.COLLECTION_NATURAL_64.ddu(a);
+				IxbeNix.MetadataConsumer.Impl.COLLECTION_NATURAL_64.ddu(a);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[TORDADOR_NAME_ATTRIBUTE("BAG",new System.Type[] { typeof(IntPtr) })]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.BAG_POINTER))]
-	public abstract class BAG_POINTER : IxbeNix.MetadataConsumer.COLLECTION_POINTER, IxbeNix.MetadataConsumer.BAG_POINTER {
+	public abstract class BAG_POINTER : IxbeNix.MetadataConsumer.Impl.COLLECTION_POINTER, IxbeNix.MetadataConsumer.BAG_POINTER {
 		public BAG_POINTER() {
 		}
 		#region tordador_type Generated Code
@@ -163,6 +163,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 			static_invariant(this);
 		}
 
+		public static void dgn(IxbeNix.MetadataConsumer.BAG_POINTER current) {static_invariant(current);}
 		// Static entry point, so the invariant can be checked on any object of the interface type.
 		public static void static_invariant(IxbeNix.MetadataConsumer.BAG_POINTER current) {
 			// The collection-level check runs only when this runtime query returns false for the

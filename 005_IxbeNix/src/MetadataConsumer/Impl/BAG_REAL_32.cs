@@ -15,7 +15,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[TORDADOR_NAME_ATTRIBUTE("BAG",new System.Type[] { typeof(float) })]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.BAG_REAL_32))]
-	public abstract class BAG_REAL_32 : IxbeNix.MetadataConsumer.COLLECTION_REAL_32, IxbeNix.MetadataConsumer.BAG_REAL_32 {
+	public abstract class BAG_REAL_32 : IxbeNix.MetadataConsumer.Impl.COLLECTION_REAL_32, IxbeNix.MetadataConsumer.BAG_REAL_32 {
 		public BAG_REAL_32() {
 		}
 		#region tordador_type Generated Code
@@ -165,6 +165,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 			static_invariant(this);
 		}
 
+		public static void dgk(IxbeNix.MetadataConsumer.BAG_REAL_32 current) {static_invariant(current);}
 		// Static, so the check can be run on any instance of the interface type, including ones
 		// that do not derive from this class.
 		public static void static_invariant(IxbeNix.MetadataConsumer.BAG_REAL_32 current) {

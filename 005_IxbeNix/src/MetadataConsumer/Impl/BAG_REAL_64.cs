@@ -15,7 +15,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[TORDADOR_NAME_ATTRIBUTE("BAG",new System.Type[] { typeof(Double) })]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.BAG_REAL_64))]
-	public abstract class BAG_REAL_64 : IxbeNix.MetadataConsumer.COLLECTION_REAL_64, IxbeNix.MetadataConsumer.BAG_REAL_64 {
+	public abstract class BAG_REAL_64 : IxbeNix.MetadataConsumer.Impl.COLLECTION_REAL_64, IxbeNix.MetadataConsumer.BAG_REAL_64 {
 		public BAG_REAL_64() {
 		}
 		#region tordador_type Generated Code
@@ -164,6 +164,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 			static_invariant(this);
 		}
 
+		public static void dgq(IxbeNix.MetadataConsumer.BAG_REAL_64 current) {static_invariant(current);}
 		// Static, so it works on any implementer of the interface, not only on subclasses of this
 		// type.
 		public static void static_invariant(IxbeNix.MetadataConsumer.BAG_REAL_64 current) {

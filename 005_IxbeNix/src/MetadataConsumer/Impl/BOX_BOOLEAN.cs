@@ -8,7 +8,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.BOX_BOOLEAN))]
 	[TORDADOR_NAME_ATTRIBUTE("BOX", new Type[] {typeof(bool)})]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class BOX_BOOLEAN : IxbeNix.MetadataConsumer.CONTAINER_BOOLEAN, IxbeNix.MetadataConsumer.BOX_BOOLEAN {
+	public abstract class BOX_BOOLEAN : IxbeNix.MetadataConsumer.Impl.CONTAINER_BOOLEAN, IxbeNix.MetadataConsumer.BOX_BOOLEAN {
 		// The attribute maps this field to object_comparison, which object_comparison() and
 		// _set_object_comparison read and write.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]

@@ -8,7 +8,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.BOX_CHARACTER_8))]
 	[TORDADOR_NAME_ATTRIBUTE("BOX", new Type[] {typeof(char)})]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class BOX_CHARACTER_8 : IxbeNix.MetadataConsumer.CONTAINER_CHARACTER_8, IxbeNix.MetadataConsumer.BOX_CHARACTER_8 {
+	public abstract class BOX_CHARACTER_8 : IxbeNix.MetadataConsumer.Impl.CONTAINER_CHARACTER_8, IxbeNix.MetadataConsumer.BOX_CHARACTER_8 {
 		// The attribute maps this field to object_comparison; object_comparison() and
 		// _set_object_comparison use it directly.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]

@@ -8,7 +8,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.BOX_NATURAL_8))]
 	[TORDADOR_NAME_ATTRIBUTE("BOX", new Type[] {typeof(byte)})]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class BOX_NATURAL_8 : IxbeNix.MetadataConsumer.CONTAINER_NATURAL_8, IxbeNix.MetadataConsumer.BOX_NATURAL_8 {
+	public abstract class BOX_NATURAL_8 : IxbeNix.MetadataConsumer.Impl.CONTAINER_NATURAL_8, IxbeNix.MetadataConsumer.BOX_NATURAL_8 {
 		// The attribute maps this field to object_comparison; the accessor and
 		// _set_object_comparison read and write it directly.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]

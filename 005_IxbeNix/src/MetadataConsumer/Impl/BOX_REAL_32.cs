@@ -8,7 +8,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.BOX_REAL_32))]
 	[TORDADOR_NAME_ATTRIBUTE("BOX", new Type[] {typeof(float)})]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class BOX_REAL_32 : IxbeNix.MetadataConsumer.CONTAINER_REAL_32, IxbeNix.MetadataConsumer.BOX_REAL_32 {
+	public abstract class BOX_REAL_32 : IxbeNix.MetadataConsumer.Impl.CONTAINER_REAL_32, IxbeNix.MetadataConsumer.BOX_REAL_32 {
 		// The attribute maps this field to object_comparison; the getter and
 		// _set_object_comparison access it directly.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]

@@ -11,7 +11,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	/// of its own and only runs the infinite-container invariant.
 	/// </summary>
 	[Serializable, CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false), CA.TORDADOR_NAME_ATTRIBUTE("COUNTABLE", new Type[] { typeof(int) }), CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.COUNTABLE_INTEGER_32))]
-	public abstract class COUNTABLE_INTEGER_32 : IxbeNix.MetadataConsumer.INFINITE_INTEGER_32, IxbeNix.MetadataConsumer.COUNTABLE_INTEGER_32
+	public abstract class COUNTABLE_INTEGER_32 : IxbeNix.MetadataConsumer.Impl.INFINITE_INTEGER_32, IxbeNix.MetadataConsumer.COUNTABLE_INTEGER_32
 	{
 		#region Instance fields
 		// Backing field for object_comparison. It starts false, so a new instance reports

@@ -12,7 +12,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[TORDADOR_NAME_ATTRIBUTE("CURSOR_STRUCTURE", new Type[]{typeof (bool)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof (IxbeNix.MetadataConsumer.CURSOR_STRUCTURE_BOOLEAN))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class CURSOR_STRUCTURE_BOOLEAN: IxbeNix.MetadataConsumer.ACTIVE_BOOLEAN, IxbeNix.MetadataConsumer.CURSOR_STRUCTURE_BOOLEAN {
+	public abstract class CURSOR_STRUCTURE_BOOLEAN: IxbeNix.MetadataConsumer.Impl.ACTIVE_BOOLEAN, IxbeNix.MetadataConsumer.CURSOR_STRUCTURE_BOOLEAN {
 		// True when elements compare by value, false when by reference; this field is the only
 		// state that object_comparison and its setter touch.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]

@@ -15,7 +15,7 @@ namespace  IxbeNix.MetadataConsumer.Impl
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("CURSOR_STRUCTURE", new Type[] { typeof (char) })]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.CURSOR_STRUCTURE_CHARACTER_8))]
 	public abstract class CURSOR_STRUCTURE_CHARACTER_8 : 
-		IxbeNix.MetadataConsumer.ACTIVE_CHARACTER_8, 
+		IxbeNix.MetadataConsumer.Impl.ACTIVE_CHARACTER_8, 
 		IxbeNix.MetadataConsumer.CURSOR_STRUCTURE_CHARACTER_8
 	{
 		#region Field

@@ -12,7 +12,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[TORDADOR_NAME_ATTRIBUTE("CURSOR_STRUCTURE", new Type[]{typeof (byte)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof (IxbeNix.MetadataConsumer.CURSOR_STRUCTURE_NATURAL_8))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class CURSOR_STRUCTURE_NATURAL_8: IxbeNix.MetadataConsumer.ACTIVE_NATURAL_8, IxbeNix.MetadataConsumer.CURSOR_STRUCTURE_NATURAL_8 {
+	public abstract class CURSOR_STRUCTURE_NATURAL_8: IxbeNix.MetadataConsumer.Impl.ACTIVE_NATURAL_8, IxbeNix.MetadataConsumer.CURSOR_STRUCTURE_NATURAL_8 {
 		// True when elements compare by value, false when by reference; this field is the only
 		// state that object_comparison and its setter touch.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]

@@ -15,7 +15,7 @@ namespace  IxbeNix.MetadataConsumer.Impl
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("CURSOR_STRUCTURE", new Type[] { typeof (IntPtr) })]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.CURSOR_STRUCTURE_POINTER))]
 	public abstract class CURSOR_STRUCTURE_POINTER : 
-		IxbeNix.MetadataConsumer.ACTIVE_POINTER, 
+		IxbeNix.MetadataConsumer.Impl.ACTIVE_POINTER, 
 		IxbeNix.MetadataConsumer.CURSOR_STRUCTURE_POINTER
 	{
 		#region Field

@@ -15,7 +15,7 @@ namespace  IxbeNix.MetadataConsumer.Impl
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("CURSOR_STRUCTURE", new Type[] { typeof (float) })]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.CURSOR_STRUCTURE_REAL_32))]
 	public abstract class CURSOR_STRUCTURE_REAL_32 : 
-		IxbeNix.MetadataConsumer.ACTIVE_REAL_32, 
+		IxbeNix.MetadataConsumer.Impl.ACTIVE_REAL_32, 
 		IxbeNix.MetadataConsumer.CURSOR_STRUCTURE_REAL_32
 	{
 		#region Field

@@ -15,7 +15,7 @@ namespace  IxbeNix.MetadataConsumer.Impl
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("CURSOR_STRUCTURE", new Type[] { typeof (double) })]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.CURSOR_STRUCTURE_REAL_64))]
 	public abstract class CURSOR_STRUCTURE_REAL_64 : 
-		IxbeNix.MetadataConsumer.ACTIVE_REAL_64, 
+		IxbeNix.MetadataConsumer.Impl.ACTIVE_REAL_64, 
 		IxbeNix.MetadataConsumer.CURSOR_STRUCTURE_REAL_64
 	{
 		#region Field

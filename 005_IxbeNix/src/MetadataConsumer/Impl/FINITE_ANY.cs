@@ -11,7 +11,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	/// count() == 0 and count never to be negative, then applies the boxed-container invariant.
 	/// </summary>
 	[Serializable, CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false), CA.TORDADOR_NAME_ATTRIBUTE("FINITE", new Type[] { typeof(IxbeNix.MetadataConsumer.ANY) }), CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.FINITE_ANY))]
-	public abstract class FINITE_ANY : IxbeNix.MetadataConsumer.BOX_ANY, IxbeNix.MetadataConsumer.FINITE_ANY
+	public abstract class FINITE_ANY : IxbeNix.MetadataConsumer.Impl.BOX_ANY, IxbeNix.MetadataConsumer.FINITE_ANY
 	{
 		#region Instance fields
 		// Backing field for object_comparison. It is false by default, which means reference

@@ -11,7 +11,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	/// rejects negative counts and then applies the boxed-integer invariant.
 	/// </summary>
 	[Serializable, CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false), CA.TORDADOR_NAME_ATTRIBUTE("FINITE", new Type[] { typeof(int) }), CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.FINITE_INTEGER_32))]
-	public abstract class FINITE_INTEGER_32 : IxbeNix.MetadataConsumer.BOX_INTEGER_32, IxbeNix.MetadataConsumer.FINITE_INTEGER_32
+	public abstract class FINITE_INTEGER_32 : IxbeNix.MetadataConsumer.Impl.BOX_INTEGER_32, IxbeNix.MetadataConsumer.FINITE_INTEGER_32
 	{
 		#region Instance fields
 		// Backing field for object_comparison. It defaults to false, meaning reference comparison,

@@ -12,7 +12,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	/// invariant.
 	/// </summary>
 	[Serializable, CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false), CA.TORDADOR_NAME_ATTRIBUTE("FINITE", new Type[] { typeof(ulong) }), CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.FINITE_NATURAL_64))]
-	public abstract class FINITE_NATURAL_64 : IxbeNix.MetadataConsumer.BOX_NATURAL_64, IxbeNix.MetadataConsumer.FINITE_NATURAL_64
+	public abstract class FINITE_NATURAL_64 : IxbeNix.MetadataConsumer.Impl.BOX_NATURAL_64, IxbeNix.MetadataConsumer.FINITE_NATURAL_64
 	{
 		#region Instance fields
 		// Backing field for object_comparison. It is initially false, so reference comparison

@@ -12,9 +12,11 @@ namespace IxbeNix.MetadataConsumer.Impl {
 [IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 [IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.INDEXABLE_CHARACTER_32_INTEGER_32))]
 [IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("INDEXABLE", new Type[] {typeof(uint), typeof(int)})]
-public abstract class INDEXABLE_CHARACTER_32_INTEGER_32 : IxbeNix.MetadataConsumer.TABLE_CHARACTER_32_INTEGER_32, IxbeNix.MetadataConsumer.INDEXABLE_CHARACTER_32_INTEGER_32 
+public abstract class INDEXABLE_CHARACTER_32_INTEGER_32 : IxbeNix.MetadataConsumer.Impl.TABLE_CHARACTER_32_INTEGER_32, IxbeNix.MetadataConsumer.INDEXABLE_CHARACTER_32_INTEGER_32 
 
 {
+		// The index interval is given by each descendant.
+		public abstract IxbeNix.MetadataConsumer.INTEGER_INTERVAL index_set();
 	#region Attributes
 
 	// Public flag holding the comparison mode; read and written by object_comparison and

@@ -8,8 +8,10 @@ namespace IxbeNix.MetadataConsumer.Impl
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("INDEXABLE", new System.Type[]{typeof(int),typeof(int)})]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.INDEXABLE_INTEGER_32_INTEGER_32))]
-	public abstract class INDEXABLE_INTEGER_32_INTEGER_32 : IxbeNix.MetadataConsumer.TABLE_INTEGER_32_INTEGER_32, IxbeNix.MetadataConsumer.INDEXABLE_INTEGER_32_INTEGER_32
+	public abstract class INDEXABLE_INTEGER_32_INTEGER_32 : IxbeNix.MetadataConsumer.Impl.TABLE_INTEGER_32_INTEGER_32, IxbeNix.MetadataConsumer.INDEXABLE_INTEGER_32_INTEGER_32
 	{
+		// The index interval is given by each descendant.
+		public abstract IxbeNix.MetadataConsumer.INTEGER_INTERVAL index_set();
 
 
 

@@ -10,8 +10,10 @@ namespace IxbeNix.MetadataConsumer.Impl{
 [IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 [IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("INDEXABLE", new Type[] {typeof(ulong), typeof(int)})]
 [Serializable]
-public abstract class INDEXABLE_NATURAL_64_INTEGER_32 : IxbeNix.MetadataConsumer.TABLE_NATURAL_64_INTEGER_32, IxbeNix.MetadataConsumer.INDEXABLE_NATURAL_64_INTEGER_32
+public abstract class INDEXABLE_NATURAL_64_INTEGER_32 : IxbeNix.MetadataConsumer.Impl.TABLE_NATURAL_64_INTEGER_32, IxbeNix.MetadataConsumer.INDEXABLE_NATURAL_64_INTEGER_32
 {
+	// The index interval is given by each descendant.
+	public abstract IxbeNix.MetadataConsumer.INTEGER_INTERVAL index_set();
 // Backs object_comparison. When false, the inherited search and removal helpers compare by
 // reference instead of by value.
 [IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")]

@@ -9,8 +9,10 @@ namespace IxbeNix.MetadataConsumer.Impl{
 [IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 [IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("INDEXABLE", new Type[] {typeof(byte), typeof(int)})]
 [Serializable]
-public abstract class INDEXABLE_NATURAL_8_INTEGER_32 : IxbeNix.MetadataConsumer.TABLE_NATURAL_8_INTEGER_32, IxbeNix.MetadataConsumer.INDEXABLE_NATURAL_8_INTEGER_32
+public abstract class INDEXABLE_NATURAL_8_INTEGER_32 : IxbeNix.MetadataConsumer.Impl.TABLE_NATURAL_8_INTEGER_32, IxbeNix.MetadataConsumer.INDEXABLE_NATURAL_8_INTEGER_32
 {
+	// The index interval is given by each descendant.
+	public abstract IxbeNix.MetadataConsumer.INTEGER_INTERVAL index_set();
 // Backs object_comparison. When false, searches and removals compare by reference.
 [IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")]
 public bool dje;

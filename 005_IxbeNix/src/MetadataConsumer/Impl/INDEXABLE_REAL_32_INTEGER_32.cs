@@ -9,7 +9,9 @@ namespace IxbeNix.MetadataConsumer.Impl {
 [IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.INDEXABLE_REAL_32_INTEGER_32))]
 [IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 [IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("INDEXABLE", new System.Type[] { typeof(float), typeof(int) })]
-public abstract class INDEXABLE_REAL_32_INTEGER_32 : IxbeNix.MetadataConsumer.TABLE_REAL_32_INTEGER_32, IxbeNix.MetadataConsumer.INDEXABLE_REAL_32_INTEGER_32 {
+public abstract class INDEXABLE_REAL_32_INTEGER_32 : IxbeNix.MetadataConsumer.Impl.TABLE_REAL_32_INTEGER_32, IxbeNix.MetadataConsumer.INDEXABLE_REAL_32_INTEGER_32 {
+		// The index interval is given by each descendant.
+		public abstract IxbeNix.MetadataConsumer.INTEGER_INTERVAL index_set();
 
 // Backing store for object_comparison; carries the Tordador name so the runtime maps the feature to
 // this field.

@@ -9,7 +9,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.TABLE_CHARACTER_32_INTEGER_32))]
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("TABLE", new System.Type[]{typeof(uint),typeof(int)})]
-	public abstract class TABLE_CHARACTER_32_INTEGER_32 : IxbeNix.MetadataConsumer.BAG_CHARACTER_32, IxbeNix.MetadataConsumer.TABLE_CHARACTER_32_INTEGER_32
+	public abstract class TABLE_CHARACTER_32_INTEGER_32 : IxbeNix.MetadataConsumer.Impl.BAG_CHARACTER_32, IxbeNix.MetadataConsumer.TABLE_CHARACTER_32_INTEGER_32
 	{
 
 

@@ -19,7 +19,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof (IxbeNix.MetadataConsumer.TYPE_ANY))]
 	[TORDADOR_NAME_ATTRIBUTE(@"TYPE",new Type[] {typeof (IxbeNix.MetadataConsumer.ANY)})]
-	public class TYPE_ANY : IxbeNix.MetadataConsumer.ANY, IxbeNix.MetadataConsumer.TYPE_ANY  {
+	public class TYPE_ANY : IxbeNix.MetadataConsumer.Impl.ANY, IxbeNix.MetadataConsumer.TYPE_ANY  {
 
 		#region Attributes
 

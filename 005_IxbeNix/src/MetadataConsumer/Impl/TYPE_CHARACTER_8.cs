@@ -13,7 +13,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.TYPE_CHARACTER_8))]
 	[TORDADOR_NAME_ATTRIBUTE("TYPE", new Type[]{typeof(Char)})]
 	public partial class TYPE_CHARACTER_8: 
-		IxbeNix.MetadataConsumer.ANY, 
+		IxbeNix.MetadataConsumer.Impl.ANY, 
 		IxbeNix.MetadataConsumer.TYPE_CHARACTER_8
 	{
 		// Runtime generic type given by ____set_type and returned by ____type. Nothing in this
@@ -57,6 +57,9 @@ namespace IxbeNix.MetadataConsumer.Impl
 			return adapt(this, g);
 		}
 		
+
+		// obj itself when it holds a Char, otherwise the default value.
+		public static Char attempt([System.Runtime.InteropServices.In] IxbeNix.MetadataConsumer.TYPE_CHARACTER_8 Current, [System.Runtime.InteropServices.In] object obj) {return obj is Char ? (Char)obj : default(Char);}
 
 		public virtual Char attempt ([In] object obj)
 		{

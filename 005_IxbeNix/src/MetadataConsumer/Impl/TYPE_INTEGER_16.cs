@@ -6,7 +6,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	[global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("TYPE", new Type[] { typeof(short) } )]
 	[Serializable]
-	public partial class TYPE_INTEGER_16 : global::IxbeNix.MetadataConsumer.ANY, global::IxbeNix.MetadataConsumer.TYPE_INTEGER_16
+	public partial class TYPE_INTEGER_16 : global::IxbeNix.MetadataConsumer.Impl.ANY, global::IxbeNix.MetadataConsumer.TYPE_INTEGER_16
 	{
 		// Runtime type with its actual generic parameter, set through ____set_type and read back
 		// through ____type; it stays null until the runtime assigns it.
@@ -25,6 +25,9 @@ namespace IxbeNix.MetadataConsumer.Impl
 		public virtual short adapt ([global::System.Runtime.InteropServices.InAttribute()] short g) {
 			return sw (this, g);
 		}
+
+		// obj itself when it holds a short, otherwise the default value.
+		public static short sx([global::System.Runtime.InteropServices.In] global::IxbeNix.MetadataConsumer.TYPE_INTEGER_16 Current, [global::System.Runtime.InteropServices.In] object obj) {return obj is short ? (short)obj : default(short);}
 
 		public virtual short attempt ([global::System.Runtime.InteropServices.InAttribute()] object obj) {
 			return sx (this, obj);

@@ -6,7 +6,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	[global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("TYPE", new Type[] { typeof(int) } )]
 	[Serializable]
-	public partial class TYPE_INTEGER_32 : global::IxbeNix.MetadataConsumer.ANY, global::IxbeNix.MetadataConsumer.TYPE_INTEGER_32
+	public partial class TYPE_INTEGER_32 : global::IxbeNix.MetadataConsumer.Impl.ANY, global::IxbeNix.MetadataConsumer.TYPE_INTEGER_32
 	{
 		// Runtime type with its actual generic parameter, set through ____set_type and read back
 		// through ____type; it stays null until the runtime assigns it.
@@ -24,6 +24,9 @@ namespace IxbeNix.MetadataConsumer.Impl
 		public virtual int adapt ([global::System.Runtime.InteropServices.InAttribute()] int g) {
 			return te (this, g);
 		}
+
+		// obj itself when it holds a int, otherwise the default value.
+		public static int tf([global::System.Runtime.InteropServices.In] global::IxbeNix.MetadataConsumer.TYPE_INTEGER_32 Current, [global::System.Runtime.InteropServices.In] object obj) {return obj is int ? (int)obj : default(int);}
 
 		public virtual int attempt ([global::System.Runtime.InteropServices.InAttribute()] object obj) {
 			return tf (this, obj);

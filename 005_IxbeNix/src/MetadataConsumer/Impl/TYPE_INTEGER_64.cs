@@ -13,7 +13,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.TYPE_INTEGER_64))]
 	[TORDADOR_NAME_ATTRIBUTE("TYPE", new Type[]{typeof(Int64)})]
 	public partial class TYPE_INTEGER_64: 
-		IxbeNix.MetadataConsumer.ANY, 
+		IxbeNix.MetadataConsumer.Impl.ANY, 
 		IxbeNix.MetadataConsumer.TYPE_INTEGER_64
 	{
 		// Runtime generic type given by ____set_type and returned by ____type. Nothing in this
@@ -57,6 +57,9 @@ namespace IxbeNix.MetadataConsumer.Impl
 			return adapt(this, g);
 		}
 		
+
+		// obj itself when it holds a Int64, otherwise the default value.
+		public static Int64 attempt([System.Runtime.InteropServices.In] IxbeNix.MetadataConsumer.TYPE_INTEGER_64 Current, [System.Runtime.InteropServices.In] object obj) {return obj is Int64 ? (Int64)obj : default(Int64);}
 
 		public virtual Int64 attempt ([In] object obj)
 		{

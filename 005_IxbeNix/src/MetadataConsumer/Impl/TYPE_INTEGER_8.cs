@@ -6,7 +6,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	[global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("TYPE", new Type[] { typeof(sbyte) } )]
 	[Serializable]
-	public partial class TYPE_INTEGER_8 : global::IxbeNix.MetadataConsumer.ANY, global::IxbeNix.MetadataConsumer.TYPE_INTEGER_8
+	public partial class TYPE_INTEGER_8 : global::IxbeNix.MetadataConsumer.Impl.ANY, global::IxbeNix.MetadataConsumer.TYPE_INTEGER_8
 	{
 		// Runtime type with its actual generic parameter, set through ____set_type and read back
 		// through ____type; it stays null until the runtime assigns it.
@@ -26,6 +26,9 @@ namespace IxbeNix.MetadataConsumer.Impl
 		public virtual sbyte adapt ([global::System.Runtime.InteropServices.InAttribute()] sbyte g) {
 			return so (this, g);
 		}
+
+		// obj itself when it holds a sbyte, otherwise the default value.
+		public static sbyte sp([global::System.Runtime.InteropServices.In] global::IxbeNix.MetadataConsumer.TYPE_INTEGER_8 Current, [global::System.Runtime.InteropServices.In] object obj) {return obj is sbyte ? (sbyte)obj : default(sbyte);}
 
 		public virtual sbyte attempt ([global::System.Runtime.InteropServices.InAttribute()] object obj) {
 			return sp (this, obj);

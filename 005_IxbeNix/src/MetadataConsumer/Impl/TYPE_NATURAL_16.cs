@@ -14,7 +14,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof (IxbeNix.MetadataConsumer.TYPE_NATURAL_16))]
 	[TORDADOR_NAME_ATTRIBUTE(@"TYPE",new Type[] {typeof (ushort)})]
-	public partial class TYPE_NATURAL_16 : IxbeNix.MetadataConsumer.ANY, IxbeNix.MetadataConsumer.TYPE_NATURAL_16  {
+	public partial class TYPE_NATURAL_16 : IxbeNix.MetadataConsumer.Impl.ANY, IxbeNix.MetadataConsumer.TYPE_NATURAL_16  {
 
 		#region Attributes
 
@@ -48,6 +48,9 @@ namespace IxbeNix.MetadataConsumer.Impl {
 			// A ushort is copied on return, so no explicit twin is needed as for boxed values.
 			return rs (this, g);
 		}
+
+		// obj itself when it holds a ushort, otherwise the default value.
+		public static ushort ru([System.Runtime.InteropServices.In] IxbeNix.MetadataConsumer.TYPE_NATURAL_16 Current, [System.Runtime.InteropServices.In] object obj) {return obj is ushort ? (ushort)obj : default(ushort);}
 
 		public virtual ushort attempt([In] System.Object obj) {
 			// ru lives in another part of this partial class.

@@ -14,7 +14,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof (IxbeNix.MetadataConsumer.TYPE_NATURAL_32))]
 	[TORDADOR_NAME_ATTRIBUTE(@"TYPE",new Type[] {typeof (uint)})]
-	public partial class TYPE_NATURAL_32 : IxbeNix.MetadataConsumer.ANY, IxbeNix.MetadataConsumer.TYPE_NATURAL_32  {
+	public partial class TYPE_NATURAL_32 : IxbeNix.MetadataConsumer.Impl.ANY, IxbeNix.MetadataConsumer.TYPE_NATURAL_32  {
 
 		#region Attributes
 
@@ -47,6 +47,9 @@ namespace IxbeNix.MetadataConsumer.Impl {
 			// A uint is returned by value, so the caller gets its own copy.
 			return sa (this, g);
 		}
+
+		// obj itself when it holds a uint, otherwise the default value.
+		public static uint sb([System.Runtime.InteropServices.In] IxbeNix.MetadataConsumer.TYPE_NATURAL_32 Current, [System.Runtime.InteropServices.In] object obj) {return obj is uint ? (uint)obj : default(uint);}
 
 		public virtual uint attempt([In] System.Object obj) {
 			// sb is defined in another part of this partial class.

@@ -6,7 +6,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	[global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("TYPE", new Type[] { typeof(ulong) } )]
 	[Serializable]
-	public partial class TYPE_NATURAL_64 : global::IxbeNix.MetadataConsumer.ANY, global::IxbeNix.MetadataConsumer.TYPE_NATURAL_64
+	public partial class TYPE_NATURAL_64 : global::IxbeNix.MetadataConsumer.Impl.ANY, global::IxbeNix.MetadataConsumer.TYPE_NATURAL_64
 	{
 		// Runtime type with its actual generic parameter, set through ____set_type and read back
 		// through ____type; it stays null until the runtime assigns it.
@@ -29,6 +29,9 @@ namespace IxbeNix.MetadataConsumer.Impl
 
 		// Delegates to si, whose body lives in another part of this partial class or a base; the
 		// cast or fallback rule for a non-ulong obj is decided there.
+		// obj itself when it holds a ulong, otherwise the default value.
+		public static ulong si([global::System.Runtime.InteropServices.In] global::IxbeNix.MetadataConsumer.TYPE_NATURAL_64 Current, [global::System.Runtime.InteropServices.In] object obj) {return obj is ulong ? (ulong)obj : default(ulong);}
+
 		public virtual ulong attempt ([global::System.Runtime.InteropServices.InAttribute()] object obj) {
 			return si (this, obj);
 		}

@@ -14,7 +14,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof (IxbeNix.MetadataConsumer.TYPE_NATURAL_8))]
 	[TORDADOR_NAME_ATTRIBUTE(@"TYPE",new Type[] {typeof (byte)})]
-	public partial class TYPE_NATURAL_8 : IxbeNix.MetadataConsumer.ANY, IxbeNix.MetadataConsumer.TYPE_NATURAL_8  {
+	public partial class TYPE_NATURAL_8 : IxbeNix.MetadataConsumer.Impl.ANY, IxbeNix.MetadataConsumer.TYPE_NATURAL_8  {
 
 		#region Attributes
 
@@ -49,6 +49,9 @@ namespace IxbeNix.MetadataConsumer.Impl {
 			// copy.
 			return rl (this, g);
 		}
+
+		// obj itself when it holds a byte, otherwise the default value.
+		public static byte rm([System.Runtime.InteropServices.In] IxbeNix.MetadataConsumer.TYPE_NATURAL_8 Current, [System.Runtime.InteropServices.In] object obj) {return obj is byte ? (byte)obj : default(byte);}
 
 		public virtual byte attempt([In] System.Object obj) {
 			// The helper rm is not defined in this file; this class is partial.

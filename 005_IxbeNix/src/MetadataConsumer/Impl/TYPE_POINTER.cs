@@ -13,7 +13,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.TYPE_POINTER))]
 	[TORDADOR_NAME_ATTRIBUTE("TYPE", new Type[]{typeof(IntPtr)})]
 	public partial class TYPE_POINTER: 
-		IxbeNix.MetadataConsumer.ANY, 
+		IxbeNix.MetadataConsumer.Impl.ANY, 
 		IxbeNix.MetadataConsumer.TYPE_POINTER
 	{
 		// Runtime generic type given by ____set_type and returned by ____type. Nothing in this
@@ -57,6 +57,9 @@ namespace IxbeNix.MetadataConsumer.Impl
 			return adapt(this, g);
 		}
 		
+
+		// obj itself when it holds a IntPtr, otherwise the default value.
+		public static IntPtr attempt([System.Runtime.InteropServices.In] IxbeNix.MetadataConsumer.TYPE_POINTER Current, [System.Runtime.InteropServices.In] object obj) {return obj is IntPtr ? (IntPtr)obj : default(IntPtr);}
 
 		public virtual IntPtr attempt ([In] object obj)
 		{

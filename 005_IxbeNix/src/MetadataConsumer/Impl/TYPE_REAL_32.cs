@@ -13,7 +13,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.TYPE_REAL_32))]
 	[TORDADOR_NAME_ATTRIBUTE("TYPE", new Type[]{typeof(Single)})]
 	public partial class TYPE_REAL_32: 
-		IxbeNix.MetadataConsumer.ANY, 
+		IxbeNix.MetadataConsumer.Impl.ANY, 
 		IxbeNix.MetadataConsumer.TYPE_REAL_32
 	{
 		// Runtime generic type given by ____set_type and returned by ____type. Nothing in this
@@ -57,6 +57,9 @@ namespace IxbeNix.MetadataConsumer.Impl
 			return adapt(this, g);
 		}
 		
+
+		// obj itself when it holds a Single, otherwise the default value.
+		public static Single attempt([System.Runtime.InteropServices.In] IxbeNix.MetadataConsumer.TYPE_REAL_32 Current, [System.Runtime.InteropServices.In] object obj) {return obj is Single ? (Single)obj : default(Single);}
 
 		public virtual Single attempt ([In] object obj)
 		{

@@ -16,7 +16,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[TORDADOR_NAME_ATTRIBUTE("UNBOUNDED", new System.Type[] { typeof(System.Boolean) })]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.UNBOUNDED_BOOLEAN))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class UNBOUNDED_BOOLEAN : IxbeNix.MetadataConsumer.FINITE_BOOLEAN, IxbeNix.MetadataConsumer.UNBOUNDED_BOOLEAN {
+	public abstract class UNBOUNDED_BOOLEAN : IxbeNix.MetadataConsumer.Impl.FINITE_BOOLEAN, IxbeNix.MetadataConsumer.UNBOUNDED_BOOLEAN {
 		// Holds the object_comparison mode. The mode is true for comparison by value and false for
 		// comparison by reference, and it starts as false.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]

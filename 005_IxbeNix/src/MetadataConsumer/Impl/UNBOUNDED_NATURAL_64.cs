@@ -16,7 +16,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.UNBOUNDED_NATURAL_64))]
 	[TORDADOR_NAME_ATTRIBUTE("UNBOUNDED", new System.Type[] { typeof(System.UInt64) })]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class UNBOUNDED_NATURAL_64 : IxbeNix.MetadataConsumer.FINITE_NATURAL_64, IxbeNix.MetadataConsumer.UNBOUNDED_NATURAL_64 {
+	public abstract class UNBOUNDED_NATURAL_64 : IxbeNix.MetadataConsumer.Impl.FINITE_NATURAL_64, IxbeNix.MetadataConsumer.UNBOUNDED_NATURAL_64 {
 		// Holds the object_comparison mode. The mode is true for comparison by value and false for
 		// comparison by reference, and it starts as false.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]

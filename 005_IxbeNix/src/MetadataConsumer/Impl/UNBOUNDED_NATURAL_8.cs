@@ -16,7 +16,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[TORDADOR_NAME_ATTRIBUTE("UNBOUNDED", new System.Type[] { typeof(System.Byte) })]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.UNBOUNDED_NATURAL_8))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class UNBOUNDED_NATURAL_8 : IxbeNix.MetadataConsumer.FINITE_NATURAL_8, IxbeNix.MetadataConsumer.UNBOUNDED_NATURAL_8 {
+	public abstract class UNBOUNDED_NATURAL_8 : IxbeNix.MetadataConsumer.Impl.FINITE_NATURAL_8, IxbeNix.MetadataConsumer.UNBOUNDED_NATURAL_8 {
 		// Holds the object_comparison mode. The mode is true for comparison by value and false for
 		// comparison by reference, and it starts as false.
 		[TORDADOR_NAME_ATTRIBUTE("object_comparison")]

@@ -11,7 +11,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	[TORDADOR_NAME_ATTRIBUTE("UNBOUNDED", new System.Type[1 ] { typeof(nint)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.MetadataConsumer.UNBOUNDED_POINTER))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class UNBOUNDED_POINTER : global::IxbeNix.MetadataConsumer.FINITE_POINTER, global::IxbeNix.MetadataConsumer.UNBOUNDED_POINTER
+	public abstract class UNBOUNDED_POINTER : global::IxbeNix.MetadataConsumer.Impl.FINITE_POINTER, global::IxbeNix.MetadataConsumer.UNBOUNDED_POINTER
 	{
 		// reverse features
 		#region Reverse features

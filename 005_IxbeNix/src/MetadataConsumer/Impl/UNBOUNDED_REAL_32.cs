@@ -11,7 +11,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	[TORDADOR_NAME_ATTRIBUTE("UNBOUNDED", new System.Type[1 ] { typeof(float)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.MetadataConsumer.UNBOUNDED_REAL_32))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class UNBOUNDED_REAL_32 : global::IxbeNix.MetadataConsumer.FINITE_REAL_32, global::IxbeNix.MetadataConsumer.UNBOUNDED_REAL_32
+	public abstract class UNBOUNDED_REAL_32 : global::IxbeNix.MetadataConsumer.Impl.FINITE_REAL_32, global::IxbeNix.MetadataConsumer.UNBOUNDED_REAL_32
 	{
 		// reverse features
 		#region Reverse features

@@ -11,7 +11,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	[TORDADOR_NAME_ATTRIBUTE("UNBOUNDED", new System.Type[1 ] { typeof(double)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.MetadataConsumer.UNBOUNDED_REAL_64))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class UNBOUNDED_REAL_64 : global::IxbeNix.MetadataConsumer.FINITE_REAL_64, global::IxbeNix.MetadataConsumer.UNBOUNDED_REAL_64
+	public abstract class UNBOUNDED_REAL_64 : global::IxbeNix.MetadataConsumer.Impl.FINITE_REAL_64, global::IxbeNix.MetadataConsumer.UNBOUNDED_REAL_64
 	{
 		// reverse features
 		#region Reverse features
