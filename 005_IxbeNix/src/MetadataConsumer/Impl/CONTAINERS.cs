@@ -8,14 +8,14 @@ namespace IxbeNix.MetadataConsumer {
 	// The consumer's container interfaces over each element type: the features the generic
 	// instances' shared routines call on them.
 	public interface CONTAINER_ANY : ANY {bool is_empty(); bool has([In] object v); void _set_object_comparison(bool a); ITEMS new_cursor();}
-	public interface COLLECTION_ANY : CONTAINER_ANY {void extend([In] object v); void prune([In] object v);}
+	public interface COLLECTION_ANY : CONTAINER_ANY {void bag_put([In] object v); void prune([In] object v);}
 	public interface BAG_ANY : COLLECTION_ANY {}
 	public interface BOX_ANY : CONTAINER_ANY {}
 	public interface FINITE_ANY : BOX_ANY {int count();}
 	public interface INDEXABLE_ANY_INTEGER_32 : TABLE_ANY_INTEGER_32 {INTEGER_INTERVAL index_set();}
 	public interface TABLE_ANY_INTEGER_32 : BAG_ANY, TABLE<object, int> {}
 	public interface CONTAINER_BOOLEAN : ANY {bool is_empty(); bool has([In] bool v); void _set_object_comparison(bool a); ITEMS new_cursor();}
-	public interface COLLECTION_BOOLEAN : CONTAINER_BOOLEAN {void extend([In] bool v); void prune([In] bool v);}
+	public interface COLLECTION_BOOLEAN : CONTAINER_BOOLEAN {void bag_put([In] bool v); void prune([In] bool v);}
 	public interface BAG_BOOLEAN : COLLECTION_BOOLEAN {}
 	public interface BOX_BOOLEAN : CONTAINER_BOOLEAN {}
 	public interface FINITE_BOOLEAN : BOX_BOOLEAN {int count();}
@@ -25,7 +25,7 @@ namespace IxbeNix.MetadataConsumer {
 	public interface INDEXABLE_BOOLEAN_INTEGER_32 : TABLE_BOOLEAN_INTEGER_32 {INTEGER_INTERVAL index_set();}
 	public interface TABLE_BOOLEAN_INTEGER_32 : BAG_BOOLEAN, TABLE<bool, int> {}
 	public interface CONTAINER_CHARACTER_8 : ANY {bool is_empty(); bool has([In] char v); void _set_object_comparison(bool a); ITEMS new_cursor();}
-	public interface COLLECTION_CHARACTER_8 : CONTAINER_CHARACTER_8 {void extend([In] char v); void prune([In] char v);}
+	public interface COLLECTION_CHARACTER_8 : CONTAINER_CHARACTER_8 {void bag_put([In] char v); void prune([In] char v);}
 	public interface BAG_CHARACTER_8 : COLLECTION_CHARACTER_8 {}
 	public interface BOX_CHARACTER_8 : CONTAINER_CHARACTER_8 {}
 	public interface FINITE_CHARACTER_8 : BOX_CHARACTER_8 {int count();}
@@ -34,7 +34,7 @@ namespace IxbeNix.MetadataConsumer {
 	public interface UNBOUNDED_CHARACTER_8 : FINITE_CHARACTER_8 {}
 	public interface INDEXABLE_CHARACTER_8_INTEGER_32 : TABLE_CHARACTER_8_INTEGER_32 {INTEGER_INTERVAL index_set();}
 	public interface CONTAINER_CHARACTER_32 : ANY {bool is_empty(); bool has([In] uint v); void _set_object_comparison(bool a); ITEMS new_cursor();}
-	public interface COLLECTION_CHARACTER_32 : CONTAINER_CHARACTER_32 {void extend([In] uint v); void prune([In] uint v);}
+	public interface COLLECTION_CHARACTER_32 : CONTAINER_CHARACTER_32 {void bag_put([In] uint v); void prune([In] uint v);}
 	public interface BAG_CHARACTER_32 : COLLECTION_CHARACTER_32 {}
 	public interface BOX_CHARACTER_32 : CONTAINER_CHARACTER_32 {}
 	public interface FINITE_CHARACTER_32 : BOX_CHARACTER_32 {int count();}
@@ -42,7 +42,7 @@ namespace IxbeNix.MetadataConsumer {
 	public interface INDEXABLE_CHARACTER_32_INTEGER_32 : TABLE_CHARACTER_32_INTEGER_32 {INTEGER_INTERVAL index_set();}
 	public interface TABLE_CHARACTER_32_INTEGER_32 : BAG_CHARACTER_32, TABLE<uint, int> {}
 	public interface CONTAINER_INTEGER_32 : ANY {bool is_empty(); bool has([In] int v); void _set_object_comparison(bool a); ITEMS new_cursor();}
-	public interface COLLECTION_INTEGER_32 : CONTAINER_INTEGER_32 {void extend([In] int v); void prune([In] int v);}
+	public interface COLLECTION_INTEGER_32 : CONTAINER_INTEGER_32 {void bag_put([In] int v); void prune([In] int v);}
 	public interface BAG_INTEGER_32 : COLLECTION_INTEGER_32 {}
 	public interface BOX_INTEGER_32 : CONTAINER_INTEGER_32 {}
 	public interface FINITE_INTEGER_32 : BOX_INTEGER_32 {int count();}
@@ -51,7 +51,7 @@ namespace IxbeNix.MetadataConsumer {
 	public interface INDEXABLE_INTEGER_32_INTEGER_32 : TABLE_INTEGER_32_INTEGER_32 {INTEGER_INTERVAL index_set();}
 	public interface TABLE_INTEGER_32_INTEGER_32 : BAG_INTEGER_32, TABLE<int, int> {}
 	public interface CONTAINER_NATURAL_8 : ANY {bool is_empty(); bool has([In] byte v); void _set_object_comparison(bool a); ITEMS new_cursor();}
-	public interface COLLECTION_NATURAL_8 : CONTAINER_NATURAL_8 {void extend([In] byte v); void prune([In] byte v);}
+	public interface COLLECTION_NATURAL_8 : CONTAINER_NATURAL_8 {void bag_put([In] byte v); void prune([In] byte v);}
 	public interface BAG_NATURAL_8 : COLLECTION_NATURAL_8 {}
 	public interface BOX_NATURAL_8 : CONTAINER_NATURAL_8 {}
 	public interface FINITE_NATURAL_8 : BOX_NATURAL_8 {int count();}
@@ -61,7 +61,7 @@ namespace IxbeNix.MetadataConsumer {
 	public interface INDEXABLE_NATURAL_8_INTEGER_32 : TABLE_NATURAL_8_INTEGER_32 {INTEGER_INTERVAL index_set();}
 	public interface TABLE_NATURAL_8_INTEGER_32 : BAG_NATURAL_8, TABLE<byte, int> {}
 	public interface CONTAINER_NATURAL_64 : ANY {bool is_empty(); bool has([In] ulong v); void _set_object_comparison(bool a); ITEMS new_cursor();}
-	public interface COLLECTION_NATURAL_64 : CONTAINER_NATURAL_64 {void extend([In] ulong v); void prune([In] ulong v);}
+	public interface COLLECTION_NATURAL_64 : CONTAINER_NATURAL_64 {void bag_put([In] ulong v); void prune([In] ulong v);}
 	public interface BAG_NATURAL_64 : COLLECTION_NATURAL_64 {}
 	public interface BOX_NATURAL_64 : CONTAINER_NATURAL_64 {}
 	public interface FINITE_NATURAL_64 : BOX_NATURAL_64 {int count();}
@@ -71,7 +71,7 @@ namespace IxbeNix.MetadataConsumer {
 	public interface INDEXABLE_NATURAL_64_INTEGER_32 : TABLE_NATURAL_64_INTEGER_32 {INTEGER_INTERVAL index_set();}
 	public interface TABLE_NATURAL_64_INTEGER_32 : BAG_NATURAL_64, TABLE<ulong, int> {}
 	public interface CONTAINER_POINTER : ANY {bool is_empty(); bool has([In] System.IntPtr v); void _set_object_comparison(bool a); ITEMS new_cursor();}
-	public interface COLLECTION_POINTER : CONTAINER_POINTER {void extend([In] System.IntPtr v); void prune([In] System.IntPtr v);}
+	public interface COLLECTION_POINTER : CONTAINER_POINTER {void bag_put([In] System.IntPtr v); void prune([In] System.IntPtr v);}
 	public interface BAG_POINTER : COLLECTION_POINTER {}
 	public interface BOX_POINTER : CONTAINER_POINTER {}
 	public interface FINITE_POINTER : BOX_POINTER {int count();}
@@ -80,7 +80,7 @@ namespace IxbeNix.MetadataConsumer {
 	public interface UNBOUNDED_POINTER : FINITE_POINTER {}
 	public interface INDEXABLE_POINTER_INTEGER_32 : TABLE_POINTER_INTEGER_32 {INTEGER_INTERVAL index_set();}
 	public interface CONTAINER_REAL_32 : ANY {bool is_empty(); bool has([In] float v); void _set_object_comparison(bool a); ITEMS new_cursor();}
-	public interface COLLECTION_REAL_32 : CONTAINER_REAL_32 {void extend([In] float v); void prune([In] float v);}
+	public interface COLLECTION_REAL_32 : CONTAINER_REAL_32 {void bag_put([In] float v); void prune([In] float v);}
 	public interface BAG_REAL_32 : COLLECTION_REAL_32 {}
 	public interface BOX_REAL_32 : CONTAINER_REAL_32 {}
 	public interface FINITE_REAL_32 : BOX_REAL_32 {int count();}
@@ -89,7 +89,7 @@ namespace IxbeNix.MetadataConsumer {
 	public interface UNBOUNDED_REAL_32 : FINITE_REAL_32 {}
 	public interface INDEXABLE_REAL_32_INTEGER_32 : TABLE_REAL_32_INTEGER_32 {INTEGER_INTERVAL index_set();}
 	public interface CONTAINER_REAL_64 : ANY {bool is_empty(); bool has([In] double v); void _set_object_comparison(bool a); ITEMS new_cursor();}
-	public interface COLLECTION_REAL_64 : CONTAINER_REAL_64 {void extend([In] double v); void prune([In] double v);}
+	public interface COLLECTION_REAL_64 : CONTAINER_REAL_64 {void bag_put([In] double v); void prune([In] double v);}
 	public interface BAG_REAL_64 : COLLECTION_REAL_64 {}
 	public interface BOX_REAL_64 : CONTAINER_REAL_64 {}
 	public interface FINITE_REAL_64 : BOX_REAL_64 {int count();}
@@ -129,12 +129,11 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("COLLECTION", new Type[] {typeof(IxbeNix.MetadataConsumer.ANY)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.COLLECTION_ANY))]
 	public abstract class COLLECTION_ANY : CONTAINER_ANY {
 		public abstract bool is_empty();
-		public abstract void extend([In] object v);
-		public abstract void prune([In] object v);
-		// extend under the name a TABLE gives it.
+		// extend, under the name the consumer's tables give it.
 		public abstract void bag_put([In] object v);
+		public abstract void prune([In] object v);
 		public static bool ddf([In] IxbeNix.MetadataConsumer.COLLECTION_ANY Current, [In] object v) {return Current.has(v);}
-		public static void ddg([In] IxbeNix.MetadataConsumer.COLLECTION_ANY Current, [In] IxbeNix.MetadataConsumer.CONTAINER_ANY other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.extend((object)c.item());}
+		public static void ddg([In] IxbeNix.MetadataConsumer.COLLECTION_ANY Current, [In] IxbeNix.MetadataConsumer.CONTAINER_ANY other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.bag_put((object)c.item());}
 		public static void ddh([In] IxbeNix.MetadataConsumer.COLLECTION_ANY Current, [In] object v) {while (Current.has(v)) Current.prune(v);}
 	}
 	[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("BAG", new Type[] {typeof(IxbeNix.MetadataConsumer.ANY)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.BAG_ANY))]
@@ -161,12 +160,11 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	}
 	[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("COLLECTION", new Type[] {typeof(bool)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.COLLECTION_BOOLEAN))]
 	public abstract class COLLECTION_BOOLEAN : CONTAINER_BOOLEAN {
-		public abstract void extend([In] bool v);
-		public abstract void prune([In] bool v);
-		// extend under the name a TABLE gives it.
+		// extend, under the name the consumer's tables give it.
 		public abstract void bag_put([In] bool v);
+		public abstract void prune([In] bool v);
 		public static bool ddx([In] IxbeNix.MetadataConsumer.COLLECTION_BOOLEAN Current, [In] bool v) {return Current.has(v);}
-		public static void ddy([In] IxbeNix.MetadataConsumer.COLLECTION_BOOLEAN Current, [In] IxbeNix.MetadataConsumer.CONTAINER_BOOLEAN other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.extend((bool)c.item());}
+		public static void ddy([In] IxbeNix.MetadataConsumer.COLLECTION_BOOLEAN Current, [In] IxbeNix.MetadataConsumer.CONTAINER_BOOLEAN other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.bag_put((bool)c.item());}
 		public static void ddz([In] IxbeNix.MetadataConsumer.COLLECTION_BOOLEAN Current, [In] bool v) {while (Current.has(v)) Current.prune(v);}
 		public static void dea([In] IxbeNix.MetadataConsumer.COLLECTION_BOOLEAN Current) {if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.MetadataConsumer.COLLECTION_BOOLEAN).TypeHandle)) cir(Current);}
 	}
@@ -195,12 +193,11 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	}
 	[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("COLLECTION", new Type[] {typeof(char)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.COLLECTION_CHARACTER_8))]
 	public abstract class COLLECTION_CHARACTER_8 : CONTAINER_CHARACTER_8 {
-		public abstract void extend([In] char v);
-		public abstract void prune([In] char v);
-		// extend under the name a TABLE gives it.
+		// extend, under the name the consumer's tables give it.
 		public abstract void bag_put([In] char v);
+		public abstract void prune([In] char v);
 		public static bool dej([In] IxbeNix.MetadataConsumer.COLLECTION_CHARACTER_8 Current, [In] char v) {return Current.has(v);}
-		public static void dek([In] IxbeNix.MetadataConsumer.COLLECTION_CHARACTER_8 Current, [In] IxbeNix.MetadataConsumer.CONTAINER_CHARACTER_8 other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.extend((char)c.item());}
+		public static void dek([In] IxbeNix.MetadataConsumer.COLLECTION_CHARACTER_8 Current, [In] IxbeNix.MetadataConsumer.CONTAINER_CHARACTER_8 other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.bag_put((char)c.item());}
 		public static void del([In] IxbeNix.MetadataConsumer.COLLECTION_CHARACTER_8 Current, [In] char v) {while (Current.has(v)) Current.prune(v);}
 		public static void dem([In] IxbeNix.MetadataConsumer.COLLECTION_CHARACTER_8 Current) {if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.MetadataConsumer.COLLECTION_CHARACTER_8).TypeHandle)) cjf(Current);}
 	}
@@ -228,12 +225,11 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	}
 	[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("COLLECTION", new Type[] {typeof(uint)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.COLLECTION_CHARACTER_32))]
 	public abstract class COLLECTION_CHARACTER_32 : CONTAINER_CHARACTER_32 {
-		public abstract void extend([In] uint v);
-		public abstract void prune([In] uint v);
-		// extend under the name a TABLE gives it.
+		// extend, under the name the consumer's tables give it.
 		public abstract void bag_put([In] uint v);
+		public abstract void prune([In] uint v);
 		public static bool dfi([In] IxbeNix.MetadataConsumer.COLLECTION_CHARACTER_32 Current, [In] uint v) {return Current.has(v);}
-		public static void dfj([In] IxbeNix.MetadataConsumer.COLLECTION_CHARACTER_32 Current, [In] IxbeNix.MetadataConsumer.CONTAINER_CHARACTER_32 other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.extend((uint)c.item());}
+		public static void dfj([In] IxbeNix.MetadataConsumer.COLLECTION_CHARACTER_32 Current, [In] IxbeNix.MetadataConsumer.CONTAINER_CHARACTER_32 other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.bag_put((uint)c.item());}
 		public static void dfk([In] IxbeNix.MetadataConsumer.COLLECTION_CHARACTER_32 Current, [In] uint v) {while (Current.has(v)) Current.prune(v);}
 		public static void dfl([In] IxbeNix.MetadataConsumer.COLLECTION_CHARACTER_32 Current) {if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.MetadataConsumer.COLLECTION_CHARACTER_32).TypeHandle)) _invariant(Current);}
 	}
@@ -257,12 +253,11 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("COLLECTION", new Type[] {typeof(int)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.COLLECTION_INTEGER_32))]
 	public abstract class COLLECTION_INTEGER_32 : CONTAINER_INTEGER_32 {
 		public abstract bool is_empty();
-		public abstract void extend([In] int v);
-		public abstract void prune([In] int v);
-		// extend under the name a TABLE gives it.
+		// extend, under the name the consumer's tables give it.
 		public abstract void bag_put([In] int v);
+		public abstract void prune([In] int v);
 		public static bool ddl([In] IxbeNix.MetadataConsumer.COLLECTION_INTEGER_32 Current, [In] int v) {return Current.has(v);}
-		public static void ddm([In] IxbeNix.MetadataConsumer.COLLECTION_INTEGER_32 Current, [In] IxbeNix.MetadataConsumer.CONTAINER_INTEGER_32 other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.extend((int)c.item());}
+		public static void ddm([In] IxbeNix.MetadataConsumer.COLLECTION_INTEGER_32 Current, [In] IxbeNix.MetadataConsumer.CONTAINER_INTEGER_32 other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.bag_put((int)c.item());}
 		public static void ddn([In] IxbeNix.MetadataConsumer.COLLECTION_INTEGER_32 Current, [In] int v) {while (Current.has(v)) Current.prune(v);}
 	}
 	[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("BAG", new Type[] {typeof(int)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.BAG_INTEGER_32))]
@@ -293,12 +288,11 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	}
 	[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("COLLECTION", new Type[] {typeof(byte)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.COLLECTION_NATURAL_8))]
 	public abstract class COLLECTION_NATURAL_8 : CONTAINER_NATURAL_8 {
-		public abstract void extend([In] byte v);
-		public abstract void prune([In] byte v);
-		// extend under the name a TABLE gives it.
+		// extend, under the name the consumer's tables give it.
 		public abstract void bag_put([In] byte v);
+		public abstract void prune([In] byte v);
 		public static bool ded([In] IxbeNix.MetadataConsumer.COLLECTION_NATURAL_8 Current, [In] byte v) {return Current.has(v);}
-		public static void dee([In] IxbeNix.MetadataConsumer.COLLECTION_NATURAL_8 Current, [In] IxbeNix.MetadataConsumer.CONTAINER_NATURAL_8 other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.extend((byte)c.item());}
+		public static void dee([In] IxbeNix.MetadataConsumer.COLLECTION_NATURAL_8 Current, [In] IxbeNix.MetadataConsumer.CONTAINER_NATURAL_8 other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.bag_put((byte)c.item());}
 		public static void def([In] IxbeNix.MetadataConsumer.COLLECTION_NATURAL_8 Current, [In] byte v) {while (Current.has(v)) Current.prune(v);}
 		public static void deg([In] IxbeNix.MetadataConsumer.COLLECTION_NATURAL_8 Current) {if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.MetadataConsumer.COLLECTION_NATURAL_8).TypeHandle)) ciy(Current);}
 	}
@@ -326,12 +320,11 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("COLLECTION", new Type[] {typeof(ulong)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.COLLECTION_NATURAL_64))]
 	public abstract class COLLECTION_NATURAL_64 : CONTAINER_NATURAL_64 {
 		public abstract bool is_empty();
-		public abstract void extend([In] ulong v);
-		public abstract void prune([In] ulong v);
-		// extend under the name a TABLE gives it.
+		// extend, under the name the consumer's tables give it.
 		public abstract void bag_put([In] ulong v);
+		public abstract void prune([In] ulong v);
 		public static bool ddr([In] IxbeNix.MetadataConsumer.COLLECTION_NATURAL_64 Current, [In] ulong v) {return Current.has(v);}
-		public static void dds([In] IxbeNix.MetadataConsumer.COLLECTION_NATURAL_64 Current, [In] IxbeNix.MetadataConsumer.CONTAINER_NATURAL_64 other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.extend((ulong)c.item());}
+		public static void dds([In] IxbeNix.MetadataConsumer.COLLECTION_NATURAL_64 Current, [In] IxbeNix.MetadataConsumer.CONTAINER_NATURAL_64 other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.bag_put((ulong)c.item());}
 		public static void ddt([In] IxbeNix.MetadataConsumer.COLLECTION_NATURAL_64 Current, [In] ulong v) {while (Current.has(v)) Current.prune(v);}
 		public static void ddu([In] IxbeNix.MetadataConsumer.COLLECTION_NATURAL_64 Current) {if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.MetadataConsumer.COLLECTION_NATURAL_64).TypeHandle)) _invariant(Current);}
 	}
@@ -358,12 +351,11 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	}
 	[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("COLLECTION", new Type[] {typeof(System.IntPtr)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.COLLECTION_POINTER))]
 	public abstract class COLLECTION_POINTER : CONTAINER_POINTER {
-		public abstract void extend([In] System.IntPtr v);
-		public abstract void prune([In] System.IntPtr v);
-		// extend under the name a TABLE gives it.
+		// extend, under the name the consumer's tables give it.
 		public abstract void bag_put([In] System.IntPtr v);
+		public abstract void prune([In] System.IntPtr v);
 		public static bool dew([In] IxbeNix.MetadataConsumer.COLLECTION_POINTER Current, [In] System.IntPtr v) {return Current.has(v);}
-		public static void dex([In] IxbeNix.MetadataConsumer.COLLECTION_POINTER Current, [In] IxbeNix.MetadataConsumer.CONTAINER_POINTER other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.extend((System.IntPtr)c.item());}
+		public static void dex([In] IxbeNix.MetadataConsumer.COLLECTION_POINTER Current, [In] IxbeNix.MetadataConsumer.CONTAINER_POINTER other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.bag_put((System.IntPtr)c.item());}
 		public static void dey([In] IxbeNix.MetadataConsumer.COLLECTION_POINTER Current, [In] System.IntPtr v) {while (Current.has(v)) Current.prune(v);}
 		public static void dez([In] IxbeNix.MetadataConsumer.COLLECTION_POINTER Current) {if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.MetadataConsumer.COLLECTION_POINTER).TypeHandle)) _invariant(Current);}
 	}
@@ -392,12 +384,11 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	}
 	[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("COLLECTION", new Type[] {typeof(float)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.COLLECTION_REAL_32))]
 	public abstract class COLLECTION_REAL_32 : CONTAINER_REAL_32 {
-		public abstract void extend([In] float v);
-		public abstract void prune([In] float v);
-		// extend under the name a TABLE gives it.
+		// extend, under the name the consumer's tables give it.
 		public abstract void bag_put([In] float v);
+		public abstract void prune([In] float v);
 		public static bool deq([In] IxbeNix.MetadataConsumer.COLLECTION_REAL_32 Current, [In] float v) {return Current.has(v);}
-		public static void der([In] IxbeNix.MetadataConsumer.COLLECTION_REAL_32 Current, [In] IxbeNix.MetadataConsumer.CONTAINER_REAL_32 other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.extend((float)c.item());}
+		public static void der([In] IxbeNix.MetadataConsumer.COLLECTION_REAL_32 Current, [In] IxbeNix.MetadataConsumer.CONTAINER_REAL_32 other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.bag_put((float)c.item());}
 		public static void des([In] IxbeNix.MetadataConsumer.COLLECTION_REAL_32 Current, [In] float v) {while (Current.has(v)) Current.prune(v);}
 		public static void det([In] IxbeNix.MetadataConsumer.COLLECTION_REAL_32 Current) {if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.MetadataConsumer.COLLECTION_REAL_32).TypeHandle)) cjm(Current);}
 	}
@@ -425,12 +416,11 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	}
 	[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("COLLECTION", new Type[] {typeof(double)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.COLLECTION_REAL_64))]
 	public abstract class COLLECTION_REAL_64 : CONTAINER_REAL_64 {
-		public abstract void extend([In] double v);
-		public abstract void prune([In] double v);
-		// extend under the name a TABLE gives it.
+		// extend, under the name the consumer's tables give it.
 		public abstract void bag_put([In] double v);
+		public abstract void prune([In] double v);
 		public static bool dfc([In] IxbeNix.MetadataConsumer.COLLECTION_REAL_64 Current, [In] double v) {return Current.has(v);}
-		public static void dfd([In] IxbeNix.MetadataConsumer.COLLECTION_REAL_64 Current, [In] IxbeNix.MetadataConsumer.CONTAINER_REAL_64 other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.extend((double)c.item());}
+		public static void dfd([In] IxbeNix.MetadataConsumer.COLLECTION_REAL_64 Current, [In] IxbeNix.MetadataConsumer.CONTAINER_REAL_64 other) {for (ITEMS c = other.new_cursor(); !c.after(); c.forth()) Current.bag_put((double)c.item());}
 		public static void dfe([In] IxbeNix.MetadataConsumer.COLLECTION_REAL_64 Current, [In] double v) {while (Current.has(v)) Current.prune(v);}
 		public static void dff([In] IxbeNix.MetadataConsumer.COLLECTION_REAL_64 Current) {if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.MetadataConsumer.COLLECTION_REAL_64).TypeHandle)) _invariant(Current);}
 	}

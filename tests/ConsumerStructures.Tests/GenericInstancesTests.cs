@@ -1,0 +1,30 @@
+using System;
+using IxbeNix.Runtime.Types;
+using Xunit;
+using CI = IxbeNix.MetadataConsumer.Impl;
+
+namespace ConsumerStructures.Tests {
+	public class GenericInstancesTests {
+		// The actual generic type TYPE [G] gets from its factory, with G the given .NET type.
+		static RT_GENERIC_TYPE Of(Type g) {
+			return new RT_GENERIC_TYPE { generics = new RT_TYPE[] { new RT_CLASS_TYPE { type = g.TypeHandle } } };
+		}
+
+		[Fact]
+		public void Type_descriptors_are_equal_by_their_generic_and_give_its_interface() {
+			var bags = new CI.TYPE_ANY(); bags.____set_type(Of(typeof(CI.BAG_BOOLEAN)));
+			var same = new CI.TYPE_ANY(); same.____set_type(Of(typeof(CI.BAG_BOOLEAN)));
+			var other = new CI.TYPE_ANY(); other.____set_type(Of(typeof(CI.BOX_BOOLEAN)));
+			Assert.True(bags.is_equal(same));
+			Assert.False(bags.is_equal(other));
+			Assert.Equal(typeof(IxbeNix.MetadataConsumer.BAG_BOOLEAN), bags.to_cil());
+		}
+
+		[Fact]
+		public void Integer_type_attempt_keeps_an_integer_and_defaults_anything_else() {
+			var t = new CI.TYPE_INTEGER_32();
+			Assert.Equal(5, t.attempt(5));
+			Assert.Equal(0, t.attempt("5"));
+		}
+	}
+}
