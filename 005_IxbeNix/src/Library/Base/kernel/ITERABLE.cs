@@ -5,10 +5,12 @@ namespace IxbeNix.Library.Base.kernel {
 // The runtime asks a cursor for its item type through __n85a8d01353cf540d72ae367d.
 public interface ITERATION_CURSOR_BOOLEAN : ANY {[System.Runtime.InteropServices.ComVisible(false)] IxbeNix.Runtime.Types.RT_TYPE __n85a8d01353cf540d72ae367d();}
 public interface ITERATION_CURSOR_CHARACTER_8 : ANY {[System.Runtime.InteropServices.ComVisible(false)] IxbeNix.Runtime.Types.RT_TYPE __n85a8d01353cf540d72ae367d();}
+public interface ITERATION_CURSOR_CHARACTER_32 : ANY {[System.Runtime.InteropServices.ComVisible(false)] IxbeNix.Runtime.Types.RT_TYPE __n85a8d01353cf540d72ae367d();}
 public interface ITERATION_CURSOR_INTEGER_16 : ANY {[System.Runtime.InteropServices.ComVisible(false)] IxbeNix.Runtime.Types.RT_TYPE __n85a8d01353cf540d72ae367d();}
 public interface ITERATION_CURSOR_INTEGER_32 : ANY {[System.Runtime.InteropServices.ComVisible(false)] IxbeNix.Runtime.Types.RT_TYPE __n85a8d01353cf540d72ae367d();}
 public interface ITERATION_CURSOR_INTEGER_64 : ANY {[System.Runtime.InteropServices.ComVisible(false)] IxbeNix.Runtime.Types.RT_TYPE __n85a8d01353cf540d72ae367d();}
 public interface ITERATION_CURSOR_INTEGER_8 : ANY {[System.Runtime.InteropServices.ComVisible(false)] IxbeNix.Runtime.Types.RT_TYPE __n85a8d01353cf540d72ae367d();}
+public interface ITERATION_CURSOR_NATURAL_16 : ANY {[System.Runtime.InteropServices.ComVisible(false)] IxbeNix.Runtime.Types.RT_TYPE __n85a8d01353cf540d72ae367d();}
 public interface ITERATION_CURSOR_NATURAL_32 : ANY {[System.Runtime.InteropServices.ComVisible(false)] IxbeNix.Runtime.Types.RT_TYPE __n85a8d01353cf540d72ae367d();}
 public interface ITERATION_CURSOR_NATURAL_64 : ANY {[System.Runtime.InteropServices.ComVisible(false)] IxbeNix.Runtime.Types.RT_TYPE __n85a8d01353cf540d72ae367d();}
 public interface ITERATION_CURSOR_NATURAL_8 : ANY {[System.Runtime.InteropServices.ComVisible(false)] IxbeNix.Runtime.Types.RT_TYPE __n85a8d01353cf540d72ae367d();}
