@@ -7,7 +7,7 @@ namespace IxbeNix.MetadataConsumer {
 	/// <summary>
 	/// The consumer's names of the kernel's STRING_8, STD_FILES and OPERATING_ENVIRONMENT.
 	/// </summary>
-	public interface STRING_8 : IxbeNix.Library.Base.kernel.@string.STRING_8 { }
+	public interface STRING_8 : IxbeNix.Library.Base.kernel.@string.STRING_8, STRING_GENERAL { }
 	public interface STD_FILES : IxbeNix.Library.Base.kernel.STD_FILES { }
 	public interface OPERATING_ENVIRONMENT : IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT { }
 }

@@ -1,0 +1,11 @@
+namespace IxbeNix.MetadataConsumer {
+	/// <summary>
+	/// The consumer's name of the serialization library's SED_BASIC_SERIALIZER.
+	/// </summary>
+	public interface SED_BASIC_SERIALIZER : global::IxbeNix.Library.Base.serialization.serializers.SED_BASIC_SERIALIZER, IxbeNix.MetadataConsumer.SED_SESSION_SERIALIZER { }
+}
+
+namespace IxbeNix.MetadataConsumer.Impl {
+	[System.Serializable]
+	public class SED_BASIC_SERIALIZER : global::IxbeNix.Library.Base.serialization.serializers.Impl.SED_BASIC_SERIALIZER, IxbeNix.MetadataConsumer.SED_BASIC_SERIALIZER { }
+}

@@ -1,0 +1,11 @@
+namespace IxbeNix.MetadataConsumer {
+	/// <summary>
+	/// The consumer's name of the platform library's WEL_REGISTRY_ACCESS_MODE.
+	/// </summary>
+	public interface WEL_REGISTRY_ACCESS_MODE : global::IxbeNix.Library.Wel.consts.WEL_REGISTRY_ACCESS_MODE, IxbeNix.MetadataConsumer.ANY { }
+}
+
+namespace IxbeNix.MetadataConsumer.Impl {
+	[System.Serializable]
+	public class WEL_REGISTRY_ACCESS_MODE : global::IxbeNix.Library.Wel.consts.Impl.WEL_REGISTRY_ACCESS_MODE, IxbeNix.MetadataConsumer.WEL_REGISTRY_ACCESS_MODE { }
+}
