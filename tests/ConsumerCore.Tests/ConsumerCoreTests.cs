@@ -37,5 +37,11 @@ namespace ConsumerCore.Tests {
 			Assert.NotSame(consumed, reader.deserialized_object());
 			Assert.True(((K.ANY)consumed).is_deep_equal(reader.deserialized_object()));
 		}
+
+		[Fact]
+		public void SharedUtilitiesFormatAPathToItsCanonicalForm() {
+			K.PATH path = K.Create.PATH.make_from_string(K.@string.Create.STRING_32.make_from_cil("/tmp/a/./b/../c"));
+			Assert.Equal("/tmp/a/c", MC.Create.SHARED_CONSUMER_UTILITIES.default_create().format_path(path).@out().to_cil());
+		}
 	}
 }

@@ -29,7 +29,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 		#endregion
 
 		#region GENERAL implementation
-		public virtual STRING_8 generator () {return IxbeNix.Library.Base.kernel.Impl.ANY.generator(this);}
+		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 generator () {return IxbeNix.Library.Base.kernel.Impl.ANY.generator(this);}
 
 		public virtual TYPE_REFERENCE generating_type () {return IxbeNix.Library.Base.kernel.Impl.ANY.generating_type(this);}
 
@@ -72,11 +72,11 @@ namespace IxbeNix.MetadataConsumer.Impl {
 
 		public virtual void internal_correct_mismatch () {IxbeNix.Library.Base.kernel.Impl.ANY.internal_correct_mismatch(this);}
 
-		public virtual STD_FILES io () {return IxbeNix.Library.Base.kernel.Impl.ANY.io(this);}
+		public virtual global::IxbeNix.Library.Base.kernel.STD_FILES io () {return IxbeNix.Library.Base.kernel.Impl.ANY.io(this);}
 
-		public virtual STRING_8 @out () {return IxbeNix.Library.Base.kernel.Impl.ANY.@out(this);}
+		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 @out () {return IxbeNix.Library.Base.kernel.Impl.ANY.@out(this);}
 
-		public virtual STRING_8 tagged_out () {return IxbeNix.Library.Base.kernel.Impl.ANY.tagged_out(this);}
+		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out () {return IxbeNix.Library.Base.kernel.Impl.ANY.tagged_out(this);}
 
 		public virtual void print ([In] object o) {IxbeNix.Library.Base.kernel.Impl.ANY.print(this, o);}
 
