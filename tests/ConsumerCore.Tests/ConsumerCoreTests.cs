@@ -18,8 +18,7 @@ namespace ConsumerCore.Tests {
 
 		[Fact]
 		public void PlatformConstantsAnswerForThisMachine() {
-			// Its factory stands in Create/NamespaceDeclarations.cs, which is left out of the build.
-			MC.PLATFORM_CONSTANTS platform = new MC.Impl.PLATFORM_CONSTANTS();
+			MC.PLATFORM_CONSTANTS platform = MC.Create.PLATFORM_CONSTANTS.default_create();
 			Assert.True(platform.is_unix());
 			Assert.False(platform.is_windows() || platform.is_vms() || platform.is_windows_64_bits());
 		}

@@ -2,7 +2,7 @@ namespace IxbeNix.MetadataConsumer {
 	/// <summary>
 	/// The consumer's name of the kernel's PLAIN_TEXT_FILE.
 	/// </summary>
-	public interface PLAIN_TEXT_FILE : global::IxbeNix.Library.Base.kernel.dotnet.PLAIN_TEXT_FILE, IxbeNix.MetadataConsumer.ANY { }
+	public interface PLAIN_TEXT_FILE : global::IxbeNix.Library.Base.kernel.dotnet.PLAIN_TEXT_FILE, IxbeNix.MetadataConsumer.FILE { }
 }
 
 namespace IxbeNix.MetadataConsumer.Impl {
