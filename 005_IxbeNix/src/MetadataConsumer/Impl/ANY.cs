@@ -8,7 +8,6 @@ namespace IxbeNix.MetadataConsumer {
 	/// The consumer's names of the kernel's STRING_8, STD_FILES and OPERATING_ENVIRONMENT.
 	/// </summary>
 	public interface STRING_8 : IxbeNix.Library.Base.kernel.@string.STRING_8, STRING_GENERAL { }
-	public interface STRING_GENERAL : IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL { }
 	public interface STD_FILES : IxbeNix.Library.Base.kernel.STD_FILES { }
 	public interface OPERATING_ENVIRONMENT : IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT { }
 }
