@@ -18,7 +18,7 @@ namespace IxbeNix.MetadataConsumer.Impl
     [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
     [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.PREDICATE_ANY_ANY))]
     [TORDADOR_NAME_ATTRIBUTE("PREDICATE", new Type [] { typeof(IxbeNix.MetadataConsumer.ANY),typeof(IxbeNix.MetadataConsumer.ANY)})]
-    public class PREDICATE_ANY_ANY: IxbeNix.MetadataConsumer.FUNCTION_ANY_ANY_BOOLEAN, IxbeNix.MetadataConsumer.PREDICATE_ANY_ANY
+    public class PREDICATE_ANY_ANY: IxbeNix.MetadataConsumer.Impl.FUNCTION_ANY_ANY_BOOLEAN, IxbeNix.MetadataConsumer.PREDICATE_ANY_ANY
     {
         #region Access
     
