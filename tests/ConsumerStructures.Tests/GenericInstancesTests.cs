@@ -26,5 +26,19 @@ namespace ConsumerStructures.Tests {
 			Assert.Equal(5, t.attempt(5));
 			Assert.Equal(0, t.attempt("5"));
 		}
+
+		[Fact]
+		public void Predicate_calls_its_routine_on_the_closed_target_with_the_open_argument() {
+			var closed = new CI.TUPLE(); closed.native_array = new object[] { "abc" };
+			var open = IxbeNix.MetadataConsumer.Create.ARRAY_INTEGER_32.make_from_cil(new[] { 2 }, null);
+			var p = new CI.PREDICATE_ANY_ANY();
+			p.set_rout_disp(typeof(string).GetMethod("Contains", new[] { typeof(string) }).MethodHandle, closed, open, false);
+			var arg = new CI.TUPLE(); arg.native_array = new object[] { "bc" };
+			Assert.True(p.item(arg));
+			arg.native_array = new object[] { "x" };
+			Assert.False(p.item(arg));
+			Assert.Equal("abc", p.target());
+			Assert.Equal(1, p.open_count());
+		}
 	}
 }

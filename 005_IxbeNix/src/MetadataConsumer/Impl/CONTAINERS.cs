@@ -36,8 +36,7 @@ namespace IxbeNix.MetadataConsumer {
 	public interface CONTAINER_CHARACTER_32 : ANY {bool is_empty(); bool has([In] uint v); void _set_object_comparison(bool a); ITEMS new_cursor();}
 	public interface COLLECTION_CHARACTER_32 : CONTAINER_CHARACTER_32 {void bag_put([In] uint v); void prune([In] uint v);}
 	public interface BAG_CHARACTER_32 : COLLECTION_CHARACTER_32 {}
-	public interface BOX_CHARACTER_32 : CONTAINER_CHARACTER_32 {}
-	public interface FINITE_CHARACTER_32 : BOX_CHARACTER_32 {int count();}
+	public interface FINITE_CHARACTER_32 : CONTAINER_CHARACTER_32 {int count();}
 	public interface UNBOUNDED_CHARACTER_32 : FINITE_CHARACTER_32 {}
 	public interface INDEXABLE_CHARACTER_32_INTEGER_32 : TABLE_CHARACTER_32_INTEGER_32 {INTEGER_INTERVAL index_set();}
 	public interface TABLE_CHARACTER_32_INTEGER_32 : BAG_CHARACTER_32, TABLE<uint, int> {}
@@ -73,8 +72,7 @@ namespace IxbeNix.MetadataConsumer {
 	public interface CONTAINER_POINTER : ANY {bool is_empty(); bool has([In] System.IntPtr v); void _set_object_comparison(bool a); ITEMS new_cursor();}
 	public interface COLLECTION_POINTER : CONTAINER_POINTER {void bag_put([In] System.IntPtr v); void prune([In] System.IntPtr v);}
 	public interface BAG_POINTER : COLLECTION_POINTER {}
-	public interface BOX_POINTER : CONTAINER_POINTER {}
-	public interface FINITE_POINTER : BOX_POINTER {int count();}
+	public interface FINITE_POINTER : CONTAINER_POINTER {int count();}
 	public interface ACTIVE_POINTER : BAG_POINTER {}
 	public interface CURSOR_STRUCTURE_POINTER : ACTIVE_POINTER {}
 	public interface UNBOUNDED_POINTER : FINITE_POINTER {}
@@ -91,8 +89,7 @@ namespace IxbeNix.MetadataConsumer {
 	public interface CONTAINER_REAL_64 : ANY {bool is_empty(); bool has([In] double v); void _set_object_comparison(bool a); ITEMS new_cursor();}
 	public interface COLLECTION_REAL_64 : CONTAINER_REAL_64 {void bag_put([In] double v); void prune([In] double v);}
 	public interface BAG_REAL_64 : COLLECTION_REAL_64 {}
-	public interface BOX_REAL_64 : CONTAINER_REAL_64 {}
-	public interface FINITE_REAL_64 : BOX_REAL_64 {int count();}
+	public interface FINITE_REAL_64 : CONTAINER_REAL_64 {int count();}
 	public interface ACTIVE_REAL_64 : BAG_REAL_64 {}
 	public interface CURSOR_STRUCTURE_REAL_64 : ACTIVE_REAL_64 {}
 	public interface UNBOUNDED_REAL_64 : FINITE_REAL_64 {}
