@@ -40,5 +40,12 @@ namespace ConsumerStructures.Tests {
 			Assert.Equal("abc", p.target());
 			Assert.Equal(1, p.open_count());
 		}
+
+		[Fact]
+		public void To_special_area_has_the_requested_count_of_default_items() {
+			var t = (CI.TO_SPECIAL_INTEGER_32)IxbeNix.MetadataConsumer.Create.TO_SPECIAL_INTEGER_32.make_area(3, Of(typeof(int)));
+			Assert.Equal(new int[3], t.area.native_array);
+			Assert.Equal(typeof(int), IxbeNix.Runtime.PELRIVIK_RUNTIME.type_of_generic(t.area, 1).dotnet_type());
+		}
 	}
 }
