@@ -18,8 +18,7 @@ namespace ConsumerCore.Tests {
 
 		[Fact]
 		public void PlatformConstantsAnswerForThisMachine() {
-			// Its factory stands in Create/NamespaceDeclarations.cs, which is left out of the build.
-			MC.PLATFORM_CONSTANTS platform = new MC.Impl.PLATFORM_CONSTANTS();
+			MC.PLATFORM_CONSTANTS platform = MC.Create.PLATFORM_CONSTANTS.default_create();
 			Assert.True(platform.is_unix());
 			Assert.False(platform.is_windows() || platform.is_vms() || platform.is_windows_64_bits());
 		}
@@ -36,6 +35,12 @@ namespace ConsumerCore.Tests {
 			Assert.True(reader.successful());
 			Assert.NotSame(consumed, reader.deserialized_object());
 			Assert.True(((K.ANY)consumed).is_deep_equal(reader.deserialized_object()));
+		}
+
+		[Fact]
+		public void SharedUtilitiesFormatAPathToItsCanonicalForm() {
+			K.PATH path = K.Create.PATH.make_from_string(K.@string.Create.STRING_32.make_from_cil("/tmp/a/./b/../c"));
+			Assert.Equal("/tmp/a/c", MC.Create.SHARED_CONSUMER_UTILITIES.default_create().format_path(path).@out().to_cil());
 		}
 	}
 }
