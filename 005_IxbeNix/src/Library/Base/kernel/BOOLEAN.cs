@@ -8,5 +8,6 @@ namespace IxbeNix.Library.Base.kernel {
 public abstract class BOOLEAN : Impl.ANY
 {
 	public bool cn {get {return ((BOOLEAN_REF)this).item();}}
+	public bool item {get {return cn;}}
 }
 }

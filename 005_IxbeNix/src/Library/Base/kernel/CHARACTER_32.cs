@@ -8,5 +8,7 @@ namespace IxbeNix.Library.Base.kernel {
 public abstract class CHARACTER_32 : Impl.ANY
 {
 	public uint cq {get {return ((CHARACTER_32_REF)this).item();}}
+	public uint item {get {return cq;}}
+	public uint value {get {return cq;}}
 }
 }

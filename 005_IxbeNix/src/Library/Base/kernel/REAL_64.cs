@@ -8,5 +8,6 @@ namespace IxbeNix.Library.Base.kernel {
 public abstract class REAL_64 : Impl.ANY
 {
 	public double dl {get {return ((dotnet.REAL_64_REF)this).item();}}
+	public double value {get {return dl;}}
 }
 }

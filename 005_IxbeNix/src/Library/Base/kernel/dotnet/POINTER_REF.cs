@@ -27,5 +27,6 @@ public interface REFERENCE_POINTER : POINTER_REF
 public abstract class POINTER : kernel.Impl.ANY
 {
 	public IntPtr dr {get {return ((POINTER_REF)this).item();}}
+	public IntPtr item {get {return dr;}}
 }
 }
