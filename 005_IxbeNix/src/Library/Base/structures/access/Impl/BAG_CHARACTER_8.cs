@@ -376,6 +376,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
     // The shared invariant runs only when the runtime reports that invariants are not already
     // being checked for this type. This guard stops the check from re-entering itself when a
     // routine inside the check calls back into the bag.
+    public static void hnx(IxbeNix.Library.Base.structures.access.BAG_CHARACTER_8 a) {check_invariant(a);}
     public static void check_invariant(IxbeNix.Library.Base.structures.access.BAG_CHARACTER_8 a)
     {
       if (!(PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.structures.access.BAG_CHARACTER_8).TypeHandle)))

@@ -9,7 +9,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.TABLE_BOOLEAN_INTEGER_32))]
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("TABLE", new System.Type[] { typeof(System.Boolean), typeof(System.Int32) })]
-	public abstract class TABLE_BOOLEAN_INTEGER_32 : IxbeNix.Library.Base.structures.access.BAG_BOOLEAN, IxbeNix.Library.Base.structures.access.TABLE_BOOLEAN_INTEGER_32
+	public abstract class TABLE_BOOLEAN_INTEGER_32 : IxbeNix.Library.Base.structures.access.Impl.BAG_BOOLEAN, IxbeNix.Library.Base.structures.access.TABLE_BOOLEAN_INTEGER_32
 	{
 		// Backing flag for object_comparison. It is public and carries the mapped name so the
 		// runtime can find it by that name, so renaming or hiding it would break that lookup.
@@ -43,7 +43,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		
 		// Forwards to hre, which has an empty body, so inserting through the bag interface changes
 		// nothing unless a subclass overrides it.
-		public override void bag_put([System.Runtime.InteropServices.InAttribute] System.Boolean v)
+		public virtual void bag_put([System.Runtime.InteropServices.InAttribute] System.Boolean v)
 		{
 			IxbeNix.Library.Base.structures.access.Impl.TABLE_BOOLEAN_INTEGER_32.hre(this, v);
 		}
@@ -311,12 +311,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		
 		// Both reference-typed bag_put overrides unbox and route to the same boolean bag_put,
 		// keeping every insert path consistent.
-		public override void __bag_put1698([System.Runtime.InteropServices.InAttribute] System.Object v)
+		public virtual void __bag_put1698([System.Runtime.InteropServices.InAttribute] System.Object v)
 		{
 			bag_put(((IxbeNix.Library.Base.kernel.BOOLEAN)v).cn);
 		}
 		
-		public override void __bag_put1699([System.Runtime.InteropServices.InAttribute] System.Object v)
+		public virtual void __bag_put1699([System.Runtime.InteropServices.InAttribute] System.Object v)
 		{
 			bag_put(((IxbeNix.Library.Base.kernel.BOOLEAN)v).cn);
 		}
@@ -379,7 +379,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		
 		// The caller must supply the runtime generic type, because ____type simply returns the
 		// stored value.
-		public TABLE_BOOLEAN_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a)
+		public TABLE_BOOLEAN_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a)
 		{
 			this.hrd = a;
 		}

@@ -17,7 +17,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	]
 	public
 	abstract class TABLE_BOOLEAN_REFERENCE
-		: IxbeNix.Library.Base.structures.access.BAG_BOOLEAN
+		: IxbeNix.Library.Base.structures.access.Impl.BAG_BOOLEAN
 		, IxbeNix.Library.Base.structures.access.TABLE_BOOLEAN_REFERENCE
 	{
 		#region Fields
@@ -82,7 +82,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 
 			// Every insertion, including put and __bag_put1726, ends in hru, whose body is empty.
 			// Subclasses must override bag_put to store values.
-			public override void bag_put([System.Runtime.InteropServices.In] bool @v)
+			public virtual void bag_put([System.Runtime.InteropServices.In] bool @v)
 			{
 				hru(this, v);
 			}
@@ -268,6 +268,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 
 		#endregion
 
+		public static void bag_put(IxbeNix.Library.Base.structures.access.TABLE_BOOLEAN_REFERENCE Current, bool v) {hru(Current, v);}
 		// Static body for bag_put. All regions are empty, so it neither checks nor changes
 		// anything.
 		public static void hru([System.Runtime.InteropServices.In] IxbeNix.Library.Base.structures.access.TABLE_BOOLEAN_REFERENCE @Current, [System.Runtime.InteropServices.In] bool @v)
@@ -341,7 +342,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		#endregion
 		#region feature BAG.bag_put
 
-		public override void __bag_put1726([System.Runtime.InteropServices.In] System.Object @v)
+		public virtual void __bag_put1726([System.Runtime.InteropServices.In] System.Object @v)
 		{
 			bag_put(((IxbeNix.Library.Base.kernel.BOOLEAN)v).cn);
 		}
@@ -427,7 +428,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		#endregion
 		}
 		// The caller supplies the runtime generic type. This is the only place hrt is set.
-		public TABLE_BOOLEAN_REFERENCE(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a_type)
+		public TABLE_BOOLEAN_REFERENCE(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a_type) : base(a_type)
 		{
 			hrt = a_type;
 		}

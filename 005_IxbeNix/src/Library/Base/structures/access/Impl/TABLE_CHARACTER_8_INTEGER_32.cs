@@ -42,7 +42,7 @@ public virtual RT_TYPE __nf4405fbbb74e4686b684d678()
     // position.
     return new RT_BASIC_TYPE() { type = typeof(INTEGER_32__).TypeHandle } ;
 }
-public override void bag_put([In] char v)
+public virtual void bag_put([In] char v)
 {
      // Forwards to hpy, whose body is empty, so inserting through bag_put stores nothing unless a
      // subclass overrides it.
@@ -263,11 +263,11 @@ void access.COLLECTION_REFERENCE.prune_all(object v)
 /// Two untyped bag_put entry points exist and both route to the same character overload, so either
 /// inherited slot behaves the same way.
 /// </summary>
-public override void __bag_put1642([In] object v)
+public virtual void __bag_put1642([In] object v)
 {
      bag_put(((CHARACTER_8)v).dp);
 }
-public override void __bag_put1643([In] object v)
+public virtual void __bag_put1643([In] object v)
 {
      bag_put(((CHARACTER_8)v).dp);
 }
@@ -318,7 +318,7 @@ public static void hpz(access.TABLE_CHARACTER_8_INTEGER_32 a)
     };
      return ;
 }
-public TABLE_CHARACTER_8_INTEGER_32(RT_GENERIC_TYPE a)
+public TABLE_CHARACTER_8_INTEGER_32(RT_GENERIC_TYPE a) : base(a)
 {
 // Kept for ____type; must be set, because nothing else here assigns it.
 this.hpx = a ;

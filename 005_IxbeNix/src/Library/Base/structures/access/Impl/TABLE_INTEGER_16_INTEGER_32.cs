@@ -11,7 +11,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(
 		typeof(IxbeNix.Library.Base.structures.access.TABLE_INTEGER_16_INTEGER_32))]
 	public abstract class TABLE_INTEGER_16_INTEGER_32 :
-		IxbeNix.Library.Base.structures.access.BAG_INTEGER_16,
+		IxbeNix.Library.Base.structures.access.Impl.BAG_INTEGER_16,
 		IxbeNix.Library.Base.structures.access.TABLE_INTEGER_16_INTEGER_32
 	{
 		#region Fields
@@ -56,7 +56,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 
 		// Every typed and untyped put path in this class ends here, so replacing hrm changes
 		// insertion for all of them.
-		public override void bag_put(
+		public virtual void bag_put(
 			[System.Runtime.InteropServices.In]
 			short v)
 		{
@@ -453,7 +453,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 
 		// Both __bag_put overrides unwrap the same way and forward to bag_put, so the two
 		// inherited paths stay consistent.
-		public override void __bag_put1712(
+		public virtual void __bag_put1712(
 			[System.Runtime.InteropServices.In]
 			object v)
 		{
@@ -463,7 +463,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 
 		#region BAG_AS_ACTIVE
 
-		public override void __bag_put1713(
+		public virtual void __bag_put1713(
 			[System.Runtime.InteropServices.In]
 			object v)
 		{
@@ -562,7 +562,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 
 		// Concrete subclasses must pass their runtime generic type; it is stored once here.
 		public TABLE_INTEGER_16_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE
-			a)
+			a) : base(a)
 		{
 			hrl = a;
 		}

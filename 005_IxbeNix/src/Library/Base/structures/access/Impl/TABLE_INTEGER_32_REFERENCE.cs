@@ -42,7 +42,7 @@ public virtual RT_TYPE __nf4405fbbb74e4686b684d678()
     // stored in hpt.
     return new RT_FORMAL_TYPE() { position = 2 } ;
 }
-public override void bag_put([In] int v)
+public virtual void bag_put([In] int v)
 {
      // Insertion goes through hpu, whose body returns at once, so bag_put leaves the table
      // unchanged unless a subclass overrides it.
@@ -260,7 +260,7 @@ void access.COLLECTION_REFERENCE.prune_all(object v)
 {
      this.__prune_all1635(v);
 }
-public override void __bag_put1636([In] object v)
+public virtual void __bag_put1636([In] object v)
 {
      bag_put(((INTEGER_32)v).cv);
 }
@@ -313,7 +313,7 @@ public static void hpv(access.TABLE_INTEGER_32_REFERENCE a)
     };
      return ;
 }
-public TABLE_INTEGER_32_REFERENCE(RT_GENERIC_TYPE a)
+public TABLE_INTEGER_32_REFERENCE(RT_GENERIC_TYPE a) : base(a)
 {
 // The stored generic type is returned by ____type and is later needed to resolve the formal second
 // parameter.

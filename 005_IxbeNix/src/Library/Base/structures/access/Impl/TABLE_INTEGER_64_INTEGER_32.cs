@@ -12,7 +12,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(
 		typeof(IxbeNix.Library.Base.structures.access.TABLE_INTEGER_64_INTEGER_32))]
 	public abstract class TABLE_INTEGER_64_INTEGER_32 :
-		IxbeNix.Library.Base.structures.access.BAG_INTEGER_64,
+		IxbeNix.Library.Base.structures.access.Impl.BAG_INTEGER_64,
 		IxbeNix.Library.Base.structures.access.TABLE_INTEGER_64_INTEGER_32
 	{
 		#region Fields
@@ -58,7 +58,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 
 		// Every typed and untyped put path in this class ends here, so replacing hri changes
 		// insertion for all of them.
-		public override void bag_put(
+		public virtual void bag_put(
 			[System.Runtime.InteropServices.In]
 			long v)
 		{
@@ -455,7 +455,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 
 		// Both __bag_put overrides unwrap the same way and forward to bag_put, so the two
 		// inherited paths stay consistent.
-		public override void __bag_put1705(
+		public virtual void __bag_put1705(
 			[System.Runtime.InteropServices.In]
 			object v)
 		{
@@ -465,7 +465,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 
 		#region BAG_AS_ACTIVE
 
-		public override void __bag_put1706(
+		public virtual void __bag_put1706(
 			[System.Runtime.InteropServices.In]
 			object v)
 		{
@@ -564,7 +564,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 
 		// Concrete subclasses must pass their runtime generic type; it is stored once here.
 		public TABLE_INTEGER_64_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE
-			a)
+			a) : base(a)
 		{
 			hrh = a;
 		}

@@ -18,7 +18,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	]
 	public
 	abstract class TABLE_INTEGER_8_INTEGER_32
-		: IxbeNix.Library.Base.structures.access.BAG_INTEGER_8
+		: IxbeNix.Library.Base.structures.access.Impl.BAG_INTEGER_8
 		, IxbeNix.Library.Base.structures.access.TABLE_INTEGER_8_INTEGER_32
 	{
 		#region Fields
@@ -82,7 +82,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 
 			// Every insertion, including the object-typed put and the __bag_put entry points,
 			// funnels through here and then into hrq.
-			public override void bag_put([System.Runtime.InteropServices.In] sbyte @v)
+			public virtual void bag_put([System.Runtime.InteropServices.In] sbyte @v)
 			{
 				// hrq has an empty body, so a bag_put on this base adds nothing. Subclasses must
 				// override bag_put to store anything.
@@ -271,6 +271,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 
 		#endregion
 
+		public static void bag_put(IxbeNix.Library.Base.structures.access.TABLE_INTEGER_8_INTEGER_32 Current, sbyte v) {hrq(Current, v);}
 		// Static body for bag_put. Precondition, body and postcondition regions are all empty, so
 		// calling it has no effect.
 		public static void hrq([System.Runtime.InteropServices.In] IxbeNix.Library.Base.structures.access.TABLE_INTEGER_8_INTEGER_32 @Current, [System.Runtime.InteropServices.In] sbyte @v)
@@ -348,12 +349,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		#endregion
 		#region feature BAG.bag_put
 
-		public override void __bag_put1719([System.Runtime.InteropServices.In] System.Object @v)
+		public virtual void __bag_put1719([System.Runtime.InteropServices.In] System.Object @v)
 		{
 			bag_put(((IxbeNix.Library.Base.kernel.INTEGER_8)v).cz);
 		}
 		// Second object-typed override of the bag_put slot. It behaves exactly like __bag_put1719.
-		public override void __bag_put1720([System.Runtime.InteropServices.In] System.Object @v)
+		public virtual void __bag_put1720([System.Runtime.InteropServices.In] System.Object @v)
 		{
 			bag_put(((IxbeNix.Library.Base.kernel.INTEGER_8)v).cz);
 		}
@@ -442,7 +443,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		#endregion
 		}
 		// Subclasses must supply the runtime generic type, because nothing else sets hrp.
-		public TABLE_INTEGER_8_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a_type)
+		public TABLE_INTEGER_8_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a_type) : base(a_type)
 		{
 			hrp = a_type;
 		}

@@ -15,7 +15,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[TORDADOR_NAME_ATTRIBUTE ("TABLE", new global::System.Type[] {typeof (ushort), typeof (int)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE (typeof (global::IxbeNix.Library.Base.structures.access.TABLE_NATURAL_16_INTEGER_32))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE (false)]
-	public abstract class TABLE_NATURAL_16_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.BAG_NATURAL_16, global::IxbeNix.Library.Base.structures.access.TABLE_NATURAL_16_INTEGER_32
+	public abstract class TABLE_NATURAL_16_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.Impl.BAG_NATURAL_16, global::IxbeNix.Library.Base.structures.access.TABLE_NATURAL_16_INTEGER_32
 	{
 		// Backing store for object_comparison; the field keeps its Tordador name through the
 		// attribute so runtime reflection and serialization match it by that name.
@@ -40,7 +40,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		}
 		// Delegates to the static body hqk, which is empty here, so a put through this base class
 		// stores nothing; concrete descendants are expected to override bag_put.
-		public override void bag_put ([global::System.Runtime.InteropServices.In]ushort @v)
+		public virtual void bag_put ([global::System.Runtime.InteropServices.In]ushort @v)
 		{
 			@hqk (this, @v);
 		}
@@ -313,12 +313,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		
 		// Two inherited bridge slots with the same signature both map to bag_put so every path
 		// reaches one implementation.
-		public override void __bag_put1663 ([global::System.Runtime.InteropServices.In]object @v)
+		public virtual void __bag_put1663 ([global::System.Runtime.InteropServices.In]object @v)
 		{
 			bag_put (((global::IxbeNix.Library.Base.kernel.NATURAL_16) @v).@df);
 		}
 		
-		public override void __bag_put1664 ([global::System.Runtime.InteropServices.In]object @v)
+		public virtual void __bag_put1664 ([global::System.Runtime.InteropServices.In]object @v)
 		{
 			bag_put (((global::IxbeNix.Library.Base.kernel.NATURAL_16) @v).@df);
 		}
@@ -379,7 +379,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		}
 		
 		// Descendants must pass the runtime generic type so ____type can report it.
-		public TABLE_NATURAL_16_INTEGER_32 (global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE @a)
+		public TABLE_NATURAL_16_INTEGER_32 (global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE @a) : base(@a)
 		{
 			@hqj = @a;
 		}

@@ -13,7 +13,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[TORDADOR_CONSUMABLE_ATTRIBUTE (false)]
 	[RT_INTERFACE_TYPE_ATTRIBUTE (typeof (global::IxbeNix.Library.Base.structures.access.TABLE_NATURAL_32_INTEGER_32))]
 	[TORDADOR_NAME_ATTRIBUTE ("TABLE", new global::System.Type[] {typeof (uint), typeof (int)})]
-	public abstract class TABLE_NATURAL_32_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.BAG_NATURAL_32, global::IxbeNix.Library.Base.structures.access.TABLE_NATURAL_32_INTEGER_32
+	public abstract class TABLE_NATURAL_32_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.Impl.BAG_NATURAL_32, global::IxbeNix.Library.Base.structures.access.TABLE_NATURAL_32_INTEGER_32
 	{
 		// Backing store for object_comparison, kept under its Tordador name for runtime reflection.
 		[TORDADOR_NAME_ATTRIBUTE ("object_comparison")]
@@ -35,7 +35,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		}
 		// Forwards to hqo, whose body is empty, so insertion has no effect unless a descendant
 		// overrides bag_put.
-		public override void bag_put ([global::System.Runtime.InteropServices.In]uint @v)
+		public virtual void bag_put ([global::System.Runtime.InteropServices.In]uint @v)
 		{
 			@hqo (this, @v);
 		}
@@ -304,12 +304,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		}
 		
 		// Both inherited bridge slots route to the single bag_put implementation.
-		public override void __bag_put1670 ([global::System.Runtime.InteropServices.In]object @v)
+		public virtual void __bag_put1670 ([global::System.Runtime.InteropServices.In]object @v)
 		{
 			bag_put (((global::IxbeNix.Library.Base.kernel.NATURAL_32) @v).@dd);
 		}
 		
-		public override void __bag_put1671 ([global::System.Runtime.InteropServices.In]object @v)
+		public virtual void __bag_put1671 ([global::System.Runtime.InteropServices.In]object @v)
 		{
 			bag_put (((global::IxbeNix.Library.Base.kernel.NATURAL_32) @v).@dd);
 		}
@@ -368,7 +368,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		}
 		
 		// Stores the descriptor that ____type returns; descendants must supply it.
-		public TABLE_NATURAL_32_INTEGER_32 (global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE @a)
+		public TABLE_NATURAL_32_INTEGER_32 (global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE @a) : base(@a)
 		{
 			@hqn = @a;
 		}

@@ -4,7 +4,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.TABLE_REAL_64_INTEGER_32))]
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("TABLE", new System.Type[] { typeof(System.Double), typeof(System.Int32) })]
-	public abstract class TABLE_REAL_64_INTEGER_32 : IxbeNix.Library.Base.structures.access.BAG_REAL_64, IxbeNix.Library.Base.structures.access.TABLE_REAL_64_INTEGER_32
+	public abstract class TABLE_REAL_64_INTEGER_32 : IxbeNix.Library.Base.structures.access.Impl.BAG_REAL_64, IxbeNix.Library.Base.structures.access.TABLE_REAL_64_INTEGER_32
 	{
 		// Backing flag for object_comparison. It is public and carries the mapped name so the
 		// runtime can find it by that name, so renaming or hiding it would break that lookup.
@@ -38,7 +38,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		
 		// Delegates to hra, whose body is empty, so a plain bag insert leaves the table unchanged
 		// unless a subclass overrides bag_put.
-		public override void bag_put([System.Runtime.InteropServices.InAttribute] System.Double v)
+		public virtual void bag_put([System.Runtime.InteropServices.InAttribute] System.Double v)
 		{
 			IxbeNix.Library.Base.structures.access.Impl.TABLE_REAL_64_INTEGER_32.hra(this, v);
 		}
@@ -307,12 +307,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		
 		// Both reference-typed bag_put overrides unbox and route to the same double bag_put, so
 		// every insert path behaves the same.
-		public override void __bag_put1691([System.Runtime.InteropServices.InAttribute] System.Object v)
+		public virtual void __bag_put1691([System.Runtime.InteropServices.InAttribute] System.Object v)
 		{
 			bag_put(((IxbeNix.Library.Base.kernel.REAL_64)v).dl);
 		}
 		
-		public override void __bag_put1692([System.Runtime.InteropServices.InAttribute] System.Object v)
+		public virtual void __bag_put1692([System.Runtime.InteropServices.InAttribute] System.Object v)
 		{
 			bag_put(((IxbeNix.Library.Base.kernel.REAL_64)v).dl);
 		}
@@ -376,7 +376,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		
 		// The runtime generic type must be passed in here, because ____type returns whatever was
 		// stored.
-		public TABLE_REAL_64_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a)
+		public TABLE_REAL_64_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a)
 		{
 			this.hqz = a;
 		}

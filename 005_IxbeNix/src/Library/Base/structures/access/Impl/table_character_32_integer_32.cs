@@ -28,7 +28,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		// bag_put forwards to hqc, which has an empty body. Inserting through this class therefore
 		// leaves the table unchanged unless a subclass overrides bag_put. The other three members
 		// delegate to the shared collection routines.
-		public override void bag_put([In] uint v){			TABLE_CHARACTER_32_INTEGER_32.hqc(this, v);		}		public virtual bool is_inserted([In] uint v){			return COLLECTION_CHARACTER_32.hkn(this, v);		}		public virtual void fill([In] IxbeNix.Library.Base.structures.access.CONTAINER_CHARACTER_32 other){			COLLECTION_CHARACTER_32.hko(this, other);		}		public virtual void prune_all([In] uint v){			COLLECTION_CHARACTER_32.hkp(this, v);		}
+		public virtual void bag_put([In] uint v){			TABLE_CHARACTER_32_INTEGER_32.hqc(this, v);		}		public virtual bool is_inserted([In] uint v){			return COLLECTION_CHARACTER_32.hkn(this, v);		}		public virtual void fill([In] IxbeNix.Library.Base.structures.access.CONTAINER_CHARACTER_32 other){			COLLECTION_CHARACTER_32.hko(this, other);		}		public virtual void prune_all([In] uint v){			COLLECTION_CHARACTER_32.hkp(this, v);		}
 		// Most members forward to static routines that take the instance as their first argument,
 		// so overriding here changes behaviour only for this class. standard_twin is a shallow
 		// MemberwiseClone: the copy shares generic_dynamic_type and carries the current
@@ -74,10 +74,10 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		#region Mapping methods
 		// Both numbered bag_put overrides unwrap the item the same way, so every inherited untyped
 		// insertion route reaches the single typed bag_put.
-		public override void __bag_put1649([In] object v) {			bag_put(((CHARACTER_32)v).item);		}
+		public virtual void __bag_put1649([In] object v) {			bag_put(((CHARACTER_32)v).item);		}
 		#endregion
 		#region Mapping methods
-		public override void __bag_put1650([In] object v) {			bag_put(((CHARACTER_32)v).item);		}
+		public virtual void __bag_put1650([In] object v) {			bag_put(((CHARACTER_32)v).item);		}
 		#endregion
 		#region Access
 		// Equals returns false for null and for objects that do not implement the table interface,
@@ -89,5 +89,5 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		#endregion
 		// The runtime generic type must be supplied at construction. ____type returns it
 		// unchanged, and clones share the same instance.
-		public TABLE_CHARACTER_32_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE t0){			generic_dynamic_type = t0;		}	}
+		public TABLE_CHARACTER_32_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE t0) : base(t0){			generic_dynamic_type = t0;		}	}
 }

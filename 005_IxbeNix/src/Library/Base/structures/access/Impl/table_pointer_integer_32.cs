@@ -27,7 +27,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		// bag_put delegates to hqg, which does nothing. No pointer is stored by this class unless
 		// a subclass overrides bag_put. Membership, fill and prune_all use the shared pointer
 		// collection routines.
-		public override void bag_put([In] IntPtr v){			TABLE_POINTER_INTEGER_32.hqg(this, v);		}		public virtual bool is_inserted([In] IntPtr v){			return COLLECTION_POINTER.hkz(this, v);		}		public virtual void fill([In] IxbeNix.Library.Base.structures.access.CONTAINER_POINTER other){			COLLECTION_POINTER.hla(this, other);		}		public virtual void prune_all([In] IntPtr v){			COLLECTION_POINTER.hlb(this, v);		}
+		public virtual void bag_put([In] IntPtr v){			TABLE_POINTER_INTEGER_32.hqg(this, v);		}		public virtual bool is_inserted([In] IntPtr v){			return COLLECTION_POINTER.hkz(this, v);		}		public virtual void fill([In] IxbeNix.Library.Base.structures.access.CONTAINER_POINTER other){			COLLECTION_POINTER.hla(this, other);		}		public virtual void prune_all([In] IntPtr v){			COLLECTION_POINTER.hlb(this, v);		}
 		// The instance is passed to static routines, so each member's behaviour is defined there
 		// rather than here. standard_twin is a shallow MemberwiseClone that keeps the comparison
 		// flag and shares generic_dynamic_type with the original.
@@ -69,10 +69,10 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		#region Mapping methods
 		// Both numbered overrides unwrap the POINTER identically, so all untyped insertion paths
 		// converge on the typed bag_put.
-		public override void __bag_put1656([In] object v) {			bag_put(((POINTER)v).item);		}
+		public virtual void __bag_put1656([In] object v) {			bag_put(((POINTER)v).item);		}
 		#endregion
 		#region Mapping methods
-		public override void __bag_put1657([In] object v) {			bag_put(((POINTER)v).item);		}
+		public virtual void __bag_put1657([In] object v) {			bag_put(((POINTER)v).item);		}
 		#endregion
 		#region Access
 		// Equals yields false for null or for a non-table argument without calling is_equal.
@@ -83,5 +83,5 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		#endregion
 		// The generic type passed in is stored as-is and returned by ____type. Shallow clones
 		// share it.
-		public TABLE_POINTER_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE t0){			generic_dynamic_type = t0;		}	}
+		public TABLE_POINTER_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE t0) : base(t0){			generic_dynamic_type = t0;		}	}
 }

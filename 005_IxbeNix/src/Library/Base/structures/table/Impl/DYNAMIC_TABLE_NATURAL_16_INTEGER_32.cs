@@ -23,7 +23,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl{
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_NATURAL_16_INTEGER_32))]
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 [TORDADOR_NAME_ATTRIBUTE("DYNAMIC_TABLE", new System.Type[] { typeof(ushort), typeof(int) })]
-public abstract class DYNAMIC_TABLE_NATURAL_16_INTEGER_32 : IxbeNix.Library.Base.structures.access.TABLE_NATURAL_16_INTEGER_32, IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_NATURAL_16_INTEGER_32{
+public abstract class DYNAMIC_TABLE_NATURAL_16_INTEGER_32 : IxbeNix.Library.Base.structures.access.Impl.TABLE_NATURAL_16_INTEGER_32, IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_NATURAL_16_INTEGER_32{
 
 // Holds the comparison mode. object_comparison reads it and _set_object_comparison writes it, so
 // the two always agree.
@@ -53,7 +53,7 @@ public override void bag_put([In] ushort v)
   TABLE_NATURAL_16_INTEGER_32_static.hqk((DYNAMIC_TABLE_NATURAL_16_INTEGER_32)this, v);
 }
 
-public override bool prunable()
+public virtual bool prunable()
 {
   return hsw(this);
 }
@@ -304,11 +304,11 @@ public virtual void __prune_all1758 ([In] object v)
 
  void COLLECTION_REFERENCE.prune_all (object v) { this.__prune_all1758(v); } 
 
-public override void __bag_put1759 ([In] object v)
+public virtual void __bag_put1759 ([In] object v)
  {  this.bag_put(((NATURAL_16)((NATURAL_16)v)).df);   }
 
 
-public override void __bag_put1760 ([In] object v)
+public virtual void __bag_put1760 ([In] object v)
  {  this.bag_put(((NATURAL_16)((NATURAL_16)v)).df);   }
 
 
@@ -360,7 +360,7 @@ public static void hsx (IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_NATU
   if(!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_NATURAL_16_INTEGER_32).TypeHandle)){TABLE_NATURAL_16_INTEGER_32_static.hql(a);}
 }
 // The descriptor must be supplied at construction, because ____type returns it.
-public  DYNAMIC_TABLE_NATURAL_16_INTEGER_32(RT_GENERIC_TYPE a1){
+public  DYNAMIC_TABLE_NATURAL_16_INTEGER_32(RT_GENERIC_TYPE a1) : base(a1){
 hsv=a1;
 }
 } // class DYNAMIC_TABLE_NATURAL_16_INTEGER_32

@@ -23,7 +23,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl{
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_NATURAL_32_INTEGER_32))]
 [TORDADOR_NAME_ATTRIBUTE("DYNAMIC_TABLE", new System.Type[] { typeof(uint), typeof(int) })]
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-public abstract class DYNAMIC_TABLE_NATURAL_32_INTEGER_32 : IxbeNix.Library.Base.structures.access.TABLE_NATURAL_32_INTEGER_32, IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_NATURAL_32_INTEGER_32{
+public abstract class DYNAMIC_TABLE_NATURAL_32_INTEGER_32 : IxbeNix.Library.Base.structures.access.Impl.TABLE_NATURAL_32_INTEGER_32, IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_NATURAL_32_INTEGER_32{
 
 // Holds the comparison mode. object_comparison reads it and _set_object_comparison writes it, so
 // the two always agree.
@@ -53,7 +53,7 @@ public override void bag_put([In] uint v)
   TABLE_NATURAL_32_INTEGER_32_static.hqo((DYNAMIC_TABLE_NATURAL_32_INTEGER_32)this, v);
 }
 
-public override bool prunable()
+public virtual bool prunable()
 {
   return hta(this);
 }
@@ -304,11 +304,11 @@ public virtual void __prune_all1765 ([In] object v)
 
  void COLLECTION_REFERENCE.prune_all (object v) { this.__prune_all1765(v); } 
 
-public override void __bag_put1766 ([In] object v)
+public virtual void __bag_put1766 ([In] object v)
  {  this.bag_put(((NATURAL_32)((NATURAL_32)v)).dd);   }
 
 
-public override void __bag_put1767 ([In] object v)
+public virtual void __bag_put1767 ([In] object v)
  {  this.bag_put(((NATURAL_32)((NATURAL_32)v)).dd);   }
 
 
@@ -360,7 +360,7 @@ public static void htb (IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_NATU
   if(!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_NATURAL_32_INTEGER_32).TypeHandle)){TABLE_NATURAL_32_INTEGER_32_static.hqp(a);}
 }
 // The descriptor must be supplied at construction, because ____type returns it.
-public  DYNAMIC_TABLE_NATURAL_32_INTEGER_32(RT_GENERIC_TYPE a1){
+public  DYNAMIC_TABLE_NATURAL_32_INTEGER_32(RT_GENERIC_TYPE a1) : base(a1){
 hsz=a1;
 }
 } // class DYNAMIC_TABLE_NATURAL_32_INTEGER_32

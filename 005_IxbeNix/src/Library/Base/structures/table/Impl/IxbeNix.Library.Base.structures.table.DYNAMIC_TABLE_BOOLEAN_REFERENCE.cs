@@ -16,7 +16,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(table.DYNAMIC_TABLE_BOOLEAN_REFERENCE))]
 [TORDADOR_NAME_ATTRIBUTE("DYNAMIC_TABLE", new Type[] { typeof(bool), typeof(ANY) })]
 public abstract class DYNAMIC_TABLE_BOOLEAN_REFERENCE:
-	access.TABLE_BOOLEAN_REFERENCE,
+	access.Impl.TABLE_BOOLEAN_REFERENCE,
 	table.DYNAMIC_TABLE_BOOLEAN_REFERENCE
 {
 	// Runtime descriptor for the first generic parameter, the basic type bool.
@@ -41,7 +41,7 @@ public abstract class DYNAMIC_TABLE_BOOLEAN_REFERENCE:
 		access.Impl.TABLE_BOOLEAN_REFERENCE.bag_put(this, v);
 	}
 
-	public override bool prunable()
+	public virtual bool prunable()
 	{
 		// Forwards to the static prunable below, which always answers true for this class.
 		return table.Impl.DYNAMIC_TABLE_BOOLEAN_REFERENCE.prunable(this);
@@ -360,7 +360,7 @@ public abstract class DYNAMIC_TABLE_BOOLEAN_REFERENCE:
 	}
 
 	// wrapper
-	public override void __bag_put1836 ([In] object v)
+	public virtual void __bag_put1836 ([In] object v)
 	{
 		// Only one untyped bag_put slot is overridden here, unlike the byte-keyed table.
 		bag_put(((kernel.BOOLEAN)v).item);
@@ -442,7 +442,7 @@ public abstract class DYNAMIC_TABLE_BOOLEAN_REFERENCE:
 
 	// Descendants must pass the generic type descriptor; without it the formal value type cannot
 	// be resolved.
-	public DYNAMIC_TABLE_BOOLEAN_REFERENCE(RT_GENERIC_TYPE t)
+	public DYNAMIC_TABLE_BOOLEAN_REFERENCE(RT_GENERIC_TYPE t) : base(t)
 	{
 		_generic_type = t;
 	}

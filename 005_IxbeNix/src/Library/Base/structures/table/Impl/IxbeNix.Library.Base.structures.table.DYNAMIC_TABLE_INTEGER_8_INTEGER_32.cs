@@ -16,7 +16,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 [TORDADOR_NAME_ATTRIBUTE("DYNAMIC_TABLE", new Type[] { typeof(sbyte), typeof(int) })]
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(table.DYNAMIC_TABLE_INTEGER_8_INTEGER_32))]
 public abstract class DYNAMIC_TABLE_INTEGER_8_INTEGER_32:
-	access.TABLE_INTEGER_8_INTEGER_32,
+	access.Impl.TABLE_INTEGER_8_INTEGER_32,
 	table.DYNAMIC_TABLE_INTEGER_8_INTEGER_32
 {
 	// Runtime descriptor for the first generic parameter, here the basic type sbyte.
@@ -40,7 +40,7 @@ public abstract class DYNAMIC_TABLE_INTEGER_8_INTEGER_32:
 		access.Impl.TABLE_INTEGER_8_INTEGER_32.bag_put(this, v);
 	}
 
-	public override bool prunable()
+	public virtual bool prunable()
 	{
 		// Forwards to the static prunable below, which always answers true for this class.
 		return table.Impl.DYNAMIC_TABLE_INTEGER_8_INTEGER_32.prunable(this);
@@ -360,7 +360,7 @@ public abstract class DYNAMIC_TABLE_INTEGER_8_INTEGER_32:
 	}
 
 	// wrapper
-	public override void __bag_put1829 ([In] object v)
+	public virtual void __bag_put1829 ([In] object v)
 	{
 		// Two inherited untyped bag_put slots both unbox to the same typed bag_put, so either path
 		// behaves identically.
@@ -368,7 +368,7 @@ public abstract class DYNAMIC_TABLE_INTEGER_8_INTEGER_32:
 	}
 
 	// wrapper
-	public override void __bag_put1830 ([In] object v)
+	public virtual void __bag_put1830 ([In] object v)
 	{
 		bag_put(((kernel.INTEGER_8)v).item);
 	}
@@ -449,7 +449,7 @@ public abstract class DYNAMIC_TABLE_INTEGER_8_INTEGER_32:
 
 	// Descendants must pass the generic type descriptor; it is stored unchanged and returned by
 	// ____type.
-	public DYNAMIC_TABLE_INTEGER_8_INTEGER_32(RT_GENERIC_TYPE t)
+	public DYNAMIC_TABLE_INTEGER_8_INTEGER_32(RT_GENERIC_TYPE t) : base(t)
 	{
 		_generic_type = t;
 	}

@@ -19,7 +19,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl {
         [TORDADOR_NAME_ATTRIBUTE("DYNAMIC_TABLE", new System.Type[] {typeof(char), typeof(int)})]
         [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
         [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_CHARACTER_8_INTEGER_32))]
-        public abstract class DYNAMIC_TABLE_CHARACTER_8_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.TABLE_CHARACTER_8_INTEGER_32, global::IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_CHARACTER_8_INTEGER_32
+        public abstract class DYNAMIC_TABLE_CHARACTER_8_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.Impl.TABLE_CHARACTER_8_INTEGER_32, global::IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_CHARACTER_8_INTEGER_32
         {
             #region Instance Attributes
             
@@ -71,7 +71,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl {
             }
             // Delegates to is_prunable, which always returns true, so removal is always reported
             // as allowed for this table.
-            public override global::System.Boolean @prunable()
+            public virtual global::System.Boolean @prunable()
             {
                 return @is_prunable(this);
             }
@@ -313,10 +313,10 @@ namespace IxbeNix.Library.Base.structures.table.Impl {
             #region 'ACTIVE_REFERENCE' (6)
             // Both bag_put bridges unwrap the same way. Keep them identical so every interface
             // path inserts the same value.
-            public override void __bag_put1815([In]global::System.Object v) {
+            public virtual void __bag_put1815([In]global::System.Object v) {
                 bag_put((global::System.Char)((global::IxbeNix.Library.Base.kernel.CHARACTER_8)v).dp);
             }
-            public override void __bag_put1816([In]global::System.Object v) {
+            public virtual void __bag_put1816([In]global::System.Object v) {
                 bag_put((global::System.Char)((global::IxbeNix.Library.Base.kernel.CHARACTER_8)v).dp);
             }
             #endregion
@@ -368,7 +368,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl {
             }
             // Subclasses must pass their runtime generic type here. It is stored without
             // validation.
-            public DYNAMIC_TABLE_CHARACTER_8_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) {
+            public DYNAMIC_TABLE_CHARACTER_8_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a) {
                 generic_type = a;
             }
         }

@@ -19,7 +19,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl {
         [TORDADOR_NAME_ATTRIBUTE("DYNAMIC_TABLE", new System.Type[] {typeof(short), typeof(int)})]
         [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
         [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_INTEGER_16_INTEGER_32))]
-        public abstract class DYNAMIC_TABLE_INTEGER_16_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.TABLE_INTEGER_16_INTEGER_32, global::IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_INTEGER_16_INTEGER_32
+        public abstract class DYNAMIC_TABLE_INTEGER_16_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.Impl.TABLE_INTEGER_16_INTEGER_32, global::IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_INTEGER_16_INTEGER_32
         {
             #region Instance Attributes
             
@@ -67,7 +67,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl {
                 global::IxbeNix.Library.Base.structures.access.Impl.TABLE_INTEGER_16_INTEGER_32.@hrm(this, @v);
             }
             // Always true, because is_prunable returns a constant.
-            public override global::System.Boolean @prunable()
+            public virtual global::System.Boolean @prunable()
             {
                 return @is_prunable(this);
             }
@@ -305,10 +305,10 @@ namespace IxbeNix.Library.Base.structures.table.Impl {
             #region 'ACTIVE_REFERENCE' (6)
             // Both bag_put bridges must stay identical so each interface inserts the same
             // unwrapped value.
-            public override void __bag_put1822([In]global::System.Object v) {
+            public virtual void __bag_put1822([In]global::System.Object v) {
                 bag_put((global::System.Int16)((global::IxbeNix.Library.Base.kernel.INTEGER_16)v).cx);
             }
-            public override void __bag_put1823([In]global::System.Object v) {
+            public virtual void __bag_put1823([In]global::System.Object v) {
                 bag_put((global::System.Int16)((global::IxbeNix.Library.Base.kernel.INTEGER_16)v).cx);
             }
             #endregion
@@ -356,7 +356,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl {
                 }
             }
             // The descriptor is stored as given, with no null check.
-            public DYNAMIC_TABLE_INTEGER_16_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) {
+            public DYNAMIC_TABLE_INTEGER_16_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a) {
                 generic_type = a;
             }
         }
