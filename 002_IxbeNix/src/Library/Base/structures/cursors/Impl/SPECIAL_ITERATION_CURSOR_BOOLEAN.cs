@@ -3,7 +3,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("SPECIAL_ITERATION_CURSOR", new System.Type[]{typeof(bool)})]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.cursors.SPECIAL_ITERATION_CURSOR_BOOLEAN))]
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public class SPECIAL_ITERATION_CURSOR_BOOLEAN : IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_BOOLEAN_REFERENCE, IxbeNix.Library.Base.structures.cursors.SPECIAL_ITERATION_CURSOR_BOOLEAN {
+	public class SPECIAL_ITERATION_CURSOR_BOOLEAN : IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_BOOLEAN_REFERENCE, IxbeNix.Library.Base.structures.cursors.SPECIAL_ITERATION_CURSOR_BOOLEAN {
 		[IxbeNix.Runtime.CA.TYPE_FEATURE_ATTRIBUTE("_IxbeNix.MetadataConsumer_type_3112")]
 		[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("target")]
 		public IxbeNix.Library.Base.kernel.dotnet.SPECIAL_BOOLEAN target_value;

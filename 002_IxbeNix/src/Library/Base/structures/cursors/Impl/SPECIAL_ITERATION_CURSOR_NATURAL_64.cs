@@ -19,7 +19,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 	using KERNEL = IxbeNix.Library.Base.kernel;
 	using CURSORS = IxbeNix.Library.Base.structures.cursors;
 	using ANY_IMPLEMENTATION = IxbeNix.Library.Base.kernel.Impl.ANY;
-	using GENERAL_SPECIAL_CURSOR = IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_64_REFERENCE;
+	using GENERAL_SPECIAL_CURSOR = IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_64_REFERENCE;
 	
 	/// <summary>
 	/// Description: Iteration cursors for SPECIAL items.

@@ -15,7 +15,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 	[TORDADOR_NAME_ATTRIBUTE("ARRAYED_LIST_ITERATION_CURSOR", new Type[] {
 		typeof(System.Int64)})]
 	[Serializable]
-	public class ARRAYED_LIST_ITERATION_CURSOR_INTEGER_64 : IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_INTEGER_64_REFERENCE, IxbeNix.Library.Base.structures.cursors.ARRAYED_LIST_ITERATION_CURSOR_INTEGER_64
+	public class ARRAYED_LIST_ITERATION_CURSOR_INTEGER_64 : IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_INTEGER_64_REFERENCE, IxbeNix.Library.Base.structures.cursors.ARRAYED_LIST_ITERATION_CURSOR_INTEGER_64
 	{
 		[TYPE_FEATURE_ATTRIBUTE("_IxbeNix.MetadataConsumer_type_3123")]
 		[TORDADOR_NAME_ATTRIBUTE("target")]

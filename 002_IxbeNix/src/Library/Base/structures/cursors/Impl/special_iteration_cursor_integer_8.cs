@@ -24,7 +24,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	#endregion
 	[Serializable]
-	public class SPECIAL_ITERATION_CURSOR_INTEGER_8 : IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_INTEGER_8_REFERENCE, IxbeNix.Library.Base.structures.cursors.SPECIAL_ITERATION_CURSOR_INTEGER_8 {
+	public class SPECIAL_ITERATION_CURSOR_INTEGER_8 : IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_INTEGER_8_REFERENCE, IxbeNix.Library.Base.structures.cursors.SPECIAL_ITERATION_CURSOR_INTEGER_8 {
 	#endregion
 	
 	#region Attributes

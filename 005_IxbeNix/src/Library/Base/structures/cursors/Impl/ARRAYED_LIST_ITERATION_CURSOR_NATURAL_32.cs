@@ -25,7 +25,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 	[global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("ARRAYED_LIST_ITERATION_CURSOR", new global::System.Type[] { typeof(uint) })]
 	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.structures.cursors.ARRAYED_LIST_ITERATION_CURSOR_NATURAL_32))]
 	[global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public class ARRAYED_LIST_ITERATION_CURSOR_NATURAL_32 : global::IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_32_REFERENCE, global::IxbeNix.Library.Base.structures.cursors.ARRAYED_LIST_ITERATION_CURSOR_NATURAL_32
+	public class ARRAYED_LIST_ITERATION_CURSOR_NATURAL_32 : global::IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_32_REFERENCE, global::IxbeNix.Library.Base.structures.cursors.ARRAYED_LIST_ITERATION_CURSOR_NATURAL_32
 	{
 		// List being iterated. The validity check compares its current area against fkv, so it
 		// must stay the same object that make was given.

@@ -3,7 +3,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.structures.cursors.ARRAY_ITERATION_CURSOR_NATURAL_64))]
 	[global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("ARRAY_ITERATION_CURSOR", new global::System.Type[] {typeof(ulong)})]
-	public class ARRAY_ITERATION_CURSOR_NATURAL_64 : global::IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_64_REFERENCE, global::IxbeNix.Library.Base.structures.cursors.ARRAY_ITERATION_CURSOR_NATURAL_64 {
+	public class ARRAY_ITERATION_CURSOR_NATURAL_64 : global::IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_64_REFERENCE, global::IxbeNix.Library.Base.structures.cursors.ARRAY_ITERATION_CURSOR_NATURAL_64 {
 		[global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("target")]
 		[global::IxbeNix.Runtime.CA.TYPE_FEATURE_ATTRIBUTE("_IxbeNix.MetadataConsumer_type_2565")]
 		public global::IxbeNix.Library.Base.kernel.ARRAY_NATURAL_64 fqt;

@@ -14,7 +14,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.cursors.ARRAY_ITERATION_CURSOR_NATURAL_8))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	public class ARRAY_ITERATION_CURSOR_NATURAL_8:
-							IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_8_REFERENCE,
+							IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_8_REFERENCE,
 							IxbeNix.Library.Base.structures.cursors.ARRAY_ITERATION_CURSOR_NATURAL_8
 	{
 	#region Attributes

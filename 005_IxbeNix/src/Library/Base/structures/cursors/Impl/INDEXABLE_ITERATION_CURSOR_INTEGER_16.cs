@@ -268,6 +268,14 @@ public abstract class INDEXABLE_ITERATION_CURSOR_INTEGER_16 : IxbeNix.Library.Ba
 		}
 	}
 
+	// Deferred: the step, the copies moved from this cursor and a fresh cursor come from the descendants.
+	public abstract int step();
+	public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE reversed();
+	public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE incremented(int n);
+	public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE decremented(int n);
+	public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE with_step(int n);
+	public abstract IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+
 	// Every subclass must supply its runtime generic type here; no other constructor exists.
 	public INDEXABLE_ITERATION_CURSOR_INTEGER_16 (RTT.RT_GENERIC_TYPE a) { this.eck = a; }
 

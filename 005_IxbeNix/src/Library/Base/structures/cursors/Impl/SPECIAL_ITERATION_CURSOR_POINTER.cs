@@ -10,7 +10,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.cursors.SPECIAL_ITERATION_CURSOR_POINTER))]
-	public class SPECIAL_ITERATION_CURSOR_POINTER : global::IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_POINTER_REFERENCE, global::IxbeNix.Library.Base.structures.cursors.SPECIAL_ITERATION_CURSOR_POINTER
+	public class SPECIAL_ITERATION_CURSOR_POINTER : global::IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_POINTER_REFERENCE, global::IxbeNix.Library.Base.structures.cursors.SPECIAL_ITERATION_CURSOR_POINTER
 	{
 		[TYPE_FEATURE_ATTRIBUTE(@"_IxbeNix.MetadataConsumer_type_2552")]
 		[TORDADOR_NAME_ATTRIBUTE(@"target")]

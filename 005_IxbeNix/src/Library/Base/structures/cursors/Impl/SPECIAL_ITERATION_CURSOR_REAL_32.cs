@@ -10,8 +10,8 @@ using IxbeNix.Library.Base.support.dotnet;
 
 namespace IxbeNix.Library.Base.structures.cursors.Impl
 {
-	[ IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false), Serializable, IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.cursors.SPECIAL_ITERATION_CURSOR_REAL_32)), IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("SPECIAL_ITERATION_CURSOR", (Type[]) (new Type[] {typeof(float)}))]
-	public class SPECIAL_ITERATION_CURSOR_REAL_32 : IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE, IxbeNix.Library.Base.structures.cursors.SPECIAL_ITERATION_CURSOR_REAL_32
+	[ IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false), Serializable, IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.cursors.SPECIAL_ITERATION_CURSOR_REAL_32)), IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("SPECIAL_ITERATION_CURSOR", new Type[] {typeof(float)})]
+	public class SPECIAL_ITERATION_CURSOR_REAL_32 : IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE, IxbeNix.Library.Base.structures.cursors.SPECIAL_ITERATION_CURSOR_REAL_32
 	{
 	#region Access
 
@@ -422,7 +422,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 
 		// Explicit interface entry; it routes to target through __target920 so every interface
 		// view sees the same block.
-		IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REAL_32 TYPED_INDEXABLE_ITERATION_CURSOR_REAL_32_REFERENCE.target()
+		IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REAL_32 IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_REAL_32_REFERENCE.target()
 		{
 			return __target920();
 		}

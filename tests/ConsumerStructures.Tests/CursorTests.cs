@@ -1,0 +1,36 @@
+using IxbeNix.Runtime.Types;
+using Xunit;
+using ANY_CURSOR = IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE;
+using CC = IxbeNix.Library.Base.structures.cursors.Create;
+using INDEXABLE_CURSOR = IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE;
+using SC = IxbeNix.Library.Base.kernel.dotnet.Create;
+using TC = IxbeNix.Library.Base.structures.table.Create;
+
+namespace ConsumerStructures.Tests {
+	public class CursorTests {
+		static RT_GENERIC_TYPE T() { return new RT_GENERIC_TYPE(); }
+
+		static System.Collections.Generic.List<object> Walk(ANY_CURSOR c) {
+			var items = new System.Collections.Generic.List<object>();
+			for (; !c.after(); c.forth()) items.Add(c.item());
+			return items;
+		}
+
+		[Fact]
+		public void Special_cursor_walks_its_area_forwards_and_reversed_backwards() {
+			var area = SC.SPECIAL_REFERENCE.make_from_native_array(new object[] { "a", "b", "c" }, T());
+			var c = CC.SPECIAL_ITERATION_CURSOR_REFERENCE.make(area, T());
+			var back = (ANY_CURSOR)((INDEXABLE_CURSOR)c).reversed();
+			Assert.Equal(new object[] { "a", "b", "c" }, Walk((ANY_CURSOR)c));
+			Assert.Equal(new object[] { "c", "b", "a" }, Walk(back));
+		}
+
+		[Fact]
+		public void Hash_table_cursor_walks_the_items_in_the_order_they_were_put() {
+			var table = TC.HASH_TABLE_REFERENCE_REFERENCE.make_equal(1, T());
+			table.extend("one", "k1"); table.extend("two", "k2"); table.extend("three", "k3");
+			var c = CC.HASH_TABLE_ITERATION_CURSOR_REFERENCE_REFERENCE.make(table, T());
+			Assert.Equal(new object[] { "one", "two", "three" }, Walk(c));
+		}
+	}
+}
