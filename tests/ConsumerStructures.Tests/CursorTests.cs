@@ -3,6 +3,7 @@ using Xunit;
 using ANY_CURSOR = IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE;
 using CC = IxbeNix.Library.Base.structures.cursors.Create;
 using INDEXABLE_CURSOR = IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE;
+using S32 = IxbeNix.Library.Base.kernel.@string.Create.STRING_32;
 using SC = IxbeNix.Library.Base.kernel.dotnet.Create;
 using TC = IxbeNix.Library.Base.structures.table.Create;
 
@@ -28,7 +29,7 @@ namespace ConsumerStructures.Tests {
 		[Fact]
 		public void Hash_table_cursor_walks_the_items_in_the_order_they_were_put() {
 			var table = TC.HASH_TABLE_REFERENCE_REFERENCE.make_equal(1, T());
-			table.extend("one", "k1"); table.extend("two", "k2"); table.extend("three", "k3");
+			table.extend("one", S32.make_from_cil("k1")); table.extend("two", S32.make_from_cil("k2")); table.extend("three", S32.make_from_cil("k3"));
 			var c = CC.HASH_TABLE_ITERATION_CURSOR_REFERENCE_REFERENCE.make(table, T());
 			Assert.Equal(new object[] { "one", "two", "three" }, Walk(c));
 		}
