@@ -2,6 +2,7 @@ using IxbeNix.Runtime.Types;
 using Xunit;
 using ANY_CURSOR = IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE;
 using CC = IxbeNix.Library.Base.structures.cursors.Create;
+using INDEXABLE_INTEGER_16 = IxbeNix.Library.Base.structures.cursors.Impl.INDEXABLE_ITERATION_CURSOR_INTEGER_16;
 using INDEXABLE_CURSOR = IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE;
 using S32 = IxbeNix.Library.Base.kernel.@string.Create.STRING_32;
 using SC = IxbeNix.Library.Base.kernel.dotnet.Create;
@@ -32,6 +33,16 @@ namespace ConsumerStructures.Tests {
 			table.extend("one", S32.make_from_cil("k1")); table.extend("two", S32.make_from_cil("k2")); table.extend("three", S32.make_from_cil("k3"));
 			var c = CC.HASH_TABLE_ITERATION_CURSOR_REFERENCE_REFERENCE.make(table, T());
 			Assert.Equal(new object[] { "one", "two", "three" }, Walk(c));
+		}
+
+		[Fact]
+		public void A_cursor_moving_by_a_step_of_zero_fails_the_step_positive_invariant() {
+			var area = SC.SPECIAL_INTEGER_16.make_from_native_array(new short[] { 1, 2 }, T());
+			var c = CC.SPECIAL_ITERATION_CURSOR_INTEGER_16.make(area, T());
+			INDEXABLE_INTEGER_16.ecl(c);
+			var still = (IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_INTEGER_16)((INDEXABLE_CURSOR)c).with_step(0);
+			var e = Assert.Throws<IxbeNix.Runtime.TORDADOR_EXCEPTION>(() => INDEXABLE_INTEGER_16.ecl(still));
+			Assert.Equal("step_positive", e.tag);
 		}
 	}
 }
