@@ -12,3 +12,13 @@ namespace IxbeNix.Library.Base.structures.cursors
 	/// <summary>Position in a two-way list.</summary>
 	public interface TWO_WAY_LIST_CURSOR_REFERENCE : LINKED_LIST_CURSOR_REFERENCE {}
 }
+
+namespace IxbeNix.Library.Base.structures.cursors
+{
+	/// <summary>Cursor over the characters of a string, or of part of it.</summary>
+	public interface STRING_ITERATION_CURSOR : kernel.ITERATION_CURSOR_REFERENCE, kernel.ITERATION_CURSOR_CHARACTER_32
+	{
+		void make(kernel.@string.READABLE_STRING_GENERAL s);
+		void make_from_substring(kernel.@string.READABLE_STRING_GENERAL s, int start_index, int end_index);
+	}
+}

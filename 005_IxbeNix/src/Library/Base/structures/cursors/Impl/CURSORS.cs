@@ -43,3 +43,32 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 		public TWO_WAY_LIST_CURSOR_REFERENCE(RT_GENERIC_TYPE a) : base(a) {}
 	}
 }
+
+namespace IxbeNix.Library.Base.structures.cursors.Impl
+{
+	/// <summary>
+	/// Walks the characters of target from area_index to area_last_index (1-based); each item is the
+	/// character's code as a CHARACTER_32.
+	/// </summary>
+	[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("STRING_ITERATION_CURSOR"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(cursors.STRING_ITERATION_CURSOR))]
+	public class STRING_ITERATION_CURSOR : kernel.Impl.ANY, cursors.STRING_ITERATION_CURSOR
+	{
+		public kernel.@string.READABLE_STRING_GENERAL target;
+		public string text;
+		public int area_index;
+		public int area_last_index;
+
+		public virtual void make(kernel.@string.READABLE_STRING_GENERAL s) {make_from_substring(s, 1, s.count());}
+		public virtual void make_from_substring(kernel.@string.READABLE_STRING_GENERAL s, int start_index, int end_index) {
+			target = s;
+			text = s.to_cil();
+			area_index = start_index;
+			area_last_index = end_index;
+		}
+		public virtual object item() {return (uint)text[area_index - 1];}
+		public virtual bool after() {return area_index > area_last_index;}
+		public virtual void forth() {area_index++;}
+		[System.Runtime.InteropServices.ComVisible(false)]
+		public virtual RT_TYPE __n85a8d01353cf540d72ae367d() {return new RT_BASIC_TYPE {type = typeof(uint).TypeHandle};}
+	}
+}
