@@ -132,4 +132,7 @@ namespace IxbeNix.Library.Base.structures.cursors
 
 	/// <summary>Cursor over the items of a hash table of references.</summary>
 	public interface HASH_TABLE_ITERATION_CURSOR_REFERENCE_REFERENCE : READABLE_INDEXABLE_ITERATION_CURSOR_REFERENCE, ITERATION_CURSOR_REFERENCE {}
+
+	/// <summary>Cursor over the items of a hash table of references keyed by integers.</summary>
+	public interface HASH_TABLE_ITERATION_CURSOR_REFERENCE_INTEGER_32 : HASH_TABLE_ITERATION_CURSOR_REFERENCE_REFERENCE {}
 }
