@@ -2,7 +2,6 @@ namespace IxbeNix.Library.Base.structures.table
 {
 	// Typed tables that can grow and shrink: the interfaces the DYNAMIC_TABLE Impl classes name.
 	public interface DYNAMIC_TABLE_BOOLEAN_REFERENCE : access.TABLE_BOOLEAN_REFERENCE {}
-	public interface DYNAMIC_TABLE_INTEGER_32_REFERENCE : access.TABLE_INTEGER_32_REFERENCE {}
 	public interface DYNAMIC_TABLE_INTEGER_32_INTEGER_32 : access.TABLE_INTEGER_32_INTEGER_32 {}
 	public interface DYNAMIC_TABLE_CHARACTER_8_INTEGER_32 : access.TABLE_CHARACTER_8_INTEGER_32 {}
 	public interface DYNAMIC_TABLE_CHARACTER_32_INTEGER_32 : access.TABLE_CHARACTER_32_INTEGER_32 {}

@@ -110,9 +110,10 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 			for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) n++;
 			return n;
 		}
-		// COLLECTION over the items: whether v is one (by is_equal under object_comparison), every
+		// COLLECTION over the items: whether v is one (expanded items by value, others by is_equal
+		// under object_comparison), every
 		// item of other put under itself as key, every entry holding v taken out.
-		protected bool holds(object a, object v) {return a == v || object_comparison && a is kernel.ANY && ((kernel.ANY)a).is_equal(v);}
+		protected bool holds(object a, object v) {return a == v || (a is System.ValueType ? a.Equals(v) : object_comparison && a is kernel.ANY && ((kernel.ANY)a).is_equal(v));}
 		public virtual bool is_inserted([In] object v) {
 			for (int i = 0; i < count; i++) if (holds(items()[i], v)) return true;
 			return false;
