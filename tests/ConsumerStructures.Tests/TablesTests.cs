@@ -86,5 +86,17 @@ namespace ConsumerStructures.Tests {
 			Assert.Equal("one", exact.item(S32.make_from_cil("Key")));
 			Assert.Null(exact.item(S32.make_from_cil("key")));
 		}
+
+		[Fact]
+		public void Integer_table_prunes_an_item_and_still_finds_the_later_keys() {
+			var t = TC.HASH_TABLE_INTEGER_32_REFERENCE.make_equal(1, T());
+			t.extend(7, S32.make_from_cil("a")); t.extend(8, S32.make_from_cil("b")); t.extend(7, S32.make_from_cil("c"));
+			Assert.True(t.has(8));
+			t.prune(7);
+			Assert.Equal(0, t.item(S32.make_from_cil("a")));
+			Assert.Equal(8, t.item(S32.make_from_cil("b")));
+			Assert.Equal(7, t.item(S32.make_from_cil("c")));
+			Assert.Equal(new[] { 8, 7 }, ((IxbeNix.Library.Base.kernel.dotnet.Impl.SPECIAL_INTEGER_32)t.content()).native_array);
+		}
 	}
 }

@@ -60,6 +60,10 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 				return;
 			}
 		}
+		int storage.FINITE_REFERENCE.count() {return count;}
+		// The index type, INTEGER_32.
+		[ComVisible(false)]
+		public virtual RT_TYPE __na3eba1f4925605b91cfe8bc3() {return new RT_BASIC_TYPE {type = typeof(int).TypeHandle};}
 		[ComVisible(false)]
 		public virtual RT_TYPE readable_indexable_generic_type() {return generic_type;}
 		[ComVisible(false)]
