@@ -48,18 +48,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 		bool access.CONTAINER_INTEGER_32.object_comparison() {return object_comparison;}
 		void access.CONTAINER_INTEGER_32._set_object_comparison(bool a) {object_comparison = a;}
 		public virtual void extend([In] int v) {}
-		// Take out the first entry holding v.
-		public virtual void prune([In] int v) {
-			for (int i = 0; i < count; i++) if (holds(items()[i], v)) {
-				object k = key_area[i];
-				if (k == null) void_key_position = -1; else positions.Remove(k);
-				for (int j = i + 1; j < count; j++) {items()[j - 1] = items()[j]; key_area[j - 1] = key_area[j]; if (key_area[j - 1] == null) void_key_position = j - 1; else positions[key_area[j - 1]] = j - 1;}
-				count--;
-				items()[count] = null; key_area[count] = null;
-				((kernel.dotnet.Impl.SPECIAL_REFERENCE)content_value).count_value = count;
-				return;
-			}
-		}
+		public virtual void prune([In] int v) {prune_first(v);}
 		int storage.FINITE_REFERENCE.count() {return count;}
 		// The index type, INTEGER_32.
 		[ComVisible(false)]

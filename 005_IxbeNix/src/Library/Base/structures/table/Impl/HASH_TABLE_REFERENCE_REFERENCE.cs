@@ -130,6 +130,18 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 			for (int i = 0; i < n; i++) if (key_area[i] == null) void_key_position = i; else positions[key_area[i]] = i;
 			((kernel.dotnet.Impl.SPECIAL_REFERENCE)content_value).count_value = count;
 		}
+		// Take out the first entry holding v.
+		protected void prune_first(object v) {
+			for (int i = 0; i < count; i++) if (holds(items()[i], v)) {
+				object k = key_area[i];
+				if (k == null) void_key_position = -1; else positions.Remove(k);
+				for (int j = i + 1; j < count; j++) {items()[j - 1] = items()[j]; key_area[j - 1] = key_area[j]; if (key_area[j - 1] == null) void_key_position = j - 1; else positions[key_area[j - 1]] = j - 1;}
+				count--;
+				items()[count] = null; key_area[count] = null;
+				((kernel.dotnet.Impl.SPECIAL_REFERENCE)content_value).count_value = count;
+				return;
+			}
+		}
 		[ComVisible(false)]
 		public virtual RT_TYPE __nf4405fbbb74e4686b684d678() {return new RT_FORMAL_TYPE {position = 2};}
 		public virtual kernel.ITERATION_CURSOR_REFERENCE new_cursor() {
