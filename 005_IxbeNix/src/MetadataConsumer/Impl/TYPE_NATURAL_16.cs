@@ -53,7 +53,6 @@ namespace IxbeNix.MetadataConsumer.Impl {
 		public static ushort ru([System.Runtime.InteropServices.In] IxbeNix.MetadataConsumer.TYPE_NATURAL_16 Current, [System.Runtime.InteropServices.In] object obj) {return obj is ushort ? (ushort)obj : default(ushort);}
 
 		public virtual ushort attempt([In] System.Object obj) {
-			// ru lives in another part of this partial class.
 			return ru (this, obj);
 		}
 

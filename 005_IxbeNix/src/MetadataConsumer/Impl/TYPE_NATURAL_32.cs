@@ -52,7 +52,6 @@ namespace IxbeNix.MetadataConsumer.Impl {
 		public static uint sb([System.Runtime.InteropServices.In] IxbeNix.MetadataConsumer.TYPE_NATURAL_32 Current, [System.Runtime.InteropServices.In] object obj) {return obj is uint ? (uint)obj : default(uint);}
 
 		public virtual uint attempt([In] System.Object obj) {
-			// sb is defined in another part of this partial class.
 			return sb (this, obj);
 		}
 

@@ -27,8 +27,6 @@ namespace IxbeNix.MetadataConsumer.Impl
 			return sh (this, g);
 		}
 
-		// Delegates to si, whose body lives in another part of this partial class or a base; the
-		// cast or fallback rule for a non-ulong obj is decided there.
 		// obj itself when it holds a ulong, otherwise the default value.
 		public static ulong si([global::System.Runtime.InteropServices.In] global::IxbeNix.MetadataConsumer.TYPE_NATURAL_64 Current, [global::System.Runtime.InteropServices.In] object obj) {return obj is ulong ? (ulong)obj : default(ulong);}
 

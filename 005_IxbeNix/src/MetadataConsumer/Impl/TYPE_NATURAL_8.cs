@@ -54,7 +54,6 @@ namespace IxbeNix.MetadataConsumer.Impl {
 		public static byte rm([System.Runtime.InteropServices.In] IxbeNix.MetadataConsumer.TYPE_NATURAL_8 Current, [System.Runtime.InteropServices.In] object obj) {return obj is byte ? (byte)obj : default(byte);}
 
 		public virtual byte attempt([In] System.Object obj) {
-			// The helper rm is not defined in this file; this class is partial.
 			return rm (this, obj);
 		}
 
