@@ -52,7 +52,7 @@ namespace IxbeNix.MetadataConsumer {
 			});
 			for (int i = 0; i < parameters.Length; i++) {
 				System.Type pt = parameters[i].ParameterType;
-				result.put(global::IxbeNix.MetadataConsumer.Create.CONSUMED_ARGUMENT.make(string_8(parameters[i].Name), string_8(pt.FullName ?? pt.Name), referenced_type(pt)), i);
+				result.put(global::IxbeNix.MetadataConsumer.Create.CONSUMED_ARGUMENT.make(string_8(parameters[i].Name), string_8(pt.FullName ?? pt.Name), referenced_type(pt)), i + 1);
 			}
 			return result;
 		}
