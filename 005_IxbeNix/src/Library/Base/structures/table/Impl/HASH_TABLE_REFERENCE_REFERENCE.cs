@@ -110,9 +110,10 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 			for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) n++;
 			return n;
 		}
-		// COLLECTION over the items: whether v is one (by is_equal under object_comparison), every
+		// COLLECTION over the items: whether v is one (expanded items by value, others by is_equal
+		// under object_comparison), every
 		// item of other put under itself as key, every entry holding v taken out.
-		protected bool holds(object a, object v) {return a == v || object_comparison && a is kernel.ANY && ((kernel.ANY)a).is_equal(v);}
+		protected bool holds(object a, object v) {return a == v || (a is System.ValueType ? a.Equals(v) : object_comparison && a is kernel.ANY && ((kernel.ANY)a).is_equal(v));}
 		public virtual bool is_inserted([In] object v) {
 			for (int i = 0; i < count; i++) if (holds(items()[i], v)) return true;
 			return false;
@@ -128,6 +129,18 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 			count = n; positions.Clear(); void_key_position = -1;
 			for (int i = 0; i < n; i++) if (key_area[i] == null) void_key_position = i; else positions[key_area[i]] = i;
 			((kernel.dotnet.Impl.SPECIAL_REFERENCE)content_value).count_value = count;
+		}
+		// Take out the first entry holding v.
+		protected void prune_first(object v) {
+			for (int i = 0; i < count; i++) if (holds(items()[i], v)) {
+				object k = key_area[i];
+				if (k == null) void_key_position = -1; else positions.Remove(k);
+				for (int j = i + 1; j < count; j++) {items()[j - 1] = items()[j]; key_area[j - 1] = key_area[j]; if (key_area[j - 1] == null) void_key_position = j - 1; else positions[key_area[j - 1]] = j - 1;}
+				count--;
+				items()[count] = null; key_area[count] = null;
+				((kernel.dotnet.Impl.SPECIAL_REFERENCE)content_value).count_value = count;
+				return;
+			}
 		}
 		[ComVisible(false)]
 		public virtual RT_TYPE __nf4405fbbb74e4686b684d678() {return new RT_FORMAL_TYPE {position = 2};}

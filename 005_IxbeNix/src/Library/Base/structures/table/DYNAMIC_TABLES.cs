@@ -1,0 +1,16 @@
+namespace IxbeNix.Library.Base.structures.table
+{
+	// Typed tables that can grow and shrink: the interfaces the DYNAMIC_TABLE Impl classes name.
+	public interface DYNAMIC_TABLE_BOOLEAN_REFERENCE : access.TABLE_BOOLEAN_REFERENCE {}
+	public interface DYNAMIC_TABLE_INTEGER_32_INTEGER_32 : access.TABLE_INTEGER_32_INTEGER_32 {}
+	public interface DYNAMIC_TABLE_CHARACTER_8_INTEGER_32 : access.TABLE_CHARACTER_8_INTEGER_32 {}
+	public interface DYNAMIC_TABLE_CHARACTER_32_INTEGER_32 : access.TABLE_CHARACTER_32_INTEGER_32 {}
+	public interface DYNAMIC_TABLE_INTEGER_8_INTEGER_32 : access.TABLE_INTEGER_8_INTEGER_32 {}
+	public interface DYNAMIC_TABLE_INTEGER_16_INTEGER_32 : access.TABLE_INTEGER_16_INTEGER_32 {}
+	public interface DYNAMIC_TABLE_NATURAL_8_INTEGER_32 : access.TABLE_NATURAL_8_INTEGER_32 {}
+	public interface DYNAMIC_TABLE_NATURAL_16_INTEGER_32 : access.TABLE_NATURAL_16_INTEGER_32 {}
+	public interface DYNAMIC_TABLE_NATURAL_32_INTEGER_32 : access.TABLE_NATURAL_32_INTEGER_32 {}
+	public interface DYNAMIC_TABLE_NATURAL_64_INTEGER_32 : access.TABLE_NATURAL_64_INTEGER_32 {}
+	public interface DYNAMIC_TABLE_REAL_32_INTEGER_32 : access.TABLE_REAL_32_INTEGER_32 {}
+	public interface DYNAMIC_TABLE_REAL_64_INTEGER_32 : access.TABLE_REAL_64_INTEGER_32 {}
+}
