@@ -22,3 +22,9 @@ namespace IxbeNix.Library.Base.structures.cursors
 		void make_from_substring(kernel.@string.READABLE_STRING_GENERAL s, int start_index, int end_index);
 	}
 }
+
+namespace IxbeNix.Library.Base.structures.cursors
+{
+	/// <summary>Position in a linked list of integers.</summary>
+	public interface LINKED_LIST_CURSOR_INTEGER_32 : CURSOR {}
+}

@@ -72,3 +72,18 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 		public virtual RT_TYPE __n85a8d01353cf540d72ae367d() {return new RT_BASIC_TYPE {type = typeof(uint).TypeHandle};}
 	}
 }
+
+namespace IxbeNix.Library.Base.structures.cursors.Impl
+{
+	[Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("LINKED_LIST_CURSOR", new Type[] {typeof(int)}), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(cursors.LINKED_LIST_CURSOR_INTEGER_32))]
+	public class LINKED_LIST_CURSOR_INTEGER_32 : CURSOR, cursors.LINKED_LIST_CURSOR_INTEGER_32
+	{
+		protected RT_GENERIC_TYPE generic_type;
+		public list.LINKABLE_INTEGER_32 active;
+		public bool after;
+		public bool before;
+		public LINKED_LIST_CURSOR_INTEGER_32(RT_GENERIC_TYPE a) {generic_type = a;}
+		public override RT_GENERIC_TYPE ____type() {return generic_type;}
+		public virtual void make(list.LINKABLE_INTEGER_32 active_element, bool aft, bool bef) {active = active_element; after = aft; before = bef;}
+	}
+}
