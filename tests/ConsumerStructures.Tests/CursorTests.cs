@@ -2,6 +2,7 @@ using IxbeNix.Runtime.Types;
 using Xunit;
 using ANY_CURSOR = IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE;
 using CC = IxbeNix.Library.Base.structures.cursors.Create;
+using DC = IxbeNix.Library.Base.structures.dispenser.Create;
 using INDEXABLE_INTEGER_16 = IxbeNix.Library.Base.structures.cursors.Impl.INDEXABLE_ITERATION_CURSOR_INTEGER_16;
 using INDEXABLE_CURSOR = IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE;
 using S32 = IxbeNix.Library.Base.kernel.@string.Create.STRING_32;
@@ -33,6 +34,13 @@ namespace ConsumerStructures.Tests {
 			table.extend("one", S32.make_from_cil("k1")); table.extend("two", S32.make_from_cil("k2")); table.extend("three", S32.make_from_cil("k3"));
 			var c = CC.HASH_TABLE_ITERATION_CURSOR_REFERENCE_REFERENCE.make(table, T());
 			Assert.Equal(new object[] { "one", "two", "three" }, Walk(c));
+		}
+
+		[Fact]
+		public void Queue_cursor_walks_from_the_oldest_item_across_the_end_of_the_area() {
+			var q = DC.ARRAYED_QUEUE_REFERENCE.make(3, T());
+			q.extend("x"); q.extend("a"); q.remove(); q.extend("b"); q.extend("c");
+			Assert.Equal(new object[] { "a", "b", "c" }, Walk(CC.ARRAYED_QUEUE_ITERATION_CURSOR_REFERENCE.make(q, T())));
 		}
 
 		[Fact]
