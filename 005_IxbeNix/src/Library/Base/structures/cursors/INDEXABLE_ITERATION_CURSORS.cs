@@ -28,6 +28,7 @@ namespace IxbeNix.Library.Base.structures.cursors
 	{
 		SPECIAL_REFERENCE area();
 		void _set_area(SPECIAL_REFERENCE a);
+		void _set_area_last_index(int a);
 	}
 
 	/// <summary>Cursor over a SPECIAL.</summary>
@@ -42,6 +43,8 @@ namespace IxbeNix.Library.Base.structures.cursors
 	{
 		void make(ARRAY_REFERENCE t);
 		void _set_target(ARRAY_REFERENCE a);
+		int first_index();
+		void _set_first_index(int a);
 	}
 
 	/// <summary>Cursor over any readable indexable structure.</summary>

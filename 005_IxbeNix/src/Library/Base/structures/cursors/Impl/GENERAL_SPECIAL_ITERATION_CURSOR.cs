@@ -192,6 +192,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 		public abstract SPECIAL_INTEGER_32 target();
 		// The area of a cursor over a SPECIAL is its target.
 		public virtual void _set_area(SPECIAL_INTEGER_32 a) {_set_target(a);}
+		public SPECIAL_REFERENCE area() {return ((cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REFERENCE_REFERENCE)this).area();}
 		public static int exm(cursors.GENERAL_SPECIAL_ITERATION_CURSOR_INTEGER_32_REFERENCE c) {return ((GENERAL_SPECIAL_ITERATION_CURSOR_INTEGER_32_REFERENCE)c).last_index_of();}
 		public static int exn(cursors.GENERAL_SPECIAL_ITERATION_CURSOR_INTEGER_32_REFERENCE c) {return ((GENERAL_SPECIAL_ITERATION_CURSOR_INTEGER_32_REFERENCE)c).step_value;}
 		public static GENERAL_SPECIAL_ITERATION_CURSOR<int> exo(cursors.GENERAL_SPECIAL_ITERATION_CURSOR_INTEGER_32_REFERENCE c) {return ((GENERAL_SPECIAL_ITERATION_CURSOR_INTEGER_32_REFERENCE)c).reversed_of();}

@@ -144,67 +144,67 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 
 		public override int last_index()
 		{
-			return IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbo(this);
+			return IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbo(this);
 		}
 
 		public override int step()
 		{
-			return IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbp(this);
+			return IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbp(this);
 		}
 
 		public virtual IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REAL_32 reversed()
 		{
-			return (IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REAL_32) IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbq(this);
+			return (IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REAL_32) IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbq(this);
 		}
 
 		public virtual IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REAL_32 incremented([ In] int n)
 		{
-			return (IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REAL_32) IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbr(this,n);
+			return (IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REAL_32) IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbr(this,n);
 		}
 
 		public virtual IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REAL_32 decremented([ In] int n)
 		{
-			return (IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REAL_32) IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbs(this,n);
+			return (IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REAL_32) IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbs(this,n);
 		}
 
 		public virtual IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REAL_32 with_step([ In] int n)
 		{
-			return (IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REAL_32) IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbt(this,n);
+			return (IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REAL_32) IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbt(this,n);
 		}
 
 		public override bool is_reversed()
 		{
-			return IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbu(this);
+			return IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbu(this);
 		}
 
 		public override bool is_valid()
 		{
-			return IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbv(this);
+			return IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbv(this);
 		}
 
 		public override bool is_first()
 		{
-			return IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbw(this);
+			return IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbw(this);
 		}
 
 		public override bool is_last()
 		{
-			return IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbx(this);
+			return IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbx(this);
 		}
 
 		public override void start()
 		{
-			IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fby(this);
+			IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fby(this);
 		}
 
 		public override int cursor_index()
 		{
-			return IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbz(this);
+			return IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fbz(this);
 		}
 
 		public override int target_index()
 		{
-			return IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fca(this);
+			return IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fca(this);
 		}
 
 		public override int first_index()
@@ -214,17 +214,17 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 
 		public virtual float item()
 		{
-			return IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fcb(this);
+			return IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fcb(this);
 		}
 
 		public override bool after()
 		{
-			return IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fcc(this);
+			return IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fcc(this);
 		}
 
 		public override void forth()
 		{
-			IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fcd(this);
+			IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fcd(this);
 		}
 
 		public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 generator()
@@ -664,7 +664,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 		{
 			if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof (IxbeNix.Library.Base.structures.cursors.SPECIAL_ITERATION_CURSOR_REAL_32).TypeHandle))
 			{
-				IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fce(a);
+				IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_32_REFERENCE.fce(a);
 			}
 		}
 
