@@ -98,7 +98,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		// Writes the flag directly and does not go through compare_objects or compare_references.
 		public override void _set_object_comparison (bool a) {
 			IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_REAL_32 Current = this;
-			Current.hzg = a;
+			hzg = a;
 		}
 
 	/// <summary>
@@ -322,7 +322,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 			// A shallow MemberwiseClone that runs no copy routine, so overrides of copy are
 			// ignored. The twin shares the same RT_GENERIC_TYPE instance in hzh and has hzg set to
 			// the same value.
-			return (CURSOR_STRUCTURE_REAL_32) Current.MemberwiseClone();
+			return (CURSOR_STRUCTURE_REAL_32) MemberwiseClone();
 		}
 
 	/// <summary>
@@ -464,7 +464,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		public object ____standard_twin () {
 			IxbeNix.Library.Base.structures.access.CURSOR_STRUCTURE_REAL_32 Current = this;
 			// Same shallow copy as standard_twin, for runtime callers of this entry point.
-			return (CURSOR_STRUCTURE_REAL_32) Current.MemberwiseClone();
+			return (CURSOR_STRUCTURE_REAL_32) MemberwiseClone();
 		}
 
 		public void ____copy (object a) {
