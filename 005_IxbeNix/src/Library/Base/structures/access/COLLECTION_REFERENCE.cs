@@ -16,4 +16,11 @@ namespace IxbeNix.Library.Base.structures.access
 	public interface BAG_REFERENCE : COLLECTION_REFERENCE
 	{
 	}
+
+	/// <summary>
+	/// Bag with a current item: the parent the SEQUENCE interfaces name.
+	/// </summary>
+	public interface ACTIVE_REFERENCE : BAG_REFERENCE
+	{
+	}
 }
