@@ -3,6 +3,7 @@ using Xunit;
 using ANY_CURSOR = IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE;
 using CC = IxbeNix.Library.Base.structures.cursors.Create;
 using DC = IxbeNix.Library.Base.structures.dispenser.Create;
+using KC = IxbeNix.Library.Base.kernel.Create;
 using INDEXABLE_INTEGER_16 = IxbeNix.Library.Base.structures.cursors.Impl.INDEXABLE_ITERATION_CURSOR_INTEGER_16;
 using INDEXABLE_CURSOR = IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE;
 using S32 = IxbeNix.Library.Base.kernel.@string.Create.STRING_32;
@@ -26,6 +27,15 @@ namespace ConsumerStructures.Tests {
 			var back = (ANY_CURSOR)((INDEXABLE_CURSOR)c).reversed();
 			Assert.Equal(new object[] { "a", "b", "c" }, Walk((ANY_CURSOR)c));
 			Assert.Equal(new object[] { "c", "b", "a" }, Walk(back));
+		}
+
+		[Fact]
+		public void Array_cursor_walks_from_the_lower_index_and_a_copy_one_step_on_from_the_next() {
+			var a = KC.ARRAY_INTEGER_16.make_from_cil(new short[] { 5, 6, 7 }, T());
+			var c = CC.ARRAY_ITERATION_CURSOR_INTEGER_16.make(a, T());
+			var on = (ANY_CURSOR)((INDEXABLE_CURSOR)c).incremented(1);
+			Assert.Equal(new object[] { (short)5, (short)6, (short)7 }, Walk((ANY_CURSOR)c));
+			Assert.Equal(new object[] { (short)6, (short)7 }, Walk(on));
 		}
 
 		[Fact]
