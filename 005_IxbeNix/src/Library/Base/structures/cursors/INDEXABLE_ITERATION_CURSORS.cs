@@ -139,7 +139,8 @@ namespace IxbeNix.Library.Base.structures.cursors
 	/// <summary>Cursor over the items of a hash table of references keyed by integers.</summary>
 	public interface HASH_TABLE_ITERATION_CURSOR_REFERENCE_INTEGER_32 : HASH_TABLE_ITERATION_CURSOR_REFERENCE_REFERENCE {}
 
-	/// <summary>Cursors over the items of the hash tables of booleans and of integers keyed by references.</summary>
+	/// <summary>Cursors over the items of the hash tables of booleans and of integers.</summary>
 	public interface HASH_TABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE : READABLE_INDEXABLE_ITERATION_CURSOR_BOOLEAN, ITERATION_CURSOR_REFERENCE {}
 	public interface HASH_TABLE_ITERATION_CURSOR_INTEGER_32_REFERENCE : READABLE_INDEXABLE_ITERATION_CURSOR_INTEGER_32, ITERATION_CURSOR_REFERENCE {}
+	public interface HASH_TABLE_ITERATION_CURSOR_INTEGER_32_INTEGER_32 : READABLE_INDEXABLE_ITERATION_CURSOR_INTEGER_32, ITERATION_CURSOR_REFERENCE {}
 }
