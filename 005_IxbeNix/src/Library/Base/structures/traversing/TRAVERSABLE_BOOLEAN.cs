@@ -1,0 +1,7 @@
+namespace IxbeNix.Library.Base.structures.traversing {
+	/// <summary>
+	/// Structure whose boolean items can be traversed: the parent LINEAR_BOOLEAN names.
+	/// </summary>
+	public interface TRAVERSABLE_BOOLEAN : global::IxbeNix.Library.Base.kernel.ANY {
+	}
+}
