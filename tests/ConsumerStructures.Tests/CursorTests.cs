@@ -2,6 +2,8 @@ using IxbeNix.Runtime.Types;
 using Xunit;
 using ANY_CURSOR = IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE;
 using CC = IxbeNix.Library.Base.structures.cursors.Create;
+using DC = IxbeNix.Library.Base.structures.dispenser.Create;
+using KC = IxbeNix.Library.Base.kernel.Create;
 using INDEXABLE_INTEGER_16 = IxbeNix.Library.Base.structures.cursors.Impl.INDEXABLE_ITERATION_CURSOR_INTEGER_16;
 using INDEXABLE_CURSOR = IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE;
 using S32 = IxbeNix.Library.Base.kernel.@string.Create.STRING_32;
@@ -28,11 +30,27 @@ namespace ConsumerStructures.Tests {
 		}
 
 		[Fact]
+		public void Array_cursor_walks_from_the_lower_index_and_a_copy_one_step_on_from_the_next() {
+			var a = KC.ARRAY_INTEGER_16.make_from_cil(new short[] { 5, 6, 7 }, T());
+			var c = CC.ARRAY_ITERATION_CURSOR_INTEGER_16.make(a, T());
+			var on = (ANY_CURSOR)((INDEXABLE_CURSOR)c).incremented(1);
+			Assert.Equal(new object[] { (short)5, (short)6, (short)7 }, Walk((ANY_CURSOR)c));
+			Assert.Equal(new object[] { (short)6, (short)7 }, Walk(on));
+		}
+
+		[Fact]
 		public void Hash_table_cursor_walks_the_items_in_the_order_they_were_put() {
 			var table = TC.HASH_TABLE_REFERENCE_REFERENCE.make_equal(1, T());
 			table.extend("one", S32.make_from_cil("k1")); table.extend("two", S32.make_from_cil("k2")); table.extend("three", S32.make_from_cil("k3"));
 			var c = CC.HASH_TABLE_ITERATION_CURSOR_REFERENCE_REFERENCE.make(table, T());
 			Assert.Equal(new object[] { "one", "two", "three" }, Walk(c));
+		}
+
+		[Fact]
+		public void Queue_cursor_walks_from_the_oldest_item_across_the_end_of_the_area() {
+			var q = DC.ARRAYED_QUEUE_REFERENCE.make(3, T());
+			q.extend("x"); q.extend("a"); q.remove(); q.extend("b"); q.extend("c");
+			Assert.Equal(new object[] { "a", "b", "c" }, Walk(CC.ARRAYED_QUEUE_ITERATION_CURSOR_REFERENCE.make(q, T())));
 		}
 
 		[Fact]
