@@ -44,7 +44,12 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 		public virtual void start() {start_of();}
 
 		object kernel.ITERATION_CURSOR_REFERENCE.item() {return area_item(area_index());}
-		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return with_step_of(1);}
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {
+			GENERAL_SPECIAL_ITERATION_CURSOR<G> Result = with_step_of(1);
+			Result.is_reversed_value = false;
+			Result.start_of();
+			return Result;
+		}
 		cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE.reversed() {return reversed_of();}
 		cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE.incremented(int n) {return incremented_of(n);}
 		cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE.decremented(int n) {return incremented_of(-n);}
@@ -66,7 +71,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 		public void forth_of() {_set_area_index(is_reversed() ? area_index() - step() : area_index() + step());}
 
 		// Copies over the same area: the other way round from its start, n steps further on, or walking
-		// by n from the start.
+		// by n from where this one is.
 		public GENERAL_SPECIAL_ITERATION_CURSOR<G> reversed_of() {
 			GENERAL_SPECIAL_ITERATION_CURSOR<G> Result = (GENERAL_SPECIAL_ITERATION_CURSOR<G>)MemberwiseClone();
 			Result.is_reversed_value = !is_reversed();
@@ -81,7 +86,6 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 		public GENERAL_SPECIAL_ITERATION_CURSOR<G> with_step_of(int n) {
 			GENERAL_SPECIAL_ITERATION_CURSOR<G> Result = (GENERAL_SPECIAL_ITERATION_CURSOR<G>)MemberwiseClone();
 			Result.step_value = n;
-			Result.start_of();
 			return Result;
 		}
 
