@@ -19,11 +19,13 @@ namespace IxbeNix.Library.Base.structures.list.Impl
 		static int compared(object a, object b) {return ((kernel.COMPARABLE)a).three_way_comparison((kernel.COMPARABLE)b);}
 		public override void extend([In] object v) {
 			BI_LINKABLE_REFERENCE l = last_cell;
-			while (l != null && compared(l.item, v) > 0) l = l.left;
+			int p = count;
+			while (l != null && compared(l.item, v) > 0) {l = l.left; p--;}
 			if (l == last_cell) {base.extend(v); return;}
 			BI_LINKABLE_REFERENCE a = active; int i = index;
 			active = l; ll_put_right(v);
-			active = a; index = i;
+			// The cursor stays on its item, one place further on when v went in before it.
+			active = a; index = p < i ? i + 1 : i;
 		}
 		// The items taken out and put back in order (a stable insertion sort).
 		public virtual void sort() {

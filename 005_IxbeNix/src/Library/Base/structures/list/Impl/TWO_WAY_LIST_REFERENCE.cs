@@ -47,7 +47,7 @@ namespace IxbeNix.Library.Base.structures.list.Impl
 			if (first_element == null) last_cell = l; else ((BI_LINKABLE_REFERENCE)first_element).left = l;
 			first_element = l;
 			count++;
-			if (active != null) index++;
+			if (index > 0) index++;
 		}
 		public virtual void ll_put_right([In] object v) {
 			if (active == null) {ll_put_front(v); return;}
