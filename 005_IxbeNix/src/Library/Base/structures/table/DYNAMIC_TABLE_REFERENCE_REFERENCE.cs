@@ -17,3 +17,13 @@ namespace IxbeNix.Library.Base.structures.table
 	{
 	}
 }
+
+namespace IxbeNix.Library.Base.structures.table
+{
+	/// <summary>
+	/// Table of integer items with keys that can grow and shrink.
+	/// </summary>
+	public interface DYNAMIC_TABLE_INTEGER_32_REFERENCE : access.TABLE_INTEGER_32_REFERENCE
+	{
+	}
+}
