@@ -37,8 +37,11 @@ namespace IxbeNix.Library.Base.support.dotnet.Impl
 		private static readonly Dictionary<Type, FieldInfo[]> fields_of = new Dictionary<Type, FieldInfo[]>();
 		private static bool assemblies_loaded;
 
-		/// <summary>Names of the basic types and the .NET types that hold their values.</summary>
-		private static readonly string[] basic_names = {"BOOLEAN", "CHARACTER_8", "NATURAL_32", "CHARACTER_32", "INTEGER_8", "INTEGER_16",
+		/// <summary>
+		/// Names of the basic types and the .NET types that hold their values; uint is read as CHARACTER_32,
+		/// the type its descriptor class (TYPE_CHARACTER_32) describes.
+		/// </summary>
+		private static readonly string[] basic_names = {"BOOLEAN", "CHARACTER_8", "CHARACTER_32", "NATURAL_32", "INTEGER_8", "INTEGER_16",
 			"INTEGER_32", "INTEGER_64", "NATURAL_8", "NATURAL_16", "NATURAL_64", "REAL_32", "REAL_64", "POINTER"};
 		private static readonly Type[] basic_types = {typeof(bool), typeof(char), typeof(uint), typeof(uint), typeof(sbyte), typeof(short),
 			typeof(int), typeof(long), typeof(byte), typeof(ushort), typeof(ulong), typeof(float), typeof(double), typeof(IntPtr)};
@@ -373,7 +376,7 @@ namespace IxbeNix.Library.Base.support.dotnet.Impl
 			}
 		}
 
-		/// <summary>Records a class by its name (and the kinds of its actual generics), its interface, and the type a descriptor class describes.</summary>
+		/// <summary>Records a class by its name (and the kinds of its actual generics), its interface, and the type a TYPE_REFERENCE descriptor class describes.</summary>
 		public static void cqz([In] I Current, [In] Type a_type)
 		{
 			RT_INTERFACE_TYPE_ATTRIBUTE mark = (RT_INTERFACE_TYPE_ATTRIBUTE)Attribute.GetCustomAttribute(a_type, typeof(RT_INTERFACE_TYPE_ATTRIBUTE), false);
@@ -387,7 +390,7 @@ namespace IxbeNix.Library.Base.support.dotnet.Impl
 				string key = name.generics == null || name.generics.Length == 0 ? name.name : name.name + "[" + string.Join(",", Array.ConvertAll(name.generics, g => g.FullName)) + "]";
 				if (!name_to_type.ContainsKey(key)) name_to_type[key] = a_type;
 				if (!name_to_type.ContainsKey(name.name)) name_to_type[name.name] = a_type;
-				if (name.name == RH.blx(Current).to_cil() && name.generics != null && name.generics.Length == 1 && name.generics[0] != typeof(object) && !descriptor_of.ContainsKey(name.generics[0])) {
+				if (name.name == RH.blx(Current).to_cil() && typeof(K.dotnet.TYPE_REFERENCE).IsAssignableFrom(a_type) && name.generics != null && name.generics.Length == 1 && name.generics[0] != typeof(object) && !descriptor_of.ContainsKey(name.generics[0])) {
 					descriptor_of[name.generics[0]] = a_type;
 				}
 			}
