@@ -9,6 +9,7 @@ namespace ConsumerKernel.Tests {
 		public static string recorded;
 		public static void record(string a, int b) { recorded = a + b; }
 		public static void fail(int b) { throw new InvalidOperationException("b = " + b); }
+		public static bool above(int limit, int b) { return b > limit; }
 
 		private static RT_TUPLE_TYPE tuple_of(params RT_TYPE[] g) => new RT_TUPLE_TYPE {type = typeof(D.Impl.TUPLE).TypeHandle, generics = g};
 		private static RT_BASIC_TYPE integer => new RT_BASIC_TYPE(typeof(int).TypeHandle);
@@ -40,6 +41,16 @@ namespace ConsumerKernel.Tests {
 			D.PROCEDURE_REFERENCE p = agent("fail", null, 1);
 			InvalidOperationException e = Assert.Throws<InvalidOperationException>(() => p.call(tuple(tuple_of(integer), 3)));
 			Assert.Equal("b = 3", e.Message);
+		}
+
+		[Fact]
+		public void Predicate_answers_for_its_open_operand() {
+			RT_GENERIC_TYPE type = new RT_GENERIC_TYPE {type = typeof(K.Impl.PREDICATE_REFERENCE).TypeHandle, generics = new RT_TYPE[] {tuple_of(integer)}};
+			K.ARRAY_INTEGER_32 omap = K.Create.ARRAY_INTEGER_32.make_from_cil(new[] {2}, new RT_GENERIC_TYPE {type = typeof(K.Impl.ARRAY_INTEGER_32).TypeHandle, generics = new RT_TYPE[] {integer}});
+			K.PREDICATE_REFERENCE p = K.Create.PREDICATE_REFERENCE.set_rout_disp(typeof(AgentTests).GetMethod("above").MethodHandle, tuple(tuple_of(integer), 3), omap, false, type);
+			Assert.True(p.item(tuple(tuple_of(integer), 4)));
+			Assert.False(p.item(tuple(tuple_of(integer), 3)));
+			Assert.False(p.last_result());
 		}
 	}
 }

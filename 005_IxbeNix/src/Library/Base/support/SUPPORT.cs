@@ -64,6 +64,7 @@ public interface OBJECT_GRAPH_MARKER : kernel.ANY
 
 public interface REFLECTOR : kernel.ANY
 {
+	kernel.dotnet.TUPLE new_tuple_from_tuple([System.Runtime.InteropServices.In] int type_id, [System.Runtime.InteropServices.In] kernel.dotnet.TUPLE source);
 }
 
 /// <summary>

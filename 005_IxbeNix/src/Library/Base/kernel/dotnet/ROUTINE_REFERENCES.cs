@@ -53,7 +53,29 @@ public interface PROCEDURE_REFERENCE : ROUTINE_REFERENCE
 {
 }
 
-public interface FUNCTION_REFERENCE_BOOLEAN : ANY
+public interface FUNCTION_REFERENCE_REFERENCE : ROUTINE_REFERENCE, support.dotnet.REFLECTOR
+{
+	void _set_last_result(object a);
+}
+
+public interface FUNCTION_REFERENCE_BOOLEAN : FUNCTION_REFERENCE_REFERENCE
+{
+	bool item([In] TUPLE args);
+
+	bool last_result();
+
+	void _set_last_result(bool a);
+
+	[ComVisible(false)]
+	IxbeNix.Runtime.Types.RT_TYPE __nb7056519a393491216f9ea6c();
+}
+}
+
+namespace IxbeNix.Library.Base.kernel {
+/// <summary>
+/// A function agent answering BOOLEAN.
+/// </summary>
+public interface PREDICATE_REFERENCE : dotnet.FUNCTION_REFERENCE_BOOLEAN
 {
 }
 }

@@ -16,5 +16,7 @@ public interface TYPE_REFERENCE : ANY
 	object default_detachable_value();
 
 	new object @default();
+
+	int type_id();
 }
 }

@@ -129,7 +129,7 @@ public class OBJECT_GRAPH_MARKER : kernel.Impl.ANY, dotnet.OBJECT_GRAPH_MARKER
 }
 
 [Serializable, TORDADOR_CONSUMABLE_ATTRIBUTE(false), TORDADOR_NAME_ATTRIBUTE("REFLECTOR"), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(dotnet.REFLECTOR))]
-public class REFLECTOR : kernel.Impl.ANY, dotnet.REFLECTOR
+public partial class REFLECTOR : kernel.Impl.ANY, dotnet.REFLECTOR
 {
 }
 

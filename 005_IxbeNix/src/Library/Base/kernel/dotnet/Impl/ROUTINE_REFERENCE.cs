@@ -213,6 +213,11 @@ public abstract class ROUTINE_REFERENCE : kernel.Impl.ANY, R
 		if (other.internal_operands() != null) Current._set_internal_operands((object[])other.internal_operands().Clone());
 	}
 
+	/// <summary>Same routine, operands and open positions.</summary>
+	internal static bool same_routine(R a, R b) => b != null && Equals(a.rout_disp(), b.rout_disp())
+		&& System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(a.internal_operands(), b.internal_operands())
+		&& System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(a.open_map(), b.open_map());
+
 	public static int udi([In] R Current) => Current.rout_disp() == null ? 0 : Current.rout_disp().GetHashCode() & int.MaxValue;
 
 	public static void udl([In] R Current) => kernel.Impl.ANY._invariant(Current);

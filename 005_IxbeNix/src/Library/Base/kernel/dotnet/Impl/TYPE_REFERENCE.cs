@@ -33,5 +33,8 @@ public class TYPE_REFERENCE : kernel.Impl.ANY, dotnet.TYPE_REFERENCE
 	public virtual object attempt([In] object obj) {return attempted(obj);}
 
 	public virtual object default_detachable_value() {return null;}
+
+	// Id of the described type among the dynamic types of the reflector.
+	public virtual int type_id() {return support.dotnet.Create.DOTNET_REFLECTOR.default_create().dynamic_type_from_rt_class_type((RT_CLASS_TYPE)generic_type.generics[0]);}
 }
 }

@@ -725,13 +725,13 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 		// is what actually runs.
 		public void ____copy(object a)
 		{
-			((IxbeNix.Library.Base.kernel.Impl.ANY)this).copy(a);
+			((IxbeNix.Library.Base.kernel.ANY)this).copy(a);
 		}
 		// This dispatches through ANY to the virtual is_equal, which in turn applies the cast
 		// described there.
 		public bool ____is_equal(object a)
 		{
-			return ((IxbeNix.Library.Base.kernel.Impl.ANY)this).is_equal(a);
+			return ((IxbeNix.Library.Base.kernel.ANY)this).is_equal(a);
 		}
 		public override bool Equals(object a)
 		{
@@ -746,7 +746,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 			// performs internally.
 			if(a is IxbeNix.Library.Base.kernel.dotnet.FUNCTION_REFERENCE_REFERENCE)
 			{
-				d = ((IxbeNix.Library.Base.kernel.Impl.ANY)b).is_equal(c)
+				d = ((IxbeNix.Library.Base.kernel.ANY)b).is_equal(c)
 				;
 			}
 			else
@@ -760,13 +760,13 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 		// collections will misbehave.
 		public override int GetHashCode()
 		{
-			return ((IxbeNix.Library.Base.kernel.Impl.HASHABLE)this).hash_code();
+			return ((IxbeNix.Library.Base.kernel.HASHABLE)this).hash_code();
 		}
 		// This converts the language-level out() text to a CLR string through to_cil. Any change
 		// to out() therefore also changes what .NET sees from ToString.
 		public override string ToString()
 		{
-			return ((IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL)((IxbeNix.Library.Base.kernel.Impl.ANY)this).@out()).to_cil();
+			return ((IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL)((IxbeNix.Library.Base.kernel.ANY)this).@out()).to_cil();
 		}
 		public virtual void _invariant()
 		{
