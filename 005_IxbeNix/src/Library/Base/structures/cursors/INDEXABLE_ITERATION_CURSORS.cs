@@ -28,6 +28,7 @@ namespace IxbeNix.Library.Base.structures.cursors
 	{
 		SPECIAL_REFERENCE area();
 		void _set_area(SPECIAL_REFERENCE a);
+		void _set_area_last_index(int a);
 	}
 
 	/// <summary>Cursor over a SPECIAL.</summary>
@@ -42,6 +43,8 @@ namespace IxbeNix.Library.Base.structures.cursors
 	{
 		void make(ARRAY_REFERENCE t);
 		void _set_target(ARRAY_REFERENCE a);
+		int first_index();
+		void _set_first_index(int a);
 	}
 
 	/// <summary>Cursor over any readable indexable structure.</summary>
@@ -135,4 +138,9 @@ namespace IxbeNix.Library.Base.structures.cursors
 
 	/// <summary>Cursor over the items of a hash table of references keyed by integers.</summary>
 	public interface HASH_TABLE_ITERATION_CURSOR_REFERENCE_INTEGER_32 : HASH_TABLE_ITERATION_CURSOR_REFERENCE_REFERENCE {}
+
+	/// <summary>Cursors over the items of the hash tables of booleans and of integers.</summary>
+	public interface HASH_TABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE : READABLE_INDEXABLE_ITERATION_CURSOR_BOOLEAN, ITERATION_CURSOR_REFERENCE {}
+	public interface HASH_TABLE_ITERATION_CURSOR_INTEGER_32_REFERENCE : READABLE_INDEXABLE_ITERATION_CURSOR_INTEGER_32, ITERATION_CURSOR_REFERENCE {}
+	public interface HASH_TABLE_ITERATION_CURSOR_INTEGER_32_INTEGER_32 : READABLE_INDEXABLE_ITERATION_CURSOR_INTEGER_32, ITERATION_CURSOR_REFERENCE {}
 }
