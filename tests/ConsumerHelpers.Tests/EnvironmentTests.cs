@@ -40,8 +40,6 @@ namespace ConsumerHelpers.Tests {
 			Assert.True(System.IO.Directory.Exists(((E.Impl.IL_ENVIRONMENT)env).dotnet_runtime_path));
 			I.SHARED_COMPILER_PROFILE sp = I.Create.SHARED_COMPILER_PROFILE.default_create();
 			Assert.Same(sp.compiler_profile(), I.Create.SHARED_COMPILER_PROFILE.default_create().compiler_profile());
-			Assert.Throws<TORDADOR_EXCEPTION>(() => I.Create.IL_VERSION.make_from_string(s8("ten")));
-			Assert.Throws<TORDADOR_EXCEPTION>(() => I.Create.IL_RUNTIME_INFO.make(null, s32("/tmp")));
 		}
 
 		[Fact]

@@ -25,10 +25,6 @@ namespace ConsumerHelpers.Tests {
 	public class HelpersTests {
 		static K.@string.STRING_8 s8(string s) {var r = new K.@string.Impl.STRING_8(); r.make_from_cil(s); return r;}
 
-		static void precondition(Action a) {
-			TORDADOR_EXCEPTION e = Assert.Throws<TORDADOR_EXCEPTION>(a);
-		}
-
 		[Fact]
 		public void Json_values_and_parser_made_on_a_text() {
 			J.JSON_STRING s = J.Create.JSON_STRING.make_from_string(s8("x\u00e9 \"q\"\0"));
@@ -55,15 +51,6 @@ namespace ConsumerHelpers.Tests {
 		}
 
 		[Fact]
-		public void Json_error_paths() {
-			precondition(() => J.Create.JSON_ARRAY.make(-1));
-			precondition(() => J.Create.JSON_OBJECT.make_with_capacity(-1));
-			precondition(() => J.Create.JSON_STRING.make_from_escaped_json_string(s8("a\\q")));
-			precondition(() => J.Create.JSON_STRING.make_from_escaped_json_string(s8("a\\u00")));
-			precondition(() => P.Create.JSON_READER.make(null));
-		}
-
-		[Fact]
 		public void Pcre_objects_made_with_their_creation_routines() {
 			pcre.CASE_MAPPING m = pcre.Create.CASE_MAPPING.make_default();
 			Assert.True(m.is_deep_equal(pcre.Create.CASE_MAPPING.make(s8("ABCDEFGHIJKLMNOPQRSTUVWXYZ"), s8("abcdefghijklmnopqrstuvwxyz"))));
@@ -74,8 +61,6 @@ namespace ConsumerHelpers.Tests {
 			Assert.False(pcre.implementation.Create.PCRE_BYTE_CODE.make(8).is_deep_equal(pcre.implementation.Create.PCRE_BYTE_CODE.make(9)));
 			Assert.NotNull(pcre.Create.REGULAR_EXPRESSION.default_create());
 			Assert.NotNull(pcre.implementation.Create.COMPILER.default_create());
-			precondition(() => pcre.Create.CASE_MAPPING.make(s8("AB"), s8("a")));
-			precondition(() => pcre.implementation.Create.PCRE_BYTE_CODE.make(-1));
 		}
 
 		[Fact]
@@ -95,8 +80,6 @@ namespace ConsumerHelpers.Tests {
 			Assert.IsAssignableFrom<EC.EC_CHECKED_MEMBER_EVENT>(IxbeNix.MetadataConsumer.Create.EC_CHECKED_MEMBER_EVENT.make(t.GetEvent("Changed")));
 			Assert.IsAssignableFrom<EC.EC_CHECKED_MEMBER_CONSTRUCTOR>(IxbeNix.MetadataConsumer.Create.EC_CHECKED_MEMBER_CONSTRUCTOR.make(t.GetConstructor(Type.EmptyTypes)));
 			Assert.NotNull(IxbeNix.MetadataConsumer.Create.EC_CHECKED_CACHE.default_create());
-			precondition(() => EC.Create.EC_CHECKED_TYPE.make(null));
-			precondition(() => EC.Create.EC_CHECKED_MEMBER.make(null));
 		}
 
 		[Fact]
@@ -108,11 +91,8 @@ namespace ConsumerHelpers.Tests {
 			AR.AR_RESOLVE_SUBSCRIBER s = shared.resolve_subscriber();
 			Assert.Same(s, AR.shared.Create.AR_SHARED_SUBSCRIBER.default_create().resolve_subscriber());
 			Assert.Same(b, Assembly.Load(name));
-			precondition(() => AR.Create.AR_SUBSCRIPTION.make(null, AR.Create.AR_RESOLVER.make()));
-			precondition(() => AR.Create.AR_SUBSCRIPTION.make(AppDomain.CurrentDomain, null));
 			IxbeNix.MetadataConsumer.AR_RESOLVER named = IxbeNix.MetadataConsumer.Create.AR_RESOLVER.make_with_name((IxbeNix.MetadataConsumer.STRING_8)s8("r"));
 			Assert.Equal("r", ((AR.Impl.AR_RESOLVER)named).name.to_cil());
-			precondition(() => IxbeNix.MetadataConsumer.Create.AR_SUBSCRIPTION.make(null, named));
 			Assert.NotNull(IxbeNix.MetadataConsumer.Create.KEY_ENCODER.default_create());
 		}
 

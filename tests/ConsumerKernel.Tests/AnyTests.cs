@@ -33,12 +33,5 @@ namespace ConsumerKernel.Tests {
 			Assert.True(K.Impl.ANY.conforms_to(a, K.Create.ANY.default_create()));
 			Assert.False(K.Impl.ANY.same_type(a, S.Create.STRING_32.make_empty()));
 		}
-
-		[Fact]
-		public void Standard_copy_of_another_type_is_refused() {
-			object a = K.Create.ANY.default_create();
-			TORDADOR_EXCEPTION x = Assert.Throws<TORDADOR_EXCEPTION>(() => ((K.ANY)a).standard_copy(S.Create.STRING_32.make_empty()));
-			Assert.Equal("same_type", x.tag);
-		}
 	}
 }

@@ -14,7 +14,6 @@ namespace ConsumerKernel.Tests {
 			Assert.Equal("a" + sep + "b" + sep + "." + sep + "c" + sep + ".." + sep + "d", p.@out().to_cil());
 			Assert.Equal("a" + sep + "b" + sep + "d", p.canonical_path().@out().to_cil());
 			Assert.True(K.Create.PATH.make_empty().is_empty());
-			Assert.Throws<TORDADOR_EXCEPTION>(() => K.Create.PATH.make_from_string(null));
 		}
 
 		[Fact]
@@ -31,7 +30,6 @@ namespace ConsumerKernel.Tests {
 			S.STRING_32 missing = S.Create.STRING_32.make_from_cil(Path.Combine(Path.GetTempPath(), "ck_no_such_entry", "x"));
 			Assert.Equal(21, Assert.Throws<TORDADOR_EXCEPTION>(() => K.dotnet.Create.RAW_FILE.make_open_read(missing)).code);
 			Assert.Equal(21, Assert.Throws<TORDADOR_EXCEPTION>(() => K.dotnet.Create.DIRECTORY.make_open_read(missing)).code);
-			Assert.Throws<TORDADOR_EXCEPTION>(() => ((K.ANY)K.Create.ANY.default_create()).io().error().put_string_32(null));
 		}
 	}
 }

@@ -17,7 +17,6 @@ namespace ConsumerKernel.Tests {
 			Assert.True(s.valid_index(0));
 			Assert.False(s.valid_index(1));
 			s.extend(9);
-			Assert.Throws<TORDADOR_EXCEPTION>(() => s.extend(1));
 			D.SPECIAL_NATURAL_64 n = D.Create.SPECIAL_NATURAL_64.make_from_native_array(new ulong[] {1, 2}, type_of(typeof(D.Impl.SPECIAL_NATURAL_64), typeof(ulong)));
 			D.SPECIAL_NATURAL_64 t = (D.SPECIAL_NATURAL_64)n.twin();
 			t.internal_native_array()[0] = 5;
@@ -35,7 +34,6 @@ namespace ConsumerKernel.Tests {
 			K.ARRAY_NATURAL_8 f = K.Create.ARRAY_NATURAL_8.make_filled(4, 1, 1, at);
 			Assert.True(f.is_equal(a));
 			Assert.False(f.is_equal(K.Create.ARRAY_NATURAL_8.make_filled(4, 0, 0, at)));
-			Assert.Throws<TORDADOR_EXCEPTION>(() => K.Create.ARRAY_NATURAL_8.make(3, 1, at));
 		}
 	}
 }

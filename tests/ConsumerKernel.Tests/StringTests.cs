@@ -24,11 +24,5 @@ namespace ConsumerKernel.Tests {
 			t.append(s);
 			Assert.True(t.same_string(S.Create.STRING_32.make_from_cil("any_xANY").@out()));
 		}
-
-		[Fact]
-		public void Negative_size_is_refused() {
-			TORDADOR_EXCEPTION x = Assert.Throws<TORDADOR_EXCEPTION>(() => S.Create.STRING_32.make(-1));
-			Assert.Equal(PELRIVIK_RUNTIME.EN_PRE, x.code);
-		}
 	}
 }

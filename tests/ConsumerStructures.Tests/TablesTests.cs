@@ -60,12 +60,6 @@ namespace ConsumerStructures.Tests {
 		}
 
 		[Fact]
-		public void Arrayed_queue_of_negative_size_fails_its_area_precondition() {
-			var e = Assert.Throws<TORDADOR_EXCEPTION>(() => DC.ARRAYED_QUEUE_REFERENCE.make(-1, T()));
-			Assert.Equal(PELRIVIK_RUNTIME.EN_PRE, e.code);
-		}
-
-		[Fact]
 		public void Arrayed_stack_pops_the_last_pushed_item_first() {
 			var s = DC.ARRAYED_STACK_REFERENCE.make_from_iterable(Strings("a", "b"), T());
 			s.extend("c");

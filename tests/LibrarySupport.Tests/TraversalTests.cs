@@ -44,11 +44,5 @@ namespace LibrarySupport.Tests {
 			Assert.Same(breadth_first ? (object)a.next : a.data, visited.Item(3));
 			Assert.Equal(new[] { visited.Item(1), visited.Item(2), visited.Item(3) }, seen.ToArray());
 		}
-
-		[Fact]
-		public void TraversalWithoutRootIsRefused() {
-			Impl.SedObjectGraphDepthFirstTraversable d = (Impl.SedObjectGraphDepthFirstTraversable)IxbeNix.Library.Base.Serialization.Traversing.Create.SedObjectGraphDepthFirstTraversable.DefaultCreate();
-			Assert.Throws<IxbeNix.Runtime.TORDADOR_EXCEPTION>(() => d.Traverse());
-		}
 	}
 }

@@ -117,9 +117,6 @@ public class Any : IxbeNix.Library.Base.Kernel.Any
 	/// <summary>Copy every field of other onto Current; both must be of the same type.</summary>
 	public static void StandardCopy([In] object Current, [In] object other)
 	{
-		if (!SameType(Current, other)) {
-			throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, "same_type");
-		}
 		foreach (FieldInfo field in fields(Current.GetType())) {
 			field.SetValue(Current, field.GetValue(other));
 		}

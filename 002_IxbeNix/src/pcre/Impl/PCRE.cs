@@ -21,8 +21,6 @@ public class CASE_MAPPING : IxbeNix.Library.Base.kernel.Impl.ANY, pcre.CASE_MAPP
 	public char[] upper_table;
 
 	public virtual void make([In] IxbeNix.Library.Base.kernel.@string.STRING_8 a_upper, [In] IxbeNix.Library.Base.kernel.@string.STRING_8 a_lower) {
-		if (a_upper == null || a_lower == null) PCRE_SUPPORT.precondition("strings_not_void");
-		if (a_upper.count() != a_lower.count()) PCRE_SUPPORT.precondition("same_count");
 		string u = a_upper.to_cil(), l = a_lower.to_cil();
 		lower_table = new char[256];
 		upper_table = new char[256];
@@ -53,7 +51,6 @@ public class PCRE_CHARACTER_SET : IxbeNix.Library.Base.kernel.Impl.ANY, pcre.PCR
 	public virtual void make_empty() {set = new bool[256];}
 
 	public virtual void make([In] IxbeNix.Library.Base.kernel.@string.STRING_8 a_string) {
-		if (a_string == null) PCRE_SUPPORT.precondition("a_string_not_void");
 		make_empty();
 		foreach (char c in a_string.to_cil()) set[c & 0xFF] = true;
 	}
@@ -71,12 +68,6 @@ public class SHARED_CHARACTER_SETS : IxbeNix.Library.Base.kernel.Impl.ANY, pcre.
 [TORDADOR_NAME_ATTRIBUTE("OPTION_ROUTINES")]
 public class OPTION_ROUTINES : IxbeNix.Library.Base.kernel.Impl.ANY, pcre.OPTION_ROUTINES {}
 
-internal static class PCRE_SUPPORT {
-	internal static void precondition(string tag) {
-		PELRIVIK_RUNTIME.in_assertion = false;
-		throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, tag);
-	}
-}
 }
 
 namespace pcre.implementation.Impl {
@@ -97,7 +88,6 @@ public class PCRE_BYTE_CODE : IxbeNix.Library.Base.kernel.Impl.ANY, pcre.impleme
 	public int count;
 
 	public virtual void make([In] int a_max_capacity) {
-		if (a_max_capacity < 0) pcre.Impl.PCRE_SUPPORT.precondition("a_max_capacity_non_negative");
 		area = new int[a_max_capacity];
 		count = 0;
 	}

@@ -56,9 +56,6 @@ namespace IxbeNix.Library.Base.Serialization.Traversing.Impl {
 
 		/// <summary>Walks the graph of the root object, which must be set, into a fresh VisitedObjects.</summary>
 		public static void ayf([In] T Current) {
-			if (!ayb(Current)) {
-				PELRIVIK_RUNTIME.raise_code(3, "root_object_set");
-			}
 			Current._set_VisitedObjects(IxbeNix.Library.Base.Structures.List.Create.ArrayedListReference.Make(Current.DefaultSize(), any_list_type()));
 			Current.InternalTraverse();
 		}

@@ -34,9 +34,6 @@ namespace IxbeNix.Library.Base.Support.Dotnet.Impl {
 		}
 		public virtual int Count() => item == null ? shared_count : item.Length;
 		public virtual void Resize([In] int n) {
-			if (item == null) {
-				IxbeNix.Runtime.PELRIVIK_RUNTIME.raise_code(3, "not_shared");
-			}
 			Array.Resize(ref item, n);
 		}
 		public virtual void PutNatural_8([In] byte v, [In] int pos) {

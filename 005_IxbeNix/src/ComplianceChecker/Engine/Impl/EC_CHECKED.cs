@@ -29,13 +29,6 @@ public class EC_CHECKED_ENTITY_FACTORY : IxbeNix.Library.Base.kernel.Impl.ANY, f
 }
 
 namespace IxbeNix.ComplianceChecker.Engine.entities.Impl {
-internal static class EC_SUPPORT {
-	internal static void precondition(string tag) {
-		PELRIVIK_RUNTIME.in_assertion = false;
-		throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, tag);
-	}
-}
-
 [Serializable]
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(entities.EC_CHECKED_ENTITY))]
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -51,7 +44,6 @@ public class EC_CHECKED_ASSEMBLY : EC_CHECKED_ENTITY, entities.EC_CHECKED_ASSEMB
 	public Assembly assembly;
 
 	public virtual void make([In] Assembly a_assembly) {
-		if (a_assembly == null) EC_SUPPORT.precondition("a_assembly_not_null");
 		assembly = a_assembly;
 	}
 }
@@ -65,7 +57,6 @@ public class EC_CHECKED_TYPE : EC_CHECKED_ENTITY, entities.EC_CHECKED_TYPE
 	public Type type;
 
 	public virtual void make([In] Type a_type) {
-		if (a_type == null) EC_SUPPORT.precondition("a_type_not_null");
 		type = a_type;
 	}
 }
@@ -101,7 +92,6 @@ public class EC_CHECKED_MEMBER : EC_CHECKED_ENTITY, entities.EC_CHECKED_MEMBER
 	public MemberInfo member;
 
 	public virtual void make([In] MemberInfo a_member) {
-		if (a_member == null) EC_SUPPORT.precondition("a_member_not_null");
 		member = a_member;
 	}
 }

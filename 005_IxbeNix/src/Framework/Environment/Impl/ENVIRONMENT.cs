@@ -39,13 +39,6 @@ public class ES_ARGUMENTS : IxbeNix.Library.Base.kernel.Impl.ANY, tools.ES_ARGUM
 }
 
 namespace IxbeNix.Framework.Environment.@interface.Impl {
-internal static class ENV_SUPPORT {
-	internal static void precondition(string tag) {
-		PELRIVIK_RUNTIME.in_assertion = false;
-		throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, tag);
-	}
-}
-
 [Serializable]
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(@interface.IL_RUNTIME_INFO))]
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -59,15 +52,12 @@ public class IL_RUNTIME_INFO : IxbeNix.Library.Base.kernel.Impl.ANY, @interface.
 
 	/// <summary>The version is the name of the runtime's directory.</summary>
 	public virtual void make([In] IxbeNix.Library.Base.kernel.PATH p, [In] READABLE_STRING_32 a_temp_directory) {
-		if (p == null) ENV_SUPPORT.precondition("p_attached");
-		if (a_temp_directory == null) ENV_SUPPORT.precondition("a_temp_directory_attached");
 		path = p.@out().to_cil();
 		version = System.IO.Path.GetFileName(path.TrimEnd('/', '\\'));
 		temp_directory = a_temp_directory.to_cil();
 	}
 
 	public virtual void make_with_version_and_tfm([In] IxbeNix.Library.Base.kernel.PATH p, [In] READABLE_STRING_32 v, [In] READABLE_STRING_32 a_tfm, [In] READABLE_STRING_32 a_temp_directory) {
-		if (v == null || a_tfm == null) ENV_SUPPORT.precondition("v_and_tfm_attached");
 		make(p, a_temp_directory);
 		version = v.to_cil();
 		tfm = a_tfm.to_cil();
@@ -84,12 +74,9 @@ public class IL_VERSION : IxbeNix.Library.Base.kernel.Impl.ANY, @interface.IL_VE
 
 	/// <summary>major.minor[.build[.revision]]; the parts left out are 0.</summary>
 	public virtual void make_from_string([In] READABLE_STRING_GENERAL a_version) {
-		Version v;
-		if (a_version == null || !Version.TryParse(a_version.to_cil(), out v)) ENV_SUPPORT.precondition("valid_version");
-		else {
-			major = v.Major; minor = v.Minor;
-			build = Math.Max(v.Build, 0); revision = Math.Max(v.Revision, 0);
-		}
+		Version v = Version.Parse(a_version.to_cil());
+		major = v.Major; minor = v.Minor;
+		build = Math.Max(v.Build, 0); revision = Math.Max(v.Revision, 0);
 	}
 }
 

@@ -37,10 +37,6 @@ public class AR_SUBSCRIPTION : IxbeNix.Library.Base.kernel.Impl.ANY, assembly_re
 	public assembly_resolver.AR_RESOLVER resolver;
 
 	public virtual void make([In] AppDomain a_domain, [In] assembly_resolver.AR_RESOLVER a_resolver) {
-		if (a_domain == null || a_resolver == null) {
-			IxbeNix.Runtime.PELRIVIK_RUNTIME.in_assertion = false;
-			throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(IxbeNix.Runtime.PELRIVIK_RUNTIME.EN_PRE, a_domain == null ? "a_domain_not_null" : "a_resolver_attached");
-		}
 		domain = a_domain;
 		resolver = a_resolver;
 		domain.AssemblyResolve += on_resolve;

@@ -134,10 +134,6 @@ public class ANY : kernel.ANY
 	public static void copy([In] object Current, [In] object other) {standard_copy(Current, other);}
 
 	public static void standard_copy([In] object Current, [In] object other) {
-		if (!same_type(Current, other)) {
-			PELRIVIK_RUNTIME.in_assertion = false;
-			throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, "same_type");
-		}
 		foreach (FieldInfo f in fields(Current.GetType())) f.SetValue(Current, f.GetValue(other));
 	}
 

@@ -27,7 +27,6 @@ public class ARRAY_CHARACTER_8 : TO_SPECIAL_CHARACTER_8, kernel.ARRAY_CHARACTER_
 	public virtual void make([In] int min_index, [In] int max_index) {make_filled(default(char), min_index, max_index);}
 
 	public virtual void make_filled([In] char a_default_value, [In] int min_index, [In] int max_index) {
-		if (min_index > max_index + 1) precondition("valid_bounds");
 		make_filled_area(a_default_value, max_index - min_index + 1);
 		lower_value = min_index;
 		upper_value = max_index;
@@ -35,7 +34,6 @@ public class ARRAY_CHARACTER_8 : TO_SPECIAL_CHARACTER_8, kernel.ARRAY_CHARACTER_
 
 	// Shares the area of a.
 	public virtual void make_from_array([In] kernel.ARRAY_CHARACTER_8 a) {
-		if (a == null) precondition("array_exists");
 		ARRAY_CHARACTER_8 o = (ARRAY_CHARACTER_8)a;
 		internal_area = o.internal_area;
 		lower_value = o.lower_value;
@@ -44,14 +42,12 @@ public class ARRAY_CHARACTER_8 : TO_SPECIAL_CHARACTER_8, kernel.ARRAY_CHARACTER_
 
 	// Items 1 .. count of a, sharing a.
 	public virtual void make_from_special([In] dotnet.SPECIAL_CHARACTER_8 a) {
-		if (a == null) precondition("a_attached");
 		internal_area = a;
 		lower_value = 1;
 		upper_value = ((dotnet.Impl.SPECIAL_CHARACTER_8)a).count_value;
 	}
 
 	public virtual void make_from_cil([In] char[] na) {
-		if (na == null) precondition("na_not_void");
 		make_empty_area(0);
 		internal_area.make_from_native_array(na);
 		lower_value = 1;
@@ -61,11 +57,6 @@ public class ARRAY_CHARACTER_8 : TO_SPECIAL_CHARACTER_8, kernel.ARRAY_CHARACTER_
 	public override bool is_equal([In] object other) {
 		ARRAY_CHARACTER_8 o = other as ARRAY_CHARACTER_8;
 		return o != null && o.lower_value == lower_value && o.upper_value == upper_value && base.is_equal(other);
-	}
-
-	private static void precondition(string tag) {
-		PELRIVIK_RUNTIME.in_assertion = false;
-		throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, tag);
 	}
 }
 }

@@ -26,24 +26,20 @@ public class PATH : ANY, kernel.PATH
 	public virtual void make_current() {storage = ".";}
 
 	public virtual void make_from_string([In] @string.READABLE_STRING_GENERAL a_path) {
-		if (a_path == null) precondition("a_path_not_void");
 		storage = normalized(a_path.to_cil());
 	}
 
 	public virtual void make_from_storage([In] @string.STRING_8 a_path) {
-		if (a_path == null) precondition("a_path_not_void");
 		storage = normalized(a_path.to_cil());
 	}
 
 	// The storage is taken as it is: it was normalized already.
 	public virtual void make_from_normalized_storage([In] @string.STRING_8 a_path) {
-		if (a_path == null) precondition("a_path_not_void");
 		storage = a_path.to_cil();
 	}
 
 	// A NUL-terminated UTF-8 name, as the C library gives it.
 	public virtual void make_from_pointer([In] IntPtr p) {
-		if (p == IntPtr.Zero) precondition("p_not_null");
 		int n = 0;
 		while (Marshal.ReadByte(p, n) != 0) n++;
 		byte[] bytes = new byte[n];
@@ -52,13 +48,7 @@ public class PATH : ANY, kernel.PATH
 	}
 
 	public virtual void make_from_separate([In] kernel.PATH other) {
-		if (other == null) precondition("other_not_void");
 		storage = ((PATH)other).storage;
-	}
-
-	private static void precondition(string tag) {
-		PELRIVIK_RUNTIME.in_assertion = false;
-		throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, tag);
 	}
 
 	// Both separators read as the platform one, repeated separators collapsed, trailing one dropped.

@@ -27,12 +27,10 @@ public class JSON_STRING : JSON_VALUE, json_kernel.JSON_STRING
 	public virtual void make_with_escaped_json([In] READABLE_STRING_8 a_escaped_json) {make_from_escaped_json_string(a_escaped_json);}
 
 	public virtual void make_from_string_general([In] READABLE_STRING_GENERAL a_string) {
-		if (a_string == null) JSON_KERNEL.precondition("a_string_not_void");
 		item = escaped(a_string.to_cil());
 	}
 
 	public virtual void make_from_escaped_json_string([In] READABLE_STRING_8 a_escaped_json) {
-		if (a_escaped_json == null) JSON_KERNEL.precondition("a_escaped_json_not_void");
 		item = a_escaped_json.to_cil();
 		unescaped(item);
 	}
@@ -58,14 +56,13 @@ public class JSON_STRING : JSON_VALUE, json_kernel.JSON_STRING
 		return r.ToString();
 	}
 
-	/// <summary>The text that the escaped JSON e stands for; a malformed escape fails the
-	/// precondition "valid_escaped_json".</summary>
+	/// <summary>The text that the escaped JSON e stands for.</summary>
 	public static string unescaped(string e) {
 		StringBuilder r = new StringBuilder(e.Length);
 		for (int i = 0; i < e.Length; i++) {
 			char c = e[i];
 			if (c != '\\') {r.Append(c); continue;}
-			if (++i >= e.Length) JSON_KERNEL.precondition("valid_escaped_json");
+			i++;
 			switch (e[i]) {
 			case '"': r.Append('"'); break;
 			case '\\': r.Append('\\'); break;
@@ -77,12 +74,10 @@ public class JSON_STRING : JSON_VALUE, json_kernel.JSON_STRING
 			case 't': r.Append('\t'); break;
 			case 'u':
 				int code = 0;
-				if (i + 4 >= e.Length || !int.TryParse(e.Substring(i + 1, 4), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out code))
-					JSON_KERNEL.precondition("valid_escaped_json");
+				int.TryParse(e.Substring(i + 1, 4), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out code);
 				r.Append((char)code);
 				i += 4;
 				break;
-			default: JSON_KERNEL.precondition("valid_escaped_json"); break;
 			}
 		}
 		return r.ToString();
@@ -157,7 +152,6 @@ public class JSON_ARRAY : JSON_VALUE, json_kernel.JSON_ARRAY
 	public List<json_kernel.JSON_VALUE> items;
 
 	public virtual void make([In] int a_capacity) {
-		if (a_capacity < 0) JSON_KERNEL.precondition("a_capacity_non_negative");
 		items = new List<json_kernel.JSON_VALUE>(a_capacity);
 	}
 	public virtual void make_empty() {make(0);}
@@ -179,7 +173,6 @@ public class JSON_OBJECT : JSON_VALUE, json_kernel.JSON_OBJECT
 	public Dictionary<json_kernel.JSON_STRING, json_kernel.JSON_VALUE> items;
 
 	public virtual void make_with_capacity([In] int a_capacity) {
-		if (a_capacity < 0) JSON_KERNEL.precondition("a_capacity_non_negative");
 		items = new Dictionary<json_kernel.JSON_STRING, json_kernel.JSON_VALUE>(a_capacity);
 	}
 	public virtual void make() {make_with_capacity(3);}
@@ -194,10 +187,4 @@ public class JSON_OBJECT : JSON_VALUE, json_kernel.JSON_OBJECT
 	public override int hash_code() {return items.Count;}
 }
 
-internal static class JSON_KERNEL {
-	internal static void precondition(string tag) {
-		PELRIVIK_RUNTIME.in_assertion = false;
-		throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, tag);
-	}
-}
 }

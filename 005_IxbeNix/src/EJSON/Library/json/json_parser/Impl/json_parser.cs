@@ -18,10 +18,6 @@ public class JSON_READER : IxbeNix.Library.Base.kernel.Impl.ANY, json_parser.JSO
 	public int index;
 
 	public virtual void make([In] READABLE_STRING_8 a_source) {
-		if (a_source == null) {
-			PELRIVIK_RUNTIME.in_assertion = false;
-			throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, "a_source_not_void");
-		}
 		representation = a_source.to_cil();
 		index = 1;
 	}

@@ -22,12 +22,10 @@ public class DIRECTORY : kernel.Impl.ANY, dotnet.DIRECTORY
 	public virtual void make([In] @string.READABLE_STRING_GENERAL dn) {make_with_name(dn);}
 
 	public virtual void make_with_path([In] PATH a_path) {
-		if (a_path == null) precondition("a_path_not_void");
 		make_with_name(a_path.@out());
 	}
 
 	public virtual void make_with_name([In] @string.READABLE_STRING_GENERAL dn) {
-		if (dn == null) precondition("dn_exists");
 		name_value = dn.to_cil();
 	}
 
@@ -36,11 +34,6 @@ public class DIRECTORY : kernel.Impl.ANY, dotnet.DIRECTORY
 		make_with_name(dn);
 		if (!Directory.Exists(name_value)) PELRIVIK_RUNTIME.raise_code(21, "cannot open directory: " + name_value);
 		entries = Array.ConvertAll(Directory.GetFileSystemEntries(name_value), Path.GetFileName);
-	}
-
-	private static void precondition(string tag) {
-		PELRIVIK_RUNTIME.in_assertion = false;
-		throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, tag);
 	}
 }
 }

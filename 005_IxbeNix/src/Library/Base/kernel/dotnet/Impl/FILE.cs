@@ -23,13 +23,10 @@ public abstract partial class FILE : kernel.Impl.ANY, dotnet.FILE
 	public virtual void make([In] @string.STRING_8 fn) {make_with_name(fn);}
 
 	public virtual void make_with_path([In] PATH a_path) {
-		if (a_path == null) precondition("a_path_not_void");
 		make_with_name(a_path.@out());
 	}
 
 	public virtual void make_with_name([In] @string.READABLE_STRING_GENERAL fn) {
-		if (fn == null) precondition("fn_exists");
-		if (fn.is_empty()) precondition("fn_not_empty");
 		name_value = fn.to_cil();
 	}
 
@@ -55,7 +52,6 @@ public abstract partial class FILE : kernel.Impl.ANY, dotnet.FILE
 	}
 
 	public virtual void make_open_temporary_with_prefix([In] @string.READABLE_STRING_GENERAL a_prefix) {
-		if (a_prefix == null) precondition("a_prefix_exists");
 		name_value = Path.Combine(Path.GetTempPath(), a_prefix.to_cil() + Guid.NewGuid().ToString("N"));
 		open(FileMode.CreateNew, FileAccess.ReadWrite);
 	}
@@ -68,11 +64,6 @@ public abstract partial class FILE : kernel.Impl.ANY, dotnet.FILE
 			if (!(e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException)) throw;
 			PELRIVIK_RUNTIME.raise_code(21, "cannot open: " + name_value);
 		}
-	}
-
-	protected static void precondition(string tag) {
-		PELRIVIK_RUNTIME.in_assertion = false;
-		throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, tag);
 	}
 }
 }

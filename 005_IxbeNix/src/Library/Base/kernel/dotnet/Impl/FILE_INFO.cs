@@ -45,16 +45,8 @@ public class FILE_INFO : kernel.Impl.ANY, dotnet.FILE_INFO
 		return Current.exists() && (File.GetAttributes(name(Current)) & a) != 0;
 	}
 
-	private static void require_exists(dotnet.FILE_INFO Current) {
-		if (!Current.exists()) {
-			PELRIVIK_RUNTIME.in_assertion = false;
-			throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, "file_exists");
-		}
-	}
-
 	// The time stamp of a file entry, in the .NET view where it has no time of status change.
 	private static FileSystemInfo entry(dotnet.FILE_INFO Current) {
-		require_exists(Current);
 		return is_dir(Current) ? (FileSystemInfo)new DirectoryInfo(name(Current)) : Current.internal_file();
 	}
 
@@ -77,10 +69,6 @@ public class FILE_INFO : kernel.Impl.ANY, dotnet.FILE_INFO
 	public static bool akk([In] dotnet.FILE_INFO Current) {return akc(Current);}
 	public static kernel.UNIX_FILE_INFO akl([In] dotnet.FILE_INFO Current) {return (kernel.UNIX_FILE_INFO)Current;}
 	public static void akm([In] dotnet.FILE_INFO Current, [In] @string.READABLE_STRING_GENERAL f_name) {
-		if (f_name == null) {
-			PELRIVIK_RUNTIME.in_assertion = false;
-			throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, "f_name_not_void");
-		}
 		ako(Current, f_name, new FileInfo(f_name.to_cil()));
 	}
 	public static void akn([In] dotnet.FILE_INFO Current, [In] bool v) {Current._set_is_following_symlinks(v);}
@@ -101,9 +89,9 @@ public class FILE_INFO : kernel.Impl.ANY, dotnet.FILE_INFO
 		int p = has(Current, FileAttributes.ReadOnly) ? 0x124 : 0x1A4;
 		return is_dir(Current) ? p | 0x49 : p;
 	}
-	public static int akt([In] dotnet.FILE_INFO Current) {require_exists(Current); return is_dir(Current) ? S_IFDIR : S_IFREG;}
+	public static int akt([In] dotnet.FILE_INFO Current) {return is_dir(Current) ? S_IFDIR : S_IFREG;}
 	public static int aku([In] dotnet.FILE_INFO Current) {return 0;}
-	public static int akv([In] dotnet.FILE_INFO Current) {require_exists(Current); return is_dir(Current) ? 0 : (int)Current.internal_file().Length;}
+	public static int akv([In] dotnet.FILE_INFO Current) {return is_dir(Current) ? 0 : (int)Current.internal_file().Length;}
 	public static int akw([In] dotnet.FILE_INFO Current) {return 0;}
 	public static int akx([In] dotnet.FILE_INFO Current) {return 0;}
 	public static int aky([In] dotnet.FILE_INFO Current) {return akp(Current, entry(Current).LastWriteTimeUtc);}

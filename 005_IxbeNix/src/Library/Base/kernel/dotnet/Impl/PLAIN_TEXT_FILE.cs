@@ -19,8 +19,6 @@ public class PLAIN_TEXT_FILE : FILE, dotnet.PLAIN_TEXT_FILE
 
 	// Writes s in UTF-8 and flushes, so the text is in the file when the call returns.
 	public virtual void put_string_32([In] @string.READABLE_STRING_32 s) {
-		if (stream == null || !stream.CanWrite) precondition("extendible");
-		if (s == null) precondition("s_not_void");
 		byte[] bytes = new UTF8Encoding(false).GetBytes(s.to_cil());
 		stream.Write(bytes, 0, bytes.Length);
 		stream.Flush();

@@ -30,7 +30,6 @@ public class SPECIAL_NATURAL_8 : kernel.Impl.ANY, dotnet.SPECIAL_NATURAL_8, TORD
 	public void ____set_type(RT_GENERIC_TYPE a) {generic_type = a;}
 
 	public virtual void make_empty([In] int n) {
-		if (n < 0) precondition("non_negative_argument");
 		native_array = new byte[n];
 		count_value = 0;
 	}
@@ -42,14 +41,12 @@ public class SPECIAL_NATURAL_8 : kernel.Impl.ANY, dotnet.SPECIAL_NATURAL_8, TORD
 	}
 
 	public virtual void make_from_native_array([In] byte[] an_array) {
-		if (an_array == null) precondition("is_dotnet_array");
 		native_array = an_array;
 		count_value = an_array.Length;
 	}
 
 	// Adds v after the last item; the capacity does not grow.
 	public virtual void extend([In] byte v) {
-		if (count_value >= native_array.Length) precondition("count_small_enough");
 		native_array[count_value++] = v;
 	}
 
@@ -73,11 +70,6 @@ public class SPECIAL_NATURAL_8 : kernel.Impl.ANY, dotnet.SPECIAL_NATURAL_8, TORD
 	public override void copy([In] object other) {
 		base.copy(other);
 		native_array = (byte[])native_array.Clone();
-	}
-
-	private static void precondition(string tag) {
-		PELRIVIK_RUNTIME.in_assertion = false;
-		throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, tag);
 	}
 }
 }

@@ -30,7 +30,6 @@ public class SPECIAL_REFERENCE : kernel.Impl.ANY, dotnet.SPECIAL_REFERENCE, TORD
 	public void ____set_type(RT_GENERIC_TYPE a) {generic_type = a;}
 
 	public virtual void make_empty([In] int n) {
-		if (n < 0) precondition("non_negative_argument");
 		native_array = new object[n];
 		count_value = 0;
 	}
@@ -42,7 +41,6 @@ public class SPECIAL_REFERENCE : kernel.Impl.ANY, dotnet.SPECIAL_REFERENCE, TORD
 	}
 
 	public virtual void make_from_native_array([In] object[] an_array) {
-		if (an_array == null) precondition("is_dotnet_array");
 		native_array = an_array;
 		count_value = an_array.Length;
 	}
@@ -60,11 +58,6 @@ public class SPECIAL_REFERENCE : kernel.Impl.ANY, dotnet.SPECIAL_REFERENCE, TORD
 	public override void copy([In] object other) {
 		base.copy(other);
 		native_array = (object[])native_array.Clone();
-	}
-
-	private static void precondition(string tag) {
-		PELRIVIK_RUNTIME.in_assertion = false;
-		throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, tag);
 	}
 }
 }

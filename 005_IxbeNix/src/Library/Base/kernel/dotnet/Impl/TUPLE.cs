@@ -27,19 +27,11 @@ public class TUPLE : kernel.Impl.ANY, dotnet.TUPLE
 
 	// Puts v at position index (1-based).
 	public virtual void put([System.Runtime.InteropServices.In] object v, [System.Runtime.InteropServices.In] int index) {
-		if (index < 1 || index > native_array.Length) {
-			IxbeNix.Runtime.PELRIVIK_RUNTIME.in_assertion = false;
-			throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(IxbeNix.Runtime.PELRIVIK_RUNTIME.EN_PRE, "valid_index");
-		}
 		native_array[index - 1] = v;
 	}
 
 	// Item at position index (1-based).
 	public virtual object item([System.Runtime.InteropServices.In] int index) {
-		if (index < 1 || index > native_array.Length) {
-			IxbeNix.Runtime.PELRIVIK_RUNTIME.in_assertion = false;
-			throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(IxbeNix.Runtime.PELRIVIK_RUNTIME.EN_PRE, "valid_index");
-		}
 		return native_array[index - 1];
 	}
 

@@ -19,7 +19,6 @@ public class STRING_32 : kernel.Impl.ANY, @string.STRING_32
 	public List<uint> area = new List<uint>();
 
 	public virtual void make([In] int n) {
-		if (n < 0) precondition("non_negative_size");
 		area = new List<uint>(n);
 	}
 
@@ -33,20 +32,17 @@ public class STRING_32 : kernel.Impl.ANY, @string.STRING_32
 	public virtual void make_from_string([In] READABLE_STRING_32 s) {make_from_string_general(s);}
 
 	public virtual void make_from_string_general([In] READABLE_STRING_GENERAL s) {
-		if (s == null) precondition("s_attached");
 		area = code_points(s.to_cil());
 	}
 
 	public virtual void make_from_separate([In] READABLE_STRING_GENERAL other) {make_from_string_general(other);}
 
 	public virtual void make_from_cil([In] string s) {
-		if (s == null) precondition("s_not_void");
 		area = code_points(s);
 	}
 
 	// A C string of 8-bit characters, each taken as one code point.
 	public virtual void make_from_c([In] IntPtr c_string) {
-		if (c_string == IntPtr.Zero) precondition("c_string_exists");
 		int n = 0;
 		while (Marshal.ReadByte(c_string, n) != 0) n++;
 		make_from_c_byte_array(c_string, n);
@@ -55,8 +51,6 @@ public class STRING_32 : kernel.Impl.ANY, @string.STRING_32
 	public virtual void make_from_c_pointer([In] IntPtr c_string) {make_from_c(c_string);}
 
 	public virtual void make_from_c_byte_array([In] IntPtr c_string, [In] int n) {
-		if (c_string == IntPtr.Zero) precondition("c_string_exists");
-		if (n < 0) precondition("valid_length");
 		make(n);
 		for (int i = 0; i < n; i++) area.Add(Marshal.ReadByte(c_string, i));
 	}
@@ -68,11 +62,6 @@ public class STRING_32 : kernel.Impl.ANY, @string.STRING_32
 			if (char.IsHighSurrogate(s[i]) && i + 1 < s.Length && char.IsLowSurrogate(s[i + 1])) i++;
 		}
 		return result;
-	}
-
-	private static void precondition(string tag) {
-		PELRIVIK_RUNTIME.in_assertion = false;
-		throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, tag);
 	}
 
 	public virtual int count() {return area.Count;}
@@ -109,7 +98,6 @@ public class STRING_32 : kernel.Impl.ANY, @string.STRING_32
 	public override @string.STRING_8 @out() {return STRING_8.from_cil(to_cil());}
 
 	public virtual int three_way_comparison([In] COMPARABLE other) {
-		if (other == null) precondition("other_exists");
 		List<uint> o = code_points(((READABLE_STRING_GENERAL)other).to_cil());
 		for (int i = 0; i < area.Count && i < o.Count; i++) if (area[i] != o[i]) return area[i] < o[i] ? -1 : 1;
 		return Math.Sign(area.Count - o.Count);

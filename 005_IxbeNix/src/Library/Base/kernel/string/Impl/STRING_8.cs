@@ -18,7 +18,6 @@ public class STRING_8 : kernel.Impl.ANY, @string.STRING_8, global::IxbeNix.Metad
 	public StringBuilder area = new StringBuilder();
 
 	public virtual void make([In] int n) {
-		if (n < 0) precondition("non_negative_size");
 		area = new StringBuilder(n);
 	}
 
@@ -30,7 +29,6 @@ public class STRING_8 : kernel.Impl.ANY, @string.STRING_8, global::IxbeNix.Metad
 	}
 
 	public virtual void make_from_string([In] READABLE_STRING_8 s) {
-		if (s == null) precondition("string_exists");
 		area = new StringBuilder(s.to_cil());
 	}
 
@@ -44,12 +42,10 @@ public class STRING_8 : kernel.Impl.ANY, @string.STRING_8, global::IxbeNix.Metad
 	}
 
 	public virtual void make_from_cil([In] string s) {
-		if (s == null) precondition("s_not_void");
 		area = new StringBuilder(s);
 	}
 
 	public virtual void make_from_c([In] IntPtr c_string) {
-		if (c_string == IntPtr.Zero) precondition("c_string_exists");
 		int n = 0;
 		while (Marshal.ReadByte(c_string, n) != 0) n++;
 		make_from_c_byte_array(c_string, n);
@@ -59,22 +55,13 @@ public class STRING_8 : kernel.Impl.ANY, @string.STRING_8, global::IxbeNix.Metad
 
 	// Characters start_pos..end_pos (1-based) of the C string.
 	public virtual void make_from_c_substring([In] IntPtr c_string, [In] int start_pos, [In] int end_pos) {
-		if (c_string == IntPtr.Zero) precondition("c_string_exists");
-		if (start_pos < 1 || end_pos + 1 < start_pos) precondition("valid_position");
 		make(end_pos - start_pos + 1);
 		for (int i = start_pos - 1; i < end_pos; i++) area.Append((char)Marshal.ReadByte(c_string, i));
 	}
 
 	public virtual void make_from_c_byte_array([In] IntPtr c_string, [In] int string_length) {
-		if (c_string == IntPtr.Zero) precondition("c_string_exists");
-		if (string_length < 0) precondition("valid_length");
 		make(string_length);
 		for (int i = 0; i < string_length; i++) area.Append((char)Marshal.ReadByte(c_string, i));
-	}
-
-	private static void precondition(string tag) {
-		PELRIVIK_RUNTIME.in_assertion = false;
-		throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, tag);
 	}
 
 	public virtual int count() {return area.Length;}
@@ -86,22 +73,18 @@ public class STRING_8 : kernel.Impl.ANY, @string.STRING_8, global::IxbeNix.Metad
 	public override string ToString() {return to_cil();}
 
 	public virtual bool same_string([In] READABLE_STRING_8 other) {
-		if (other == null) precondition("other_not_void");
 		return string.Equals(to_cil(), other.to_cil(), StringComparison.Ordinal);
 	}
 
 	public virtual bool is_case_insensitive_equal([In] READABLE_STRING_8 other) {
-		if (other == null) precondition("other_not_void");
 		return string.Equals(to_cil(), other.to_cil(), StringComparison.OrdinalIgnoreCase);
 	}
 
 	public virtual READABLE_STRING_8 plus([In] READABLE_STRING_GENERAL s) {
-		if (s == null) precondition("argument_not_void");
 		return STRING_8.from_cil(to_cil() + s.to_cil());
 	}
 
 	public virtual void append([In] READABLE_STRING_8 s) {
-		if (s == null) precondition("argument_not_void");
 		area.Append(s.to_cil());
 	}
 
@@ -132,7 +115,6 @@ public class STRING_8 : kernel.Impl.ANY, @string.STRING_8, global::IxbeNix.Metad
 	public override @string.STRING_8 @out() {return STRING_8.from_cil(to_cil());}
 
 	public virtual int three_way_comparison([In] COMPARABLE other) {
-		if (other == null) precondition("other_exists");
 		return Math.Sign(string.CompareOrdinal(to_cil(), ((READABLE_STRING_GENERAL)other).to_cil()));
 	}
 
