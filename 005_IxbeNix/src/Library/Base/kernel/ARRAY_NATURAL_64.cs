@@ -18,5 +18,9 @@ public interface ARRAY_NATURAL_64 : TO_SPECIAL_NATURAL_64
 	void make_from_special([In] dotnet.SPECIAL_NATURAL_64 a);
 
 	void make_from_cil([In] ulong[] na);
+
+	int lower();
+
+	int upper();
 }
 }

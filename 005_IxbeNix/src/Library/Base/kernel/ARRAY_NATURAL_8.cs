@@ -18,5 +18,9 @@ public interface ARRAY_NATURAL_8 : TO_SPECIAL_NATURAL_8
 	void make_from_special([In] dotnet.SPECIAL_NATURAL_8 a);
 
 	void make_from_cil([In] byte[] na);
+
+	int lower();
+
+	int upper();
 }
 }

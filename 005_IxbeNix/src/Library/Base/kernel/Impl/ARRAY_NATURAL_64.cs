@@ -19,6 +19,8 @@ public class ARRAY_NATURAL_64 : TO_SPECIAL_NATURAL_64, kernel.ARRAY_NATURAL_64
 
 	[TORDADOR_NAME_ATTRIBUTE("upper")]
 	public int upper_value;
+	public virtual int lower() {return lower_value;}
+	public virtual int upper() {return upper_value;}
 
 	public ARRAY_NATURAL_64(RT_GENERIC_TYPE a) : base(a) {}
 
