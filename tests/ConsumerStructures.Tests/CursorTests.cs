@@ -39,6 +39,12 @@ namespace ConsumerStructures.Tests {
 		}
 
 		[Fact]
+		public void Natural_8_array_cursor_walks_an_array_made_with_bounds_from_its_lower_index() {
+			var a = KC.ARRAY_NATURAL_8.make_filled(9, 5, 7, T());
+			Assert.Equal(new object[] { (byte)9, (byte)9, (byte)9 }, Walk((ANY_CURSOR)CC.ARRAY_ITERATION_CURSOR_NATURAL_8.make(a, T())));
+		}
+
+		[Fact]
 		public void Hash_table_cursor_walks_the_items_in_the_order_they_were_put() {
 			var table = TC.HASH_TABLE_REFERENCE_REFERENCE.make_equal(1, T());
 			table.extend("one", S32.make_from_cil("k1")); table.extend("two", S32.make_from_cil("k2")); table.extend("three", S32.make_from_cil("k3"));

@@ -412,6 +412,8 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 			return this.__target692();
 		}
 		
+		// The item is read from the area as stored: the kernel SPECIAL_NATURAL_64 is no SPECIAL_REFERENCE.
+		protected override ulong area_item(int i) {return ((global::IxbeNix.Library.Base.kernel.dotnet.Impl.SPECIAL_NATURAL_64)area()).native_array[i];}
 		public new virtual global::IxbeNix.Library.Base.kernel.dotnet.SPECIAL_REFERENCE __area693() {
 			return (global::IxbeNix.Library.Base.kernel.dotnet.SPECIAL_REFERENCE)this.area();
 		}

@@ -510,6 +510,8 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 		IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_REFERENCE_REFERENCE.target() {
 			return this.__target757();
 		}
+		// The item is read from the area as stored: the kernel SPECIAL_NATURAL_8 is no SPECIAL_REFERENCE.
+		protected override byte area_item(int i) {return ((global::IxbeNix.Library.Base.kernel.dotnet.Impl.SPECIAL_NATURAL_8)area()).native_array[i];}
 		public virtual IxbeNix.Library.Base.kernel.dotnet.SPECIAL_REFERENCE __area758() {
 			return (IxbeNix.Library.Base.kernel.dotnet.SPECIAL_REFERENCE) this.area();
 		}
