@@ -18,5 +18,9 @@ public interface ARRAY_INTEGER_8 : TO_SPECIAL_INTEGER_8
 	void make_from_special([In] dotnet.SPECIAL_INTEGER_8 a);
 
 	void make_from_cil([In] sbyte[] na);
+
+	int lower();
+
+	int upper();
 }
 }

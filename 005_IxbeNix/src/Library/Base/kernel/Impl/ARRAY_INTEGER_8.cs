@@ -19,6 +19,8 @@ public class ARRAY_INTEGER_8 : TO_SPECIAL_INTEGER_8, kernel.ARRAY_INTEGER_8
 
 	[TORDADOR_NAME_ATTRIBUTE("upper")]
 	public int upper_value;
+	public virtual int lower() {return lower_value;}
+	public virtual int upper() {return upper_value;}
 
 	public ARRAY_INTEGER_8(RT_GENERIC_TYPE a) : base(a) {}
 
