@@ -308,13 +308,13 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 	public virtual IxbeNix.Library.Base.kernel.@string.STRING_8
 		generator()
 	{
-		return BEKI.ANY.__generator(this);
+		return BEKI.ANY.generator(this);
 	}
 	
 	public virtual IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE
 		generating_type()
 	{
-		return BEKI.ANY.__generating_type(this);
+		return BEKI.ANY.generating_type(this);
 	}
 	
 	public virtual System.Boolean
@@ -322,7 +322,7 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 			[System.Runtime.InteropServices.In] 
 			System.Object other)
 	{
-		return BEKI.ANY.__conforms_to(this, other);
+		return BEKI.ANY.conforms_to(this, other);
 	}
 	
 	public virtual System.Boolean
@@ -330,7 +330,7 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 			[System.Runtime.InteropServices.In] 
 			System.Object other)
 	{
-		return BEKI.ANY.__same_type(this, other);
+		return BEKI.ANY.same_type(this, other);
 	}
 	
 	public virtual System.Boolean
@@ -338,7 +338,7 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 			[System.Runtime.InteropServices.In] 
 			System.Object other)
 	{
-		return BEKI.ANY.__is_equal(this, other);
+		return BEKI.ANY.is_equal(this, other);
 	}
 	
 	public virtual System.Boolean
@@ -346,7 +346,7 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 			[System.Runtime.InteropServices.In] 
 			System.Object other)
 	{
-		return BEKI.ANY.__standard_is_equal(this, other);
+		return BEKI.ANY.standard_is_equal(this, other);
 	}
 	
 	public virtual System.Boolean
@@ -356,7 +356,7 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 			[System.Runtime.InteropServices.In] 
 			System.Object b)
 	{
-		return BEKI.ANY.__equal(this, a, b);
+		return BEKI.ANY.equal(this, a, b);
 	}
 	
 	public virtual System.Boolean
@@ -366,7 +366,7 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 			[System.Runtime.InteropServices.In] 
 			System.Object b)
 	{
-		return BEKI.ANY.__standard_equal(this, a, b);
+		return BEKI.ANY.standard_equal(this, a, b);
 	}
 	
 	public virtual System.Boolean
@@ -374,7 +374,7 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 			[System.Runtime.InteropServices.In] 
 			System.Object other)
 	{
-		return BEKI.ANY.__is_deep_equal(this, other);
+		return BEKI.ANY.is_deep_equal(this, other);
 	}
 	
 	public virtual System.Boolean
@@ -384,13 +384,13 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 			[System.Runtime.InteropServices.In] 
 			System.Object b)
 	{
-		return BEKI.ANY.__deep_equal(this, a, b);
+		return BEKI.ANY.deep_equal(this, a, b);
 	}
 	
 	public virtual System.Object
 		twin()
 	{
-		return BEKI.ANY.__twin(this);
+		return BEKI.ANY.twin(this);
 	}
 	
 	public virtual void
@@ -398,7 +398,7 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 			[System.Runtime.InteropServices.In] 
 			System.Object other)
 	{
-		BEKI.ANY.__copy(this, other);
+		BEKI.ANY.copy(this, other);
 	}
 	
 	public virtual void
@@ -406,7 +406,7 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 			[System.Runtime.InteropServices.In] 
 			System.Object other)
 	{
-		BEKI.ANY.__standard_copy(this, other);
+		BEKI.ANY.standard_copy(this, other);
 	}
 	
 	public virtual System.Object
@@ -414,7 +414,7 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 			[System.Runtime.InteropServices.In] 
 			System.Object other)
 	{
-		return BEKI.ANY.__clone(
+		return BEKI.ANY.clone(
 			this, other);
 	}
 	
@@ -423,7 +423,7 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 			[System.Runtime.InteropServices.In] 
 			System.Object other)
 	{
-		return BEKI.ANY.__standard_clone(
+		return BEKI.ANY.standard_clone(
 			this, other);
 	}
 	
@@ -438,7 +438,7 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 	public virtual System.Object
 		deep_twin()
 	{
-		return BEKI.ANY.__deep_twin(this);
+		return BEKI.ANY.deep_twin(this);
 	}
 	
 	public virtual System.Object
@@ -446,7 +446,7 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 			[System.Runtime.InteropServices.In] 
 			System.Object other)
 	{
-		return BEKI.ANY.__deep_clone(
+		return BEKI.ANY.deep_clone(
 			this, other);
 	}
 	
@@ -455,31 +455,31 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 			[System.Runtime.InteropServices.In] 
 			System.Object other)
 	{
-		BEKI.ANY.__deep_copy(this, other);
+		BEKI.ANY.deep_copy(this, other);
 	}
 	
 	public virtual void
 		internal_correct_mismatch()
 	{
-		BEKI.ANY.__internal_correct_mismatch(this);
+		BEKI.ANY.internal_correct_mismatch(this);
 	}
 	
 	public virtual IxbeNix.Library.Base.kernel.STD_FILES
 		io()
 	{
-		return BEKI.ANY.__io(this);
+		return BEKI.ANY.io(this);
 	}
 	
 	public virtual IxbeNix.Library.Base.kernel.@string.STRING_8
 		@out()
 	{
-		return BEKI.ANY.__out(this);
+		return BEKI.ANY.@out(this);
 	}
 	
 	public virtual IxbeNix.Library.Base.kernel.@string.STRING_8
 		tagged_out()
 	{
-		return BEKI.ANY.__tagged_out(this);
+		return BEKI.ANY.tagged_out(this);
 	}
 	
 	public virtual void
@@ -487,49 +487,49 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 			[System.Runtime.InteropServices.In] 
 			System.Object o)
 	{
-		BEKI.ANY.__print(this, o);
+		BEKI.ANY.print(this, o);
 	}
 	
 	public virtual IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT
 		operating_environment()
 	{
-		return BEKI.ANY.__operating_environment(this);
+		return BEKI.ANY.operating_environment(this);
 	}
 	
 	public virtual void
 		default_create()
 	{
-		BEKI.ANY.__default_create(this);
+		BEKI.ANY.default_create(this);
 	}
 	
 	public virtual void
 		default_rescue()
 	{
-		BEKI.ANY.__default_rescue(this);
+		BEKI.ANY.default_rescue(this);
 	}
 	
 	public virtual void
 		do_nothing()
 	{
-		BEKI.ANY.__do_nothing(this);
+		BEKI.ANY.do_nothing(this);
 	}
 	
 	public virtual System.Object
 		@default()
 	{
-		return BEKI.ANY.__default(this);
+		return BEKI.ANY.@default(this);
 	}
 	
 	public virtual System.IntPtr
 		default_pointer()
 	{
-		return BEKI.ANY.__default_pointer(this);
+		return BEKI.ANY.default_pointer(this);
 	}
 	
 	public virtual System.Object
 		as_attached()
 	{
-		return BEKI.ANY.__as_attached(this);
+		return BEKI.ANY.as_attached(this);
 	}
 	
 	public virtual IxbeNix.Library.Base.kernel.ITERATION_CURSOR_INTEGER_8
@@ -716,6 +716,9 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 		return this.__target848();
 	}
 	
+	// The item is read from the area as stored: the kernel SPECIAL_INTEGER_8 is no SPECIAL_REFERENCE.
+	protected override sbyte area_item(int i) {return ((BEKD.Impl.SPECIAL_INTEGER_8)area()).native_array[i];}
+
 	public virtual BEKD.SPECIAL_REFERENCE
 		__area849()
 	{
