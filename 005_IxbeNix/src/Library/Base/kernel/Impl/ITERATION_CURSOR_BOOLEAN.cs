@@ -260,6 +260,7 @@ namespace IxbeNix.Library.Base.kernel.Impl{
 				ANY.ig (a_current);
 			}
 		}
+		public static void dkj(IxbeNix.Library.Base.kernel.ITERATION_CURSOR_BOOLEAN a_current) {_invariant(a_current);}
 
 		#endregion
 		
