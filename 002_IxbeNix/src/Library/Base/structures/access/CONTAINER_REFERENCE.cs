@@ -11,5 +11,8 @@ namespace IxbeNix.Library.Base.structures.access
 		/// The result is an int, so any count must fit in a 32-bit signed value.
 		/// </summary>
 		int estimated_count_of([In] kernel.ITERABLE_REFERENCE other);
+		bool is_empty();
+		bool object_comparison();
+		void _set_object_comparison(bool a);
 	}
 }

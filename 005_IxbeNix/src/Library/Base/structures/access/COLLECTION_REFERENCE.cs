@@ -8,6 +8,8 @@ namespace IxbeNix.Library.Base.structures.access
 		bool is_inserted(object v);
 		void fill(CONTAINER_REFERENCE other);
 		void prune_all(object v);
+		void extend(object v);
+		void prune(object v);
 	}
 
 	/// <summary>
@@ -21,6 +23,10 @@ namespace IxbeNix.Library.Base.structures.access
 	/// Bag with a current item: the parent the SEQUENCE interfaces name.
 	/// </summary>
 	public interface ACTIVE_REFERENCE : BAG_REFERENCE
+	{
+	}
+
+	public interface CURSOR_STRUCTURE_REFERENCE : ACTIVE_REFERENCE
 	{
 	}
 }

@@ -129,4 +129,10 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void hwh([In] access.ACTIVE_REAL_64 Current) {}
 		public static void ify([In] access.ACTIVE_REAL_64 Current) {hwh(Current);}
 	}
+	[System.Serializable]
+	public abstract class ACTIVE_REFERENCE
+	{
+		public static bool hus([In] access.ACTIVE_REFERENCE Current) {return true;}
+		public static void hut([In] access.ACTIVE_REFERENCE Current) {}
+	}
 }

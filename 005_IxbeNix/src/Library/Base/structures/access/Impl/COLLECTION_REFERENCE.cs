@@ -245,6 +245,29 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 			COLLECTION_REFERENCE.hjy(this);
 		}
 
+		public abstract global::System.Boolean is_empty();
+		public abstract void extend([global::System.Runtime.InteropServices.In] global::System.Object v);
+		public abstract void prune([global::System.Runtime.InteropServices.In] global::System.Object v);
+		public abstract global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+
+		// v is one of the items: the same reference (equal value for expanded items), or equal by
+		// is_equal under object_comparison.
+		public static global::System.Boolean hjv([global::System.Runtime.InteropServices.In] global::IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE Current, [global::System.Runtime.InteropServices.In] global::System.Object v) {
+			for (global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE c = Current.new_cursor(); !c.after(); c.forth()) {
+				global::System.Object a = c.item();
+				if (a == v || (a is global::System.ValueType ? a.Equals(v) : Current.object_comparison() && a is global::IxbeNix.Library.Base.kernel.ANY && ((global::IxbeNix.Library.Base.kernel.ANY)a).is_equal(v))) return true;
+			}
+			return false;
+		}
+
+		public static void hjw([global::System.Runtime.InteropServices.In] global::IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE Current, [global::System.Runtime.InteropServices.In] global::IxbeNix.Library.Base.structures.access.CONTAINER_REFERENCE other) {
+			for (global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) Current.extend(c.item());
+		}
+
+		public static void hjx([global::System.Runtime.InteropServices.In] global::IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE Current, [global::System.Runtime.InteropServices.In] global::System.Object v) {
+			while (hjv(Current, v)) Current.prune(v);
+		}
+
 		// The container invariant is checked only when the runtime says this type is not already
 		// under check. This stops a check from starting itself again.
 		public static void hjy(global::IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE a) {

@@ -48,6 +48,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((bool)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_BOOLEAN)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((bool)v);}
+		void access.COLLECTION_REFERENCE.extend(object v) {extend((bool)v);}
+		void access.COLLECTION_REFERENCE.prune(object v) {prune((bool)v);}
 		public virtual bool is_inserted([In] bool v) {return hmj(this, v);}
 		public virtual void fill([In] access.CONTAINER_BOOLEAN other) {fill(this, other);}
 		public virtual void prune_all([In] bool v) {hml(this, v);}
@@ -102,6 +104,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((char)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_CHARACTER_8)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((char)v);}
+		void access.COLLECTION_REFERENCE.extend(object v) {extend((char)v);}
+		void access.COLLECTION_REFERENCE.prune(object v) {prune((char)v);}
 		public virtual bool is_inserted([In] char v) {return hkt(this, v);}
 		public virtual void fill([In] access.CONTAINER_CHARACTER_8 other) {hku(this, other);}
 		public virtual void prune_all([In] char v) {hkv(this, v);}
@@ -153,6 +157,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((uint)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_CHARACTER_32)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((uint)v);}
+		void access.COLLECTION_REFERENCE.extend(object v) {extend((uint)v);}
+		void access.COLLECTION_REFERENCE.prune(object v) {prune((uint)v);}
 		public virtual bool is_inserted([In] uint v) {return hkn(this, v);}
 		public virtual void fill([In] access.CONTAINER_CHARACTER_32 other) {hko(this, other);}
 		public virtual void prune_all([In] uint v) {hkp(this, v);}
@@ -208,6 +214,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((sbyte)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_INTEGER_8)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((sbyte)v);}
+		void access.COLLECTION_REFERENCE.extend(object v) {extend((sbyte)v);}
+		void access.COLLECTION_REFERENCE.prune(object v) {prune((sbyte)v);}
 		public virtual bool is_inserted([In] sbyte v) {return hnb(this, v);}
 		public virtual void fill([In] access.CONTAINER_INTEGER_8 other) {fill(this, other);}
 		public virtual void prune_all([In] sbyte v) {hnd(this, v);}
@@ -261,6 +269,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((short)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_INTEGER_16)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((short)v);}
+		void access.COLLECTION_REFERENCE.extend(object v) {extend((short)v);}
+		void access.COLLECTION_REFERENCE.prune(object v) {prune((short)v);}
 		public virtual bool is_inserted([In] short v) {return hmv(this, v);}
 		public virtual void fill([In] access.CONTAINER_INTEGER_16 other) {hmw(this, other);}
 		public virtual void prune_all([In] short v) {hmx(this, v);}
@@ -308,6 +318,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((int)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_INTEGER_32)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((int)v);}
+		void access.COLLECTION_REFERENCE.extend(object v) {extend((int)v);}
+		void access.COLLECTION_REFERENCE.prune(object v) {prune((int)v);}
 		public virtual bool is_inserted([In] int v) {return hkb(this, v);}
 		public virtual void fill([In] access.CONTAINER_INTEGER_32 other) {hkc(this, other);}
 		public virtual void prune_all([In] int v) {hkd(this, v);}
@@ -356,6 +368,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((long)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_INTEGER_64)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((long)v);}
+		void access.COLLECTION_REFERENCE.extend(object v) {extend((long)v);}
+		void access.COLLECTION_REFERENCE.prune(object v) {prune((long)v);}
 		public virtual bool is_inserted([In] long v) {return hmp(this, v);}
 		public virtual void fill([In] access.CONTAINER_INTEGER_64 other) {hmq(this, other);}
 		public virtual void prune_all([In] long v) {hmr(this, v);}
@@ -412,6 +426,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((byte)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_NATURAL_8)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((byte)v);}
+		void access.COLLECTION_REFERENCE.extend(object v) {extend((byte)v);}
+		void access.COLLECTION_REFERENCE.prune(object v) {prune((byte)v);}
 		public virtual bool is_inserted([In] byte v) {return hlx(this, v);}
 		public virtual void fill([In] access.CONTAINER_NATURAL_8 other) {hly(this, other);}
 		public virtual void prune_all([In] byte v) {hlz(this, v);}
@@ -464,6 +480,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((ushort)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_NATURAL_16)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((ushort)v);}
+		void access.COLLECTION_REFERENCE.extend(object v) {extend((ushort)v);}
+		void access.COLLECTION_REFERENCE.prune(object v) {prune((ushort)v);}
 		public virtual bool is_inserted([In] ushort v) {return hlf(this, v);}
 		public virtual void fill([In] access.CONTAINER_NATURAL_16 other) {hlg(this, other);}
 		public virtual void prune_all([In] ushort v) {hlh(this, v);}
@@ -521,6 +539,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((uint)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_NATURAL_32)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((uint)v);}
+		void access.COLLECTION_REFERENCE.extend(object v) {extend((uint)v);}
+		void access.COLLECTION_REFERENCE.prune(object v) {prune((uint)v);}
 		public virtual bool is_inserted([In] uint v) {return hll(this, v);}
 		public virtual void fill([In] access.CONTAINER_NATURAL_32 other) {hlm(this, other);}
 		public virtual void prune_all([In] uint v) {hln(this, v);}
@@ -572,6 +592,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((ulong)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_NATURAL_64)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((ulong)v);}
+		void access.COLLECTION_REFERENCE.extend(object v) {extend((ulong)v);}
+		void access.COLLECTION_REFERENCE.prune(object v) {prune((ulong)v);}
 		public virtual bool is_inserted([In] ulong v) {return hkh(this, v);}
 		public virtual void fill([In] access.CONTAINER_NATURAL_64 other) {hki(this, other);}
 		public virtual void prune_all([In] ulong v) {hkj(this, v);}
@@ -623,6 +645,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((System.IntPtr)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_POINTER)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((System.IntPtr)v);}
+		void access.COLLECTION_REFERENCE.extend(object v) {extend((System.IntPtr)v);}
+		void access.COLLECTION_REFERENCE.prune(object v) {prune((System.IntPtr)v);}
 		public virtual bool is_inserted([In] System.IntPtr v) {return hkz(this, v);}
 		public virtual void fill([In] access.CONTAINER_POINTER other) {hla(this, other);}
 		public virtual void prune_all([In] System.IntPtr v) {hlb(this, v);}
@@ -674,6 +698,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((float)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_REAL_32)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((float)v);}
+		void access.COLLECTION_REFERENCE.extend(object v) {extend((float)v);}
+		void access.COLLECTION_REFERENCE.prune(object v) {prune((float)v);}
 		public virtual bool is_inserted([In] float v) {return hlr(this, v);}
 		public virtual void fill([In] access.CONTAINER_REAL_32 other) {hls(this, other);}
 		public virtual void prune_all([In] float v) {hlt(this, v);}
@@ -722,6 +748,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		bool access.COLLECTION_REFERENCE.is_inserted(object v) {return is_inserted((double)v);}
 		void access.COLLECTION_REFERENCE.fill(access.CONTAINER_REFERENCE other) {fill((access.CONTAINER_REAL_64)other);}
 		void access.COLLECTION_REFERENCE.prune_all(object v) {prune_all((double)v);}
+		void access.COLLECTION_REFERENCE.extend(object v) {extend((double)v);}
+		void access.COLLECTION_REFERENCE.prune(object v) {prune((double)v);}
 		public virtual bool is_inserted([In] double v) {return hmd(this, v);}
 		public virtual void fill([In] access.CONTAINER_REAL_64 other) {hme(this, other);}
 		public virtual void prune_all([In] double v) {hmf(this, v);}
@@ -733,5 +761,15 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void hvu([In] access.COLLECTION_REAL_64 Current, [In] double v) {hmf(Current, v);}
 		public static void hmg([In] access.COLLECTION_REAL_64 Current) {}
 		public static void hvv([In] access.COLLECTION_REAL_64 Current) {hmg(Current);}
+	}
+	[System.Serializable]
+	public abstract class CONTAINER_REFERENCE
+	{
+		public static bool gcn([In] access.CONTAINER_REFERENCE Current) {return Current.is_empty();}
+		public static bool gco([In] access.CONTAINER_REFERENCE Current) {return true;}
+		public static void gcp([In] access.CONTAINER_REFERENCE Current) {Current._set_object_comparison(true);}
+		public static void gcq([In] access.CONTAINER_REFERENCE Current) {Current._set_object_comparison(false);}
+		public static int gcr([In] access.CONTAINER_REFERENCE Current, [In] kernel.ITERABLE_REFERENCE other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
+		public static void gcs([In] access.CONTAINER_REFERENCE Current) {}
 	}
 }

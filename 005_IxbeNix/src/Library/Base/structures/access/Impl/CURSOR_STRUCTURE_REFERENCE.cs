@@ -283,6 +283,10 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 				IxbeNix.Library.Base.structures.access.Impl.ACTIVE_REFERENCE.hut(_Current);
 			}
 		}
+		public abstract bool is_empty();
+		public abstract void extend([System.Runtime.InteropServices.In]object v);
+		public abstract void prune([System.Runtime.InteropServices.In]object v);
+		public abstract IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE new_cursor();
 		public CURSOR_STRUCTURE_REFERENCE(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a)
 		{
 			this.runtime_type = a;

@@ -130,6 +130,11 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 			for (int i = 0; i < n; i++) if (key_area[i] == null) void_key_position = i; else positions[key_area[i]] = i;
 			((kernel.dotnet.Impl.SPECIAL_REFERENCE)content_value).count_value = count;
 		}
+		bool access.CONTAINER_REFERENCE.is_empty() {return count == 0;}
+		bool access.CONTAINER_REFERENCE.object_comparison() {return object_comparison;}
+		void access.CONTAINER_REFERENCE._set_object_comparison(bool a) {object_comparison = a;}
+		void access.COLLECTION_REFERENCE.extend(object v) {replace_by(v, v);}
+		void access.COLLECTION_REFERENCE.prune(object v) {prune_first(v);}
 		// Take out the first entry holding v.
 		protected void prune_first(object v) {
 			for (int i = 0; i < count; i++) if (holds(items()[i], v)) {
