@@ -288,6 +288,9 @@ void IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE.prune_all(objec
 								// follows any override of @out.
 								return ((IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL)((IxbeNix.Library.Base.kernel.ANY)this).@out()).to_cil();
 							}
+							public virtual void bag_put([System.Runtime.InteropServices.InAttribute()] ulong v) {extend(v);}
+							public virtual void __bag_put1629([System.Runtime.InteropServices.InAttribute()] object v) {bag_put(((IxbeNix.Library.Base.kernel.NATURAL_64)v).db);}
+							public virtual void __bag_put1630([System.Runtime.InteropServices.InAttribute()] object v) {__bag_put1629(v);}
 							public virtual void _invariant()
 							{
 								IxbeNix.Library.Base.structures.access.Impl.BAG_NATURAL_64.hnr(this);

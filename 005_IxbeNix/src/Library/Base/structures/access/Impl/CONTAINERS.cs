@@ -772,4 +772,14 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static int gcr([In] access.CONTAINER_REFERENCE Current, [In] kernel.ITERABLE_REFERENCE other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
 		public static void gcs([In] access.CONTAINER_REFERENCE Current) {}
 	}
+	[System.Serializable]
+	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
+	[TORDADOR_NAME_ATTRIBUTE("BAG", new System.Type[] {typeof(kernel.ANY)})]
+	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(access.BAG_REFERENCE))]
+	public abstract class BAG_REFERENCE : COLLECTION_REFERENCE, access.BAG_REFERENCE
+	{
+		public BAG_REFERENCE(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a) {}
+		public virtual void bag_put([In] object v) {extend(v);}
+		public static void hnl(access.BAG_REFERENCE a) {if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(access.BAG_REFERENCE).TypeHandle)) COLLECTION_REFERENCE.hjy(a);}
+	}
 }

@@ -5,7 +5,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
   System.Serializable,
   IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)
   ]
-  public abstract class TABLE_NATURAL_64_INTEGER_32 : IxbeNix.Library.Base.structures.access.BAG_NATURAL_64, IxbeNix.Library.Base.structures.access.TABLE_NATURAL_64_INTEGER_32 {
+  public abstract class TABLE_NATURAL_64_INTEGER_32 : IxbeNix.Library.Base.structures.access.Impl.BAG_NATURAL_64, IxbeNix.Library.Base.structures.access.TABLE_NATURAL_64_INTEGER_32 {
     [
     IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")
     ]
@@ -207,6 +207,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
     public override void __bag_put1630 ( [System.Runtime.InteropServices.In] object v ) {
       this.bag_put(((IxbeNix.Library.Base.kernel.NATURAL_64)v).db);
     }
+    public virtual void __bag_put1739 ( [System.Runtime.InteropServices.In] object v ) { __bag_put1629(v); }
+    public virtual void __bag_put1740 ( [System.Runtime.InteropServices.In] object v ) { __bag_put1630(v); }
     public string ____class_name () {
       // A fixed string that does not depend on the runtime subtype or on hpl. Every instance of
       // every subclass reports the same name here.
@@ -251,7 +253,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
     }
     // hpl is the only state set here. It is what ____type returns, so a null argument leaves the
     // table with no runtime type descriptor.
-    public TABLE_NATURAL_64_INTEGER_32 ( IxbeNix.Runtime.Types.RT_GENERIC_TYPE a ) {
+    public TABLE_NATURAL_64_INTEGER_32 ( IxbeNix.Runtime.Types.RT_GENERIC_TYPE a ) : base(a) {
       this.hpl = a;
     }
   }
@@ -263,7 +265,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
   System.Serializable,
   IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)
   ]
-  public abstract class TABLE_REFERENCE_REFERENCE : IxbeNix.Library.Base.structures.access.BAG_REFERENCE, IxbeNix.Library.Base.structures.access.TABLE_REFERENCE_REFERENCE {
+  public abstract class TABLE_REFERENCE_REFERENCE : IxbeNix.Library.Base.structures.access.Impl.BAG_REFERENCE, IxbeNix.Library.Base.structures.access.TABLE_REFERENCE_REFERENCE {
     [
     IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")
     ]
@@ -448,7 +450,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
     }
     // Stores the runtime generic type later returned by ____type. Nothing else is initialised, and
     // object_comparison starts false.
-    public TABLE_REFERENCE_REFERENCE ( IxbeNix.Runtime.Types.RT_GENERIC_TYPE a ) {
+    public TABLE_REFERENCE_REFERENCE ( IxbeNix.Runtime.Types.RT_GENERIC_TYPE a ) : base(a) {
       this.hpp = a;
     }
   }

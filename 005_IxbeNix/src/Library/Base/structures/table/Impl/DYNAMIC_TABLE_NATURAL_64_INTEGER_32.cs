@@ -22,7 +22,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[TORDADOR_NAME_ATTRIBUTE ("DYNAMIC_TABLE", new System.Type [] {typeof(ulong), typeof(int)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE (typeof(IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_NATURAL_64_INTEGER_32))]
-	public abstract class DYNAMIC_TABLE_NATURAL_64_INTEGER_32 : IxbeNix.Library.Base.structures.access.TABLE_NATURAL_64_INTEGER_32, IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_NATURAL_64_INTEGER_32 {
+	public abstract class DYNAMIC_TABLE_NATURAL_64_INTEGER_32 : IxbeNix.Library.Base.structures.access.Impl.TABLE_NATURAL_64_INTEGER_32, IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_NATURAL_64_INTEGER_32 {
 	// Object-comparison flag. It starts out false and is read by object_comparison.
 	[	TORDADOR_NAME_ATTRIBUTE ("object_comparison")]
 		public bool hse;
@@ -61,7 +61,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 		}
 		// Call for feature: prunable
 
-		public override  bool prunable () // Impl.DYNAMIC_TABLE.prunable
+		public virtual  bool prunable () // Impl.DYNAMIC_TABLE.prunable
 		{
 			 bool Result = false; // Impl.DYNAMIC_TABLE.prunable
 			// Delegates to the static hsg, which always returns true.
@@ -571,12 +571,10 @@ IxbeNix.Library.Base.kernel.Impl.ANY.ie((IxbeNix.Library.Base.structures.table.D
 			// The nested check runs only when is_invariant_checked_for returns false for this
 			// type.
 			if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_NATURAL_64_INTEGER_32).TypeHandle)){
-		// The if statement has an empty body, so a false result from this call changes nothing
-		// here.
-		if (!IxbeNix.Library.Base.structures.access.Impl.TABLE_NATURAL_64_INTEGER_32.hpn(Current)){}}
+		IxbeNix.Library.Base.structures.access.Impl.TABLE_NATURAL_64_INTEGER_32.hpn(Current);}
 		}
 
 		// The runtime type passed in is stored unchanged and is not checked for null.
-		public DYNAMIC_TABLE_NATURAL_64_INTEGER_32 (IxbeNix.Runtime.Types.RT_GENERIC_TYPE a1) {hsf = a1;}
+		public DYNAMIC_TABLE_NATURAL_64_INTEGER_32 (IxbeNix.Runtime.Types.RT_GENERIC_TYPE a1) : base(a1) {hsf = a1;}
 	}
 }

@@ -22,7 +22,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[TORDADOR_NAME_ATTRIBUTE ("DYNAMIC_TABLE", new System.Type [] {typeof(ANY), typeof(ANY)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE (typeof(IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_REFERENCE_REFERENCE))]
-	public abstract class DYNAMIC_TABLE_REFERENCE_REFERENCE : IxbeNix.Library.Base.structures.access.TABLE_REFERENCE_REFERENCE, IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_REFERENCE_REFERENCE {
+	public abstract class DYNAMIC_TABLE_REFERENCE_REFERENCE : IxbeNix.Library.Base.structures.access.Impl.TABLE_REFERENCE_REFERENCE, IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_REFERENCE_REFERENCE {
 	// Object-comparison flag. When true, lookups compare by value; when false, they compare by
 	// identity. It starts out false.
 	[	TORDADOR_NAME_ATTRIBUTE ("object_comparison")]
@@ -500,12 +500,10 @@ IxbeNix.Library.Base.kernel.Impl.ANY.ie((IxbeNix.Library.Base.structures.table.D
 			// The nested check runs only when is_invariant_checked_for returns false for this
 			// type.
 			if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_REFERENCE_REFERENCE).TypeHandle)){
-		// The if statement has an empty body, so a false result from this call changes nothing
-		// here.
-		if (!IxbeNix.Library.Base.structures.access.Impl.TABLE_REFERENCE_REFERENCE.hpr(Current)){}}
+		IxbeNix.Library.Base.structures.access.Impl.TABLE_REFERENCE_REFERENCE.hpr(Current);}
 		}
 
 		// The runtime type passed in is stored unchanged and is not checked for null.
-		public DYNAMIC_TABLE_REFERENCE_REFERENCE (IxbeNix.Runtime.Types.RT_GENERIC_TYPE a1) {hsj = a1;}
+		public DYNAMIC_TABLE_REFERENCE_REFERENCE (IxbeNix.Runtime.Types.RT_GENERIC_TYPE a1) : base(a1) {hsj = a1;}
 	}
 }
