@@ -23,7 +23,7 @@ namespace Impl
 [TORDADOR_NAME_ATTRIBUTE("DYNAMIC_TABLE", typeof(double), typeof(int))]
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_REAL_64_INTEGER_32))]
-public abstract class DYNAMIC_TABLE_REAL_64_INTEGER_32 : TABLE_REAL_64_INTEGER_32, IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_REAL_64_INTEGER_32
+public abstract class DYNAMIC_TABLE_REAL_64_INTEGER_32 : IxbeNix.Library.Base.structures.access.Impl.TABLE_REAL_64_INTEGER_32, IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_REAL_64_INTEGER_32
 {
 	[TORDADOR_NAME_ATTRIBUTE("object_comparison")]
 	#pragma warning disable 169
@@ -58,7 +58,7 @@ public abstract class DYNAMIC_TABLE_REAL_64_INTEGER_32 : TABLE_REAL_64_INTEGER_3
 
 
 
-	public override bool prunable()
+	public virtual bool prunable()
 	{
 		return prunable_DYNAMIC_TABLE_REAL_64_INTEGER_32(this);
 	}
@@ -419,7 +419,7 @@ public abstract class DYNAMIC_TABLE_REAL_64_INTEGER_32 : TABLE_REAL_64_INTEGER_3
 	/// <summary>
 	/// Stores the runtime generic type; abstract, so only subclasses create instances.
 	/// </summary>
-	public DYNAMIC_TABLE_REAL_64_INTEGER_32(RT_GENERIC_TYPE a_type) {
+	public DYNAMIC_TABLE_REAL_64_INTEGER_32(RT_GENERIC_TYPE a_type) : base(a_type) {
 		eif_typ = a_type;
 	}
 

@@ -125,30 +125,5 @@ namespace IxbeNix.Library.Base.structures.table {
 		/// Whether k is allowed as a key.
 		/// </summary>
 		bool valid_key ([System.Runtime.InteropServices.In] int k);
-		/// <summary>
-		/// Runtime type descriptors below are all hidden from COM.
-		/// </summary>
-		[System.Runtime.InteropServices.ComVisible(false)]
-		IxbeNix.Runtime.Types.RT_TYPE __n71d6bf1b820827f6a52afe2c ();
-		[System.Runtime.InteropServices.ComVisible(false)]
-		IxbeNix.Runtime.Types.RT_TYPE __nc581aa8af05d56af83e2e234 ();
-		[System.Runtime.InteropServices.ComVisible(false)]
-		IxbeNix.Runtime.Types.RT_TYPE __n7c05308ee602e1c49826ab5f ();
-		[System.Runtime.InteropServices.ComVisible(false)]
-		IxbeNix.Runtime.Types.RT_TYPE __na37ef8aac6a071a2e00c7369 ();
-		[System.Runtime.InteropServices.ComVisible(false)]
-		IxbeNix.Runtime.Types.RT_TYPE __n4173ea64f59a8d91a11c1e65 ();
-		[System.Runtime.InteropServices.ComVisible(false)]
-		IxbeNix.Runtime.Types.RT_TYPE __ne6dd2bd7292a6d03dd7521dc ();
-		[System.Runtime.InteropServices.ComVisible(false)]
-		IxbeNix.Runtime.Types.RT_TYPE __n82e225bcb8a87d40a8919185 ();
-		[System.Runtime.InteropServices.ComVisible(false)]
-		IxbeNix.Runtime.Types.RT_TYPE __na8c1be5d49f5494c3f960805 ();
-		[System.Runtime.InteropServices.ComVisible(false)]
-		IxbeNix.Runtime.Types.RT_TYPE __nce948c3537c137f35ab33298 ();
-		[System.Runtime.InteropServices.ComVisible(false)]
-		IxbeNix.Runtime.Types.RT_TYPE __ndcc1abf89a4fe676e0002ef6 ();
-		[System.Runtime.InteropServices.ComVisible(false)]
-		IxbeNix.Runtime.Types.RT_TYPE __n29cad7de0e265ba0cf0db6b1 ();
 	}
 }

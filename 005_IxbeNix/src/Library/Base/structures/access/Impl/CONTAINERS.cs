@@ -145,6 +145,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static int gdp([In] access.CONTAINER_CHARACTER_32 Current, [In] kernel.ITERABLE_CHARACTER_32 other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
 		public static int gzz([In] access.CONTAINER_CHARACTER_32 Current, [In] kernel.ITERABLE_CHARACTER_32 other) {return gdp(Current, other);}
 		public static void gdq([In] access.CONTAINER_CHARACTER_32 Current) {}
+		// The long names are the forms DYNAMIC_TABLE_CHARACTER_32_INTEGER_32 calls.
+		public static bool empty_CONTAINER_CHARACTER_32([In] access.CONTAINER_CHARACTER_32 Current) {return gdl(Current);}
+		public static bool changeable_comparison_criterion_CONTAINER_CHARACTER_32([In] access.CONTAINER_CHARACTER_32 Current) {return gdm(Current);}
+		public static void compare_objects_CONTAINER_CHARACTER_32([In] access.CONTAINER_CHARACTER_32 Current) {gdn(Current);}
+		public static void compare_references_CONTAINER_CHARACTER_32([In] access.CONTAINER_CHARACTER_32 Current) {gdo(Current);}
+		public static int estimated_count_of_CONTAINER_CHARACTER_32([In] access.CONTAINER_CHARACTER_32 Current, [In] kernel.ITERABLE_CHARACTER_32 other) {return gdp(Current, other);}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -169,6 +175,9 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void hkp([In] access.COLLECTION_CHARACTER_32 Current, [In] uint v) {while (Current.has(v)) Current.prune(v);}
 		public static void hue([In] access.COLLECTION_CHARACTER_32 Current, [In] uint v) {hkp(Current, v);}
 		public static void hkq([In] access.COLLECTION_CHARACTER_32 Current) {}
+		public static bool is_inserted_COLLECTION_CHARACTER_32([In] access.COLLECTION_CHARACTER_32 Current, [In] uint v) {return hkn(Current, v);}
+		public static void fill_COLLECTION_CHARACTER_32([In] access.COLLECTION_CHARACTER_32 Current, [In] access.CONTAINER_CHARACTER_32 other) {hko(Current, other);}
+		public static void prune_all_COLLECTION_CHARACTER_32([In] access.COLLECTION_CHARACTER_32 Current, [In] uint v) {hkp(Current, v);}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -736,6 +745,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static int gfu([In] access.CONTAINER_REAL_64 Current, [In] kernel.ITERABLE_REAL_64 other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
 		public static int hce([In] access.CONTAINER_REAL_64 Current, [In] kernel.ITERABLE_REAL_64 other) {return gfu(Current, other);}
 		public static void gfv([In] access.CONTAINER_REAL_64 Current) {}
+		// The long names are the forms DYNAMIC_TABLE_REAL_64_INTEGER_32 calls.
+		public static bool empty_CONTAINER_REAL_64([In] access.CONTAINER_REAL_64 Current) {return gfq(Current);}
+		public static bool changeable_comparison_criterion_CONTAINER_REAL_64([In] access.CONTAINER_REAL_64 Current) {return gfr(Current);}
+		public static void compare_objects_CONTAINER_REAL_64([In] access.CONTAINER_REAL_64 Current) {gfs(Current);}
+		public static void compare_references_CONTAINER_REAL_64([In] access.CONTAINER_REAL_64 Current) {gft(Current);}
+		public static int estimated_count_of_CONTAINER_REAL_64([In] access.CONTAINER_REAL_64 Current, [In] kernel.ITERABLE_REAL_64 other) {return gfu(Current, other);}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -761,6 +776,9 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void hvu([In] access.COLLECTION_REAL_64 Current, [In] double v) {hmf(Current, v);}
 		public static void hmg([In] access.COLLECTION_REAL_64 Current) {}
 		public static void hvv([In] access.COLLECTION_REAL_64 Current) {hmg(Current);}
+		public static bool is_inserted_COLLECTION_REAL_64([In] access.COLLECTION_REAL_64 Current, [In] double v) {return hmd(Current, v);}
+		public static void fill_COLLECTION_REAL_64([In] access.COLLECTION_REAL_64 Current, [In] access.CONTAINER_REAL_64 other) {hme(Current, other);}
+		public static void prune_all_COLLECTION_REAL_64([In] access.COLLECTION_REAL_64 Current, [In] double v) {hmf(Current, v);}
 	}
 	[System.Serializable]
 	public abstract class CONTAINER_REFERENCE

@@ -317,6 +317,11 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 			bag_put(((IxbeNix.Library.Base.kernel.REAL_64)v).dl);
 		}
 		
+		// The bag_put slots DYNAMIC_TABLE_REAL_64_INTEGER_32 overrides, and the name it calls the invariant by.
+		public virtual void __bag_put1787([System.Runtime.InteropServices.InAttribute] System.Object v) { __bag_put1691(v); }
+		public virtual void __bag_put1788([System.Runtime.InteropServices.InAttribute] System.Object v) { __bag_put1692(v); }
+		public static void _invariant_TABLE_REAL_64_INTEGER_32(IxbeNix.Library.Base.structures.access.TABLE_REAL_64_INTEGER_32 a) { hrb(a); }
+		
 		// Returns the key type's name for every instance, not the table's own class name.
 		public System.String ____class_name()
 		{

@@ -37,6 +37,11 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		// Intentionally empty: it is the body that bag_put reaches, so no item is stored at this
 		// level.
 		public static void hqc([In] IxbeNix.Library.Base.structures.access.TABLE_CHARACTER_32_INTEGER_32 Current, [In] uint v) {		}
+		public static void bag_put_TABLE_CHARACTER_32_INTEGER_32([In] IxbeNix.Library.Base.structures.access.TABLE_CHARACTER_32_INTEGER_32 Current, [In] uint v) {hqc(Current, v);}
+		public static void _invariant_TABLE_CHARACTER_32_INTEGER_32(IxbeNix.Library.Base.structures.access.TABLE_CHARACTER_32_INTEGER_32 a) {hqd(a);}
+		// The bag_put slots DYNAMIC_TABLE_CHARACTER_32_INTEGER_32 overrides.
+		public virtual void __bag_put1794([In] object v) {__bag_put1649(v);}
+		public virtual void __bag_put1795([In] object v) {__bag_put1650(v);}
 		#region Mapping methods
 		// Bridges the reference-typed interface to the character version. The cast throws
 		// InvalidCastException when other is not an ITERABLE_CHARACTER_32.

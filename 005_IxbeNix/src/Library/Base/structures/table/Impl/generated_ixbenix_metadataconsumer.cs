@@ -8,7 +8,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl
     [global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("DYNAMIC_TABLE", new global::System.Type[]{typeof(float), typeof(int)})]
     [global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
     [global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_REAL_32_INTEGER_32))]
-    public abstract class DYNAMIC_TABLE_REAL_32_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.TABLE_REAL_32_INTEGER_32, IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_REAL_32_INTEGER_32
+    public abstract class DYNAMIC_TABLE_REAL_32_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.Impl.TABLE_REAL_32_INTEGER_32, IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_REAL_32_INTEGER_32
     {
         [global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")]
         public bool htc;
@@ -30,7 +30,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl
         public override void bag_put([global::System.Runtime.InteropServices.In] float v) {
             global::IxbeNix.Library.Base.structures.access.Impl.TABLE_REAL_32_INTEGER_32.hqs(this, v);
         }
-        public override bool prunable() {
+        public virtual bool prunable() {
             // Delegates to hte, which always answers true whatever the table holds, including when
             // it is empty.
             return global::IxbeNix.Library.Base.structures.table.Impl.DYNAMIC_TABLE_REAL_32_INTEGER_32.hte(this);
@@ -275,7 +275,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl
         }
         // Stores the runtime generic type descriptor that ____type later returns. Derived
         // constructors must pass it, because nothing else in this class assigns it.
-        public DYNAMIC_TABLE_REAL_32_INTEGER_32(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) {
+        public DYNAMIC_TABLE_REAL_32_INTEGER_32(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a) {
             this.htd = a;
         }
     }
@@ -287,7 +287,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl
     [global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("DYNAMIC_TABLE", new global::System.Type[]{typeof(byte), typeof(int)})]
     [global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_NATURAL_8_INTEGER_32))]
     [global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-    public abstract class DYNAMIC_TABLE_NATURAL_8_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.TABLE_NATURAL_8_INTEGER_32, IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_NATURAL_8_INTEGER_32
+    public abstract class DYNAMIC_TABLE_NATURAL_8_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.Impl.TABLE_NATURAL_8_INTEGER_32, IxbeNix.Library.Base.structures.table.DYNAMIC_TABLE_NATURAL_8_INTEGER_32
     {
         [global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("object_comparison")]
         public bool htg;
@@ -304,7 +304,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl
         public override void bag_put([global::System.Runtime.InteropServices.In] byte v) {
             global::IxbeNix.Library.Base.structures.access.Impl.TABLE_NATURAL_8_INTEGER_32.hqw(this, v);
         }
-        public override bool prunable() {
+        public virtual bool prunable() {
             return global::IxbeNix.Library.Base.structures.table.Impl.DYNAMIC_TABLE_NATURAL_8_INTEGER_32.hti(this);
         }
         public virtual bool is_inserted([global::System.Runtime.InteropServices.In] byte v) {
@@ -525,7 +525,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl
             }
         }
         // Stores the descriptor that ____type returns. It is assigned nowhere else in this class.
-        public DYNAMIC_TABLE_NATURAL_8_INTEGER_32(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) {
+        public DYNAMIC_TABLE_NATURAL_8_INTEGER_32(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a) {
             this.hth = a;
         }
     }
