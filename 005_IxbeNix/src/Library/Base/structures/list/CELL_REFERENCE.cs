@@ -27,7 +27,7 @@ namespace IxbeNix.Library.Base.structures.list
 	/// <summary>
 	/// List of references held in linked cells: the creation routines its callers use.
 	/// </summary>
-	public interface LINKED_LIST_REFERENCE : kernel.ITERABLE_REFERENCE
+	public interface LINKED_LIST_REFERENCE : DYNAMIC_LIST_REFERENCE
 	{
 		void make();
 		void make_from_iterable([In] kernel.ITERABLE_REFERENCE other);

@@ -147,15 +147,15 @@ public virtual int sequential_occurrences([In]object v) {
 return IxbeNix.Library.Base.structures.traversing.Impl.LINEAR_REFERENCE.glh(this , v);
 }
 /// <inheritdoc />
-public override void sequence_put([In]object v) {
+public virtual void sequence_put([In]object v) {
 IxbeNix.Library.Base.structures.list.Impl.SEQUENCE_REFERENCE.iav(this , v);
 }
 /// <inheritdoc />
-public override object i_th([In]int i) {
+public virtual object i_th([In]int i) {
 return IxbeNix.Library.Base.structures.list.Impl.CHAIN_REFERENCE.lpi(this , i);
 }
 /// <inheritdoc />
-public override void put_i_th([In]object v, [In]int i) {
+public virtual void put_i_th([In]object v, [In]int i) {
 IxbeNix.Library.Base.structures.list.Impl.CHAIN_REFERENCE.lpj(this , v , i);
 }
 /// <inheritdoc />
@@ -171,7 +171,7 @@ public virtual bool replaceable() {
 return IxbeNix.Library.Base.structures.access.Impl.ACTIVE_REFERENCE.hus(this);
 }
 /// <inheritdoc />
-public override int occurrences([In]object v) {
+public virtual int occurrences([In]object v) {
 return IxbeNix.Library.Base.structures.list.Impl.CHAIN_REFERENCE.lpl(this , v);
 }
 /// <inheritdoc />
@@ -382,7 +382,7 @@ public virtual object at([In]int k) {
 return IxbeNix.Library.Base.structures.list.Impl.CHAIN_REFERENCE.lpo(this , k);
 }
 /// <inheritdoc />
-public override bool valid_index([In]int i) {
+public virtual bool valid_index([In]int i) {
 return IxbeNix.Library.Base.structures.list.Impl.CHAIN_REFERENCE.lpp(this , i);
 }
 /// <inheritdoc />
@@ -469,7 +469,7 @@ public virtual void merge_right([In]IxbeNix.Library.Base.structures.list.DYNAMIC
 DYNAMIC_LIST_REFERENCE.mnk(this , (IxbeNix.Library.Base.structures.list.DYNAMIC_LIST_REFERENCE) other);
 }
 /// <inheritdoc />
-public override void remove_i_th([In]int i) {
+public virtual void remove_i_th([In]int i) {
 IxbeNix.Library.Base.structures.list.Impl.DYNAMIC_CHAIN_REFERENCE.mea(this , i);
 }
 
@@ -482,6 +482,28 @@ public static void mnh([In]IxbeNix.Library.Base.structures.list.DYNAMIC_LIST_REF
 // wherever the removal left it.
 Current.chain_wipe_out();
 ((IxbeNix.Library.Base.structures.traversing.BILINEAR_REFERENCE)Current).back();
+}
+/// <summary>
+/// Put `v' to the left of the cursor, which stays on its item.
+/// </summary>
+public static void mni([In]IxbeNix.Library.Base.structures.list.DYNAMIC_LIST_REFERENCE Current, [In]object v) {
+if (Current.index() <= 1) { Current.put_front(v); return; }
+int p = Current.index();
+Current.back();
+Current.put_right(v);
+Current.go_i_th(p + 1);
+}
+/// <summary>
+/// Move the items of `other', in order, to the left of the cursor, which stays; `other' ends empty.
+/// </summary>
+public static void mnj([In]IxbeNix.Library.Base.structures.list.DYNAMIC_LIST_REFERENCE Current, [In]IxbeNix.Library.Base.structures.list.DYNAMIC_LIST_REFERENCE other) {
+for (other.start(); !other.is_empty(); other.remove()) Current.put_left(other.item());
+}
+/// <summary>
+/// Move the items of `other', in order, to the right of the cursor, which stays; `other' ends empty.
+/// </summary>
+public static void mnk([In]IxbeNix.Library.Base.structures.list.DYNAMIC_LIST_REFERENCE Current, [In]IxbeNix.Library.Base.structures.list.DYNAMIC_LIST_REFERENCE other) {
+for (other.finish(); !other.is_empty(); other.finish()) { Current.put_right(other.item()); other.remove(); }
 }
 /// <summary>
 /// Entry at `k'-th position.
@@ -504,8 +526,8 @@ return at(((IxbeNix.Library.Base.kernel.INTEGER_32)k).cv);
 /// <summary>
 /// Entry at `k'-th position.
 /// </summary>
-object IxbeNix.Library.Base.structures.access.TABLE_REFERENCE_REFERENCE.at(object k) {
-// Explicit interface implementation: callers using the table view reach `at` through this
+object IxbeNix.Library.Base.structures.list.CHAIN_REFERENCE.at(object k) {
+// Explicit interface implementation: callers using the keyed (table) view reach `at` through this
 // forwarder, which keeps the positional `at(int)` free to keep its own signature.
 return __at5457(k);
 }
@@ -616,6 +638,16 @@ public bool mnf;
 /// </summary>
 protected RT_GENERIC_TYPE mng;
 
+public abstract int count();
+public abstract int index();
+public abstract object item();
+public abstract void forth();
+public abstract void back();
+public abstract void extend([In]object v);
+public abstract void put_front([In]object v);
+public abstract void put_right([In]object v);
+public abstract void replace([In]object v);
+public abstract void remove();
 // The generic type passed here is what `____type` later returns, so subclasses must supply the
 // actual generic derivation.
 public DYNAMIC_LIST_REFERENCE(RT_GENERIC_TYPE a) {

@@ -19,18 +19,18 @@ namespace IxbeNix.Library.Base.structures.list.Impl
 		static int compared(object a, object b) {return ((kernel.COMPARABLE)a).three_way_comparison((kernel.COMPARABLE)b);}
 		public override void extend([In] object v) {
 			BI_LINKABLE_REFERENCE l = last_cell;
-			int p = count;
+			int p = count_value;
 			while (l != null && compared(l.item, v) > 0) {l = l.left; p--;}
 			if (l == last_cell) {base.extend(v); return;}
-			BI_LINKABLE_REFERENCE a = active; int i = index;
+			LINKABLE_REFERENCE a = active; int i = index_value;
 			active = l; ll_put_right(v);
 			// The cursor stays on its item, one place further on when v went in before it.
-			active = a; index = p < i ? i + 1 : i;
+			active = a; index_value = p < i ? i + 1 : i;
 		}
 		// The items taken out and put back in order (a stable insertion sort).
 		public virtual void sort() {
 			BI_LINKABLE_REFERENCE l = (BI_LINKABLE_REFERENCE)first_element;
-			int n = count;
+			int n = count_value;
 			make();
 			for (; n > 0; n--, l = (BI_LINKABLE_REFERENCE)l.right) extend(l.item);
 		}
@@ -39,7 +39,7 @@ namespace IxbeNix.Library.Base.structures.list.Impl
 		// The item at position (count + 1) // 2.
 		public virtual kernel.COMPARABLE median() {
 			LINKABLE_REFERENCE l = first_element;
-			for (int i = 1; i < (count + 1) / 2; i++) l = l.right;
+			for (int i = 1; i < (count_value + 1) / 2; i++) l = l.right;
 			return (kernel.COMPARABLE)l.item;
 		}
 	}

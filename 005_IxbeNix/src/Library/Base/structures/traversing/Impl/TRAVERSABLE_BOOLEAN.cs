@@ -9,7 +9,7 @@ namespace IxbeNix.Library.Base.structures.traversing.Impl
 			typeof(bool)
 		})]
 	[global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class TRAVERSABLE_BOOLEAN : /*<structures.access.CONTAINER_BOOLEAN>*/global::IxbeNix.Library.Base.structures.access.CONTAINER_BOOLEAN, global::IxbeNix.Library.Base.structures.traversing.TRAVERSABLE_BOOLEAN
+	public abstract class TRAVERSABLE_BOOLEAN : /*<structures.access.CONTAINER_BOOLEAN>*/global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_BOOLEAN, global::IxbeNix.Library.Base.structures.traversing.TRAVERSABLE_BOOLEAN
 	{
 		// Backing store for object_comparison. Because the field is public, it can be changed
 		// without going through compare_objects or compare_references.
@@ -262,12 +262,12 @@ namespace IxbeNix.Library.Base.structures.traversing.Impl
 		/// `action' must not have side effect. To perform actions with side effects, see `do_if'.</summary>
 		public static void gkd([global::System.Runtime.InteropServices.InAttribute()] /*<structures.traversing.TRAVERSABLE_BOOLEAN>*/global::IxbeNix.Library.Base.structures.traversing.TRAVERSABLE_BOOLEAN Current, [global::System.Runtime.InteropServices.InAttribute()] /*<kernel.dotnet.PROCEDURE_REFERENCE>*/global::IxbeNix.Library.Base.kernel.dotnet.PROCEDURE_REFERENCE action)
 		{
-			((global::IxbeNix.Library.Base.structures.traversing.TRAVERSABLE_BOOLEAN)((global::IxbeNix.Library.Base.structures.traversing.LINEAR_BOOLEAN)((global::IxbeNix.Library.Base.structures.access.CONTAINER_BOOLEAN)Current).linear_representation())).do_all(action);
+			((global::IxbeNix.Library.Base.structures.traversing.TRAVERSABLE_BOOLEAN)((global::IxbeNix.Library.Base.structures.traversing.LINEAR_BOOLEAN)Current.linear_representation())).do_all(action);
 		}
 		/// <summary>Ask `action' to apply to every item of current traversable structure that satisfies `test.</summary>
 		public static void gke([global::System.Runtime.InteropServices.InAttribute()] /*<structures.traversing.TRAVERSABLE_BOOLEAN>*/global::IxbeNix.Library.Base.structures.traversing.TRAVERSABLE_BOOLEAN Current, [global::System.Runtime.InteropServices.InAttribute()] /*<kernel.dotnet.PROCEDURE_REFERENCE>*/global::IxbeNix.Library.Base.kernel.dotnet.PROCEDURE_REFERENCE action, [global::System.Runtime.InteropServices.InAttribute()] /*<kernel.dotnet.FUNCTION_REFERENCE_BOOLEAN>*/global::IxbeNix.Library.Base.kernel.dotnet.FUNCTION_REFERENCE_BOOLEAN test)
 		{
-			((global::IxbeNix.Library.Base.structures.traversing.TRAVERSABLE_BOOLEAN)((global::IxbeNix.Library.Base.structures.traversing.LINEAR_BOOLEAN)((global::IxbeNix.Library.Base.structures.access.CONTAINER_BOOLEAN)Current).linear_representation())).do_if(action, test);
+			((global::IxbeNix.Library.Base.structures.traversing.TRAVERSABLE_BOOLEAN)((global::IxbeNix.Library.Base.structures.traversing.LINEAR_BOOLEAN)Current.linear_representation())).do_if(action, test);
 		}
 		/// <summary>Is there a item such that `test' is true?</summary>
 		public static bool gkf([global::System.Runtime.InteropServices.InAttribute()] /*<structures.traversing.TRAVERSABLE_BOOLEAN>*/global::IxbeNix.Library.Base.structures.traversing.TRAVERSABLE_BOOLEAN Current, [global::System.Runtime.InteropServices.InAttribute()] /*<kernel.dotnet.FUNCTION_REFERENCE_BOOLEAN>*/global::IxbeNix.Library.Base.kernel.dotnet.FUNCTION_REFERENCE_BOOLEAN test)
@@ -276,7 +276,7 @@ namespace IxbeNix.Library.Base.structures.traversing.Impl
 			// LINEAR_BOOLEAN, and an InvalidCastException follows if a descendant returns anything
 			// else. If a descendant's linear representation routes its own do_all, do_if,
 			// there_exists or for_all back to this object, the calls recurse without end.
-			bool RESULT = ((global::IxbeNix.Library.Base.structures.traversing.TRAVERSABLE_BOOLEAN)((global::IxbeNix.Library.Base.structures.traversing.LINEAR_BOOLEAN)((global::IxbeNix.Library.Base.structures.access.CONTAINER_BOOLEAN)Current).linear_representation())).there_exists(test);
+			bool RESULT = ((global::IxbeNix.Library.Base.structures.traversing.TRAVERSABLE_BOOLEAN)((global::IxbeNix.Library.Base.structures.traversing.LINEAR_BOOLEAN)Current.linear_representation())).there_exists(test);
 			return RESULT;
 		}
 		/// <summary>Is `test' true for all items?</summary>
@@ -284,7 +284,7 @@ namespace IxbeNix.Library.Base.structures.traversing.Impl
 		{
 			// for_all on the linear view decides the empty case. This method adds no special
 			// handling for zero items.
-			bool RESULT = ((global::IxbeNix.Library.Base.structures.traversing.TRAVERSABLE_BOOLEAN)((global::IxbeNix.Library.Base.structures.traversing.LINEAR_BOOLEAN)((global::IxbeNix.Library.Base.structures.access.CONTAINER_BOOLEAN)Current).linear_representation())).for_all(test);
+			bool RESULT = ((global::IxbeNix.Library.Base.structures.traversing.TRAVERSABLE_BOOLEAN)((global::IxbeNix.Library.Base.structures.traversing.LINEAR_BOOLEAN)Current.linear_representation())).for_all(test);
 			return RESULT;
 		}
 
@@ -419,6 +419,8 @@ namespace IxbeNix.Library.Base.structures.traversing.Impl
 				global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_BOOLEAN.ggd(/*<structures.access.CONTAINER_BOOLEAN>*/((global::IxbeNix.Library.Base.structures.access.CONTAINER_BOOLEAN)(Current)));
 			}
 		}
+		public abstract bool off();
+		public abstract global::IxbeNix.Library.Base.structures.traversing.LINEAR_REFERENCE linear_representation();
 		/// <summary>This is free constructor for non-expanded types</summary>
 		public TRAVERSABLE_BOOLEAN(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE a)
 		{
