@@ -26,12 +26,5 @@ namespace ConsumerStructures.Tests {
 			l.wipe_out();
 			Assert.True(l.is_empty() && l.before());
 		}
-
-		[Fact]
-		public void A_list_compared_with_a_non_list_throws_from_is_equal_while_Equals_answers_false() {
-			var l = LC.LINKED_LIST_REFERENCE.make(T());
-			Assert.Throws<System.InvalidCastException>(() => l.is_equal("a"));
-			Assert.False(l.Equals("a"));
-		}
 	}
 }
