@@ -8,6 +8,9 @@ namespace IxbeNix.Library.Base.structures.access
 	/// </summary>
 	public interface READABLE_INDEXABLE_REAL_64 : kernel.ITERABLE_REAL_64, READABLE_INDEXABLE_REFERENCE
 	{
+		/// <summary>Item at index i.</summary>
+		new double item(int i);
+
 		/// <summary>
 		/// Hidden from COM, like every runtime type accessor in this family.
 		/// </summary>

@@ -8,5 +8,9 @@ namespace IxbeNix.Library.Base.structures.access
 	/// </summary>
 	public interface READABLE_INDEXABLE_REFERENCE : kernel.ITERABLE_REFERENCE
 	{
+		/// <summary>Least and greatest valid index, and the item at index i (boxed in the typed variants).</summary>
+		int lower();
+		int upper();
+		object item(int i);
 	}
 }

@@ -11,6 +11,7 @@ namespace IxbeNix.Library.Base.structures.cursors
 	public interface INDEXABLE_ITERATION_CURSOR_REFERENCE : ITERABLE_REFERENCE
 	{
 		int step();
+		int target_index();
 		INDEXABLE_ITERATION_CURSOR_REFERENCE reversed();
 		INDEXABLE_ITERATION_CURSOR_REFERENCE incremented(int n);
 		INDEXABLE_ITERATION_CURSOR_REFERENCE decremented(int n);

@@ -268,8 +268,9 @@ public abstract class INDEXABLE_ITERATION_CURSOR_BOOLEAN : IxbeNix.Library.Base.
 		}
 	}
 
-	// Deferred: the step, the copies moved from this cursor and a fresh cursor come from the descendants.
+	// Deferred: the step, the index reached, the copies moved from this cursor and a fresh cursor come from the descendants.
 	public abstract int step();
+	public abstract int target_index();
 	public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE reversed();
 	public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE incremented(int n);
 	public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE decremented(int n);

@@ -21,6 +21,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 		bool table.HASH_TABLE_BOOLEAN_REFERENCE.computed_default_value() {return false;}
 		bool table.HASH_TABLE_BOOLEAN_REFERENCE.item([In] kernel.HASHABLE key) {return (bool)item(key);}
 		bool table.HASH_TABLE_BOOLEAN_REFERENCE.at([In] kernel.HASHABLE key) {return (bool)item(key);}
+		bool access.READABLE_INDEXABLE_BOOLEAN.item([In] int i) {return (bool)item(i);}
 		public virtual bool definite_item([In] kernel.HASHABLE key) {return (bool)item(key);}
 		bool table.HASH_TABLE_BOOLEAN_REFERENCE.default_key_value() {return (bool)default_key_value();}
 		bool table.HASH_TABLE_BOOLEAN_REFERENCE.found_item() {return found_item_value is bool && (bool)found_item_value;}

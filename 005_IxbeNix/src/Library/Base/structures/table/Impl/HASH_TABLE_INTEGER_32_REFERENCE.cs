@@ -20,6 +20,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 		int table.HASH_TABLE_INTEGER_32_REFERENCE.computed_default_value() {return 0;}
 		int table.HASH_TABLE_INTEGER_32_REFERENCE.item([In] kernel.HASHABLE key) {return (int)item(key);}
 		int table.HASH_TABLE_INTEGER_32_REFERENCE.at([In] kernel.HASHABLE key) {return (int)item(key);}
+		int access.READABLE_INDEXABLE_INTEGER_32.item([In] int i) {return (int)item(i);}
 		int table.HASH_TABLE_INTEGER_32_REFERENCE.default_key_value() {return (int)default_key_value();}
 		int table.HASH_TABLE_INTEGER_32_REFERENCE.found_item() {return found_item_value == null ? 0 : (int)found_item_value;}
 		int table.HASH_TABLE_INTEGER_32_REFERENCE.search_item() {return ((table.HASH_TABLE_INTEGER_32_REFERENCE)this).found_item();}

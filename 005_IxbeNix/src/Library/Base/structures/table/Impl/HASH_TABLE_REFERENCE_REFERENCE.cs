@@ -61,6 +61,10 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 		}
 		public virtual object item([In] kernel.HASHABLE key) {return item_by(key);}
 		public virtual object at([In] kernel.HASHABLE key) {return item(key);}
+		// As a READABLE_INDEXABLE: the items by entry position, 0 to count - 1.
+		public virtual int lower() {return 0;}
+		public virtual int upper() {return count - 1;}
+		public virtual object item([In] int i) {return items()[i];}
 		// Void: the default value of a reference type.
 		public virtual object computed_default_value() {return null;}
 		public virtual kernel.dotnet.SPECIAL_REFERENCE content() {return content_value;}
