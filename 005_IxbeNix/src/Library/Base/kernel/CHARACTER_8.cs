@@ -8,5 +8,6 @@ namespace IxbeNix.Library.Base.kernel {
 public abstract class CHARACTER_8 : Impl.ANY
 {
 	public char dp {get {return ((CHARACTER_8_REF)this).item();}}
+	public char dx {get {return dp;}}
 }
 }

@@ -8,5 +8,6 @@ namespace IxbeNix.Library.Base.kernel {
 public abstract class NATURAL_64 : Impl.ANY
 {
 	public ulong db {get {return ((NATURAL_64_REF)this).item();}}
+	public ulong dj {get {return db;}}
 }
 }

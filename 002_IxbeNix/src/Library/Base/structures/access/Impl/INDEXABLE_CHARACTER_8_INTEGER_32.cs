@@ -19,7 +19,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.INDEXABLE_CHARACTER_8_INTEGER_32))]
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 [Serializable]
-public abstract class INDEXABLE_CHARACTER_8_INTEGER_32:IxbeNix.Library.Base.structures.access.TABLE_CHARACTER_8_INTEGER_32,IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_CHARACTER_8,
+public abstract class INDEXABLE_CHARACTER_8_INTEGER_32:IxbeNix.Library.Base.structures.access.Impl.TABLE_CHARACTER_8_INTEGER_32,IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_CHARACTER_8,
 	IxbeNix.Library.Base.structures.access.INDEXABLE_CHARACTER_8_INTEGER_32
 {
 	// Backing field for object_comparison. It is public and carries its original feature name, so
@@ -129,7 +129,7 @@ public abstract class INDEXABLE_CHARACTER_8_INTEGER_32:IxbeNix.Library.Base.stru
 	}
 
 
-	public virtual ITERATION_CURSOR_CHARACTER_8 new_cursor()
+	public override ITERATION_CURSOR_CHARACTER_8 new_cursor()
 	{
 		return ((IxbeNix.Library.Base.kernel.ITERATION_CURSOR_CHARACTER_8)(READABLE_INDEXABLE_CHARACTER_8.jsw(this)));
 	}
@@ -321,7 +321,7 @@ public abstract class INDEXABLE_CHARACTER_8_INTEGER_32:IxbeNix.Library.Base.stru
 	}
 
 
-	public override IxbeNix.Library.Base.kernel.INTEGER_INTERVAL index_set()
+	public virtual IxbeNix.Library.Base.kernel.INTEGER_INTERVAL index_set()
 	{
 		return READABLE_INDEXABLE_CHARACTER_8.jsv(this);
 	}
@@ -402,13 +402,13 @@ public abstract class INDEXABLE_CHARACTER_8_INTEGER_32:IxbeNix.Library.Base.stru
 
 	// Both untyped bag_put overrides unwrap the boxed character the same way, so they behave
 	// identically to put.
-	public override void __bag_put2736([In]object v)
+	public virtual void __bag_put2736([In]object v)
 	{
 		bag_put(((IxbeNix.Library.Base.kernel.CHARACTER_8)(v)).dx);
 	}
 
 
-	public override void __bag_put2737([In]object v)
+	public virtual void __bag_put2737([In]object v)
 	{
 		bag_put(((IxbeNix.Library.Base.kernel.CHARACTER_8)(v)).dx);
 	}
@@ -495,7 +495,12 @@ public abstract class INDEXABLE_CHARACTER_8_INTEGER_32:IxbeNix.Library.Base.stru
 
 	// The generic type must be given at construction because ____type has no other way of setting
 	// it.
-	public INDEXABLE_CHARACTER_8_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a)
+	// Deferred: the bounds and the item at an index come from the descendants.
+	public abstract int lower();
+	public abstract int upper();
+	public abstract char item(int i);
+	object IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE.item(int i) {return item(i);}
+	public INDEXABLE_CHARACTER_8_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a)
 	{
 		this.kvj = a;
 	}

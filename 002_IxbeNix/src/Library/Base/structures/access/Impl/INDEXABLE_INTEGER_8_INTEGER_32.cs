@@ -97,7 +97,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		{
 			B.CONTAINER_INTEGER_8.hcy(this);
 		}
-		public virtual kernel.ITERATION_CURSOR_INTEGER_8 new_cursor()
+		public override kernel.ITERATION_CURSOR_INTEGER_8 new_cursor()
 		{
 			// The helper's result must be a cursor over 8-bit items, otherwise this cast throws.
 			return (kernel.ITERATION_CURSOR_INTEGER_8)B.READABLE_INDEXABLE_INTEGER_8.juc(this);
@@ -228,7 +228,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		{
 			return A.ANY.iu(this);
 		}
-		public override kernel.INTEGER_INTERVAL index_set()
+		public virtual kernel.INTEGER_INTERVAL index_set()
 		{
 			return B.READABLE_INDEXABLE_INTEGER_8.jub(this);
 		}
@@ -281,11 +281,11 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		{
 			__prune_all2791(v);
 		}
-		public override void __bag_put2792([In] object v)
+		public virtual void __bag_put2792([In] object v)
 		{
 			bag_put(((kernel.INTEGER_8)(v)).dh);
 		}
-		public override void __bag_put2793([In] object v)
+		public virtual void __bag_put2793([In] object v)
 		{
 			bag_put(((kernel.INTEGER_8)(v)).dh);
 		}
@@ -345,7 +345,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 				B.READABLE_INDEXABLE_INTEGER_8.jud(a);
 			}
 		}
-		public INDEXABLE_INTEGER_8_INTEGER_32(RT_GENERIC_TYPE a)
+		// Deferred: the bounds and the item at an index come from the descendants.
+		public abstract int lower();
+		public abstract int upper();
+		public abstract sbyte item(int i);
+		object IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE.item(int i) {return item(i);}
+		public INDEXABLE_INTEGER_8_INTEGER_32(RT_GENERIC_TYPE a) : base(a)
 		{
 			kwe = a;
 		}

@@ -13,7 +13,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
     [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.INDEXABLE_NATURAL_64_INTEGER_32))]
     [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
     [TORDADOR_NAME_ATTRIBUTE("INDEXABLE", new Type[] {typeof(ulong), typeof(int)})]
-    public abstract class INDEXABLE_NATURAL_64_INTEGER_32 : IxbeNix.Library.Base.structures.access.TABLE_NATURAL_64_INTEGER_32, IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_NATURAL_64, IxbeNix.Library.Base.structures.access.INDEXABLE_NATURAL_64_INTEGER_32 {
+    public abstract class INDEXABLE_NATURAL_64_INTEGER_32 : IxbeNix.Library.Base.structures.access.Impl.TABLE_NATURAL_64_INTEGER_32, IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_NATURAL_64, IxbeNix.Library.Base.structures.access.INDEXABLE_NATURAL_64_INTEGER_32 {
         // Backing field for object_comparison. It is public and written directly by
         // _set_object_comparison.
         [TORDADOR_NAME_ATTRIBUTE("object_comparison")]
@@ -77,7 +77,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
         }
         // The cast assumes the shared routine always returns a NATURAL_64 cursor for this
         // container, and it throws InvalidCastException if not.
-        public virtual IxbeNix.Library.Base.kernel.ITERATION_CURSOR_NATURAL_64 new_cursor() {
+        public override IxbeNix.Library.Base.kernel.ITERATION_CURSOR_NATURAL_64 new_cursor() {
             return (IxbeNix.Library.Base.kernel.ITERATION_CURSOR_NATURAL_64) ((object) READABLE_INDEXABLE_NATURAL_64.jta(this));
         }
         public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 generator() {
@@ -175,7 +175,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
             return IxbeNix.Library.Base.kernel.Impl.ANY.as_attached(this);
         }
         // Valid indices follow the readable-indexable routine's bounds.
-        public override IxbeNix.Library.Base.kernel.INTEGER_INTERVAL index_set() {
+        public virtual IxbeNix.Library.Base.kernel.INTEGER_INTERVAL index_set() {
             return READABLE_INDEXABLE_NATURAL_64.jsz(this);
         }
         public virtual IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE __new_cursor2722() {
@@ -218,10 +218,10 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
         }
         // Each untyped bag_put override satisfies a different inherited slot. Both unwrap the
         // value the same way.
-        public override void __bag_put2728([In] object v) {
+        public virtual void __bag_put2728([In] object v) {
             this.bag_put(((IxbeNix.Library.Base.kernel.NATURAL_64) (v)).dj);
         }
-        public override void __bag_put2729([In] object v) {
+        public virtual void __bag_put2729([In] object v) {
             this.bag_put(((IxbeNix.Library.Base.kernel.NATURAL_64) (v)).dj);
         }
         // Returns a fixed name string and does not reflect the dynamic class.
@@ -262,7 +262,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
                 READABLE_INDEXABLE_NATURAL_64.jtb(a);
             }
         }
-        public INDEXABLE_NATURAL_64_INTEGER_32(RT_GENERIC_TYPE a) {
+        // Deferred: the bounds and the item at an index come from the descendants.
+        public abstract int lower();
+        public abstract int upper();
+        public abstract ulong item(int i);
+        object IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE.item(int i) {return item(i);}
+        public INDEXABLE_NATURAL_64_INTEGER_32(RT_GENERIC_TYPE a) : base(a) {
             this.kvg = a;
         }
     }

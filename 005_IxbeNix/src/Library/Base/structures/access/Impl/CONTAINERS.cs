@@ -13,7 +13,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] bool v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_BOOLEAN new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_BOOLEAN)other);}
 		public virtual bool empty() {return empty(this);}
 		public virtual bool changeable_comparison_criterion() {return changeable_comparison_criterion(this);}
@@ -74,7 +75,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] char v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_CHARACTER_8 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_CHARACTER_8)other);}
 		public virtual bool empty() {return gdt(this);}
 		public virtual bool changeable_comparison_criterion() {return gdu(this);}
@@ -127,7 +129,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] uint v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_CHARACTER_32 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_CHARACTER_32)other);}
 		public virtual bool empty() {return gdl(this);}
 		public virtual bool changeable_comparison_criterion() {return gdm(this);}
@@ -180,7 +183,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] sbyte v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_INTEGER_8 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_INTEGER_8)other);}
 		public virtual bool empty() {return empty(this);}
 		public virtual bool changeable_comparison_criterion() {return changeable_comparison_criterion(this);}
@@ -240,7 +244,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] short v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_INTEGER_16 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_INTEGER_16)other);}
 		public virtual bool empty() {return ggo(this);}
 		public virtual bool changeable_comparison_criterion() {return ggp(this);}
@@ -293,7 +298,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] int v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_INTEGER_32 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_INTEGER_32)other);}
 		public virtual bool empty() {return gcv(this);}
 		public virtual bool changeable_comparison_criterion() {return gcw(this);}
@@ -338,7 +344,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] long v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_INTEGER_64 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_INTEGER_64)other);}
 		public virtual bool empty() {return ggg(this);}
 		public virtual bool changeable_comparison_criterion() {return ggh(this);}
@@ -391,7 +398,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] byte v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_NATURAL_8 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_NATURAL_8)other);}
 		public virtual bool empty() {return empty(this);}
 		public virtual bool changeable_comparison_criterion() {return changeable_comparison_criterion(this);}
@@ -450,7 +458,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] ushort v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_NATURAL_16 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_NATURAL_16)other);}
 		public virtual bool empty() {return gej(this);}
 		public virtual bool changeable_comparison_criterion() {return gek(this);}
@@ -504,7 +513,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] uint v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_NATURAL_32 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_NATURAL_32)other);}
 		public virtual bool empty() {return empty(this);}
 		public virtual bool changeable_comparison_criterion() {return changeable_comparison_criterion(this);}
@@ -562,7 +572,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] ulong v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_NATURAL_64 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_NATURAL_64)other);}
 		public virtual bool empty() {return gdd(this);}
 		public virtual bool changeable_comparison_criterion() {return gde(this);}
@@ -615,7 +626,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] System.IntPtr v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_POINTER new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_POINTER)other);}
 		public virtual bool empty() {return geb(this);}
 		public virtual bool changeable_comparison_criterion() {return gec(this);}
@@ -668,7 +680,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] float v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_REAL_32 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_REAL_32)other);}
 		public virtual bool empty() {return empty(this);}
 		public virtual bool changeable_comparison_criterion() {return changeable_comparison_criterion(this);}
@@ -718,7 +731,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] double v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_REAL_64 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_REAL_64)other);}
 		public virtual bool empty() {return gfq(this);}
 		public virtual bool changeable_comparison_criterion() {return gfr(this);}

@@ -116,7 +116,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
             return CONTAINER_BOOLEAN.ggc(this, other);
         }
 
-        public virtual ITERATION_CURSOR_BOOLEAN
+        public override ITERATION_CURSOR_BOOLEAN
                                     new_cursor() {
             // The helper's result is narrowed to the boolean cursor type. A mismatching cursor
             // throws InvalidCastException.
@@ -128,7 +128,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
             return IxbeNix.Library.Base.kernel.Impl.ANY.ha(this);
         }
 
-        public virtual TYPE_REFERENCE
+        public virtual IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE
                                     generating_type(
                                     ) {
             return IxbeNix.Library.Base.kernel.Impl.ANY.hb(this);
@@ -289,10 +289,16 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
             return IxbeNix.Library.Base.kernel.Impl.ANY.ie(this);
         }
         
-        public override INTEGER_INTERVAL
+        public virtual INTEGER_INTERVAL
                                     index_set() {
             return READABLE_INDEXABLE_BOOLEAN.ivx(this);
         }
+
+        // Deferred: the bounds and the item at an index come from the descendants.
+        public abstract int lower();
+        public abstract int upper();
+        public abstract bool item(int i);
+        object IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE.item(int i) {return item(i);}
 
         public virtual ITERATION_CURSOR_REFERENCE __new_cursor2845(
                                     ) {
@@ -346,11 +352,11 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 
         // The duplicate untyped bag_put overrides satisfy two inherited declarations. Keep them
         // identical so both routes insert the same value.
-        public override void __bag_put2851([In] object v) {
+        public virtual void __bag_put2851([In] object v) {
             bag_put(((BOOLEAN)(v)).cn);
         }
 
-        public override void __bag_put2852([In] object v) {
+        public virtual void __bag_put2852([In] object v) {
             bag_put(((BOOLEAN)(v)).cn);
         }
 
@@ -409,7 +415,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
         
         // The generic runtime type is captured once here and later returned by ____type, so it
         // must describe this instance's actual parameters.
-        public INDEXABLE_BOOLEAN_INTEGER_32(RT_GENERIC_TYPE a) {
+        public INDEXABLE_BOOLEAN_INTEGER_32(RT_GENERIC_TYPE a) : base(a) {
             __type = a;
         }
         

@@ -9,7 +9,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.structures.access.INDEXABLE_INTEGER_16_INTEGER_32))]
 	[global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	public abstract class INDEXABLE_INTEGER_16_INTEGER_32 : 
-		global::IxbeNix.Library.Base.structures.access.TABLE_INTEGER_16_INTEGER_32, global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_INTEGER_16, global::IxbeNix.Library.Base.structures.access.INDEXABLE_INTEGER_16_INTEGER_32
+		global::IxbeNix.Library.Base.structures.access.Impl.TABLE_INTEGER_16_INTEGER_32, global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_INTEGER_16, global::IxbeNix.Library.Base.structures.access.INDEXABLE_INTEGER_16_INTEGER_32
 	{
 		
 		// Holds the comparison mode: true compares items by value, false by reference. It is read
@@ -51,22 +51,22 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 
 		public virtual global::System.Boolean is_inserted([global::System.Runtime.InteropServices.In]global::System.Int16 v)
 		{
-			return global::IxbeNix.Library.Base.structures.access.COLLECTION_INTEGER_16.hmv(this, v);
+			return global::IxbeNix.Library.Base.structures.access.Impl.COLLECTION_INTEGER_16.hmv(this, v);
 		}
 
 		public virtual void fill([global::System.Runtime.InteropServices.In]global::IxbeNix.Library.Base.structures.access.CONTAINER_INTEGER_16 other)
 		{
-			global::IxbeNix.Library.Base.structures.access.COLLECTION_INTEGER_16.hmw(this, other);
+			global::IxbeNix.Library.Base.structures.access.Impl.COLLECTION_INTEGER_16.hmw(this, other);
 		}
 
 		public virtual void prune_all([global::System.Runtime.InteropServices.In]global::System.Int16 v)
 		{
-			global::IxbeNix.Library.Base.structures.access.COLLECTION_INTEGER_16.hmx(this, v);
+			global::IxbeNix.Library.Base.structures.access.Impl.COLLECTION_INTEGER_16.hmx(this, v);
 		}
 
 		public override global::System.Boolean empty()
 		{
-			return global::IxbeNix.Library.Base.structures.access.CONTAINER_INTEGER_16.ggo(this);
+			return global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_INTEGER_16.ggo(this);
 		}
 
 		// Returns the stored flag directly; compare_objects and compare_references are expected to
@@ -83,27 +83,27 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 
 		public override global::System.Boolean changeable_comparison_criterion()
 		{
-			return global::IxbeNix.Library.Base.structures.access.CONTAINER_INTEGER_16.ggp(this);
+			return global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_INTEGER_16.ggp(this);
 		}
 
 		public override void compare_objects()
 		{
-			global::IxbeNix.Library.Base.structures.access.CONTAINER_INTEGER_16.ggq(this);
+			global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_INTEGER_16.ggq(this);
 		}
 
 		public override void compare_references()
 		{
-			global::IxbeNix.Library.Base.structures.access.CONTAINER_INTEGER_16.ggr(this);
+			global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_INTEGER_16.ggr(this);
 		}
 
 		public virtual global::System.Int32 estimated_count_of([global::System.Runtime.InteropServices.In]global::IxbeNix.Library.Base.kernel.ITERABLE_INTEGER_16 other)
 		{
-			return global::IxbeNix.Library.Base.structures.access.CONTAINER_INTEGER_16.ggs(this, other);
+			return global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_INTEGER_16.ggs(this, other);
 		}
 
 		// The shared routine returns an untyped cursor, which is cast through object to the 16-bit
 		// cursor interface; a cursor of another kind would throw InvalidCastException.
-		public virtual global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_INTEGER_16 new_cursor()
+		public override global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_INTEGER_16 new_cursor()
 		{
 			return (global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_INTEGER_16)(global::System.Object)global::IxbeNix.Library.Base.structures.access.Impl.READABLE_INDEXABLE_INTEGER_16.iwg(this);
 		}
@@ -265,7 +265,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ie(this);
 		}
 
-		public override global::IxbeNix.Library.Base.kernel.INTEGER_INTERVAL index_set()
+		public virtual global::IxbeNix.Library.Base.kernel.INTEGER_INTERVAL index_set()
 		{
 			return global::IxbeNix.Library.Base.structures.access.Impl.READABLE_INDEXABLE_INTEGER_16.iwf(this);
 		}
@@ -333,12 +333,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 			this.prune_all(((global::IxbeNix.Library.Base.kernel.INTEGER_16)((global::System.Object)v)).cx);
 		}
 		
-		public override void __bag_put2867([global::System.Runtime.InteropServices.In]global::System.Object v)
+		public virtual void __bag_put2867([global::System.Runtime.InteropServices.In]global::System.Object v)
 		{
 			this.bag_put(((global::IxbeNix.Library.Base.kernel.INTEGER_16)((global::System.Object)v)).cx);
 		}
 		
-		public override void __bag_put2868([global::System.Runtime.InteropServices.In]global::System.Object v)
+		public virtual void __bag_put2868([global::System.Runtime.InteropServices.In]global::System.Object v)
 		{
 			this.bag_put(((global::IxbeNix.Library.Base.kernel.INTEGER_16)((global::System.Object)v)).cx);
 		}
@@ -417,7 +417,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		
 		// The runtime generic type has to be supplied at construction, because ____type returns it
 		// without computing it.
-		public INDEXABLE_INTEGER_16_INTEGER_32(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE a)
+		// Deferred: the bounds and the item at an index come from the descendants.
+		public abstract int lower();
+		public abstract int upper();
+		public abstract short item(int i);
+		object IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE.item(int i) {return item(i);}
+		public INDEXABLE_INTEGER_16_INTEGER_32(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a)
 		{
 			kcp = a;
 		}

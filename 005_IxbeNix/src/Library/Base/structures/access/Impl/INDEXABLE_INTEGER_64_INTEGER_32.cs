@@ -9,7 +9,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.structures.access.INDEXABLE_INTEGER_64_INTEGER_32))]
 	[global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	public abstract class INDEXABLE_INTEGER_64_INTEGER_32 : 
-		global::IxbeNix.Library.Base.structures.access.TABLE_INTEGER_64_INTEGER_32, global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_INTEGER_64, global::IxbeNix.Library.Base.structures.access.INDEXABLE_INTEGER_64_INTEGER_32
+		global::IxbeNix.Library.Base.structures.access.Impl.TABLE_INTEGER_64_INTEGER_32, global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_INTEGER_64, global::IxbeNix.Library.Base.structures.access.INDEXABLE_INTEGER_64_INTEGER_32
 	{
 		
 		// Holds the comparison mode: true compares items by value, false by reference. It is read
@@ -46,27 +46,27 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		// subclasses change every put path below.
 		public override void bag_put([global::System.Runtime.InteropServices.In]global::System.Int64 v)
 		{
-			global::IxbeNix.Library.Base.structures.access.TABLE_INTEGER_64_INTEGER_32.hri((global::IxbeNix.Library.Base.structures.access.TABLE_INTEGER_64_INTEGER_32)this, v);
+			global::IxbeNix.Library.Base.structures.access.Impl.TABLE_INTEGER_64_INTEGER_32.hri((global::IxbeNix.Library.Base.structures.access.TABLE_INTEGER_64_INTEGER_32)this, v);
 		}
 
 		public virtual global::System.Boolean is_inserted([global::System.Runtime.InteropServices.In]global::System.Int64 v)
 		{
-			return global::IxbeNix.Library.Base.structures.access.COLLECTION_INTEGER_64.hmp(this, v);
+			return global::IxbeNix.Library.Base.structures.access.Impl.COLLECTION_INTEGER_64.hmp(this, v);
 		}
 
 		public virtual void fill([global::System.Runtime.InteropServices.In]global::IxbeNix.Library.Base.structures.access.CONTAINER_INTEGER_64 other)
 		{
-			global::IxbeNix.Library.Base.structures.access.COLLECTION_INTEGER_64.hmq(this, other);
+			global::IxbeNix.Library.Base.structures.access.Impl.COLLECTION_INTEGER_64.hmq(this, other);
 		}
 
 		public virtual void prune_all([global::System.Runtime.InteropServices.In]global::System.Int64 v)
 		{
-			global::IxbeNix.Library.Base.structures.access.COLLECTION_INTEGER_64.hmr(this, v);
+			global::IxbeNix.Library.Base.structures.access.Impl.COLLECTION_INTEGER_64.hmr(this, v);
 		}
 
 		public override global::System.Boolean empty()
 		{
-			return global::IxbeNix.Library.Base.structures.access.CONTAINER_INTEGER_64.ggg(this);
+			return global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_INTEGER_64.ggg(this);
 		}
 
 		// Returns the stored flag directly; compare_objects and compare_references are expected to
@@ -83,29 +83,29 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 
 		public override global::System.Boolean changeable_comparison_criterion()
 		{
-			return global::IxbeNix.Library.Base.structures.access.CONTAINER_INTEGER_64.ggh(this);
+			return global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_INTEGER_64.ggh(this);
 		}
 
 		public override void compare_objects()
 		{
-			global::IxbeNix.Library.Base.structures.access.CONTAINER_INTEGER_64.ggi(this);
+			global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_INTEGER_64.ggi(this);
 		}
 
 		public override void compare_references()
 		{
-			global::IxbeNix.Library.Base.structures.access.CONTAINER_INTEGER_64.ggj(this);
+			global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_INTEGER_64.ggj(this);
 		}
 
 		public virtual global::System.Int32 estimated_count_of([global::System.Runtime.InteropServices.In]global::IxbeNix.Library.Base.kernel.ITERABLE_INTEGER_64 other)
 		{
-			return global::IxbeNix.Library.Base.structures.access.CONTAINER_INTEGER_64.ggk(this, other);
+			return global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_INTEGER_64.ggk(this, other);
 		}
 
 		// The shared routine returns an untyped cursor, which is cast through object to the 64-bit
 		// cursor interface; a cursor of another kind would throw InvalidCastException.
-		public virtual global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_INTEGER_64 new_cursor()
+		public override global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_INTEGER_64 new_cursor()
 		{
-			return (global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_INTEGER_64)(global::System.Object)global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_INTEGER_64.iwc(this);
+			return (global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_INTEGER_64)(global::System.Object)global::IxbeNix.Library.Base.structures.access.Impl.READABLE_INDEXABLE_INTEGER_64.iwc(this);
 		}
 
 		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 generator()
@@ -265,9 +265,9 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ie(this);
 		}
 
-		public override global::IxbeNix.Library.Base.kernel.INTEGER_INTERVAL index_set()
+		public virtual global::IxbeNix.Library.Base.kernel.INTEGER_INTERVAL index_set()
 		{
-			return global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_INTEGER_64.iwb(this);
+			return global::IxbeNix.Library.Base.structures.access.Impl.READABLE_INDEXABLE_INTEGER_64.iwb(this);
 		}
 
 		// The reference-typed interface members are routed to the typed overloads, so both views
@@ -333,12 +333,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 			this.prune_all(((global::IxbeNix.Library.Base.kernel.INTEGER_64)((global::System.Object)v)).cs);
 		}
 		
-		public override void __bag_put2859([global::System.Runtime.InteropServices.In]global::System.Object v)
+		public virtual void __bag_put2859([global::System.Runtime.InteropServices.In]global::System.Object v)
 		{
 			this.bag_put(((global::IxbeNix.Library.Base.kernel.INTEGER_64)((global::System.Object)v)).cs);
 		}
 		
-		public override void __bag_put2860([global::System.Runtime.InteropServices.In]global::System.Object v)
+		public virtual void __bag_put2860([global::System.Runtime.InteropServices.In]global::System.Object v)
 		{
 			this.bag_put(((global::IxbeNix.Library.Base.kernel.INTEGER_64)((global::System.Object)v)).cs);
 		}
@@ -408,8 +408,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 			{
 				// The inherited table invariant is checked before the readable-indexable one; both
 				// run against the same instance.
-				global::IxbeNix.Library.Base.structures.access.TABLE_INTEGER_64_INTEGER_32.hrj((global::IxbeNix.Library.Base.structures.access.TABLE_INTEGER_64_INTEGER_32)a);
-				global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_INTEGER_64.iwd(a);
+				global::IxbeNix.Library.Base.structures.access.Impl.TABLE_INTEGER_64_INTEGER_32.hrj((global::IxbeNix.Library.Base.structures.access.TABLE_INTEGER_64_INTEGER_32)a);
+				global::IxbeNix.Library.Base.structures.access.Impl.READABLE_INDEXABLE_INTEGER_64.iwd(a);
 			}
 		}
 		
@@ -417,7 +417,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		
 		// The runtime generic type has to be supplied at construction, because ____type returns it
 		// without computing it.
-		public INDEXABLE_INTEGER_64_INTEGER_32(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE a)
+		// Deferred: the bounds and the item at an index come from the descendants.
+		public abstract int lower();
+		public abstract int upper();
+		public abstract long item(int i);
+		object IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE.item(int i) {return item(i);}
+		public INDEXABLE_INTEGER_64_INTEGER_32(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a)
 		{
 			kcm = a;
 		}

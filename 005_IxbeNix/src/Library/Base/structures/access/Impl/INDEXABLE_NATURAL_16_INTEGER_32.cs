@@ -37,7 +37,7 @@ public override void compare_references () {CONTAINER_NATURAL_16.gem(this)
 ;}
  public virtual int estimated_count_of ([System.Runtime.InteropServices.In()]ITERABLE_NATURAL_16 other) {return CONTAINER_NATURAL_16.gen(this, other)
 ;}
-public virtual ITERATION_CURSOR_NATURAL_16 new_cursor () {return (ITERATION_CURSOR_NATURAL_16)(object)READABLE_INDEXABLE_NATURAL_16.ive(this)
+public override ITERATION_CURSOR_NATURAL_16 new_cursor () {return (ITERATION_CURSOR_NATURAL_16)(object)READABLE_INDEXABLE_NATURAL_16.ive(this)
 ;}
 public virtual STRING_8 generator () {return IxbeNix.Library.Base.kernel.Impl.ANY.ha(this)
 ;}
@@ -103,7 +103,7 @@ public virtual System.IntPtr default_pointer () {return IxbeNix.Library.Base.ker
 ;}
 public virtual object as_attached () {return IxbeNix.Library.Base.kernel.Impl.ANY.ie(this)
 ;}
-public override INTEGER_INTERVAL index_set () {return READABLE_INDEXABLE_NATURAL_16.ivd(this)
+public virtual INTEGER_INTERVAL index_set () {return READABLE_INDEXABLE_NATURAL_16.ivd(this)
 ;}
 // The explicit ITERABLE_REFERENCE implementation goes through this virtual method, so an override
 // of new_cursor also reaches callers that use the reference interface.
@@ -126,19 +126,19 @@ bool IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE.is_inserted (ob
 // put takes the same path as bag_put after unboxing, so both give identical results for one value.
 public virtual void put ([System.Runtime.InteropServices.In()]object v) {bag_put(((NATURAL_16)v).df)
 ;}
-public virtual void __fill2809 ([System.Runtime.InteropServices.In()]CONTAINER_REFERENCE other) {fill((CONTAINER_NATURAL_16)(object)other)
+public virtual void __fill2809 ([System.Runtime.InteropServices.In()]IxbeNix.Library.Base.structures.access.CONTAINER_REFERENCE other) {fill((CONTAINER_NATURAL_16)(object)other)
 ;}
 void IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE.fill (IxbeNix.Library.Base.structures.access.CONTAINER_REFERENCE other) {this.__fill2809(other)
 ;}
 public virtual void __prune_all2810 ([System.Runtime.InteropServices.In()]object v) {prune_all(((NATURAL_16)v).df)
 ;}
-void COLLECTION_REFERENCE.prune_all (object v) {this.__prune_all2810(v)
+void IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE.prune_all (object v) {this.__prune_all2810(v)
 ;}
  // Both numbered bag_put overrides unbox and forward to the typed bag_put. Any change to how
  // values are inserted belongs in bag_put, so that all entry points stay in step.
- public override void __bag_put2811 ([System.Runtime.InteropServices.In()]object v) {bag_put(((NATURAL_16)v).df)
+ public virtual void __bag_put2811 ([System.Runtime.InteropServices.In()]object v) {bag_put(((NATURAL_16)v).df)
 ;}
-public override void __bag_put2812 ([System.Runtime.InteropServices.In()]object v) {bag_put(((NATURAL_16)v).df)
+public virtual void __bag_put2812 ([System.Runtime.InteropServices.In()]object v) {bag_put(((NATURAL_16)v).df)
 ;}
 // This returns the fixed text "System.Int32" whatever the item type is.
 public string ____class_name () {return "System.Int32"
@@ -171,6 +171,11 @@ public static void kbv (IxbeNix.Library.Base.structures.access.INDEXABLE_NATURAL
 protected IxbeNix.Runtime.Types.RT_GENERIC_TYPE kbu
 ;
 // The runtime generic type descriptor is stored once here and returned by ____type.
-public INDEXABLE_NATURAL_16_INTEGER_32 (IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) {this.kbu = a;}
+// Deferred: the bounds and the item at an index come from the descendants.
+public abstract int lower();
+public abstract int upper();
+public abstract ushort item(int i);
+object IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE.item(int i) {return item(i);}
+public INDEXABLE_NATURAL_16_INTEGER_32 (IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a) {this.kbu = a;}
 }
 }

@@ -36,7 +36,7 @@ public override void compare_references () {CONTAINER_NATURAL_32.gev(this)
 ;}
  public virtual int estimated_count_of ([System.Runtime.InteropServices.In()]ITERABLE_NATURAL_32 other) {return CONTAINER_NATURAL_32.gew(this, other)
 ;}
-public virtual ITERATION_CURSOR_NATURAL_32 new_cursor () {return (ITERATION_CURSOR_NATURAL_32)(object)READABLE_INDEXABLE_NATURAL_32.ivi(this)
+public override ITERATION_CURSOR_NATURAL_32 new_cursor () {return (ITERATION_CURSOR_NATURAL_32)(object)READABLE_INDEXABLE_NATURAL_32.ivi(this)
 ;}
 public virtual STRING_8 generator () {return IxbeNix.Library.Base.kernel.Impl.ANY.ha(this)
 ;}
@@ -101,7 +101,7 @@ public virtual System.IntPtr default_pointer () {return IxbeNix.Library.Base.ker
 ;}
 public virtual object as_attached () {return IxbeNix.Library.Base.kernel.Impl.ANY.ie(this)
 ;}
-public override INTEGER_INTERVAL index_set () {return READABLE_INDEXABLE_NATURAL_32.ivh(this)
+public virtual INTEGER_INTERVAL index_set () {return READABLE_INDEXABLE_NATURAL_32.ivh(this)
 ;}
 public virtual ITERATION_CURSOR_REFERENCE __new_cursor2813 () {return (ITERATION_CURSOR_REFERENCE)(object)new_cursor()
 ;}
@@ -122,17 +122,17 @@ bool IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE.is_inserted (ob
 // insertion path identical.
 public virtual void put ([System.Runtime.InteropServices.In()]object v) {bag_put(((NATURAL_32)v).dd)
 ;}
-public virtual void __fill2817 ([System.Runtime.InteropServices.In()]CONTAINER_REFERENCE other) {fill((CONTAINER_NATURAL_32)(object)other)
+public virtual void __fill2817 ([System.Runtime.InteropServices.In()]IxbeNix.Library.Base.structures.access.CONTAINER_REFERENCE other) {fill((CONTAINER_NATURAL_32)(object)other)
 ;}
 void IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE.fill (IxbeNix.Library.Base.structures.access.CONTAINER_REFERENCE other) {this.__fill2817(other)
 ;}
 public virtual void __prune_all2818 ([System.Runtime.InteropServices.In()]object v) {prune_all(((NATURAL_32)v).dd)
 ;}
-void COLLECTION_REFERENCE.prune_all (object v) {this.__prune_all2818(v)
+void IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE.prune_all (object v) {this.__prune_all2818(v)
 ;}
- public override void __bag_put2819 ([System.Runtime.InteropServices.In()]object v) {bag_put(((NATURAL_32)v).dd)
+ public virtual void __bag_put2819 ([System.Runtime.InteropServices.In()]object v) {bag_put(((NATURAL_32)v).dd)
 ;}
-public override void __bag_put2820 ([System.Runtime.InteropServices.In()]object v) {bag_put(((NATURAL_32)v).dd)
+public virtual void __bag_put2820 ([System.Runtime.InteropServices.In()]object v) {bag_put(((NATURAL_32)v).dd)
 ;}
 // This returns the same fixed text as the 16-bit variant.
 public string ____class_name () {return "System.Int32"
@@ -163,6 +163,11 @@ public static void kby (IxbeNix.Library.Base.structures.access.INDEXABLE_NATURAL
 protected IxbeNix.Runtime.Types.RT_GENERIC_TYPE kbx
 ;
 // Stores the generic type descriptor that ____type returns.
-public INDEXABLE_NATURAL_32_INTEGER_32 (IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) {this.kbx = a;}
+// Deferred: the bounds and the item at an index come from the descendants.
+public abstract int lower();
+public abstract int upper();
+public abstract uint item(int i);
+object IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE.item(int i) {return item(i);}
+public INDEXABLE_NATURAL_32_INTEGER_32 (IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a) {this.kbx = a;}
 }
 }

@@ -115,7 +115,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
             return CONTAINER_REAL_64.gfu(this, other);
         }
 
-        public virtual ITERATION_CURSOR_REAL_64
+        public override ITERATION_CURSOR_REAL_64
                                     new_cursor() {
             // The shared helper returns a general cursor, and the cast narrows it to the double
             // cursor. A helper that returned another cursor type would fail here at run time.
@@ -127,7 +127,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
             return IxbeNix.Library.Base.kernel.Impl.ANY.ha(this);
         }
 
-        public virtual TYPE_REFERENCE
+        public virtual IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE
                                     generating_type(
                                     ) {
             return IxbeNix.Library.Base.kernel.Impl.ANY.hb(this);
@@ -288,13 +288,19 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
             return IxbeNix.Library.Base.kernel.Impl.ANY.ie(this);
         }
         
-        public override INTEGER_INTERVAL
+        public virtual INTEGER_INTERVAL
                                     index_set() {
             return READABLE_INDEXABLE_REAL_64.ivt(this);
         }
 
         // The untyped cursor entry point reuses the typed cursor, so both views iterate the same
         // way.
+        // Deferred: the bounds and the item at an index come from the descendants.
+        public abstract int lower();
+        public abstract int upper();
+        public abstract double item(int i);
+        object IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE.item(int i) {return item(i);}
+
         public virtual ITERATION_CURSOR_REFERENCE __new_cursor2837(
                                     ) {
             return (ITERATION_CURSOR_REFERENCE) (this.new_cursor());
@@ -348,11 +354,11 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 
         // Two untyped bag_put overrides exist because two inherited interfaces each declare one.
         // Both must stay identical so either path stores the same value.
-        public override void __bag_put2843([In] object v) {
+        public virtual void __bag_put2843([In] object v) {
             bag_put(((REAL_64)(v)).dl);
         }
 
-        public override void __bag_put2844([In] object v) {
+        public virtual void __bag_put2844([In] object v) {
             bag_put(((REAL_64)(v)).dl);
         }
 
@@ -411,7 +417,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
         
         // The runtime generic type must be supplied at construction, because ____type returns the
         // stored value as it is.
-        public INDEXABLE_REAL_64_INTEGER_32(RT_GENERIC_TYPE a) {
+        public INDEXABLE_REAL_64_INTEGER_32(RT_GENERIC_TYPE a) : base(a) {
             __type = a;
         }
         

@@ -309,6 +309,8 @@ public virtual void _invariant()
 {
      TABLE_CHARACTER_8_INTEGER_32.hpz(this);
 }
+public static void hzl([In] access.TABLE_CHARACTER_8_INTEGER_32 Current,[In] char v) {hpy(Current, v);}
+public static void hzm(access.TABLE_CHARACTER_8_INTEGER_32 a) {hpz(a);}
 public static void hpz(access.TABLE_CHARACTER_8_INTEGER_32 a)
 {
     // Delegates to the bag invariant only when the runtime has not marked this type's invariant as

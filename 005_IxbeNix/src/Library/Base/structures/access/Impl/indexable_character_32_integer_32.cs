@@ -21,7 +21,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 	[TORDADOR_NAME_ATTRIBUTE("INDEXABLE", new global::System.Type[] {typeof (uint), typeof (int)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof (global::IxbeNix.Library.Base.structures.access.INDEXABLE_CHARACTER_32_INTEGER_32))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class INDEXABLE_CHARACTER_32_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.TABLE_CHARACTER_32_INTEGER_32, global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_CHARACTER_32, global::IxbeNix.Library.Base.structures.access.INDEXABLE_CHARACTER_32_INTEGER_32 {
+	public abstract class INDEXABLE_CHARACTER_32_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.Impl.TABLE_CHARACTER_32_INTEGER_32, global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_CHARACTER_32, global::IxbeNix.Library.Base.structures.access.INDEXABLE_CHARACTER_32_INTEGER_32 {
 		
 		[ComVisible(false)]
 		public virtual RT_TYPE __nb0c0c1aaa0ad1beac014f3b1 () {
@@ -87,7 +87,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		public new virtual int estimated_count_of ([In] global::IxbeNix.Library.Base.kernel.ITERABLE_CHARACTER_32 other) {
 			return Impl.CONTAINER_CHARACTER_32.gdp (this, other);
 		}
-		public new virtual ITERATION_CURSOR_CHARACTER_32 new_cursor () {
+		public override ITERATION_CURSOR_CHARACTER_32 new_cursor () {
 			// The helper's result goes through object before the cast, so a wrong cursor type
 			// fails at run time with InvalidCastException rather than at compile time.
 			return (ITERATION_CURSOR_CHARACTER_32) (object) Impl.READABLE_INDEXABLE_CHARACTER_32.ius (this);
@@ -185,7 +185,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		public new virtual object as_attached () {
 			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ie (this);
 		}
-		public override INTEGER_INTERVAL index_set () {
+		public virtual INTEGER_INTERVAL index_set () {
 			return Impl.READABLE_INDEXABLE_CHARACTER_32.iur (this);
 		}
 		// The reference-typed iteration surface is bridged to the character one. It returns the
@@ -230,10 +230,10 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		void global::IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE.prune_all (object v) {
 			this.__prune_all2794 (v);
 		}
-		public override void __bag_put2795 ([In] object v) {
+		public virtual void __bag_put2795 ([In] object v) {
 			bag_put (((CHARACTER_32) v).cq);
 		}
-		public override void __bag_put2796 ([In] object v) {
+		public virtual void __bag_put2796 ([In] object v) {
 			bag_put (((CHARACTER_32) v).cq);
 		}
 		// The name returned is the fixed text "System.Int32" for every instance, whatever the item
@@ -285,7 +285,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 			}
 		}
 		// kbo must be given here because ____type returns it unchanged.
-		public INDEXABLE_CHARACTER_32_INTEGER_32 (RT_GENERIC_TYPE a) {
+		// Deferred: the bounds and the item at an index come from the descendants.
+		public abstract int lower();
+		public abstract int upper();
+		public abstract uint item(int i);
+		object IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE.item(int i) {return item(i);}
+		public INDEXABLE_CHARACTER_32_INTEGER_32 (RT_GENERIC_TYPE a) : base(a) {
 			kbo = a;
 		}
 

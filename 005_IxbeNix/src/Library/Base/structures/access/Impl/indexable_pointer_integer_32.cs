@@ -21,7 +21,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 	[TORDADOR_NAME_ATTRIBUTE("INDEXABLE", new global::System.Type[] {typeof (IntPtr), typeof (int)})]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof (global::IxbeNix.Library.Base.structures.access.INDEXABLE_POINTER_INTEGER_32))]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class INDEXABLE_POINTER_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.TABLE_POINTER_INTEGER_32, global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_POINTER, global::IxbeNix.Library.Base.structures.access.INDEXABLE_POINTER_INTEGER_32 {
+	public abstract class INDEXABLE_POINTER_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.Impl.TABLE_POINTER_INTEGER_32, global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_POINTER, global::IxbeNix.Library.Base.structures.access.INDEXABLE_POINTER_INTEGER_32 {
 		
 		[ComVisible(false)]
 		public virtual RT_TYPE __nb0c0c1aaa0ad1beac014f3b1 () {
@@ -86,7 +86,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		public new virtual int estimated_count_of ([In] global::IxbeNix.Library.Base.kernel.ITERABLE_POINTER other) {
 			return Impl.CONTAINER_POINTER.gef (this, other);
 		}
-		public new virtual ITERATION_CURSOR_POINTER new_cursor () {
+		public override ITERATION_CURSOR_POINTER new_cursor () {
 			// The helper's result is cast through object, so a mismatched cursor type shows up
 			// only at run time as InvalidCastException.
 			return (ITERATION_CURSOR_POINTER) (object) Impl.READABLE_INDEXABLE_POINTER.iva (this);
@@ -184,7 +184,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		public new virtual object as_attached () {
 			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ie (this);
 		}
-		public override INTEGER_INTERVAL index_set () {
+		public virtual INTEGER_INTERVAL index_set () {
 			return Impl.READABLE_INDEXABLE_POINTER.iuz (this);
 		}
 		// The reference-typed iteration surface is bridged to the pointer one. It returns exactly
@@ -229,10 +229,10 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		void global::IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE.prune_all (object v) {
 			this.__prune_all2802 (v);
 		}
-		public override void __bag_put2803 ([In] object v) {
+		public virtual void __bag_put2803 ([In] object v) {
 			bag_put (((global::IxbeNix.Library.Base.kernel.dotnet.POINTER) v).dr);
 		}
-		public override void __bag_put2804 ([In] object v) {
+		public virtual void __bag_put2804 ([In] object v) {
 			bag_put (((global::IxbeNix.Library.Base.kernel.dotnet.POINTER) v).dr);
 		}
 		// Returns the fixed text "System.Int32" for every instance, not the pointer item type.
@@ -282,7 +282,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 			}
 		}
 		// kbr must be supplied here because ____type hands it back unchanged.
-		public INDEXABLE_POINTER_INTEGER_32 (RT_GENERIC_TYPE a) {
+		// Deferred: the bounds and the item at an index come from the descendants.
+		public abstract int lower();
+		public abstract int upper();
+		public abstract System.IntPtr item(int i);
+		object IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE.item(int i) {return item(i);}
+		public INDEXABLE_POINTER_INTEGER_32 (RT_GENERIC_TYPE a) : base(a) {
 			kbr = a;
 		}
 

@@ -244,6 +244,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
     public virtual void _invariant () {
       IxbeNix.Library.Base.structures.access.Impl.TABLE_NATURAL_64_INTEGER_32.hpn(this);
     }
+    public static void hzt ( [System.Runtime.InteropServices.In] IxbeNix.Library.Base.structures.access.TABLE_NATURAL_64_INTEGER_32 Current, [System.Runtime.InteropServices.In] System.UInt64 v ) {hpm(Current, v);}
+    public static void hzu ( IxbeNix.Library.Base.structures.access.TABLE_NATURAL_64_INTEGER_32 a ) {hpn(a);}
     public static void hpn ( IxbeNix.Library.Base.structures.access.TABLE_NATURAL_64_INTEGER_32 a ) {
       // The parent's invariant (hnr) is run only when is_invariant_checked_for reports false for
       // this type. Inverting this test would change which call checks the inherited invariant.
