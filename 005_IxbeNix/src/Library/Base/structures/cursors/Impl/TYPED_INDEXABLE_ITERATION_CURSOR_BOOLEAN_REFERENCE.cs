@@ -18,6 +18,17 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 
 		// The descriptor stored in edv is what ____type later returns, so subclasses must supply
 		// their actual generic type.
+		// Deferred: the step, the index reached, the copies moved from this cursor, a fresh cursor and the target come from the descendants.
+		public abstract int step();
+		public abstract int target_index();
+		public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE reversed();
+		public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE incremented(int n);
+		public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE decremented(int n);
+		public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE with_step(int n);
+		public abstract IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_BOOLEAN target();
+		IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_REFERENCE_REFERENCE.target() {return target();}
+
 		public TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE typ)
 		{
 			this.edv = typ;
@@ -344,7 +355,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 			// in progress.
 			if (!global::IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_BOOLEAN_REFERENCE).TypeHandle))
 			{
-				global::IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_BOOLEAN.ech((global::IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_BOOLEAN)C);
+				global::IxbeNix.Library.Base.structures.cursors.Impl.INDEXABLE_ITERATION_CURSOR_BOOLEAN.ech((global::IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_BOOLEAN)C);
 			}
 		}
 		// Assigned once, in the constructor. Memberwise copies share this reference.

@@ -414,6 +414,17 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 
 
 		// Stores a as given, with no null check.
+		// Deferred: the step, the index reached, the copies moved from this cursor, a fresh cursor and the target come from the descendants.
+		public abstract int step();
+		public abstract int target_index();
+		public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE reversed();
+		public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE incremented(int n);
+		public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE decremented(int n);
+		public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE with_step(int n);
+		public abstract IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_NATURAL_64 target();
+		IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_REFERENCE_REFERENCE.target() {return target();}
+
 		public TYPED_INDEXABLE_ITERATION_CURSOR_NATURAL_64_REFERENCE (RT_GENERIC_TYPE a) { this.generic_type = a; }
 	}
 }

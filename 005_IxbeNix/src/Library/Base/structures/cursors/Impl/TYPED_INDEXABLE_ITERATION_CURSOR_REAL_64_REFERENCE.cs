@@ -18,6 +18,17 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 
 		// Stores the generic type description in eds, and ____type returns it as given, so pass
 		// the real generic type.
+		// Deferred: the step, the index reached, the copies moved from this cursor, a fresh cursor and the target come from the descendants.
+		public abstract int step();
+		public abstract int target_index();
+		public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE reversed();
+		public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE incremented(int n);
+		public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE decremented(int n);
+		public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE with_step(int n);
+		public abstract IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REAL_64 target();
+		IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_REFERENCE_REFERENCE.target() {return target();}
+
 		public TYPED_INDEXABLE_ITERATION_CURSOR_REAL_64_REFERENCE(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE typ)
 		{
 			this.eds = typ;
@@ -341,7 +352,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 			// not already being checked. This prevents a repeat check while one is in progress.
 			if (!global::IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_REAL_64_REFERENCE).TypeHandle))
 			{
-				global::IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REAL_64.ecf((global::IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REAL_64)C);
+				global::IxbeNix.Library.Base.structures.cursors.Impl.INDEXABLE_ITERATION_CURSOR_REAL_64.ecf((global::IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REAL_64)C);
 			}
 		}
 		// Written only in the constructor, and shared by memberwise copies.

@@ -344,6 +344,17 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 		}
 
 		// Derived classes must pass the runtime generic type, because the type queries need it.
+		// Deferred: the step, the index reached, the copies moved from this cursor, a fresh cursor and the target come from the descendants.
+		public abstract int step();
+		public abstract int target_index();
+		public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE reversed();
+		public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE incremented(int n);
+		public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE decremented(int n);
+		public abstract IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE with_step(int n);
+		public abstract IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_NATURAL_8 target();
+		IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE IxbeNix.Library.Base.structures.cursors.TYPED_INDEXABLE_ITERATION_CURSOR_REFERENCE_REFERENCE.target() {return target();}
+
 		public TYPED_INDEXABLE_ITERATION_CURSOR_NATURAL_8_REFERENCE (RT_GENERIC_TYPE type)
 		{
 			generic_type = type;
