@@ -270,6 +270,9 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 
 		// The container invariant is checked only when the runtime says this type is not already
 		// under check. This stops a check from starting itself again.
+		public static global::System.Boolean COLLECTION_REFERENCE_is_inserted([global::System.Runtime.InteropServices.In] global::IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE Current, [global::System.Runtime.InteropServices.In] global::System.Object v) {return hjv(Current, v);}
+		public static void COLLECTION_REFERENCE_fill([global::System.Runtime.InteropServices.In] global::IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE Current, [global::System.Runtime.InteropServices.In] global::IxbeNix.Library.Base.structures.access.CONTAINER_REFERENCE other) {hjw(Current, other);}
+		public static void COLLECTION_REFERENCE_prune_all([global::System.Runtime.InteropServices.In] global::IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE Current, [global::System.Runtime.InteropServices.In] global::System.Object v) {hjx(Current, v);}
 		public static void hjy(global::IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE a) {
 			if (!PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.Library.Base.structures.access.COLLECTION_REFERENCE).TypeHandle)) {
 				global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_REFERENCE.gcs(a);

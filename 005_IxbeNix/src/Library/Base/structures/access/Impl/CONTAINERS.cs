@@ -312,6 +312,11 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void gcy([In] access.CONTAINER_INTEGER_32 Current) {Current._set_object_comparison(false);}
 		public static int gcz([In] access.CONTAINER_INTEGER_32 Current, [In] kernel.ITERABLE_INTEGER_32 other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
 		public static void gda([In] access.CONTAINER_INTEGER_32 Current) {}
+		public static bool CONTAINER_INTEGER_32_empty([In] access.CONTAINER_INTEGER_32 Current) {return gcv(Current);}
+		public static bool CONTAINER_INTEGER_32_changeable_comparison_criterion([In] access.CONTAINER_INTEGER_32 Current) {return gcw(Current);}
+		public static void CONTAINER_INTEGER_32_compare_objects([In] access.CONTAINER_INTEGER_32 Current) {gcx(Current);}
+		public static void CONTAINER_INTEGER_32_compare_references([In] access.CONTAINER_INTEGER_32 Current) {gcy(Current);}
+		public static int CONTAINER_INTEGER_32_estimated_count_of([In] access.CONTAINER_INTEGER_32 Current, [In] kernel.ITERABLE_INTEGER_32 other) {return gcz(Current, other);}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -333,6 +338,9 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void hkc([In] access.COLLECTION_INTEGER_32 Current, [In] access.CONTAINER_INTEGER_32 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) Current.extend((int)c.item());}
 		public static void hkd([In] access.COLLECTION_INTEGER_32 Current, [In] int v) {while (Current.has(v)) Current.prune(v);}
 		public static void hke([In] access.COLLECTION_INTEGER_32 Current) {}
+		public static bool COLLECTION_INTEGER_32_is_inserted([In] access.COLLECTION_INTEGER_32 Current, [In] int v) {return hkb(Current, v);}
+		public static void COLLECTION_INTEGER_32_fill([In] access.COLLECTION_INTEGER_32 Current, [In] access.CONTAINER_INTEGER_32 other) {hkc(Current, other);}
+		public static void COLLECTION_INTEGER_32_prune_all([In] access.COLLECTION_INTEGER_32 Current, [In] int v) {hkd(Current, v);}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -785,6 +793,11 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void gcq([In] access.CONTAINER_REFERENCE Current) {Current._set_object_comparison(false);}
 		public static int gcr([In] access.CONTAINER_REFERENCE Current, [In] kernel.ITERABLE_REFERENCE other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
 		public static void gcs([In] access.CONTAINER_REFERENCE Current) {}
+		public static bool CONTAINER_REFERENCE_empty([In] access.CONTAINER_REFERENCE Current) {return gcn(Current);}
+		public static bool CONTAINER_REFERENCE_changeable_comparison_criterion([In] access.CONTAINER_REFERENCE Current) {return gco(Current);}
+		public static void CONTAINER_REFERENCE_compare_objects([In] access.CONTAINER_REFERENCE Current) {gcp(Current);}
+		public static void CONTAINER_REFERENCE_compare_references([In] access.CONTAINER_REFERENCE Current) {gcq(Current);}
+		public static int CONTAINER_REFERENCE_estimated_count_of([In] access.CONTAINER_REFERENCE Current, [In] kernel.ITERABLE_REFERENCE other) {return gcr(Current, other);}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]

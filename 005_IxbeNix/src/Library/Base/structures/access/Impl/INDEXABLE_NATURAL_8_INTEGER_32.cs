@@ -4,7 +4,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 	/// unwraps NATURAL_8 boxes on the object-based paths.
 	/// </summary>
 	[global::System.SerializableAttribute(), global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("INDEXABLE", new global::System.Type[] {typeof(byte), typeof(int)}), global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.structures.access.INDEXABLE_NATURAL_8_INTEGER_32)), global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class INDEXABLE_NATURAL_8_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.TABLE_NATURAL_8_INTEGER_32, global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_NATURAL_8, global::IxbeNix.Library.Base.structures.access.INDEXABLE_NATURAL_8_INTEGER_32 {
+	public abstract class INDEXABLE_NATURAL_8_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.Impl.TABLE_NATURAL_8_INTEGER_32, global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_NATURAL_8, global::IxbeNix.Library.Base.structures.access.INDEXABLE_NATURAL_8_INTEGER_32 {
 		
 		// Comparison flag: true means items are compared as objects, false means by reference. It
 		// is changed only through _set_object_comparison here.
@@ -39,23 +39,23 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		public override void bag_put ([global::System.Runtime.InteropServices.InAttribute()] byte v) {
 			// Byte insertion uses the table helper. The object-based put and both __bag_put
 			// overloads end here.
-			global::IxbeNix.Library.Base.structures.access.TABLE_NATURAL_8_INTEGER_32.hqw(this, v);
+			global::IxbeNix.Library.Base.structures.access.Impl.TABLE_NATURAL_8_INTEGER_32.hqw(this, v);
 		}
 		
 		public virtual bool is_inserted ([global::System.Runtime.InteropServices.InAttribute()] byte v) {
-			return global::IxbeNix.Library.Base.structures.access.COLLECTION_NATURAL_8.hlx(this, v);
+			return global::IxbeNix.Library.Base.structures.access.Impl.COLLECTION_NATURAL_8.hlx(this, v);
 		}
 		
 		public virtual void fill ([global::System.Runtime.InteropServices.InAttribute()] global::IxbeNix.Library.Base.structures.access.CONTAINER_NATURAL_8 other) {
-			global::IxbeNix.Library.Base.structures.access.COLLECTION_NATURAL_8.hly(this, other);
+			global::IxbeNix.Library.Base.structures.access.Impl.COLLECTION_NATURAL_8.hly(this, other);
 		}
 		
 		public virtual void prune_all ([global::System.Runtime.InteropServices.InAttribute()] byte v) {
-			global::IxbeNix.Library.Base.structures.access.COLLECTION_NATURAL_8.hlz(this, v);
+			global::IxbeNix.Library.Base.structures.access.Impl.COLLECTION_NATURAL_8.hlz(this, v);
 		}
 		
 		public override bool empty () {
-			return global::IxbeNix.Library.Base.structures.access.CONTAINER_NATURAL_8.gfi(this);
+			return global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_NATURAL_8.gfi(this);
 		}
 		
 		public override bool object_comparison () {
@@ -67,25 +67,25 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		}
 		
 		public override bool changeable_comparison_criterion () {
-			return global::IxbeNix.Library.Base.structures.access.CONTAINER_NATURAL_8.gfj(this);
+			return global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_NATURAL_8.gfj(this);
 		}
 		
 		public override void compare_objects () {
-			global::IxbeNix.Library.Base.structures.access.CONTAINER_NATURAL_8.gfk(this);
+			global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_NATURAL_8.gfk(this);
 		}
 		
 		public override void compare_references () {
-			global::IxbeNix.Library.Base.structures.access.CONTAINER_NATURAL_8.gfl(this);
+			global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_NATURAL_8.gfl(this);
 		}
 		
 		public virtual int estimated_count_of ([global::System.Runtime.InteropServices.InAttribute()] global::IxbeNix.Library.Base.kernel.ITERABLE_NATURAL_8 other) {
-			return global::IxbeNix.Library.Base.structures.access.CONTAINER_NATURAL_8.gfm(this, other);
+			return global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_NATURAL_8.gfm(this, other);
 		}
 		
-		public virtual global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_NATURAL_8 new_cursor () {
+		public override global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_NATURAL_8 new_cursor () {
 			// Narrowing cast of the helper's cursor. A result that is not a byte cursor throws
 			// InvalidCastException at this point.
-			return (global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_NATURAL_8)global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_NATURAL_8.ivq(this);
+			return (global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_NATURAL_8)global::IxbeNix.Library.Base.structures.access.Impl.READABLE_INDEXABLE_NATURAL_8.ivq(this);
 		}
 		
 		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 generator () {
@@ -213,10 +213,10 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ie(this);
 		}
 		
-		public override global::IxbeNix.Library.Base.kernel.INTEGER_INTERVAL index_set () {
+		public virtual global::IxbeNix.Library.Base.kernel.INTEGER_INTERVAL index_set () {
 			// The key range comes from the readable-indexable helper. Subclasses altering keys
 			// must keep it consistent.
-			return global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_NATURAL_8.ivp(this);
+			return global::IxbeNix.Library.Base.structures.access.Impl.READABLE_INDEXABLE_NATURAL_8.ivp(this);
 		}
 		
 		public virtual global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE __new_cursor2829() {
@@ -273,12 +273,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 			this.__prune_all2834(v);
 		}
 		
-		public override void __bag_put2835([global::System.Runtime.InteropServices.InAttribute()] object v) {
+		public virtual void __bag_put2835([global::System.Runtime.InteropServices.InAttribute()] object v) {
 			// Both inherited object-based bag_put slots route to the typed insert.
 			this.bag_put((byte)((global::IxbeNix.Library.Base.kernel.NATURAL_8)v).dh);
 		}
 		
-		public override void __bag_put2836([global::System.Runtime.InteropServices.InAttribute()] object v) {
+		public virtual void __bag_put2836([global::System.Runtime.InteropServices.InAttribute()] object v) {
 			this.bag_put((byte)((global::IxbeNix.Library.Base.kernel.NATURAL_8)v).dh);
 		}
 		
@@ -327,13 +327,18 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 			// The parent checks run only when is_invariant_checked_for returns false for this
 			// type. The table checks come first, then the readable-indexable checks.
 			if (!global::IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.Library.Base.structures.access.INDEXABLE_NATURAL_8_INTEGER_32).TypeHandle)) {
-				global::IxbeNix.Library.Base.structures.access.TABLE_NATURAL_8_INTEGER_32.hqx(a);
-				global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_NATURAL_8.ivr(a);
+				global::IxbeNix.Library.Base.structures.access.Impl.TABLE_NATURAL_8_INTEGER_32.hqx(a);
+				global::IxbeNix.Library.Base.structures.access.Impl.READABLE_INDEXABLE_NATURAL_8.ivr(a);
 			}
 		}
 		
 		// Stores the given runtime type unchanged. A null argument is kept as null.
-		public INDEXABLE_NATURAL_8_INTEGER_32(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) {
+		// Deferred: the bounds and the item at an index come from the descendants.
+		public abstract int lower();
+		public abstract int upper();
+		public abstract byte item(int i);
+		object IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE.item(int i) {return item(i);}
+		public INDEXABLE_NATURAL_8_INTEGER_32(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a) {
 			this.kcd = a;
 		}
 	}

@@ -5,7 +5,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 	/// ITERABLE_REFERENCE members are bridged onto the float versions by unwrapping REAL_32 boxes.
 	/// </summary>
 	[global::System.SerializableAttribute(), global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("INDEXABLE", new global::System.Type[] {typeof(float), typeof(int)}), global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.Library.Base.structures.access.INDEXABLE_REAL_32_INTEGER_32)), global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class INDEXABLE_REAL_32_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.TABLE_REAL_32_INTEGER_32, global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REAL_32, global::IxbeNix.Library.Base.structures.access.INDEXABLE_REAL_32_INTEGER_32 {
+	public abstract class INDEXABLE_REAL_32_INTEGER_32 : global::IxbeNix.Library.Base.structures.access.Impl.TABLE_REAL_32_INTEGER_32, global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REAL_32, global::IxbeNix.Library.Base.structures.access.INDEXABLE_REAL_32_INTEGER_32 {
 		
 		// Comparison flag: true means items are compared as objects, false means by reference. It
 		// is read and written only through object_comparison and _set_object_comparison.
@@ -42,23 +42,23 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		public override void bag_put ([global::System.Runtime.InteropServices.InAttribute()] float v) {
 			// Insertion goes through the table's own helper, not the generic collection one. Every
 			// object-based put path ends here too.
-			global::IxbeNix.Library.Base.structures.access.TABLE_REAL_32_INTEGER_32.hqs(this, v);
+			global::IxbeNix.Library.Base.structures.access.Impl.TABLE_REAL_32_INTEGER_32.hqs(this, v);
 		}
 		
 		public virtual bool is_inserted ([global::System.Runtime.InteropServices.InAttribute()] float v) {
-			return global::IxbeNix.Library.Base.structures.access.COLLECTION_REAL_32.hlr(this, v);
+			return global::IxbeNix.Library.Base.structures.access.Impl.COLLECTION_REAL_32.hlr(this, v);
 		}
 		
 		public virtual void fill ([global::System.Runtime.InteropServices.InAttribute()] global::IxbeNix.Library.Base.structures.access.CONTAINER_REAL_32 other) {
-			global::IxbeNix.Library.Base.structures.access.COLLECTION_REAL_32.hls(this, other);
+			global::IxbeNix.Library.Base.structures.access.Impl.COLLECTION_REAL_32.hls(this, other);
 		}
 		
 		public virtual void prune_all ([global::System.Runtime.InteropServices.InAttribute()] float v) {
-			global::IxbeNix.Library.Base.structures.access.COLLECTION_REAL_32.hlt(this, v);
+			global::IxbeNix.Library.Base.structures.access.Impl.COLLECTION_REAL_32.hlt(this, v);
 		}
 		
 		public override bool empty () {
-			return global::IxbeNix.Library.Base.structures.access.CONTAINER_REAL_32.gfa(this);
+			return global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_REAL_32.gfa(this);
 		}
 		
 		public override bool object_comparison () {
@@ -70,26 +70,26 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		}
 		
 		public override bool changeable_comparison_criterion () {
-			return global::IxbeNix.Library.Base.structures.access.CONTAINER_REAL_32.gfb(this);
+			return global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_REAL_32.gfb(this);
 		}
 		
 		public override void compare_objects () {
-			global::IxbeNix.Library.Base.structures.access.CONTAINER_REAL_32.gfc(this);
+			global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_REAL_32.gfc(this);
 		}
 		
 		public override void compare_references () {
-			global::IxbeNix.Library.Base.structures.access.CONTAINER_REAL_32.gfd(this);
+			global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_REAL_32.gfd(this);
 		}
 		
 		public virtual int estimated_count_of ([global::System.Runtime.InteropServices.InAttribute()] global::IxbeNix.Library.Base.kernel.ITERABLE_REAL_32 other) {
-			return global::IxbeNix.Library.Base.structures.access.CONTAINER_REAL_32.gfe(this, other);
+			return global::IxbeNix.Library.Base.structures.access.Impl.CONTAINER_REAL_32.gfe(this, other);
 		}
 		
-		public virtual global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REAL_32 new_cursor () {
+		public override global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REAL_32 new_cursor () {
 			// The helper returns a more general type, and this cast narrows it. A helper result
 			// that is not a float cursor throws InvalidCastException here rather than later in
 			// iteration.
-			return (global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REAL_32)global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REAL_32.ivm(this);
+			return (global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REAL_32)global::IxbeNix.Library.Base.structures.access.Impl.READABLE_INDEXABLE_REAL_32.ivm(this);
 		}
 		
 		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_8 generator () {
@@ -217,10 +217,10 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 			return global::IxbeNix.Library.Base.kernel.Impl.ANY.ie(this);
 		}
 		
-		public override global::IxbeNix.Library.Base.kernel.INTEGER_INTERVAL index_set () {
+		public virtual global::IxbeNix.Library.Base.kernel.INTEGER_INTERVAL index_set () {
 			// Valid keys come from the readable-indexable helper, so a subclass that changes
 			// indexing must keep this in step.
-			return global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REAL_32.ivl(this);
+			return global::IxbeNix.Library.Base.structures.access.Impl.READABLE_INDEXABLE_REAL_32.ivl(this);
 		}
 		
 		public virtual global::IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE __new_cursor2821() {
@@ -281,13 +281,13 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 			this.__prune_all2826(v);
 		}
 		
-		public override void __bag_put2827([global::System.Runtime.InteropServices.InAttribute()] object v) {
+		public virtual void __bag_put2827([global::System.Runtime.InteropServices.InAttribute()] object v) {
 			// Two inherited object-based bag_put slots exist. Both are routed to the same typed
 			// insert so that neither path can diverge.
 			this.bag_put((float)((global::IxbeNix.Library.Base.kernel.REAL_32)v).dj);
 		}
 		
-		public override void __bag_put2828([global::System.Runtime.InteropServices.InAttribute()] object v) {
+		public virtual void __bag_put2828([global::System.Runtime.InteropServices.InAttribute()] object v) {
 			this.bag_put((float)((global::IxbeNix.Library.Base.kernel.REAL_32)v).dj);
 		}
 		
@@ -336,14 +336,19 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 			// The parent invariants run only when is_invariant_checked_for reports false for this
 			// type. The table checks run before the readable-indexable checks.
 			if (!global::IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.Library.Base.structures.access.INDEXABLE_REAL_32_INTEGER_32).TypeHandle)) {
-				global::IxbeNix.Library.Base.structures.access.TABLE_REAL_32_INTEGER_32.hqt(a);
-				global::IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REAL_32.ivn(a);
+				global::IxbeNix.Library.Base.structures.access.Impl.TABLE_REAL_32_INTEGER_32.hqt(a);
+				global::IxbeNix.Library.Base.structures.access.Impl.READABLE_INDEXABLE_REAL_32.ivn(a);
 			}
 		}
 		
 		// Subclasses must pass the runtime generic type. It is stored as given, and a null is kept
 		// as null.
-		public INDEXABLE_REAL_32_INTEGER_32(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) {
+		// Deferred: the bounds and the item at an index come from the descendants.
+		public abstract int lower();
+		public abstract int upper();
+		public abstract float item(int i);
+		object IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE.item(int i) {return item(i);}
+		public INDEXABLE_REAL_32_INTEGER_32(global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE a) : base(a) {
 			this.kca = a;
 		}
 	}

@@ -8,7 +8,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE(@"INDEXABLE", new System.Type[] {typeof(int), typeof(int)})]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.INDEXABLE_INTEGER_32_INTEGER_32))]
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class INDEXABLE_INTEGER_32_INTEGER_32 : IxbeNix.Library.Base.structures.access.TABLE_INTEGER_32_INTEGER_32, IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_INTEGER_32, IxbeNix.Library.Base.structures.access.INDEXABLE_INTEGER_32_INTEGER_32 {
+	public abstract class INDEXABLE_INTEGER_32_INTEGER_32 : IxbeNix.Library.Base.structures.access.Impl.TABLE_INTEGER_32_INTEGER_32, IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_INTEGER_32, IxbeNix.Library.Base.structures.access.INDEXABLE_INTEGER_32_INTEGER_32 {
 
 		#region Initialization
 
@@ -85,7 +85,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 			return CONTAINER_INTEGER_32.CONTAINER_INTEGER_32_estimated_count_of(this, other);
 		}
 
-		public virtual IxbeNix.Library.Base.kernel.ITERATION_CURSOR_INTEGER_32 new_cursor()
+		public override IxbeNix.Library.Base.kernel.ITERATION_CURSOR_INTEGER_32 new_cursor()
 		{
 			// Throws InvalidCastException if the shared implementation returns something other
 			// than an ITERATION_CURSOR_INTEGER_32.
@@ -283,7 +283,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 
         #endregion
 
-		public override IxbeNix.Library.Base.kernel.INTEGER_INTERVAL index_set()
+		public virtual IxbeNix.Library.Base.kernel.INTEGER_INTERVAL index_set()
 		{
 			return READABLE_INDEXABLE_INTEGER_32.READABLE_INDEXABLE_INTEGER_32_index_set(this);
 		}
@@ -340,13 +340,13 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		// Both bag_put bridges, for the bag interface and for the table interface, send the
 		// unboxed value to the same int bag_put. That overload uses the table version of the
 		// operation.
-		public override void __bag_put2771([System.Runtime.InteropServices.In] object v) { bag_put(((IxbeNix.Library.Base.kernel.INTEGER_32)v).cv); }
+		public virtual void __bag_put2771([System.Runtime.InteropServices.In] object v) { bag_put(((IxbeNix.Library.Base.kernel.INTEGER_32)v).cv); }
 
 		#endregion
 
 		#region IxbeNix.Library.Base.structures.access.TABLE_REFERENCE_REFERENCE members
 
-		public override void __bag_put2772([System.Runtime.InteropServices.In] object v) { bag_put(((IxbeNix.Library.Base.kernel.INTEGER_32)v).cv); }
+		public virtual void __bag_put2772([System.Runtime.InteropServices.In] object v) { bag_put(((IxbeNix.Library.Base.kernel.INTEGER_32)v).cv); }
 
 		#endregion
 
@@ -388,7 +388,12 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 		#endregion
 
 		// Stores the runtime generic type. Without a non-null value here, ____type returns null.
-		public INDEXABLE_INTEGER_32_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a_type)		
+		// Deferred: the bounds and the item at an index come from the descendants.
+		public abstract int lower();
+		public abstract int upper();
+		public abstract int item(int i);
+		object IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE.item(int i) {return item(i);}
+		public INDEXABLE_INTEGER_32_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a_type) : base(a_type)		
 		{
 			generic_type = a_type;
 		}

@@ -8,7 +8,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 	[IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE(@"INDEXABLE", new System.Type[] {typeof(IxbeNix.Library.Base.kernel.ANY), typeof(int)})]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.structures.access.INDEXABLE_REFERENCE_INTEGER_32))]
-	public abstract class INDEXABLE_REFERENCE_INTEGER_32 : IxbeNix.Library.Base.structures.access.TABLE_REFERENCE_INTEGER_32, IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE, IxbeNix.Library.Base.structures.access.INDEXABLE_REFERENCE_INTEGER_32 {
+	public abstract class INDEXABLE_REFERENCE_INTEGER_32 : IxbeNix.Library.Base.structures.access.Impl.TABLE_REFERENCE_INTEGER_32, IxbeNix.Library.Base.structures.access.READABLE_INDEXABLE_REFERENCE, IxbeNix.Library.Base.structures.access.INDEXABLE_REFERENCE_INTEGER_32 {
 
 		#region Initialization
 
@@ -92,7 +92,7 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 			return CONTAINER_REFERENCE.CONTAINER_REFERENCE_estimated_count_of(this, other);
 		}
 
-		public virtual IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE new_cursor()
+		public override IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE new_cursor()
 		{
 			// The cast succeeds only if the shared implementation returns an
 			// ITERATION_CURSOR_REFERENCE. Any other result throws InvalidCastException here.
@@ -343,7 +343,11 @@ namespace IxbeNix.Library.Base.structures.access.Impl {
 
 		// Every subclass must pass its runtime generic type here. The same value is later returned
 		// by ____type.
-		public INDEXABLE_REFERENCE_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a_type)		
+		// Deferred: the bounds and the item at an index come from the descendants.
+		public abstract int lower();
+		public abstract int upper();
+		public abstract object item(int i);
+		public INDEXABLE_REFERENCE_INTEGER_32(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a_type) : base(a_type)		
 		{
 			generic_type = a_type;
 		}
