@@ -8,6 +8,7 @@ namespace IxbeNix.Library.Base.kernel {
 public abstract class INTEGER_8 : Impl.ANY
 {
 	public sbyte cz {get {return ((INTEGER_8_REF)this).item();}}
+	public sbyte dh {get {return cz;}}
 	public sbyte item {get {return cz;}}
 }
 }

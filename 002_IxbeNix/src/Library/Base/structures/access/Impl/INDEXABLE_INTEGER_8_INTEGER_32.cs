@@ -104,63 +104,63 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		}
 		public virtual kernel.@string.STRING_8 generator()
 		{
-			return A.ANY.hl(this);
+			return A.ANY.generator(this);
 		}
 		public virtual kernel.dotnet.TYPE_REFERENCE generating_type()
 		{
-			return A.ANY.hm(this);
+			return A.ANY.generating_type(this);
 		}
 		public virtual bool conforms_to([In] object other)
 		{
-			return A.ANY.hn(this, other);
+			return A.ANY.conforms_to(this, other);
 		}
 		public virtual bool same_type([In] object other)
 		{
-			return A.ANY.ho(this, other);
+			return A.ANY.same_type(this, other);
 		}
 		public virtual bool is_equal([In] object other)
 		{
-			return A.ANY.hp(this, other);
+			return A.ANY.is_equal(this, other);
 		}
 		public virtual bool standard_is_equal([In] object other)
 		{
-			return A.ANY.hq(this, other);
+			return A.ANY.standard_is_equal(this, other);
 		}
 		public virtual bool equal([In] object a, [In] object b)
 		{
-			return A.ANY.hr(this, a, b);
+			return A.ANY.equal(this, a, b);
 		}
 		public virtual bool standard_equal([In] object a, [In] object b)
 		{
-			return A.ANY.hs(this, a, b);
+			return A.ANY.standard_equal(this, a, b);
 		}
 		public virtual bool is_deep_equal([In] object other)
 		{
-			return A.ANY.hu(this, other);
+			return A.ANY.is_deep_equal(this, other);
 		}
 		public virtual bool deep_equal([In] object a, [In] object b)
 		{
-			return A.ANY.hv(this, a, b);
+			return A.ANY.deep_equal(this, a, b);
 		}
 		public virtual object twin()
 		{
-			return A.ANY.hw(this);
+			return A.ANY.twin(this);
 		}
 		public virtual void copy([In] object other)
 		{
-			A.ANY.hx(this, other);
+			A.ANY.copy(this, other);
 		}
 		public virtual void standard_copy([In] object other)
 		{
-			A.ANY.hy(this, other);
+			A.ANY.standard_copy(this, other);
 		}
 		public virtual object clone([In] object other)
 		{
-			return A.ANY.hz(this, other);
+			return A.ANY.clone(this, other);
 		}
 		public virtual object standard_clone([In] object other)
 		{
-			return A.ANY.ia(this, other);
+			return A.ANY.standard_clone(this, other);
 		}
 		public virtual object standard_twin()
 		{
@@ -170,63 +170,63 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		}
 		public virtual object deep_twin()
 		{
-			return A.ANY.ib(this);
+			return A.ANY.deep_twin(this);
 		}
 		public virtual object deep_clone([In] object other)
 		{
-			return A.ANY.ic(this, other);
+			return A.ANY.deep_clone(this, other);
 		}
 		public virtual void deep_copy([In] object other)
 		{
-			A.ANY.ie(this, other);
+			A.ANY.deep_copy(this, other);
 		}
 		public virtual void internal_correct_mismatch()
 		{
-			A.ANY.ig(this);
+			A.ANY.internal_correct_mismatch(this);
 		}
 		public virtual kernel.STD_FILES io()
 		{
-			return A.ANY.ih(this);
+			return A.ANY.io(this);
 		}
 		public virtual kernel.@string.STRING_8 @out()
 		{
-			return A.ANY.ii(this);
+			return A.ANY.@out(this);
 		}
 		public virtual kernel.@string.STRING_8 tagged_out()
 		{
-			return A.ANY.ij(this);
+			return A.ANY.tagged_out(this);
 		}
 		public virtual void print([In] object o)
 		{
-			A.ANY.ik(this, o);
+			A.ANY.print(this, o);
 		}
 		public virtual support.dotnet.OPERATING_ENVIRONMENT operating_environment()
 		{
-			return A.ANY.il(this);
+			return A.ANY.operating_environment(this);
 		}
 		public virtual void default_create()
 		{
-			A.ANY.im(this);
+			A.ANY.default_create(this);
 		}
 		public virtual void default_rescue()
 		{
-			A.ANY.ip(this);
+			A.ANY.default_rescue(this);
 		}
 		public virtual void do_nothing()
 		{
-			A.ANY.iq(this);
+			A.ANY.do_nothing(this);
 		}
 		public virtual object @default()
 		{
-			return A.ANY.ir(this);
+			return A.ANY.@default(this);
 		}
 		public virtual IntPtr default_pointer()
 		{
-			return A.ANY.it(this);
+			return A.ANY.default_pointer(this);
 		}
 		public virtual object as_attached()
 		{
-			return A.ANY.iu(this);
+			return A.ANY.as_attached(this);
 		}
 		public virtual kernel.INTEGER_INTERVAL index_set()
 		{

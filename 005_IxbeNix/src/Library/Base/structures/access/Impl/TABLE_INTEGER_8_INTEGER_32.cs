@@ -272,6 +272,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		#endregion
 
 		public static void bag_put(IxbeNix.Library.Base.structures.access.TABLE_INTEGER_8_INTEGER_32 Current, sbyte v) {hrq(Current, v);}
+		public static void ibd(IxbeNix.Library.Base.structures.access.TABLE_INTEGER_8_INTEGER_32 Current, sbyte v) {hrq(Current, v);}
+		public static void ibe(IxbeNix.Library.Base.structures.access.TABLE_INTEGER_8_INTEGER_32 a) {hrr(a);}
 		// Static body for bag_put. Precondition, body and postcondition regions are all empty, so
 		// calling it has no effect.
 		public static void hrq([System.Runtime.InteropServices.In] IxbeNix.Library.Base.structures.access.TABLE_INTEGER_8_INTEGER_32 @Current, [System.Runtime.InteropServices.In] sbyte @v)
