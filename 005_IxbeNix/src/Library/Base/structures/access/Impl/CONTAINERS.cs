@@ -13,7 +13,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] bool v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_BOOLEAN new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_BOOLEAN)other);}
 		public virtual bool empty() {return empty(this);}
 		public virtual bool changeable_comparison_criterion() {return changeable_comparison_criterion(this);}
@@ -74,7 +75,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] char v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_CHARACTER_8 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_CHARACTER_8)other);}
 		public virtual bool empty() {return gdt(this);}
 		public virtual bool changeable_comparison_criterion() {return gdu(this);}
@@ -127,7 +129,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] uint v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_CHARACTER_32 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_CHARACTER_32)other);}
 		public virtual bool empty() {return gdl(this);}
 		public virtual bool changeable_comparison_criterion() {return gdm(this);}
@@ -189,7 +192,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] sbyte v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_INTEGER_8 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_INTEGER_8)other);}
 		public virtual bool empty() {return empty(this);}
 		public virtual bool changeable_comparison_criterion() {return changeable_comparison_criterion(this);}
@@ -249,7 +253,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] short v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_INTEGER_16 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_INTEGER_16)other);}
 		public virtual bool empty() {return ggo(this);}
 		public virtual bool changeable_comparison_criterion() {return ggp(this);}
@@ -302,7 +307,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] int v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_INTEGER_32 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_INTEGER_32)other);}
 		public virtual bool empty() {return gcv(this);}
 		public virtual bool changeable_comparison_criterion() {return gcw(this);}
@@ -315,6 +321,11 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void gcy([In] access.CONTAINER_INTEGER_32 Current) {Current._set_object_comparison(false);}
 		public static int gcz([In] access.CONTAINER_INTEGER_32 Current, [In] kernel.ITERABLE_INTEGER_32 other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
 		public static void gda([In] access.CONTAINER_INTEGER_32 Current) {}
+		public static bool CONTAINER_INTEGER_32_empty([In] access.CONTAINER_INTEGER_32 Current) {return gcv(Current);}
+		public static bool CONTAINER_INTEGER_32_changeable_comparison_criterion([In] access.CONTAINER_INTEGER_32 Current) {return gcw(Current);}
+		public static void CONTAINER_INTEGER_32_compare_objects([In] access.CONTAINER_INTEGER_32 Current) {gcx(Current);}
+		public static void CONTAINER_INTEGER_32_compare_references([In] access.CONTAINER_INTEGER_32 Current) {gcy(Current);}
+		public static int CONTAINER_INTEGER_32_estimated_count_of([In] access.CONTAINER_INTEGER_32 Current, [In] kernel.ITERABLE_INTEGER_32 other) {return gcz(Current, other);}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -336,6 +347,9 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void hkc([In] access.COLLECTION_INTEGER_32 Current, [In] access.CONTAINER_INTEGER_32 other) {for (kernel.ITERATION_CURSOR_REFERENCE c = other.new_cursor(); !c.after(); c.forth()) Current.extend((int)c.item());}
 		public static void hkd([In] access.COLLECTION_INTEGER_32 Current, [In] int v) {while (Current.has(v)) Current.prune(v);}
 		public static void hke([In] access.COLLECTION_INTEGER_32 Current) {}
+		public static bool COLLECTION_INTEGER_32_is_inserted([In] access.COLLECTION_INTEGER_32 Current, [In] int v) {return hkb(Current, v);}
+		public static void COLLECTION_INTEGER_32_fill([In] access.COLLECTION_INTEGER_32 Current, [In] access.CONTAINER_INTEGER_32 other) {hkc(Current, other);}
+		public static void COLLECTION_INTEGER_32_prune_all([In] access.COLLECTION_INTEGER_32 Current, [In] int v) {hkd(Current, v);}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
@@ -347,7 +361,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] long v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_INTEGER_64 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_INTEGER_64)other);}
 		public virtual bool empty() {return ggg(this);}
 		public virtual bool changeable_comparison_criterion() {return ggh(this);}
@@ -400,7 +415,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] byte v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_NATURAL_8 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_NATURAL_8)other);}
 		public virtual bool empty() {return empty(this);}
 		public virtual bool changeable_comparison_criterion() {return changeable_comparison_criterion(this);}
@@ -459,7 +475,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] ushort v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_NATURAL_16 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_NATURAL_16)other);}
 		public virtual bool empty() {return gej(this);}
 		public virtual bool changeable_comparison_criterion() {return gek(this);}
@@ -513,7 +530,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] uint v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_NATURAL_32 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_NATURAL_32)other);}
 		public virtual bool empty() {return empty(this);}
 		public virtual bool changeable_comparison_criterion() {return changeable_comparison_criterion(this);}
@@ -571,7 +589,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] ulong v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_NATURAL_64 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_NATURAL_64)other);}
 		public virtual bool empty() {return gdd(this);}
 		public virtual bool changeable_comparison_criterion() {return gde(this);}
@@ -624,7 +643,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] System.IntPtr v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_POINTER new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_POINTER)other);}
 		public virtual bool empty() {return geb(this);}
 		public virtual bool changeable_comparison_criterion() {return gec(this);}
@@ -677,7 +697,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] float v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_REAL_32 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_REAL_32)other);}
 		public virtual bool empty() {return empty(this);}
 		public virtual bool changeable_comparison_criterion() {return changeable_comparison_criterion(this);}
@@ -727,7 +748,8 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public abstract bool has([In] double v);
 		public abstract bool object_comparison();
 		public abstract void _set_object_comparison(bool a);
-		public abstract kernel.ITERATION_CURSOR_REFERENCE new_cursor();
+		public abstract kernel.ITERATION_CURSOR_REAL_64 new_cursor();
+		kernel.ITERATION_CURSOR_REFERENCE kernel.ITERABLE_REFERENCE.new_cursor() {return (kernel.ITERATION_CURSOR_REFERENCE)new_cursor();}
 		int access.CONTAINER_REFERENCE.estimated_count_of(kernel.ITERABLE_REFERENCE other) {return estimated_count_of((kernel.ITERABLE_REAL_64)other);}
 		public virtual bool empty() {return gfq(this);}
 		public virtual bool changeable_comparison_criterion() {return gfr(this);}
@@ -789,6 +811,11 @@ namespace IxbeNix.Library.Base.structures.access.Impl
 		public static void gcq([In] access.CONTAINER_REFERENCE Current) {Current._set_object_comparison(false);}
 		public static int gcr([In] access.CONTAINER_REFERENCE Current, [In] kernel.ITERABLE_REFERENCE other) {return other is storage.FINITE_REFERENCE ? ((storage.FINITE_REFERENCE)other).count() : 0;}
 		public static void gcs([In] access.CONTAINER_REFERENCE Current) {}
+		public static bool CONTAINER_REFERENCE_empty([In] access.CONTAINER_REFERENCE Current) {return gcn(Current);}
+		public static bool CONTAINER_REFERENCE_changeable_comparison_criterion([In] access.CONTAINER_REFERENCE Current) {return gco(Current);}
+		public static void CONTAINER_REFERENCE_compare_objects([In] access.CONTAINER_REFERENCE Current) {gcp(Current);}
+		public static void CONTAINER_REFERENCE_compare_references([In] access.CONTAINER_REFERENCE Current) {gcq(Current);}
+		public static int CONTAINER_REFERENCE_estimated_count_of([In] access.CONTAINER_REFERENCE Current, [In] kernel.ITERABLE_REFERENCE other) {return gcr(Current, other);}
 	}
 	[System.Serializable]
 	[TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
