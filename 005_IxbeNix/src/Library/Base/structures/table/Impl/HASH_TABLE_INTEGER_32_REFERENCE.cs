@@ -55,8 +55,6 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 		public virtual RT_TYPE __na3eba1f4925605b91cfe8bc3() {return new RT_BASIC_TYPE {type = typeof(int).TypeHandle};}
 		[ComVisible(false)]
 		public virtual RT_TYPE readable_indexable_generic_type() {return generic_type;}
-		// The last entry position: entries stand at 0 .. count - 1.
-		public virtual int upper() {return count - 1;}
 		[ComVisible(false)]
 		public virtual RT_TYPE table_generic_type() {return generic_type;}
 	}
