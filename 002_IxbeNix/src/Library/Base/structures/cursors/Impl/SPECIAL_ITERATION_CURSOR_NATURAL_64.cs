@@ -156,7 +156,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 		/// <summary>
 		/// Feature id: {SPECIAL_ITERATION_CURSOR_NATURAL_64}.target
 		/// </summary>
-		public override SPECIAL_NATURAL_64 target() {
+		public virtual SPECIAL_NATURAL_64 target() {
 				SPECIAL_NATURAL_64 Result = default(SPECIAL_NATURAL_64);
 				Result = this.gtt;
 				return Result;
@@ -164,9 +164,12 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 		/// <summary>
 		/// Feature id: {SPECIAL_ITERATION_CURSOR_NATURAL_64}.set_target
 		/// </summary>
-		public override void _set_target(SPECIAL_NATURAL_64 a_special) {
+		public virtual void _set_target(SPECIAL_NATURAL_64 a_special) {
 			this.gtt = ((SPECIAL_NATURAL_64)(a_special));
-		}		/// <summary>
+		}
+		// The area of a cursor over a SPECIAL is its target.
+		public virtual void _set_area(SPECIAL_NATURAL_64 a) {_set_target(a);}
+		/// <summary>
 		/// Feature id: {SPECIAL_ITERATION_CURSOR_NATURAL_64}.make
 		/// </summary>
 		/// <remarks>
@@ -303,7 +306,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 		/// </summary>
 		public virtual STRING_8 generator() {
 				STRING_8 Result = default(STRING_8);
-				Result = ANY_IMPLEMENTATION.hl(this);
+				Result = ANY_IMPLEMENTATION.generator(this);
 				return Result;
 			}
 		/// <summary>
@@ -311,74 +314,74 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 		/// </summary>
 		public virtual TYPE_REFERENCE generating_type() {
 				TYPE_REFERENCE Result = default(TYPE_REFERENCE);
-				Result = ANY_IMPLEMENTATION.hm(this);
+				Result = ANY_IMPLEMENTATION.generating_type(this);
 				return Result;
 			}
 		/// <summary>
 		/// Feature id: {ANY}.conforms_to
 		/// </summary>
 		public virtual bool conforms_to(object other) {
-			return ANY_IMPLEMENTATION.hn(this, other);
+			return ANY_IMPLEMENTATION.conforms_to(this, other);
 		}		/// <summary>
 		/// Feature id: {ANY}.same_type
 		/// </summary>
 		public virtual bool same_type(object other) {
-			return ANY_IMPLEMENTATION.ho(this, other);
+			return ANY_IMPLEMENTATION.same_type(this, other);
 		}		/// <summary>
 		/// Feature id: {ANY}.is_equal
 		/// </summary>
 		public virtual bool is_equal(object other) {
-			return ANY_IMPLEMENTATION.hp(this, other);
+			return ANY_IMPLEMENTATION.is_equal(this, other);
 		}		/// <summary>
 		/// Feature id: {ANY}.standard_is_equal
 		/// </summary>
 		public virtual bool standard_is_equal(object other) {
-			return ANY_IMPLEMENTATION.hq(this, other);
+			return ANY_IMPLEMENTATION.standard_is_equal(this, other);
 		}		/// <summary>
 		/// Feature id: {ANY}.equal
 		/// </summary>
 		public virtual bool equal(object a, object b) {
-			return ANY_IMPLEMENTATION.hr(this, a, b);
+			return ANY_IMPLEMENTATION.equal(this, a, b);
 		}		/// <summary>
 		/// Feature id: {ANY}.standard_equal
 		/// </summary>
 		public virtual bool standard_equal(object a, object b) {
-			return ANY_IMPLEMENTATION.hs(this, a, b);
+			return ANY_IMPLEMENTATION.standard_equal(this, a, b);
 		}		/// <summary>
 		/// Feature id: {ANY}.is_deep_equal
 		/// </summary>
 		public virtual bool is_deep_equal(object other) {
-			return ANY_IMPLEMENTATION.hu(this, other);
+			return ANY_IMPLEMENTATION.is_deep_equal(this, other);
 		}		/// <summary>
 		/// Feature id: {ANY}.deep_equal
 		/// </summary>
 		public virtual bool deep_equal(object a, object b) {
-			return ANY_IMPLEMENTATION.hv(this, a, b);
+			return ANY_IMPLEMENTATION.deep_equal(this, a, b);
 		}		/// <summary>
 		/// Feature id: {ANY}.twin
 		/// </summary>
 		public virtual object twin() {
-			return ANY_IMPLEMENTATION.hw(this);
+			return ANY_IMPLEMENTATION.twin(this);
 		}		/// <summary>
 		/// Feature id: {ANY}.copy
 		/// </summary>
 		public virtual void copy(object other) {
-			ANY_IMPLEMENTATION.hx(this, other);
+			ANY_IMPLEMENTATION.copy(this, other);
 		}		/// <summary>
 		/// Feature id: {ANY}.standard_copy
 		/// </summary>
 		public virtual void standard_copy(object other) {
-			ANY_IMPLEMENTATION.hy(this, other);
+			ANY_IMPLEMENTATION.standard_copy(this, other);
 		}		/// <summary>
 		/// Feature id: {ANY}.clone
 		/// </summary>
 		public virtual object clone(object other) {
-			return ANY_IMPLEMENTATION.hz(this, other);
+			return ANY_IMPLEMENTATION.clone(this, other);
 		}		/// <summary>
 		/// Feature id: {ANY}.standard_clone
 		/// </summary>
 		public virtual object standard_clone(object other) {
-			return ANY_IMPLEMENTATION.ia(this, other);
+			return ANY_IMPLEMENTATION.standard_clone(this, other);
 		}		/// <summary>
 		/// Feature id: {ANY}.standard_twin
 		/// </summary>
@@ -392,28 +395,28 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 		/// Feature id: {ANY}.deep_twin
 		/// </summary>
 		public virtual object deep_twin() {
-			return ANY_IMPLEMENTATION.ib(this);
+			return ANY_IMPLEMENTATION.deep_twin(this);
 		}		/// <summary>
 		/// Feature id: {ANY}.deep_clone
 		/// </summary>
 		public virtual object deep_clone(object other) {
-			return ANY_IMPLEMENTATION.ic(this, other);
+			return ANY_IMPLEMENTATION.deep_clone(this, other);
 		}		/// <summary>
 		/// Feature id: {ANY}.deep_copy
 		/// </summary>
 		public virtual void deep_copy(object other) {
-			ANY_IMPLEMENTATION.ie(this, other);
+			ANY_IMPLEMENTATION.deep_copy(this, other);
 		}		/// <summary>
 		/// Feature id: {ANY}.internal_correct_mismatch
 		/// </summary>
 		public virtual void internal_correct_mismatch() {
-			ANY_IMPLEMENTATION.ig(this);
+			ANY_IMPLEMENTATION.internal_correct_mismatch(this);
 		}		/// <summary>
 		/// Feature id: {ANY}.io
 		/// </summary>
 		public virtual STD_FILES io() {
 				STD_FILES Result = default(STD_FILES);
-				Result = ANY_IMPLEMENTATION.ih(this);
+				Result = ANY_IMPLEMENTATION.io(this);
 				return Result;
 			}
 		/// <summary>
@@ -421,7 +424,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 		/// </summary>
 		public virtual STRING_8 @out() {
 				STRING_8 Result = default(STRING_8);
-				Result = ANY_IMPLEMENTATION.ii(this);
+				Result = ANY_IMPLEMENTATION.@out(this);
 				return Result;
 			}
 		/// <summary>
@@ -429,55 +432,55 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 		/// </summary>
 		public virtual STRING_8 tagged_out() {
 				STRING_8 Result = default(STRING_8);
-				Result = ANY_IMPLEMENTATION.ij(this);
+				Result = ANY_IMPLEMENTATION.tagged_out(this);
 				return Result;
 			}
 		/// <summary>
 		/// Feature id: {ANY}.print
 		/// </summary>
 		public virtual void print(object o) {
-			ANY_IMPLEMENTATION.ik(this, o);
+			ANY_IMPLEMENTATION.print(this, o);
 		}		/// <summary>
 		/// Feature id: {ANY}.operating_environment
 		/// </summary>
 		public virtual OPERATING_ENVIRONMENT operating_environment() {
 				OPERATING_ENVIRONMENT Result = default(OPERATING_ENVIRONMENT);
-				Result = ANY_IMPLEMENTATION.il(this);
+				Result = ANY_IMPLEMENTATION.operating_environment(this);
 				return Result;
 			}
 		/// <summary>
 		/// Feature id: {ANY}.default_create
 		/// </summary>
 		public virtual void default_create() {
-			ANY_IMPLEMENTATION.im(this);
+			ANY_IMPLEMENTATION.default_create(this);
 		}		/// <summary>
 		/// Feature id: {ANY}.default_rescue
 		/// </summary>
 		public virtual void default_rescue() {
-			ANY_IMPLEMENTATION.ip(this);
+			ANY_IMPLEMENTATION.default_rescue(this);
 		}		/// <summary>
 		/// Feature id: {ANY}.do_nothing
 		/// </summary>
 		public virtual void do_nothing() {
-			ANY_IMPLEMENTATION.iq(this);
+			ANY_IMPLEMENTATION.do_nothing(this);
 		}		/// <summary>
 		/// Feature id: {ANY}.default
 		/// </summary>
 		public virtual object @default() {
-			return ANY_IMPLEMENTATION.ir(this);
+			return ANY_IMPLEMENTATION.@default(this);
 		}		/// <summary>
 		/// Feature id: {ANY}.default_pointer
 		/// </summary>
 		public virtual IntPtr default_pointer() {
 				IntPtr Result = default(IntPtr);
-				Result = ANY_IMPLEMENTATION.it(this);
+				Result = ANY_IMPLEMENTATION.default_pointer(this);
 				return Result;
 			}
 		/// <summary>
 		/// Feature id: {ANY}.as_attached
 		/// </summary>
 		public virtual object as_attached() {
-			return ANY_IMPLEMENTATION.iu(this);
+			return ANY_IMPLEMENTATION.as_attached(this);
 		}		/// <summary>
 		/// Feature id: {ITERABLE_NATURAL_64}.new_cursor
 		/// </summary>
@@ -490,11 +493,11 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 		/// Implementation of `make': attach `Current' to `t' and iterate up to its upper index.
 		/// </summary>
 		public static void gtx(CURSORS.SPECIAL_ITERATION_CURSOR_NATURAL_64 Current, SPECIAL_NATURAL_64 t) {
-			((GENERAL_SPECIAL_CURSOR)Current)._set_area(t);
+			((CURSORS.GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_64_REFERENCE)Current)._set_area(t);
 			// The last index is read from `t' once and stored, so if `t' is later resized the
 			// cursor still stops at the upper index it had when `make' ran.
 			int l_upper = ((READABLE_INDEXABLE_NATURAL_64)t).upper();
-			((GENERAL_SPECIAL_CURSOR)Current)._set_area_last_index(l_upper);
+			((CURSORS.GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_64_REFERENCE)Current)._set_area_last_index(l_upper);
 		}
 		
 		/// <summary>
@@ -537,7 +540,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 			SPECIAL_ITERATION_CURSOR_NATURAL_64 Result = new SPECIAL_ITERATION_CURSOR_NATURAL_64((RT_GENERIC_TYPE)l_type.evaluated_type(Current.____type()));
 			// Only the area is passed on: the position is not copied, so the fresh cursor's
 			// `area_index' keeps the field default of 0, the same as `area_first_index'.
-			Result.make((SPECIAL_NATURAL_64)((GENERAL_SPECIAL_CURSOR)Current).area());
+			Result.make((SPECIAL_NATURAL_64)((CURSORS.GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_64_REFERENCE)Current).area());
 			return Result;
 		}
 		
@@ -611,7 +614,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 		}
 		
 		// Shares `gtt' with `target' and `area', so all three always return the same object.
-		public override SPECIAL_REFERENCE __target913() {
+		public virtual SPECIAL_REFERENCE __target913() {
 			return (SPECIAL_REFERENCE)target();
 		}
 		

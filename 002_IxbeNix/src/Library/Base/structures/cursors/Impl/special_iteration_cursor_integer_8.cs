@@ -84,14 +84,16 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 	
 	#region Access
 	
-	override public IxbeNix.Library.Base.kernel.dotnet.SPECIAL_INTEGER_8 target()
+	public virtual IxbeNix.Library.Base.kernel.dotnet.SPECIAL_INTEGER_8 target()
 	{
 		return gwn;
 	}
-	override public void _set_target(IxbeNix.Library.Base.kernel.dotnet.SPECIAL_INTEGER_8 a)
+	public virtual void _set_target(IxbeNix.Library.Base.kernel.dotnet.SPECIAL_INTEGER_8 a)
 	{
 		gwn = (IxbeNix.Library.Base.kernel.dotnet.SPECIAL_INTEGER_8) a;
 	}
+	// The area of a cursor over a SPECIAL is its target.
+	public virtual void _set_area(IxbeNix.Library.Base.kernel.dotnet.SPECIAL_INTEGER_8 a) {_set_target(a);}
 
 	// Sets the target array and its last index; the area index is not set here.
 	virtual public void make([In] IxbeNix.Library.Base.kernel.dotnet.SPECIAL_INTEGER_8 t)
@@ -530,7 +532,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 		 this._set_target((IxbeNix.Library.Base.kernel.dotnet.SPECIAL_INTEGER_8) a);
 	}
 
-	public override IxbeNix.Library.Base.kernel.dotnet.SPECIAL_REFERENCE __target1017()
+	public virtual IxbeNix.Library.Base.kernel.dotnet.SPECIAL_REFERENCE __target1017()
 	{
 		return (IxbeNix.Library.Base.kernel.dotnet.SPECIAL_REFERENCE) this.target();
 	}

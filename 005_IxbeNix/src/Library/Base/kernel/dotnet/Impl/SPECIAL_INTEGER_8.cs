@@ -12,7 +12,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl {
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 [TORDADOR_NAME_ATTRIBUTE("SPECIAL", new Type[] {typeof(sbyte)})]
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(dotnet.SPECIAL_INTEGER_8))]
-public class SPECIAL_INTEGER_8 : kernel.Impl.ANY, dotnet.SPECIAL_INTEGER_8, TORDADOR_TYPE_INFO
+public class SPECIAL_INTEGER_8 : kernel.Impl.ANY, dotnet.SPECIAL_INTEGER_8, TORDADOR_TYPE_INFO, dotnet.SPECIAL_REFERENCE, structures.access.READABLE_INDEXABLE_INTEGER_8
 {
 	protected RT_GENERIC_TYPE generic_type;
 
@@ -46,6 +46,22 @@ public class SPECIAL_INTEGER_8 : kernel.Impl.ANY, dotnet.SPECIAL_INTEGER_8, TORD
 	}
 
 	public virtual bool valid_index([In] int i) {return 0 <= i && i < count_value;}
+
+	// As a SPECIAL of references, the items come in boxed.
+	void dotnet.SPECIAL_REFERENCE.make_filled([In] object v, [In] int n) {make_filled((sbyte)v, n);}
+	void dotnet.SPECIAL_REFERENCE.make_from_native_array([In] object[] an_array) {make_from_native_array(Array.ConvertAll(an_array, x => (sbyte)x));}
+
+	// Index of the last item in use.
+	public virtual int upper() {return count_value - 1;}
+
+	// Cursor over the items in use, from index 0.
+	public virtual ITERATION_CURSOR_REFERENCE new_cursor() {
+		return (ITERATION_CURSOR_REFERENCE)structures.cursors.Create.SPECIAL_ITERATION_CURSOR_INTEGER_8.make(this, new RT_GENERIC_TYPE {type = typeof(structures.cursors.Impl.SPECIAL_ITERATION_CURSOR_INTEGER_8).TypeHandle, generics = new RT_TYPE[] {new RT_BASIC_TYPE {type = typeof(sbyte).TypeHandle}}});
+	}
+
+	// The index type, INTEGER_32.
+	[ComVisible(false)]
+	public virtual RT_TYPE __na3eba1f4925605b91cfe8bc3() {return new RT_BASIC_TYPE {type = typeof(int).TypeHandle};}
 
 	public override bool is_equal([In] object other) {
 		SPECIAL_INTEGER_8 o = other as SPECIAL_INTEGER_8;

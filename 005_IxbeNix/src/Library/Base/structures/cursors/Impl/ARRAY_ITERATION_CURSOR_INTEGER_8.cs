@@ -148,7 +148,7 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 		return this._first_index;
 	}
 	
-	public override void
+	public virtual void
 		_set_first_index(
 			System.Int32 a)
 	{
@@ -757,7 +757,7 @@ public class ARRAY_ITERATION_CURSOR_INTEGER_8 :
 		this.__make851(t);
 	}
 	
-	public override BEK.ARRAY_REFERENCE
+	public virtual BEK.ARRAY_REFERENCE
 		__target852()
 	{
 		return (BEK.ARRAY_REFERENCE)((BEK.ARRAY_REFERENCE)this.target());

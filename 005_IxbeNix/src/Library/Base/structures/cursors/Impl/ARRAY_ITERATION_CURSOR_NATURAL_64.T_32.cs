@@ -80,7 +80,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 			return this.fqu;
 		}
 		
-		public override void _set_first_index(int a) {
+		public virtual void _set_first_index(int a) {
 			this.fqu = a;
 		}
 		
@@ -438,7 +438,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl {
 			this.__make695(t);
 		}
 		
-		public override global::IxbeNix.Library.Base.kernel.ARRAY_REFERENCE __target696() {
+		public virtual global::IxbeNix.Library.Base.kernel.ARRAY_REFERENCE __target696() {
 			return (global::IxbeNix.Library.Base.kernel.ARRAY_REFERENCE)this.target();
 		}
 		

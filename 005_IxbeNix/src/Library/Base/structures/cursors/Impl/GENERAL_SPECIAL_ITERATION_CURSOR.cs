@@ -143,8 +143,6 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 	public abstract class GENERAL_SPECIAL_ITERATION_CURSOR_INTEGER_8_REFERENCE : GENERAL_SPECIAL_ITERATION_CURSOR<sbyte>
 	{
 		protected override sbyte area_item(int i) {return ((kernel.dotnet.Impl.SPECIAL_INTEGER_8)(object)((cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REFERENCE_REFERENCE)this).area()).native_array[i];}
-		public abstract kernel.ARRAY_REFERENCE __target852();
-		public abstract void _set_first_index(System.Int32 a);
 		public static bool __after(cursors.GENERAL_SPECIAL_ITERATION_CURSOR_INTEGER_8_REFERENCE c) {return !((GENERAL_SPECIAL_ITERATION_CURSOR_INTEGER_8_REFERENCE)c).is_valid_of();}
 		public static int __cursor_index(cursors.GENERAL_SPECIAL_ITERATION_CURSOR_INTEGER_8_REFERENCE c) {return ((GENERAL_SPECIAL_ITERATION_CURSOR_INTEGER_8_REFERENCE)c).cursor_index_of();}
 		public static GENERAL_SPECIAL_ITERATION_CURSOR<sbyte> __decremented(cursors.GENERAL_SPECIAL_ITERATION_CURSOR_INTEGER_8_REFERENCE c, int n) {return ((GENERAL_SPECIAL_ITERATION_CURSOR_INTEGER_8_REFERENCE)c).incremented_of(-n);}
@@ -299,8 +297,6 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 	public abstract class GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_64_REFERENCE : GENERAL_SPECIAL_ITERATION_CURSOR<ulong>
 	{
 		protected override ulong area_item(int i) {return ((kernel.dotnet.Impl.SPECIAL_NATURAL_64)(object)((cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REFERENCE_REFERENCE)this).area()).native_array[i];}
-		public abstract global::IxbeNix.Library.Base.kernel.ARRAY_REFERENCE __target696();
-		public abstract void _set_first_index(int a);
 		public static int eyi(cursors.GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_64_REFERENCE c) {return ((GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_64_REFERENCE)c).last_index_of();}
 		public static int eyj(cursors.GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_64_REFERENCE c) {return ((GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_64_REFERENCE)c).step_value;}
 		public static GENERAL_SPECIAL_ITERATION_CURSOR<ulong> eyk(cursors.GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_64_REFERENCE c) {return ((GENERAL_SPECIAL_ITERATION_CURSOR_NATURAL_64_REFERENCE)c).reversed_of();}
