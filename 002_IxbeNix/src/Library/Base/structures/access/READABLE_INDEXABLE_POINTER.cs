@@ -16,10 +16,5 @@ namespace IxbeNix.Library.Base.structures.access
 		/// </summary>
 		[ComVisible(false)]
 		RT_TYPE __na3eba1f4925605b91cfe8bc3();
-
-		/// <summary>
-		/// Greatest valid index.
-		/// </summary>
-		int upper();
 	}
 }

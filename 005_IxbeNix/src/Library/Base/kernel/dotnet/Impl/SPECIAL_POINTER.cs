@@ -53,8 +53,11 @@ public class SPECIAL_POINTER : kernel.Impl.ANY, dotnet.SPECIAL_POINTER, TORDADOR
 	void dotnet.SPECIAL_REFERENCE.make_filled([In] object v, [In] int n) {make_filled((IntPtr)v, n);}
 	void dotnet.SPECIAL_REFERENCE.make_from_native_array([In] object[] an_array) {make_from_native_array(Array.ConvertAll(an_array, x => (IntPtr)x));}
 
-	// Index of the last item in use.
+	// As a READABLE_INDEXABLE: the items in use, 0 to count - 1.
+	public virtual int lower() {return 0;}
 	public virtual int upper() {return count_value - 1;}
+	public virtual IntPtr item([In] int i) {return native_array[i];}
+	object structures.access.READABLE_INDEXABLE_REFERENCE.item([In] int i) {return item(i);}
 
 	// Cursor over the items in use, from index 0.
 	public virtual ITERATION_CURSOR_REFERENCE new_cursor() {

@@ -98,8 +98,6 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 		public virtual object found_item() {return found_item_value;}
 		public virtual object search_item() {return found_item();}
 		public virtual object ht_deleted_item() {return ht_deleted_item_value;}
-		// The last entry position: entries stand at 0 .. count - 1.
-		public virtual int upper() {return count - 1;}
 		public virtual object item_for_iteration() {return iteration_position < count ? items()[iteration_position] : computed_default_value();}
 		// Every entry of other, replacing the item of a key already here.
 		public virtual void merge([In] table.HASH_TABLE_REFERENCE_REFERENCE other) {
