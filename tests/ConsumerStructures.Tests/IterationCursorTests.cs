@@ -2,7 +2,11 @@ using IxbeNix.Runtime.Types;
 using Xunit;
 using ANY_CURSOR = IxbeNix.Library.Base.kernel.ITERATION_CURSOR_REFERENCE;
 using CC = IxbeNix.Library.Base.structures.cursors.Create;
+using CI = IxbeNix.Library.Base.structures.cursors.Impl;
 using INDEXABLE_CURSOR = IxbeNix.Library.Base.structures.cursors.INDEXABLE_ITERATION_CURSOR_REFERENCE;
+using KC = IxbeNix.Library.Base.kernel.Create;
+using LC = IxbeNix.Library.Base.structures.list.Create;
+using LI = IxbeNix.Library.Base.structures.list.Impl;
 using SC = IxbeNix.Library.Base.kernel.dotnet.Create;
 
 namespace ConsumerStructures.Tests {
@@ -22,6 +26,17 @@ namespace ConsumerStructures.Tests {
 			var two = (ANY_CURSOR)((INDEXABLE_CURSOR)c).with_step(2);
 			Assert.Equal(new object[] { 4, 5, 6 }, Walk((ANY_CURSOR)c));
 			Assert.Equal(new object[] { 4, 6 }, Walk(two));
+		}
+
+		[Fact]
+		public void Arrayed_list_cursor_walks_the_items_in_order_and_is_invalid_once_the_list_moves_to_a_new_area() {
+			var l = LC.ARRAYED_LIST_INTEGER_64.make_from_array(KC.ARRAY_INTEGER_64.make_from_cil(new long[] { 7, 8 }, T()), T());
+			var c = new CI.ARRAYED_LIST_ITERATION_CURSOR_INTEGER_64(T());
+			c.make(l);
+			Assert.Equal(new object[] { 7L, 8L }, Walk(c));
+			c.start();
+			((LI.ARRAYED_LIST_INTEGER_64)l).extend(9);
+			Assert.False(c.is_valid());
 		}
 	}
 }

@@ -314,7 +314,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 			// the list still holds the very storage object captured in make, and only if the
 			// inherited check gau also holds. If the list now holds a different storage object,
 			// the cursor is reported invalid even when the contents look the same.
-			Result = ((((SPECIAL_REAL_64) ((ARRAYED_LIST_REAL_64) Current.target()).area ()) == ((SPECIAL_REAL_64) ((GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE) Current).area ())) && GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gau((GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE) Current));
+			Result = ((((SPECIAL_REAL_64) ((ARRAYED_LIST_REAL_64) Current.target()).area ()) == ((SPECIAL_REAL_64) ((cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE) Current).area ())) && GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gau((cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE) Current));
 			return Result;
 		}
 		public static IxbeNix.Library.Base.structures.cursors.ARRAYED_LIST_ITERATION_CURSOR_REAL_64 gke ([In] IxbeNix.Library.Base.structures.cursors.ARRAYED_LIST_ITERATION_CURSOR_REAL_64 Current)
@@ -370,12 +370,12 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 		public virtual SPECIAL_REFERENCE __area623 () {
 			return (SPECIAL_REFERENCE) area();
 		}
-		SPECIAL_REFERENCE GENERAL_SPECIAL_ITERATION_CURSOR_REFERENCE_REFERENCE.area() {
+		SPECIAL_REFERENCE cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REFERENCE_REFERENCE.area() {
 			return this.__area623();
 		}
 		// The cast to SPECIAL_REAL_64 throws InvalidCastException when a storage object of another
 		// element type is passed through the general interface.
-		void GENERAL_SPECIAL_ITERATION_CURSOR_REFERENCE_REFERENCE._set_area(SPECIAL_REFERENCE a) {
+		void cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REFERENCE_REFERENCE._set_area(SPECIAL_REFERENCE a) {
 			_set_area((SPECIAL_REAL_64) a);
 		}
 		public virtual void __make625 ([In] ARRAYED_LIST_REFERENCE t) {
@@ -419,7 +419,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 		{
 			// The inherited invariant gbb runs only when the runtime reports that invariant
 			// checking is not already in effect for this type. Otherwise nothing is checked here.
-			if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.structures.cursors.ARRAYED_LIST_ITERATION_CURSOR_REAL_64).TypeHandle)) IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gbb((IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE) a);
+			if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.structures.cursors.ARRAYED_LIST_ITERATION_CURSOR_REAL_64).TypeHandle)) IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gbb((IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE) a);
 		}
 		// The runtime generic type passed here is the only value ____type returns. gke depends on
 		// it to build cursors of the matching type.

@@ -12,7 +12,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl {
 [TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
 [TORDADOR_NAME_ATTRIBUTE("SPECIAL", new Type[] {typeof(double)})]
 [RT_INTERFACE_TYPE_ATTRIBUTE(typeof(dotnet.SPECIAL_REAL_64))]
-public class SPECIAL_REAL_64 : kernel.Impl.ANY, dotnet.SPECIAL_REAL_64, TORDADOR_TYPE_INFO
+public class SPECIAL_REAL_64 : kernel.Impl.ANY, dotnet.SPECIAL_REAL_64, TORDADOR_TYPE_INFO, dotnet.SPECIAL_REFERENCE
 {
 	protected RT_GENERIC_TYPE generic_type;
 
@@ -46,6 +46,10 @@ public class SPECIAL_REAL_64 : kernel.Impl.ANY, dotnet.SPECIAL_REAL_64, TORDADOR
 	}
 
 	public virtual bool valid_index([In] int i) {return 0 <= i && i < count_value;}
+
+	// As a SPECIAL of references, the items come in boxed.
+	void dotnet.SPECIAL_REFERENCE.make_filled([In] object v, [In] int n) {make_filled((double)v, n);}
+	void dotnet.SPECIAL_REFERENCE.make_from_native_array([In] object[] an_array) {make_from_native_array(Array.ConvertAll(an_array, x => (double)x));}
 
 	public override bool is_equal([In] object other) {
 		SPECIAL_REAL_64 o = other as SPECIAL_REAL_64;
