@@ -38,5 +38,12 @@ namespace ConsumerStructures.Tests {
 			((LI.ARRAYED_LIST_INTEGER_64)l).extend(9);
 			Assert.False(c.is_valid());
 		}
+
+		[Fact]
+		public void Linked_list_cursor_from_its_factory_walks_the_cells_in_order() {
+			var a = LC.ARRAYED_LIST_REFERENCE.make(2, T());
+			a.extend("a"); a.extend("b");
+			Assert.Equal(new object[] { "a", "b" }, Walk(CC.LINKED_LIST_ITERATION_CURSOR_REFERENCE.make(LC.LINKED_LIST_REFERENCE.make_from_iterable(a, T()), T())));
+		}
 	}
 }

@@ -11,6 +11,9 @@ namespace IxbeNix.Library.Base.structures.cursors
 
 	/// <summary>Position in a two-way list.</summary>
 	public interface TWO_WAY_LIST_CURSOR_REFERENCE : LINKED_LIST_CURSOR_REFERENCE {}
+
+	/// <summary>Cursor over the items of a linked list of references.</summary>
+	public interface LINKED_LIST_ITERATION_CURSOR_REFERENCE : READABLE_INDEXABLE_ITERATION_CURSOR_REFERENCE, kernel.ITERATION_CURSOR_REFERENCE {}
 }
 
 namespace IxbeNix.Library.Base.structures.cursors

@@ -297,7 +297,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 		public virtual READABLE_INDEXABLE_REAL_64 __target615 () {
 			return (READABLE_INDEXABLE_REAL_64) target();
 		}
-		READABLE_INDEXABLE_REAL_64 TYPED_INDEXABLE_ITERATION_CURSOR_REAL_64_REFERENCE.target() {
+		READABLE_INDEXABLE_REAL_64 cursors.TYPED_INDEXABLE_ITERATION_CURSOR_REAL_64_REFERENCE.target() {
 			return this.__target615();
 		}
 		// List positions seen by callers start at 1, one above the matching storage position.

@@ -389,6 +389,9 @@ return IxbeNix.Library.Base.structures.list.Impl.CHAIN_REFERENCE.lpp(this , i);
 public virtual int lower() {
 return IxbeNix.Library.Base.structures.list.Impl.CHAIN_REFERENCE.lpq(this);
 }
+// As a READABLE_INDEXABLE: a chain's upper is its count, its i-th item the one i_th gives.
+public virtual int upper() {return count();}
+public virtual object item([In]int i) {return i_th(i);}
 /// <inheritdoc />
 public virtual IxbeNix.Library.Base.kernel.INTEGER_INTERVAL index_set() {
 return IxbeNix.Library.Base.structures.access.Impl.READABLE_INDEXABLE_REFERENCE.iuf(this);
