@@ -45,5 +45,11 @@ namespace ConsumerStructures.Tests {
 			a.extend("a"); a.extend("b");
 			Assert.Equal(new object[] { "a", "b" }, Walk(CC.LINKED_LIST_ITERATION_CURSOR_REFERENCE.make(LC.LINKED_LIST_REFERENCE.make_from_iterable(a, T()), T())));
 		}
+
+		[Fact]
+		public void Arrayed_list_cursor_refuses_a_list_of_another_item_type() {
+			var c = new CI.ARRAYED_LIST_ITERATION_CURSOR_INTEGER_64(T());
+			Assert.Throws<System.InvalidCastException>(() => ((IxbeNix.Library.Base.structures.cursors.ARRAYED_LIST_ITERATION_CURSOR_REFERENCE)c).make(LC.ARRAYED_LIST_REFERENCE.make(0, T())));
+		}
 	}
 }
