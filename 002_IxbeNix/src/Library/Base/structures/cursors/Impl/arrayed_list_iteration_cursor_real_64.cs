@@ -134,17 +134,17 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 		public override int step(){
 			return GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gao(this);
 		}
-		public virtual INDEXABLE_ITERATION_CURSOR_REAL_64 reversed(){
-			return (INDEXABLE_ITERATION_CURSOR_REAL_64) GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gap(this);
+		public virtual cursors.INDEXABLE_ITERATION_CURSOR_REAL_64 reversed(){
+			return (cursors.INDEXABLE_ITERATION_CURSOR_REAL_64) GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gap(this);
 		}
-		public virtual INDEXABLE_ITERATION_CURSOR_REAL_64 incremented([In] int n){
-			return (INDEXABLE_ITERATION_CURSOR_REAL_64) GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gaq(this, n);
+		public virtual cursors.INDEXABLE_ITERATION_CURSOR_REAL_64 incremented([In] int n){
+			return (cursors.INDEXABLE_ITERATION_CURSOR_REAL_64) GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gaq(this, n);
 		}
-		public virtual INDEXABLE_ITERATION_CURSOR_REAL_64 decremented([In] int n){
-			return (INDEXABLE_ITERATION_CURSOR_REAL_64) GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gar(this, n);
+		public virtual cursors.INDEXABLE_ITERATION_CURSOR_REAL_64 decremented([In] int n){
+			return (cursors.INDEXABLE_ITERATION_CURSOR_REAL_64) GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gar(this, n);
 		}
-		public virtual INDEXABLE_ITERATION_CURSOR_REAL_64 with_step([In] int n){
-			return (INDEXABLE_ITERATION_CURSOR_REAL_64) GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gas(this, n);
+		public virtual cursors.INDEXABLE_ITERATION_CURSOR_REAL_64 with_step([In] int n){
+			return (cursors.INDEXABLE_ITERATION_CURSOR_REAL_64) GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gas(this, n);
 		}
 		public override bool is_reversed(){
 			return GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gat(this);
@@ -297,7 +297,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 		public virtual READABLE_INDEXABLE_REAL_64 __target615 () {
 			return (READABLE_INDEXABLE_REAL_64) target();
 		}
-		READABLE_INDEXABLE_REAL_64 TYPED_INDEXABLE_ITERATION_CURSOR_REAL_64_REFERENCE.target() {
+		READABLE_INDEXABLE_REAL_64 cursors.TYPED_INDEXABLE_ITERATION_CURSOR_REAL_64_REFERENCE.target() {
 			return this.__target615();
 		}
 		// List positions seen by callers start at 1, one above the matching storage position.
@@ -314,7 +314,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 			// the list still holds the very storage object captured in make, and only if the
 			// inherited check gau also holds. If the list now holds a different storage object,
 			// the cursor is reported invalid even when the contents look the same.
-			Result = ((((SPECIAL_REAL_64) ((ARRAYED_LIST_REAL_64) Current.target()).area ()) == ((SPECIAL_REAL_64) ((GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE) Current).area ())) && GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gau((GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE) Current));
+			Result = ((((SPECIAL_REAL_64) ((ARRAYED_LIST_REAL_64) Current.target()).area ()) == ((SPECIAL_REAL_64) ((cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE) Current).area ())) && GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gau((cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE) Current));
 			return Result;
 		}
 		public static IxbeNix.Library.Base.structures.cursors.ARRAYED_LIST_ITERATION_CURSOR_REAL_64 gke ([In] IxbeNix.Library.Base.structures.cursors.ARRAYED_LIST_ITERATION_CURSOR_REAL_64 Current)
@@ -370,12 +370,12 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 		public virtual SPECIAL_REFERENCE __area623 () {
 			return (SPECIAL_REFERENCE) area();
 		}
-		SPECIAL_REFERENCE GENERAL_SPECIAL_ITERATION_CURSOR_REFERENCE_REFERENCE.area() {
+		SPECIAL_REFERENCE cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REFERENCE_REFERENCE.area() {
 			return this.__area623();
 		}
 		// The cast to SPECIAL_REAL_64 throws InvalidCastException when a storage object of another
 		// element type is passed through the general interface.
-		void GENERAL_SPECIAL_ITERATION_CURSOR_REFERENCE_REFERENCE._set_area(SPECIAL_REFERENCE a) {
+		void cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REFERENCE_REFERENCE._set_area(SPECIAL_REFERENCE a) {
 			_set_area((SPECIAL_REAL_64) a);
 		}
 		public virtual void __make625 ([In] ARRAYED_LIST_REFERENCE t) {
@@ -419,7 +419,7 @@ namespace IxbeNix.Library.Base.structures.cursors.Impl
 		{
 			// The inherited invariant gbb runs only when the runtime reports that invariant
 			// checking is not already in effect for this type. Otherwise nothing is checked here.
-			if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.structures.cursors.ARRAYED_LIST_ITERATION_CURSOR_REAL_64).TypeHandle)) IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gbb((IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE) a);
+			if (!IxbeNix.Runtime.PELRIVIK_RUNTIME.is_invariant_checked_for(typeof(IxbeNix.Library.Base.structures.cursors.ARRAYED_LIST_ITERATION_CURSOR_REAL_64).TypeHandle)) IxbeNix.Library.Base.structures.cursors.Impl.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE.gbb((IxbeNix.Library.Base.structures.cursors.GENERAL_SPECIAL_ITERATION_CURSOR_REAL_64_REFERENCE) a);
 		}
 		// The runtime generic type passed here is the only value ____type returns. gke depends on
 		// it to build cursors of the matching type.

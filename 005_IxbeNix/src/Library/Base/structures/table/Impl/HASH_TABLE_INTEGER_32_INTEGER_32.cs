@@ -22,6 +22,7 @@ namespace IxbeNix.Library.Base.structures.table.Impl
 		int table.HASH_TABLE_INTEGER_32_INTEGER_32.at([In] int key) {return (int)item(key);}
 		int table.HASH_TABLE_INTEGER_32_REFERENCE.item([In] kernel.HASHABLE key) {return (int)item(key);}
 		int table.HASH_TABLE_INTEGER_32_REFERENCE.at([In] kernel.HASHABLE key) {return (int)item(key);}
+		int access.READABLE_INDEXABLE_INTEGER_32.item([In] int key) {return (int)item(key);}
 		int table.HASH_TABLE_INTEGER_32_INTEGER_32.computed_default_value() {return 0;}
 		int table.HASH_TABLE_INTEGER_32_REFERENCE.computed_default_value() {return 0;}
 		int table.HASH_TABLE_INTEGER_32_INTEGER_32.default_key_value() {return (int)default_key_value();}
