@@ -43,4 +43,7 @@ public interface ERROR_CONSTANTS : IxbeNix.Library.Base.kernel.ANY {}
 public interface ESCAPE_CONSTANTS : IxbeNix.Library.Base.kernel.ANY {}
 
 public interface REFERENCE_BYTE_CODE_CONSTANTS : IxbeNix.Library.Base.kernel.ANY {}
+
+// Named by the type descriptor TYPE_BYTE_CODE_CONSTANTS.
+public interface BYTE_CODE_CONSTANTS : IxbeNix.Library.Base.kernel.ANY {}
 }
