@@ -3,7 +3,7 @@ using IxbeNix.Runtime.Enums;
 
 namespace IxbeNix.Runtime.CA {
 	/// <summary>The class name (with its actual generics) or the feature name of a field.</summary>
-	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Field)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Field)]
 	public class TORDADOR_NAME_ATTRIBUTE : Attribute {
 		public readonly string name;
 		public readonly Type[] generics;

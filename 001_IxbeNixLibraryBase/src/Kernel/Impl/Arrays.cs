@@ -30,8 +30,43 @@ public abstract class ToSpecial<T, S> : Any where S : class, IxbeNix.Library.Bas
 	/// <summary>The native array of the area.</summary>
 	protected T[] items() => area is DI.SpecialCharacter_8 c ? (T[])(object)c.native_array : ((DI.Special<T, S>)(object)area).native_array;
 
+	public RT_GENERIC_TYPE ____type() => type;
+
 	public virtual S Area() => area;
 	public virtual void _set_Area(S a) => area = a;
+
+	/// <summary>Field copy of other, with an area of its own holding the same items.</summary>
+	public override void Copy([In] object other)
+	{
+		base.Copy(other);
+		if (area != null) {
+			T[] a = items();
+			MakeArea(a.Length);
+			System.Array.Copy(a, items(), a.Length);
+		}
+	}
+
+	/// <summary>Same type and the same items: values equal, references identical.</summary>
+	public override bool IsEqual([In] object other)
+	{
+		if (!SameType(other)) {
+			return false;
+		}
+		ToSpecial<T, S> o = (ToSpecial<T, S>)other;
+		if (area == null || o.area == null) {
+			return area == o.area;
+		}
+		T[] a = items(), b = o.items();
+		if (a.Length != b.Length) {
+			return false;
+		}
+		for (int i = 0; i < a.Length; i++) {
+			if (a[i] is ValueType ? !Equals(a[i], b[i]) : !ReferenceEquals(a[i], b[i])) {
+				return false;
+			}
+		}
+		return true;
+	}
 
 	public virtual void MakeArea([In] int n)
 	{
@@ -73,6 +108,9 @@ public abstract class Array<T, S> : ToSpecial<T, S> where S : class, IxbeNix.Lib
 			items()[i - lower] = item(i);
 		}
 	}
+
+	/// <summary>Same bounds and the same items.</summary>
+	public override bool IsEqual([In] object other) => base.IsEqual(other) && ((Array<T, S>)other).lower == lower;
 
 	public virtual int Lower() => lower;
 	public virtual int Upper() => lower + items().Length - 1;

@@ -3,6 +3,6 @@ namespace IxbeNix.MetadataConsumer.Impl {
 	/// Errors met while reading or writing the cache. Created by default_create; it holds no state.
 	/// </summary>
 	[System.Serializable, global::IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("CACHE_ERRORS"), global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.MetadataConsumer.CACHE_ERRORS)), global::IxbeNix.Runtime.CA.TORDADOR_CONSUMABLE_ATTRIBUTE(false)]
-	public class CACHE_ERRORS : global::IxbeNix.Library.Base.kernel.Impl.ANY, global::IxbeNix.MetadataConsumer.CACHE_ERRORS {
+	public class CACHE_ERRORS : global::IxbeNix.MetadataConsumer.Impl.ANY, global::IxbeNix.MetadataConsumer.CACHE_ERRORS {
 	}
 }
