@@ -29,6 +29,8 @@ namespace ConsumerKernel.Tests {
 			Assert.Equal(65u, c.attempted(65u));
 			Assert.Equal(0u, c.attempted("A"));
 			Assert.True(c.is_conforming_to(c));
+			Assert.True(c.is_expanded());
+			Assert.False(c.is_deferred());
 			Assert.Equal(65u, t.attempt(65u));
 			Assert.Equal("CHARACTER_32", c.name().to_cil());
 		}

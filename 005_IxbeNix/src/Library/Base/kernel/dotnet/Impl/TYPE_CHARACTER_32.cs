@@ -640,9 +640,9 @@ public static bool is_deferred_impl([global::System.Runtime.InteropServices.InAt
 		global::System.Type l_tpl_2 = global::System.Type.GetTypeFromHandle(l_tpl_1.type);
 		if (l_tpl_2 is global::System.Type) {
 			global::System.Type l_type = l_tpl_2;
-			// A value type is counted as deferred here too; otherwise the result is whether the
-			// CLR type is an interface.
-			bool l_tmp_1 = l_type.IsValueType;
+			// An abstract CLR type is counted as deferred; otherwise the result is whether the
+			// CLR type is an interface. A value type is never abstract, so it is not deferred.
+			bool l_tmp_1 = l_type.IsAbstract;
 			if (!l_tmp_1) {
 				l_tmp_1 = l_type.IsInterface;
 			}
