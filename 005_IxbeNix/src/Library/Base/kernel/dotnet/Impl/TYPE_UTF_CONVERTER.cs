@@ -489,7 +489,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 			return Result;
 		}
 
-		// Deferred is reported for value types and interfaces of the pure implementation type. If
+		// Deferred is reported for abstract classes and interfaces of the pure implementation type. If
 		// either lookup yields null, the type tests fail and the result stays false instead of
 		// throwing.
 		public static bool qmo
@@ -506,7 +506,7 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl
 				{
 					global::System.Type temp_reference_3 = (global::System.Type)temp_reference_2;
 					global::System.Type l_type = (global::System.Type)(temp_reference_3);
-					Result = l_type.IsValueType || l_type.IsInterface;
+					Result = l_type.IsAbstract || l_type.IsInterface;
 				}
 			}
 			return Result;
