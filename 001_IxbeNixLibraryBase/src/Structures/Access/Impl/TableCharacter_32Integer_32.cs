@@ -171,7 +171,7 @@ if (!isExtendible) {
 PELRIVIK_RUNTIME.in_assertion = false;
 // Exception code 3 marks a failed precondition; the tag extendible is stored on the runtime before
 // the throw.
-throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(3,PELRIVIK_RUNTIME.assertion_tag);
+throw new IxbeNix.Runtime.TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE,PELRIVIK_RUNTIME.assertion_tag);
 }
 PELRIVIK_RUNTIME.in_assertion = false;
 }

@@ -161,7 +161,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
                 else
                 {
                     PELRIVIK_RUNTIME.in_assertion = false;
-                    throw new TORDADOR_EXCEPTION(3, PELRIVIK_RUNTIME.assertion_tag);
+                    throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, PELRIVIK_RUNTIME.assertion_tag);
                 }
                 PELRIVIK_RUNTIME.in_assertion = false;
             }

@@ -88,7 +88,7 @@ namespace IxbeNix.Library.Base.Structures.Access.Impl
 				IxbeNix.Runtime.PELRIVIK_RUNTIME.assertion_tag = "extendible";
 				if (!(a1)) {
 					IxbeNix.Runtime.PELRIVIK_RUNTIME.in_assertion = false;
-					throw new IxbeNix.Runtime.TORDADOR_EXCEPTION (3, IxbeNix.Runtime.PELRIVIK_RUNTIME.assertion_tag);
+					throw new IxbeNix.Runtime.TORDADOR_EXCEPTION (IxbeNix.Runtime.PELRIVIK_RUNTIME.EN_PRE, IxbeNix.Runtime.PELRIVIK_RUNTIME.assertion_tag);
 				}
 				IxbeNix.Runtime.PELRIVIK_RUNTIME.in_assertion = false;
 			}

@@ -381,7 +381,7 @@ namespace IxbeNix.Library.Base.Structures.Dispenser.Impl
 					PELRIVIK_RUNTIME.in_assertion = false;
 					// A false result raises an TORDADOR_EXCEPTION with code 3 and the clause tag,
 					// and the rest of the routine is skipped.
-					throw new TORDADOR_EXCEPTION(3, PELRIVIK_RUNTIME.assertion_tag);				}
+					throw new TORDADOR_EXCEPTION(PELRIVIK_RUNTIME.EN_PRE, PELRIVIK_RUNTIME.assertion_tag);				}
 				PELRIVIK_RUNTIME.in_assertion = false;
 			}
 			PELRIVIK_RUNTIME.restore_supplier_precondition(__precursor);
