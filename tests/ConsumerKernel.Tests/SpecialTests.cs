@@ -35,5 +35,18 @@ namespace ConsumerKernel.Tests {
 			Assert.True(f.is_equal(a));
 			Assert.False(f.is_equal(K.Create.ARRAY_NATURAL_8.make_filled(4, 0, 0, at)));
 		}
+
+		[Fact]
+		public void Array_of_natural_64_made_twinned_and_compared() {
+			RT_GENERIC_TYPE at = type_of(typeof(K.Impl.ARRAY_NATURAL_64), typeof(ulong));
+			K.Impl.ARRAY_NATURAL_64 a = (K.Impl.ARRAY_NATURAL_64)K.Create.ARRAY_NATURAL_64.make(5, 9, at);
+			a.put(3, 0);
+			Assert.Equal(3UL, a.item(0));
+			K.Impl.ARRAY_NATURAL_64 t = (K.Impl.ARRAY_NATURAL_64)a.twin();
+			Assert.True(t.is_equal(a));
+			t.put(4, 0);
+			Assert.Equal(3UL, a.item(0));
+			Assert.False(t.is_equal(a));
+		}
 	}
 }

@@ -69,6 +69,7 @@ public class StructuresTests
 		var from_queue = "";
 		while (!queue.IsEmpty()) { from_queue += queue.Item(); queue.Remove(); }
 		Assert.Equal("xyz", from_queue);
+		Assert.True(Create.Dispenser.Create.LinkedQueueReference.LlMake(Type<object>()).Before());
 	}
 
 	[Fact]

@@ -75,6 +75,7 @@ namespace IxbeNix.Library.Base.Structures.Dispenser.Impl
 		}
 		// ll_make
 		public virtual void LlMake(){ LinkedListReference.eap(this); }
+		void List.LinkedListReference.Make(){ LlMake(); }
 		// make
 		public virtual void Make() { ehe(this); }
 		//  ll_put

@@ -213,15 +213,14 @@ public abstract partial class ListBoolean : IxbeNix.Library.Base.Structures.List
 	public virtual void _Prune1158 ([System.Runtime.InteropServices.In]object v) { Prune(((IxbeNix.Library.Base.Kernel.Boolean)(v)).aj );}	void IxbeNix.Library.Base.Structures.Access.CollectionReference.Prune (object v) {this._Prune1158 (v);}
 	public virtual void _PruneAll1159 ([System.Runtime.InteropServices.In]object v) { PruneAll(((IxbeNix.Library.Base.Kernel.Boolean)(v)).aj );}	void IxbeNix.Library.Base.Structures.Access.CollectionReference.PruneAll (object v) {this._PruneAll1159 (v);}
 	public virtual int _Occurrences1160 ([System.Runtime.InteropServices.In]object v) { return Occurrences(((IxbeNix.Library.Base.Kernel.Boolean)(v)).aj );}	int IxbeNix.Library.Base.Structures.Access.BagReference.Occurrences (object v) {return this._Occurrences1160 (v);}
-	// The boxed bag insertion here forwards to Put, not to BagPut.
-	public override void _BagPut1161 ([System.Runtime.InteropServices.In]object v) { Put(((IxbeNix.Library.Base.Kernel.Boolean)(v)).aj );}
+	public override void _BagPut1161 ([System.Runtime.InteropServices.In]object v) { BagPut(((IxbeNix.Library.Base.Kernel.Boolean)(v)).aj );}
 	// The key must be a boxed Integer_32; its ah member is the index tested by ValidIndex.
 	public virtual bool ValidKey ([System.Runtime.InteropServices.In]object k) { return ValidIndex(((IxbeNix.Library.Base.Kernel.Integer_32)(k)).ah );}
 	// Argument order matters: the boxed value comes first and the boxed index second, matching
 	// PutITh(value, index).
 	public virtual void Put ([System.Runtime.InteropServices.In]object v, [System.Runtime.InteropServices.In]object k) { PutITh(((IxbeNix.Library.Base.Kernel.Boolean)(v)).aj , ((IxbeNix.Library.Base.Kernel.Integer_32)(k)).ah );}
-	// Same as the override above: the boxed value is unwrapped and passed to Put.
-	public override void _BagPut1166 ([System.Runtime.InteropServices.In]object v) { Put(((IxbeNix.Library.Base.Kernel.Boolean)(v)).aj );}
+	// Same as the override above: the boxed value is unwrapped and passed to BagPut.
+	public override void _BagPut1166 ([System.Runtime.InteropServices.In]object v) { BagPut(((IxbeNix.Library.Base.Kernel.Boolean)(v)).aj );}
 	// Here the index arrives as a plain int, so only the value is unwrapped.
 	public virtual void _Put1169 ([System.Runtime.InteropServices.In]object v, [System.Runtime.InteropServices.In]int k) { PutITh(((IxbeNix.Library.Base.Kernel.Boolean)(v)).aj , k);}	void IxbeNix.Library.Base.Structures.Access.TableReferenceInteger_32.Put (object v, int k) {this._Put1169 (v, k);}
 	[System.CLSCompliant(false)]public static bool drn ([System.Runtime.InteropServices.In]IxbeNix.Library.Base.Structures.List.ListBoolean Current) {
@@ -259,7 +258,7 @@ public abstract partial class ListBoolean : IxbeNix.Library.Base.Structures.List
 	// Unwraps the boxed value and forwards to the sequential search, which differs from Has.
 	public virtual bool _SequentialHas1180 ([System.Runtime.InteropServices.In]object v) { return SequentialHas(((IxbeNix.Library.Base.Kernel.Boolean)(v)).aj );}	bool IxbeNix.Library.Base.Structures.List.ChainReference.SequentialHas (object v) {return this._SequentialHas1180 (v);}
 	public virtual int _SequentialIndexOf1181 ([System.Runtime.InteropServices.In]object v, [System.Runtime.InteropServices.In]int i) { return SequentialIndexOf(((IxbeNix.Library.Base.Kernel.Boolean)(v)).aj , i);}	int IxbeNix.Library.Base.Structures.List.ChainReference.SequentialIndexOf (object v, int i) {return this._SequentialIndexOf1181 (v, i);}
-	// Unlike the two overrides above, this ChainReference entry point forwards to BagPut.
+	// Like the two overrides above, this ChainReference entry point forwards to BagPut.
 	public virtual void _BagPut1182 ([System.Runtime.InteropServices.In]object v) { BagPut(((IxbeNix.Library.Base.Kernel.Boolean)(v)).aj );}	void IxbeNix.Library.Base.Structures.List.ChainReference.BagPut (object v) {this._BagPut1182 (v);}
 	public virtual void _SequencePut1183 ([System.Runtime.InteropServices.In]object v) { SequencePut(((IxbeNix.Library.Base.Kernel.Boolean)(v)).aj );}	void IxbeNix.Library.Base.Structures.List.ChainReference.SequencePut (object v) {this._SequencePut1183 (v);}
 	public virtual int _SequentialOccurrences1184 ([System.Runtime.InteropServices.In]object v) { return SequentialOccurrences(((IxbeNix.Library.Base.Kernel.Boolean)(v)).aj );}	int IxbeNix.Library.Base.Structures.List.ChainReference.SequentialOccurrences (object v) {return this._SequentialOccurrences1184 (v);}

@@ -20,7 +20,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.kernel.TO_SPECIAL_NATURAL_64))]
 	[IxbeNix.Runtime.CA.TORDADOR_NAME_ATTRIBUTE("TO_SPECIAL", new System.Type[]{typeof(ulong)})]
 	[System.SerializableAttribute()]
-	public class TO_SPECIAL_NATURAL_64 : IxbeNix.Library.Base.kernel.ANY, IxbeNix.Library.Base.kernel.TO_SPECIAL_NATURAL_64
+	public class TO_SPECIAL_NATURAL_64 : IxbeNix.Library.Base.kernel.ANY, IxbeNix.Library.Base.kernel.TO_SPECIAL_NATURAL_64, IxbeNix.Runtime.TORDADOR_TYPE_INFO
 	{
 	
 		// Holds the storage shared by item, at, put and valid_index; every one of those
@@ -107,7 +107,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		public virtual bool same_type([IxbeNix.Runtime.CA.PARAMETER_ATTRIBUTE(0,"other",false)]object other) {return ANY.same_type(this,other);}
 		
 		
-		public virtual bool is_equal([IxbeNix.Runtime.CA.PARAMETER_ATTRIBUTE(0,"other",false)]object other) {return ANY.is_equal(this,other);}
+		public virtual bool is_equal([IxbeNix.Runtime.CA.PARAMETER_ATTRIBUTE(0,"other",false)]object other) {TO_SPECIAL_NATURAL_64 o = other as TO_SPECIAL_NATURAL_64; return o != null && ANY.same_type(this,o) && ANY.equal(this,internal_area,o.internal_area);}
 		
 		
 		public virtual bool standard_is_equal([IxbeNix.Runtime.CA.PARAMETER_ATTRIBUTE(0,"other",false)]object other) {return ANY.standard_is_equal(this,other);}
@@ -128,7 +128,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		public virtual object twin() {return ANY.twin(this);}
 		
 		
-		public virtual void copy([IxbeNix.Runtime.CA.PARAMETER_ATTRIBUTE(0,"other",false)]object other) {ANY.copy(this,other);}
+		public virtual void copy([IxbeNix.Runtime.CA.PARAMETER_ATTRIBUTE(0,"other",false)]object other) {ANY.copy(this,other); if (internal_area != null) internal_area = (IxbeNix.Library.Base.kernel.dotnet.SPECIAL_NATURAL_64)internal_area.twin();}
 		
 		
 		public virtual void standard_copy([IxbeNix.Runtime.CA.PARAMETER_ATTRIBUTE(0,"other",false)]object other) {ANY.standard_copy(this,other);}
@@ -303,6 +303,11 @@ namespace IxbeNix.Library.Base.kernel.Impl
 		public IxbeNix.Runtime.Types.RT_GENERIC_TYPE ____type()
 		{
 			return generic_type;
+		}
+		
+		public void ____set_type(IxbeNix.Runtime.Types.RT_GENERIC_TYPE a)
+		{
+			generic_type = a;
 		}
 		#endregion
 		#region System.ICloneable
