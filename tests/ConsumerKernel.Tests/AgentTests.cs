@@ -51,6 +51,7 @@ namespace ConsumerKernel.Tests {
 			Assert.True(p.item(tuple(tuple_of(integer), 4)));
 			Assert.False(p.item(tuple(tuple_of(integer), 3)));
 			Assert.False(p.last_result());
+			Assert.Equal(((K.Impl.PREDICATE_REFERENCE)p).hash_code(), p.GetHashCode());
 		}
 	}
 }

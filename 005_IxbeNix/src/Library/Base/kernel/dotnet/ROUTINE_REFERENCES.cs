@@ -53,7 +53,7 @@ public interface PROCEDURE_REFERENCE : ROUTINE_REFERENCE
 {
 }
 
-public interface FUNCTION_REFERENCE_REFERENCE : ROUTINE_REFERENCE, support.dotnet.REFLECTOR
+public interface FUNCTION_REFERENCE_REFERENCE : ROUTINE_REFERENCE, support.dotnet.REFLECTOR, HASHABLE
 {
 	void _set_last_result(object a);
 }
